@@ -1,0 +1,4 @@
+public enum CHANGELINETYPE
+{
+    TEXT_MAX_HEIGHT_SIZE = 0x00,
+};

@@ -1,0 +1,73 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ROGameLibs {
+using System.Collections.Generic;
+/// <summary>
+/// Wraps a native address for the library's calls; the wrapper never frees the memory it points to.
+/// </summary>
+public class SWIGTYPE_p_double {
+  private HandleRef swigCPtr;
+
+    /// <summary>
+    /// Does not check for a second return; calling twice queues the same object twice and hands it
+    /// out twice.
+    /// </summary>
+    public void ReturnPool() {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      objPool.Enqueue(this);
+    }
+
+    /// <summary>
+    /// A pooled wrapper keeps the HandleRef as given; a new one wraps only its IntPtr.
+    /// </summary>
+    public static SWIGTYPE_p_double GetFromPool(HandleRef swigCPtr, bool futureUse) {
+      if (objPool.Count > 0) {
+        SWIGTYPE_p_double ret = objPool.Dequeue();
+        ret.swigCPtr = swigCPtr;
+        return ret;
+      }
+      else {
+        return new SWIGTYPE_p_double(swigCPtr.Handle, futureUse);
+      }
+    }
+    
+    public static void ClearPool(){
+      objPool.Clear();
+    }
+    
+    private static readonly Queue<SWIGTYPE_p_double> objPool = new Queue<SWIGTYPE_p_double>();
+
+  public SWIGTYPE_p_double(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_double() {
+    swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  /// <summary>
+  /// T needs a public (IntPtr, bool) constructor; otherwise Activator throws.
+  /// </summary>
+  public T ConvertTo<T>(bool cMemoryOwn) {
+    IntPtr instPointer = getCPtr(this).Handle;
+    T instance = (T)System.Activator.CreateInstance(typeof(T), instPointer, cMemoryOwn);
+    return instance;
+  }
+
+
+  /// <summary>
+  /// A null wrapper gives IntPtr.Zero.
+  /// </summary>
+  internal static HandleRef getCPtr(SWIGTYPE_p_double obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ROGameLibs {
+using System.Collections.Generic;
+/// <summary>
+/// Wraps a native address for the library's calls; the wrapper never frees the memory it points to.
+/// </summary>
+public class SWIGTYPE_p_dtPolyRef {
+  private HandleRef swigCPtr;
+
+    /// <summary>
+    /// After this call the caller must stop using the object, since the pool may hand it to someone
+    /// else.
+    /// </summary>
+    public void ReturnPool() {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      objPool.Enqueue(this);
+    }
+
+    /// <summary>
+    /// A pooled wrapper keeps the HandleRef as given; a new one wraps only its IntPtr.
+    /// </summary>
+    public static SWIGTYPE_p_dtPolyRef GetFromPool(HandleRef swigCPtr, bool futureUse) {
+      if (objPool.Count > 0) {
+        SWIGTYPE_p_dtPolyRef ret = objPool.Dequeue();
+        ret.swigCPtr = swigCPtr;
+        return ret;
+      }
+      else {
+        return new SWIGTYPE_p_dtPolyRef(swigCPtr.Handle, futureUse);
+      }
+    }
+    
+    public static void ClearPool(){
+      objPool.Clear();
+    }
+    
+    private static readonly Queue<SWIGTYPE_p_dtPolyRef> objPool = new Queue<SWIGTYPE_p_dtPolyRef>();
+
+  public SWIGTYPE_p_dtPolyRef(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_dtPolyRef() {
+    swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  /// <summary>
+  /// The new object shares this address, and cMemoryOwn decides whether it claims it.
+  /// </summary>
+  public T ConvertTo<T>(bool cMemoryOwn) {
+    IntPtr instPointer = getCPtr(this).Handle;
+    T instance = (T)System.Activator.CreateInstance(typeof(T), instPointer, cMemoryOwn);
+    return instance;
+  }
+
+
+  /// <summary>
+  /// A null wrapper gives IntPtr.Zero.
+  /// </summary>
+  internal static HandleRef getCPtr(SWIGTYPE_p_dtPolyRef obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+using MoonCommonLib;
+
+namespace ZalnoRel
+{
+    public enum CameraFadeType
+    {
+        Distort,
+        HpWorn,
+        HpMostWorn
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZalnoRel.CommandSystem
+{
+    public class QuitCommand : BaseCommand
+    {
+        public override void HandleCommand()
+        {
+            base.HandleCommand();
+            // This quits with true, while BreakCommand passes false.
+            Block.Quit(true);
+        }
+    }
+}

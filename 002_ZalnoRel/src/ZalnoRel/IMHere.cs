@@ -1,0 +1,10 @@
+namespace ZalnoRel
+{
+    interface IMHere
+    {
+        /// <summary>
+        /// Readable and writable integer.
+        /// </summary>
+        int Here { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using MoonCommonLib;
+
+namespace ZalnoRel
+{
+    public enum LocalNpcTransparentType
+    {
+        Appear,
+        Disappear
+    }
+}

@@ -1,0 +1,102 @@
+using UnityEngine;
+using Google.Protobuf;
+using MoonCommonLib;
+using TALNEVEX;
+using MIBELIX;
+namespace ZalnoRel
+{
+    [NodeComment("获取技能信息")]
+    public class MAIGetSkillInfo : MAINodeAction
+    {
+		public class MNodeArgs
+		{
+            [NodeComment("技能id")]
+            public int skill_id;
+            [NodeComment("保存技能等级")]
+            public int store_skill_level;
+		}
+		
+		public MNodeArgs args_;
+
+        private uint skill_id_int_index = uint.MaxValue;
+        private uint store_skill_level_int_index = uint.MaxValue;
+		public MAIGetSkillInfo()
+		{
+			args_ = new MNodeArgs
+			{
+                skill_id = 0,
+                store_skill_level = 0,
+			};
+		}
+
+		public override void Recycle()
+		{
+			MCommonObjectPool<MAIGetSkillInfo>.Release(this);
+		}
+		
+		/// <summary>
+		/// Writes the level of the given skill, as found in the auto slots, to shared data. Fails
+		/// when that skill is not in an auto slot.
+		/// </summary>
+		public override bool Update(MEntity unit)
+		{
+			MPlayer player = unit as MPlayer;
+            MSharedData sharedData = player.AIComp.GetSharedData();
+            int skillId = sharedData.GetIntByIndex(skill_id_int_index, args_.skill_id);
+
+            MSkillInfo skillInfo = MSingleton<MPlayerInfo>.singleton.GetSkillInfoFromAutoSlot(skillId);
+            if(skillInfo == null)
+            {
+                return false;
+            }
+
+            sharedData.SetIntByIndex(store_skill_level_int_index, skillInfo.lv);
+			return true;
+		}
+
+
+        public override bool ReadArgsFromPb(IMessage obj)
+        {
+            if (null == obj)
+            {
+                return false;
+            }
+            var msg = (PbLocal.BehaviorNodeData)obj;
+            var pb_data = msg.MaigetSkillInfo;
+
+            // Unlike TryParse in the sibling nodes, int.Parse throws on an empty or non-numeric
+            // value, so both Value fields must hold numbers.
+            this.args_.skill_id = int.Parse(pb_data.SkillId.Value);
+            this.skill_id_int_index = MSharedData.CreateIndexByName(pb_data.SkillId.Name, MSharedDataType.kSharedDataInt);
+
+            this.args_.store_skill_level = int.Parse(pb_data.StoreSkillLevel.Value);
+            this.store_skill_level_int_index = MSharedData.CreateIndexByName(pb_data.StoreSkillLevel.Name, MSharedDataType.kSharedDataInt);
+
+            return true;
+        }
+
+        public override bool CheckData(object data)
+        {
+            var nodeData = (PbLocal.MAIGetSkillInfo)data;
+            // A variable name means the id comes from shared data at runtime, so the literal is
+            // not validated.
+            if (!string.IsNullOrEmpty(nodeData.SkillId.Name))
+            {
+                return true;
+            }
+
+            bool boolResult = int.TryParse(nodeData.SkillId.Value, out int vi);
+            if (!boolResult || vi < 0)
+            {
+                MSingleton<MDebug>.singleton.AddErrorLog(string.Format("MAIGetSkillInfo结点skill_id配置的{0}数值不合法！", nodeData.SkillId.Value));
+                return false;
+            }
+            if (SkillTable.singleton.GetById(vi) == null)
+            {
+                MSingleton<MDebug>.singleton.AddErrorLog(string.Format("MAIGetSkillInfo结点skill_id配置的{0}数值在表中不存在！", nodeData.SkillId.Value));
+                return false;
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZalnoRel
+{
+	/// <summary>
+	/// Stage holder for EMStage.BattlePre.
+	/// </summary>
+	internal class MBattlePreStage : MStage
+	{
+		public MBattlePreStage()
+			: base( EMStage.BattlePre )
+		{
+		}
+	}
+}

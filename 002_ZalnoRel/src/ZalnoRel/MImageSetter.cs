@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.UI;
+using ZalnoRel;
+
+namespace ZalnoRel
+{
+    public partial class MImageSetter
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using TALNEVEX;
+namespace ZalnoRel
+{
+    internal class Process_PtcG2C_BossTimeline
+    {
+        /// <summary>
+        /// Received and ignored.
+        /// </summary>
+        public static void Process(PtcG2C_BossTimeline roPtc)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using MoonCommonLib;
+using UnityEngine;
+
+namespace ZalnoRel
+{
+    class Process_PtcG2C_LevelChangeNtf
+    {
+        /// <summary>
+        /// The notify is received and not acted on.
+        /// </summary>
+        public static void Process(PtcG2C_LevelChangeNtf roPtc)
+        {
+        }
+    }
+}

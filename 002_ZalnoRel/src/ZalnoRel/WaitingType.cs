@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace ZalnoRel
+{
+    /// <summary>
+    /// Unknown = 0 is the default.
+    /// </summary>
+    public enum WaitingType
+    {
+        Unknown,
+        CastSkill,
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component.
+/// </summary>
+public class ButtonTest : MonoBehaviour {
+
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component; it carries no data or behaviour.
+/// </summary>
+public class Head2DOffsetCalc : MonoBehaviour
+{
+}

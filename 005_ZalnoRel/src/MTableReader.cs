@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+
+using ZalnoRel;
+using MoonCommonLib;
+
+/// <summary>
+/// Same timestamp-gated loading as MEditorTableReader, but through the runtime table loader.
+/// </summary>
+public static class MTableReader
+{
+    static readonly string _tableDir =
+        MSysEnvHelper.GetEnvParam("ZalnoRelConfigPath") + "/Assets/Resources/Table/";
+    private static Dictionary<string, DateTime> _tableDic = new Dictionary<string, DateTime> ();
+
+    private static bool needReload(string path)
+    {
+        System.IO.FileInfo fileInfo = new System.IO.FileInfo (path);
+        bool reload = false;
+        DateTime time;
+        if (_tableDic.TryGetValue (path, out time))
+        {
+            DateTime newTime = fileInfo.LastWriteTime;
+
+            if (time != newTime)
+            {
+                reload = true;
+                _tableDic[path] = fileInfo.LastWriteTime;
+            }
+        }
+        else
+        {
+            reload = true;
+            _tableDic.Add (path, fileInfo.LastWriteTime);
+        }
+
+        return reload;
+    }
+
+    public static void LoadTable (string fileName)
+    {
+        MNativeFileWrapper.Init ();
+
+        // Accepts names with a "Table/" prefix, which the directory already includes.
+        if (fileName.StartsWith ("Table/"))
+            fileName = fileName.Replace ("Table/", "");
+
+        if (!needReload (_tableDir + fileName + ".bytes"))
+        {
+            return;
+        }
+
+        MCppTableLoader.singleton.ReadFile (fileName, true);
+    }
+
+    /// <summary>
+    /// Unlike LoadTable, the "Table/" prefix is not stripped here, so the timestamp key would not
+    /// match a prefixed name.
+    /// </summary>
+    public static void UnloadTable (string fileName)
+    {
+        string path = _tableDir + fileName + ".bytes";
+        _tableDic.Remove (path);
+        MCppTableLoader.singleton.UnloadTable (fileName);
+    }
+
+    public static void UnloadAllTable()
+    {
+        _tableDic.Clear();
+        MCppTableLoader.singleton.UnloadAllTable();
+    }
+}

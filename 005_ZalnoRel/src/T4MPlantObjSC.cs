@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty marker component with no data or behaviour of its own.
+/// </summary>
+public class T4MPlantObjSC : MonoBehaviour {
+	
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+using ZalnoRel;
+using MoonCommonLib;
+using ZalnoRel.MClientHandler;
+
+/// <summary>
+/// Scene placeholder with no behaviour of its own.
+/// </summary>
+public class TestUIForge : MonoBehaviour 
+{
+}
