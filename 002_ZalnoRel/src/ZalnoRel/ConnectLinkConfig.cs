@@ -1,20 +1,6 @@
 namespace ZalnoRel
 {
     /// <summary>
-    /// Byte-backed. The order runs from the fastest (0) to the slowest (3), so a higher value means
-    /// a slower network.
-    /// </summary>
-    public enum NetWorkState : byte
-    {
-        FAST,
-
-        NORMAL,
-
-        SLOW,
-
-        VERY_SLOW
-    }
-    /// <summary>
     /// MAX is one past the last real flag and works as the count (8).
     /// </summary>
     internal enum ServerFlagEnum

@@ -4,12 +4,6 @@ using System.Linq;
 using UnityEngine;
 namespace ZalnoRel
 {
-    public enum CameraFovChangeMode
-    {
-        CloseUp,
-        Uniform
-    }
-
     #region FovInfo
 
     /// <summary>

@@ -9,13 +9,6 @@ using Google.Protobuf.Collections;
 
 namespace ZalnoRel
 {
-    public class TeamMemberBasicInfo
-    {
-        public ulong RoleId;
-        public Vector3 RolePos;
-        public TALNEVEX.MemberStatusInfo RoleStatusInfo;
-    }
-
     partial class MPlayerInfo : MSingleton<MPlayerInfo>
     {
         private TeamInfo _teamInfo = new TeamInfo();
