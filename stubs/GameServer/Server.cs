@@ -32,7 +32,7 @@ namespace GameServer
 
     public class Server : IDisposable
     {
-        public const uint RpcFlag = 1, RequestFlag = 2, CompressFlag = 4, RpcNullFlag = 8;
+        public const uint RpcFlag = 1, RequestFlag = 2, RpcNullFlag = 8;
 
         private readonly TcpListener _listener;
         private readonly List<Socket> _clients = new List<Socket>();
