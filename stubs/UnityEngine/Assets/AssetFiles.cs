@@ -1,0 +1,118 @@
+// Stands in for the Unity engine's asset storage (not Unity API): reads asset files of the data folder in the plain format of FORMAT.md.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+    internal static class AssetFiles
+    {
+        static readonly Dictionary<string, Object> s_Cache = new Dictionary<string, Object>();
+        static readonly string[] s_TextExt = { ".txt", ".bytes", ".json", ".xml", ".lua", ".csv", ".html", ".htm", ".yaml", ".fnt" };
+
+        internal static string FindFile(string folder, string name)
+        {
+            if (!Directory.Exists(folder)) return null;
+            string full = Path.Combine(folder, name.Replace('\\', '/'));
+            if (File.Exists(full)) return full;
+            string dir = Path.GetDirectoryName(full), stem = Path.GetFileName(full);
+            if (!Directory.Exists(dir)) return null;
+            foreach (var f in Directory.GetFiles(dir))
+                if (string.Equals(Path.GetFileNameWithoutExtension(f), stem, StringComparison.OrdinalIgnoreCase) && !f.EndsWith(".meta")) return f;
+            return null;
+        }
+
+        internal static Object Load(string file, Type type)
+        {
+            if (file == null) return null;
+            if (type == null) type = typeof(Object);
+            string key = Path.GetFullPath(file) + "|" + type.FullName;
+            Object o;
+            if (s_Cache.TryGetValue(key, out o) && o) return o;
+            o = Read(file, type);
+            if (o != null && type.IsInstanceOfType(o)) { s_Cache[key] = o; return o; }
+            return null;
+        }
+
+        static Object Read(string file, Type type)
+        {
+            string ext = Path.GetExtension(file).ToLowerInvariant(), name = Path.GetFileNameWithoutExtension(file);
+            Object o;
+            if (ext == ".png" || ext == ".jpg" || ext == ".jpeg" || ext == ".tga")
+            {
+                var tex = new Texture2D(2, 2) { name = name };
+                tex.LoadImage(File.ReadAllBytes(file));
+                if (typeof(Sprite).IsAssignableFrom(type)) o = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0.5f, 0.5f));
+                else o = tex;
+            }
+            else if (ext == ".prefab") o = ReadPrefab(file);
+            else if (ext == ".mat") o = new Material(Shader.Find(File.ReadAllText(file).Trim()));
+            else if (ext == ".asset" && typeof(ScriptableObject).IsAssignableFrom(type) && type != typeof(ScriptableObject))
+            {
+                var so = ScriptableObject.CreateInstance(type);
+                JsonUtility.FromJsonOverwrite(File.ReadAllText(file), so);
+                o = so;
+            }
+            else if (Array.IndexOf(s_TextExt, ext) >= 0 || typeof(TextAsset).IsAssignableFrom(type) || ext.Length == 0) o = new TextAsset(File.ReadAllBytes(file));
+            else o = new TextAsset(File.ReadAllBytes(file));
+            o.name = name;
+            return o;
+        }
+
+        static Type ComponentType(string n)
+        {
+            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                var t = a.GetType(n, false);
+                if (t != null && typeof(Component).IsAssignableFrom(t)) return t;
+            }
+            foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type[] ts;
+                try { ts = a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { ts = Array.FindAll(e.Types, x => x != null); }
+                foreach (var t in ts) if (t.Name == n && typeof(Component).IsAssignableFrom(t)) return t;
+            }
+            return null;
+        }
+
+        static GameObject ReadPrefab(string file)
+        {
+            GameObject root = null;
+            var stack = new List<GameObject>();
+            foreach (var raw in File.ReadAllLines(file))
+            {
+                if (raw.Trim().Length == 0 || raw.TrimStart().StartsWith("#")) continue;
+                int depth = (raw.Length - raw.TrimStart(' ').Length) / 2;
+                string line = raw.Trim();
+                bool inactive = line.StartsWith("!");
+                if (inactive) line = line.Substring(1).Trim();
+                string[] parts = line.Split(new[] { ':' }, 2);
+                var go = new GameObject(parts[0].Trim()) { m_IsAsset = root == null };
+                if (root == null) root = go;
+                else
+                {
+                    while (stack.Count > depth) stack.RemoveAt(stack.Count - 1);
+                    go.transform.SetParent(stack.Count > 0 ? stack[stack.Count - 1].transform : root.transform, false);
+                }
+                while (stack.Count > depth) stack.RemoveAt(stack.Count - 1);
+                stack.Add(go);
+                if (parts.Length > 1)
+                    foreach (var c in parts[1].Split(','))
+                    {
+                        string cn = c.Trim();
+                        if (cn.Length == 0) continue;
+                        var t = ComponentType(cn);
+                        if (t == null) Debug.LogWarning("Prefab " + file + ": no component type " + cn);
+                        else go.AddComponent(t);
+                    }
+                if (inactive) go.SetActive(false);
+            }
+            return root;
+        }
+
+        internal static void Forget(Object o)
+        {
+            foreach (var k in new List<string>(s_Cache.Keys)) if (ReferenceEquals(s_Cache[k], o)) s_Cache.Remove(k);
+        }
+    }
+}

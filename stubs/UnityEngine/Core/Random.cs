@@ -1,0 +1,44 @@
+// Stands in for the Unity engine (UnityEngine.Random, JsonUtility).
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Random
+    {
+        public struct State { internal int s; }
+        static System.Random s_Rng = new System.Random();
+        static int s_Seed;
+        public static void InitState(int seed) { s_Seed = seed; s_Rng = new System.Random(seed); }
+        public static int seed { get { return s_Seed; } set { InitState(value); } }
+        public static State state { get { return new State { s = s_Seed }; } set { InitState(value.s); } }
+        public static float value { get { return (float)s_Rng.NextDouble(); } }
+        public static float Range(float min, float max) { return min + (float)s_Rng.NextDouble() * (max - min); }
+        public static int Range(int min, int max) { return max <= min ? min : s_Rng.Next(min, max); }
+        public static Vector3 insideUnitSphere { get { Vector3 v; do v = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f); return v; } }
+        public static Vector3 onUnitSphere { get { return insideUnitSphere.normalized; } }
+        public static Vector2 insideUnitCircle { get { Vector2 v; do v = new Vector2(Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f); return v; } }
+        public static Quaternion rotation { get { return Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f)); } }
+        public static Quaternion rotationUniform { get { return rotation; } }
+        public static Color ColorHSV() { return Color.HSVToRGB(value, value, value); }
+        public static Color ColorHSV(float hueMin, float hueMax, float saturationMin, float saturationMax, float valueMin, float valueMax) { return Color.HSVToRGB(Range(hueMin, hueMax), Range(saturationMin, saturationMax), Range(valueMin, valueMax)); }
+    }
+
+    public static class JsonUtility
+    {
+        static readonly System.Text.Json.JsonSerializerOptions s_Options = new System.Text.Json.JsonSerializerOptions { IncludeFields = true };
+        public static string ToJson(object obj) { return ToJson(obj, false); }
+        public static string ToJson(object obj, bool prettyPrint)
+        {
+            if (obj == null) return "";
+            var o = new System.Text.Json.JsonSerializerOptions { IncludeFields = true, WriteIndented = prettyPrint };
+            return System.Text.Json.JsonSerializer.Serialize(obj, obj.GetType(), o);
+        }
+        public static T FromJson<T>(string json) { return (T)FromJson(json, typeof(T)); }
+        public static object FromJson(string json, Type type) { return string.IsNullOrEmpty(json) ? null : System.Text.Json.JsonSerializer.Deserialize(json, type, s_Options); }
+        public static void FromJsonOverwrite(string json, object objectToOverwrite)
+        {
+            var src = FromJson(json, objectToOverwrite.GetType());
+            foreach (var f in objectToOverwrite.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)) f.SetValue(objectToOverwrite, f.GetValue(src));
+        }
+    }
+}

@@ -1,0 +1,66 @@
+// Stands in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent listener lists.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+    public delegate void UnityAction<T0>(T0 arg0);
+    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
+    public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
+    public delegate void UnityAction<T0, T1, T2, T3>(T0 arg0, T1 arg1, T2 arg2, T3 arg3);
+
+    public enum PersistentListenerMode { EventDefined, Void, Object, Int, Float, String, Bool }
+    public enum UnityEventCallState { Off, EditorAndRuntime, RuntimeOnly }
+
+    [Serializable]
+    public abstract class UnityEventBase
+    {
+        internal readonly List<Delegate> m_Calls = new List<Delegate>();
+        public int GetPersistentEventCount() { return 0; }
+        public string GetPersistentMethodName(int index) { return ""; }
+        public Object GetPersistentTarget(int index) { return null; }
+        public void SetPersistentListenerState(int index, UnityEventCallState state) { }
+        public void RemoveAllListeners() { m_Calls.Clear(); }
+        internal void AddCall(Delegate d) { if (d != null) m_Calls.Add(d); }
+        internal void RemoveCall(Delegate d) { m_Calls.Remove(d); }
+        protected Delegate[] Calls() { return m_Calls.ToArray(); }
+        public override string ToString() { return base.ToString() + " " + GetType().FullName; }
+    }
+
+    [Serializable]
+    public class UnityEvent : UnityEventBase
+    {
+        public void AddListener(UnityAction call) { AddCall(call); }
+        public void RemoveListener(UnityAction call) { RemoveCall(call); }
+        public void Invoke() { foreach (UnityAction c in Calls()) c(); }
+    }
+    [Serializable]
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0> call) { AddCall(call); }
+        public void RemoveListener(UnityAction<T0> call) { RemoveCall(call); }
+        public void Invoke(T0 arg0) { foreach (UnityAction<T0> c in Calls()) c(arg0); }
+    }
+    [Serializable]
+    public class UnityEvent<T0, T1> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0, T1> call) { AddCall(call); }
+        public void RemoveListener(UnityAction<T0, T1> call) { RemoveCall(call); }
+        public void Invoke(T0 arg0, T1 arg1) { foreach (UnityAction<T0, T1> c in Calls()) c(arg0, arg1); }
+    }
+    [Serializable]
+    public class UnityEvent<T0, T1, T2> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0, T1, T2> call) { AddCall(call); }
+        public void RemoveListener(UnityAction<T0, T1, T2> call) { RemoveCall(call); }
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2) { foreach (UnityAction<T0, T1, T2> c in Calls()) c(arg0, arg1, arg2); }
+    }
+    [Serializable]
+    public class UnityEvent<T0, T1, T2, T3> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0, T1, T2, T3> call) { AddCall(call); }
+        public void RemoveListener(UnityAction<T0, T1, T2, T3> call) { RemoveCall(call); }
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2, T3 arg3) { foreach (UnityAction<T0, T1, T2, T3> c in Calls()) c(arg0, arg1, arg2, arg3); }
+    }
+}
