@@ -78,8 +78,9 @@ namespace UnityEngine
         }
         public AssetBundleRequest LoadAllAssetsAsync() { return new AssetBundleRequest { m_Assets = LoadAllAssets() }; }
         public AssetBundleRequest LoadAllAssetsAsync(Type type) { return new AssetBundleRequest { m_Assets = LoadAllAssets(type) }; }
+        public T[] LoadAssetWithSubAssets<T>(string name) where T : Object { var a = LoadAssetWithSubAssets(name, typeof(T)); var r = new T[a.Length]; Array.Copy(a, r, a.Length); return r; }
         public Object[] LoadAssetWithSubAssets(string name) { var a = LoadAsset(name); return a == null ? new Object[0] : new[] { a }; }
-        public Object[] LoadAssetWithSubAssets(string name, Type type) { var a = LoadAsset(name, type); return a == null ? new Object[0] : new[] { a }; }
+        public Object[] LoadAssetWithSubAssets(string name, Type type) { return AssetFiles.LoadWithSubAssets(FindByName(name), type); }
         public void Unload(bool unloadAllLoadedObjects) { s_Loaded.Remove(this); m_Destroyed = true; }
     }
 

@@ -34,6 +34,28 @@ namespace UnityEngine
             return null;
         }
 
+        internal static Object[] LoadWithSubAssets(string file, Type type)
+        {
+            if (file == null) return new Object[0];
+            if (typeof(Sprite).IsAssignableFrom(type) && File.Exists(file + ".sprites"))
+            {
+                var tex = (Texture2D)Load(file, typeof(Texture2D));
+                var r = new List<Object>();
+                foreach (var line in File.ReadAllLines(file + ".sprites"))
+                {
+                    var p = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (p.Length < 5 || p[0].StartsWith("#")) continue;
+                    Func<int, float> f = i => float.Parse(p[i], System.Globalization.CultureInfo.InvariantCulture);
+                    var s = Sprite.Create(tex, new Rect(f(1), f(2), f(3), f(4)), p.Length >= 7 ? new Vector2(f(5), f(6)) : new Vector2(0.5f, 0.5f));
+                    s.name = p[0];
+                    r.Add(s);
+                }
+                return r.ToArray();
+            }
+            var o = Load(file, type);
+            return o == null ? new Object[0] : new[] { o };
+        }
+
         static Object Read(string file, Type type)
         {
             string ext = Path.GetExtension(file).ToLowerInvariant(), name = Path.GetFileNameWithoutExtension(file);

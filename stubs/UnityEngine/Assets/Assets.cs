@@ -44,6 +44,7 @@ namespace UnityEngine
         public Material material { get; set; }
         public string[] fontNames { get; set; } = new string[0];
         public bool dynamic { get { return true; } }
+        public CharacterInfo[] characterInfo { get; set; } = new CharacterInfo[0];
         public int fontSize { get { return 16; } }
         public int ascent { get { return 16; } }
         public int lineHeight { get { return 18; } }

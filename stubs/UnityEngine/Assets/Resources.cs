@@ -20,7 +20,7 @@ namespace UnityEngine
         {
             var dir = Path.Combine(Root, path);
             var r = new List<Object>();
-            if (!Directory.Exists(dir)) return r.ToArray();
+            if (!Directory.Exists(dir)) return AssetFiles.LoadWithSubAssets(AssetFiles.FindFile(Root, path), systemTypeInstance);
             foreach (var f in Directory.GetFiles(dir))
             {
                 if (f.EndsWith(".meta")) continue;

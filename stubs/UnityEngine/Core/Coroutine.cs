@@ -15,6 +15,8 @@ namespace UnityEngine
         internal readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         internal object m_Wait;
         internal float m_WaitUntil;
+        internal int m_YieldFrame;
+        internal bool m_YieldAtEnd;
         internal bool m_Done;
         internal Coroutine() { }
     }

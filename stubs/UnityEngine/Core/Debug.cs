@@ -39,6 +39,12 @@ namespace UnityEngine
         public void LogException(Exception exception, Object context) { if (logEnabled) logHandler.LogException(exception, context); }
     }
 
+    public class StackTraceUtility
+    {
+        public static string ExtractStackTrace() { return Environment.StackTrace; }
+        public static string ExtractStringFromException(object exception) { return exception == null ? "" : exception.ToString(); }
+    }
+
     public static class Debug
     {
         class ConsoleHandler : ILogHandler

@@ -72,6 +72,10 @@ namespace UnityEngine
                 m_Transform = rt;
                 return rt;
             }
+            foreach (RequireComponent r in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+                foreach (var t in new[] { r.m_Type0, r.m_Type1, r.m_Type2 })
+                    if (t != null && GetComponent(t) == null && !t.IsAbstract) AddComponent(t);
+            if (componentType.IsAbstract || componentType.IsInterface) { Debug.LogError("Cannot add component of abstract type " + componentType.Name); return null; }
             c = (Component)Activator.CreateInstance(componentType, true);
             Attach(c);
             var mb = c as Behaviour;

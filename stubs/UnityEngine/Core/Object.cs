@@ -24,7 +24,7 @@ namespace UnityEngine
             return ReferenceEquals(a, b);
         }
         public static bool operator !=(Object a, Object b) { return !(a == b); }
-        public override bool Equals(object other) { var o = other as Object; return (o == null && other != null) ? false : this == o; }
+        public override bool Equals(object other) { if (other != null && !(other is Object)) return false; return this == (Object)other; }
         public override int GetHashCode() { return m_InstanceId; }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 

@@ -152,10 +152,16 @@ namespace UnityEngine
     }
     public enum NPOTSupport { None, Restricted, Full }
 
+    public enum FullScreenMovieControlMode { Full, Minimal, CancelOnInput, Hidden }
+    public enum FullScreenMovieScalingMode { None, AspectFit, AspectFill, Fill }
+
     public static class Handheld
     {
         public static void Vibrate() { }
         public static void PlayFullScreenMovie(string path) { }
+        public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode, FullScreenMovieScalingMode scalingMode) { Debug.Log("PlayFullScreenMovie " + path); return true; }
+        public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode) { return PlayFullScreenMovie(path, bgColor, controlMode, FullScreenMovieScalingMode.AspectFit); }
+        public static bool PlayFullScreenMovie(string path, Color bgColor) { return PlayFullScreenMovie(path, bgColor, FullScreenMovieControlMode.Full, FullScreenMovieScalingMode.AspectFit); }
         public static void StartActivityIndicator() { }
         public static void StopActivityIndicator() { }
     }

@@ -39,6 +39,7 @@ namespace UnityEngine
             foreach (var b in s_Behaviours.ToArray())
                 if (b.m_Started && b.isActiveAndEnabled) Call(b, "LateUpdate");
             StepCoroutines(true);
+            s_EndOfFrame = false;
             foreach (var d in s_Destroy.ToArray())
                 if (d.At <= Time.time) { s_Destroy.Remove(d); DestroyNow(d.Obj); }
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
@@ -105,8 +106,8 @@ namespace UnityEngine
         static bool Waiting(Coroutine co, bool endOfFrame)
         {
             var w = co.m_Wait;
-            if (w == null) return endOfFrame;
-            if (w is WaitForEndOfFrame) return !endOfFrame;
+            if (w == null) return endOfFrame || co.m_YieldFrame >= Time.frameCount;
+            if (w is WaitForEndOfFrame) return !endOfFrame || co.m_YieldFrame == Time.frameCount && co.m_YieldAtEnd;
             if (endOfFrame) return true;
             if (w is WaitForSeconds) return Time.time < co.m_WaitUntil;
             var c = w as Coroutine;
@@ -116,8 +117,10 @@ namespace UnityEngine
             return false;
         }
 
+        static bool s_EndOfFrame;
         static void StepCoroutines(bool endOfFrame)
         {
+            s_EndOfFrame = endOfFrame;
             foreach (var co in s_Coroutines.ToArray())
             {
                 if (co.m_Done) continue;
@@ -141,6 +144,8 @@ namespace UnityEngine
                 var nested = y as IEnumerator;
                 if (nested != null) { co.m_Stack.Push(nested); continue; }
                 co.m_Wait = y;
+                co.m_YieldFrame = Time.frameCount;
+                co.m_YieldAtEnd = s_EndOfFrame;
                 var ws = y as WaitForSeconds;
                 if (ws != null) co.m_WaitUntil = Time.time + ws.m_Seconds;
                 return;

@@ -91,6 +91,11 @@ namespace UnityEngine
         public int defaultInt { get; set; }
         public bool defaultBool { get; set; }
     }
+    public class AnimatorUtility
+    {
+        public static void OptimizeTransformHierarchy(GameObject go, string[] exposedTransforms) { }
+        public static void DeoptimizeTransformHierarchy(GameObject go) { }
+    }
     public sealed class Avatar : Object { public bool isValid { get { return true; } } public bool isHuman { get { return false; } } }
     public enum HumanBodyBones { Hips, LeftUpperLeg, RightUpperLeg, LeftLowerLeg, RightLowerLeg, LeftFoot, RightFoot, Spine, Chest, Neck, Head, LeftShoulder, RightShoulder, LeftUpperArm, RightUpperArm, LeftLowerArm, RightLowerArm, LeftHand, RightHand, LastBone = 55 }
     public enum AvatarIKGoal { LeftFoot, RightFoot, LeftHand, RightHand }

@@ -118,6 +118,8 @@ namespace UnityEngine
         public static BlendWeights blendWeights { get; set; } = BlendWeights.FourBones;
         public static SkinWeights skinWeights { get; set; } = SkinWeights.FourBones;
         public static float resolutionScalingFixedDPIFactor { get; set; } = 1f;
+        public static bool streamingMipmapsActive { get; set; }
+        public static float streamingMipmapsMemoryBudget { get; set; } = 512f;
         public static int particleRaycastBudget { get; set; }
         public static int asyncUploadTimeSlice { get; set; }
         public static int asyncUploadBufferSize { get; set; }

@@ -44,6 +44,8 @@ namespace UnityEngine
         public void SetTriangles(int[] tris, int submesh, bool calculateBounds) { m_Triangles = tris; }
         public void SetTriangles(List<int> tris, int submesh, bool calculateBounds) { m_Triangles = tris.ToArray(); }
         public int[] GetTriangles(int submesh) { return triangles; }
+        public uint GetIndexCount(int submesh) { return (uint)m_Triangles.Length; }
+        public uint GetIndexStart(int submesh) { return 0; }
         public void SetIndices(int[] indices, MeshTopology topology, int submesh) { m_Triangles = indices; }
         public void SetIndices(int[] indices, MeshTopology topology, int submesh, bool calculateBounds) { m_Triangles = indices; }
         public int[] GetIndices(int submesh) { return triangles; }

@@ -51,6 +51,7 @@ namespace UnityEngine
         public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < width && y < height) m_Pixels[y * width + x] = c; }
         public Color[] GetPixels() { var r = new Color[m_Pixels.Length]; for (int i = 0; i < r.Length; i++) r[i] = m_Pixels[i]; return r; }
         public Color[] GetPixels(int x, int y, int w, int h) { var r = new Color[w * h]; for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) r[j * w + i] = GetPixel(x + i, y + j); return r; }
+        public void SetPixels(Color[] colors, int miplevel) { if (miplevel == 0) SetPixels(colors); }
         public void SetPixels(Color[] colors) { for (int i = 0; i < colors.Length && i < m_Pixels.Length; i++) m_Pixels[i] = colors[i]; }
         public void SetPixels(int x, int y, int w, int h, Color[] colors) { for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) SetPixel(x + i, y + j, colors[j * w + i]); }
         public Color32[] GetPixels32() { return (Color32[])m_Pixels.Clone(); }
@@ -133,6 +134,9 @@ namespace UnityEngine
         public bool sRGB { get { return false; } }
         public bool isPowerOfTwo { get; set; }
         public int volumeDepth { get; set; }
+        public RenderTextureMemoryless memorylessMode { get; set; }
+        public VRTextureUsage vrUsage { get; set; }
+        public bool useDynamicScale { get; set; }
         public RenderTextureDescriptor descriptor { get { return new RenderTextureDescriptor(width, height, format, depth); } }
         public RenderBuffer colorBuffer { get { return new RenderBuffer(); } }
         public RenderBuffer depthBuffer { get { return new RenderBuffer(); } }
@@ -147,12 +151,33 @@ namespace UnityEngine
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format) { return new RenderTexture(width, height, depthBuffer, format); }
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite) { return new RenderTexture(width, height, depthBuffer, format); }
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing) { return new RenderTexture(width, height, depthBuffer, format); }
+        public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing, RenderTextureMemoryless memorylessMode, VRTextureUsage vrUsage, bool useDynamicScale) { return new RenderTexture(width, height, depthBuffer, format) { antiAliasing = antiAliasing, memorylessMode = memorylessMode, vrUsage = vrUsage, useDynamicScale = useDynamicScale }; }
         public static RenderTexture GetTemporary(RenderTextureDescriptor desc) { return new RenderTexture(desc); }
         public static void ReleaseTemporary(RenderTexture temp) { }
         public static bool SupportsStencil(RenderTexture rt) { return true; }
     }
 
     public struct RenderBuffer { }
+    [Flags] public enum RenderTextureMemoryless { None = 0, Color = 1, Depth = 2, MSAA = 4 }
+    public enum VRTextureUsage { None, OneEye, TwoEyes }
+
+    public class CustomRenderTexture : RenderTexture
+    {
+        public CustomRenderTexture(int width, int height) : base(width, height, 0) { }
+        public CustomRenderTexture(int width, int height, RenderTextureFormat format) : base(width, height, 0, format) { }
+        public Material material { get; set; }
+        public Material initializationMaterial { get; set; }
+        public Texture initializationTexture { get; set; }
+        public Color initializationColor { get; set; }
+        public CustomRenderTextureUpdateMode updateMode { get; set; }
+        public CustomRenderTextureUpdateMode initializationMode { get; set; }
+        public double updatePeriod { get; set; }
+        public bool doubleBuffered { get; set; }
+        public void Update() { }
+        public void Update(int count) { }
+        public void Initialize() { }
+    }
+    public enum CustomRenderTextureUpdateMode { OnLoad, Realtime, OnDemand }
 
     public struct RenderTextureDescriptor
     {
