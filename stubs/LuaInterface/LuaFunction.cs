@@ -1,0 +1,86 @@
+// Stand-in for the tolua runtime (LuaFunction: a Lua function called from C#) on KeraLua.
+using System;
+using System.Collections.Generic;
+
+namespace LuaInterface
+{
+    public class LuaFunction : LuaBaseRef
+    {
+        readonly Stack<int> tops = new Stack<int>();
+        int oldTop = -1;
+        int argCount;
+        int pos;
+
+        IntPtr L { get { return luaState.L; } }
+
+        public void BeginPCall()
+        {
+            if (oldTop >= 0) tops.Push(oldTop);
+            oldTop = luaState.BeginPCall(reference);
+            argCount = 0;
+        }
+
+        public void PCall()
+        {
+            try
+            {
+                luaState.PCall(argCount, oldTop);
+                pos = oldTop + 2;
+            }
+            catch (Exception)
+            {
+                EndPCall();
+                throw;
+            }
+        }
+
+        public void EndPCall()
+        {
+            if (oldTop < 0) return;
+            luaState.lua.SetTop(oldTop);
+            oldTop = tops.Count > 0 ? tops.Pop() : -1;
+            argCount = 0;
+        }
+
+        public void Push<T>(T value) { StackTraits<T>.Push(L, value); ++argCount; }
+        public void PushObject(object o) { ToLua.PushObject(L, o); ++argCount; }
+        public void PushSealed<T>(T o) { ToLua.PushObject(L, o); ++argCount; }
+        public void PushValue<T>(T o) { ToLua.PushObject(L, o); ++argCount; }
+        public void PushArgs(object[] args)
+        {
+            if (args == null) return;
+            foreach (object o in args) PushObject(o);
+        }
+
+        public double CheckNumber() { return LuaDLL.luaL_checknumber(L, pos++); }
+        public bool CheckBoolean() { return LuaDLL.luaL_checkboolean(L, pos++); }
+        public string CheckString() { return ToLua.CheckString(L, pos++); }
+        public object CheckObject(Type t) { return ToLua.CheckObject(L, pos++, t); }
+        public LuaTable CheckLuaTable() { return ToLua.CheckLuaTable(L, pos++); }
+        public LuaFunction CheckLuaFunction() { return ToLua.CheckLuaFunction(L, pos++); }
+        public T CheckValue<T>() { return StackTraits<T>.Check(L, pos++); }
+
+        public void Call() { BeginPCall(); PCall(); EndPCall(); }
+        public void Call<T1>(T1 a1) { BeginPCall(); Push(a1); PCall(); EndPCall(); }
+        public void Call<T1, T2>(T1 a1, T2 a2) { BeginPCall(); Push(a1); Push(a2); PCall(); EndPCall(); }
+        public void Call<T1, T2, T3>(T1 a1, T2 a2, T3 a3) { BeginPCall(); Push(a1); Push(a2); Push(a3); PCall(); EndPCall(); }
+        public void Call<T1, T2, T3, T4>(T1 a1, T2 a2, T3 a3, T4 a4) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); PCall(); EndPCall(); }
+        public void Call<T1, T2, T3, T4, T5>(T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); Push(a5); PCall(); EndPCall(); }
+
+        R End<R>()
+        {
+            PCall();
+            R ret = CheckValue<R>();
+            EndPCall();
+            return ret;
+        }
+
+        public R Invoke<R>() { BeginPCall(); return End<R>(); }
+        public R Invoke<T1, R>(T1 a1) { BeginPCall(); Push(a1); return End<R>(); }
+        public R Invoke<T1, T2, R>(T1 a1, T2 a2) { BeginPCall(); Push(a1); Push(a2); return End<R>(); }
+        public R Invoke<T1, T2, T3, R>(T1 a1, T2 a2, T3 a3) { BeginPCall(); Push(a1); Push(a2); Push(a3); return End<R>(); }
+        public R Invoke<T1, T2, T3, T4, R>(T1 a1, T2 a2, T3 a3, T4 a4) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); return End<R>(); }
+        public R Invoke<T1, T2, T3, T4, T5, R>(T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); Push(a5); return End<R>(); }
+        public R Invoke<T1, T2, T3, T4, T5, T6, R>(T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); Push(a5); Push(a6); return End<R>(); }
+    }
+}
