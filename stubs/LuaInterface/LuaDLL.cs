@@ -37,9 +37,9 @@ namespace LuaInterface
             return -1;
         }
 
-        public static int toluaL_exception(IntPtr L, Exception e, object o, string msg)
+        public static int toluaL_exception(IntPtr L, Exception e, object o, string msg = null)
         {
-            if (o == null) return luaL_throw(L, msg);
+            if (o == null && msg != null) return luaL_throw(L, msg);
             return toluaL_exception(L, e);
         }
 

@@ -67,6 +67,18 @@ namespace LuaInterface
         public void Call<T1, T2, T3, T4>(T1 a1, T2 a2, T3 a3, T4 a4) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); PCall(); EndPCall(); }
         public void Call<T1, T2, T3, T4, T5>(T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { BeginPCall(); Push(a1); Push(a2); Push(a3); Push(a4); Push(a5); PCall(); EndPCall(); }
 
+        public object[] Call(params object[] args)
+        {
+            BeginPCall();
+            PushArgs(args);
+            PCall();
+            int n = luaState.lua.GetTop() - pos + 1;
+            object[] ret = new object[n];
+            for (int i = 0; i < n; i++) ret[i] = ToLua.ToObject(L, pos + i);
+            EndPCall();
+            return ret;
+        }
+
         R End<R>()
         {
             PCall();

@@ -5,7 +5,7 @@ using KeraLua;
 
 namespace LuaInterface
 {
-    public static class ToLua
+    public static partial class ToLua
     {
         static Lua S(IntPtr L) { return Lua.FromIntPtr(L); }
 
@@ -42,6 +42,7 @@ namespace LuaInterface
                 return;
             }
             if (o is IntPtr) { l.PushLightUserData((IntPtr)o); return; }
+            if (PushMath(l, o)) return;
             LuaState.Get(L).PushUserObject(l, o);
         }
 
@@ -71,7 +72,7 @@ namespace LuaInterface
             catch (LuaException) { return t.IsValueType ? Activator.CreateInstance(t) : null; }
         }
 
-        public static object CheckObject<T>(IntPtr L, int stackPos) { return CheckObject(L, stackPos, typeof(T)); }
+        public static T CheckObject<T>(IntPtr L, int stackPos) { return (T)CheckObject(L, stackPos, typeof(T)); }
 
         public static object CheckObject(IntPtr L, int stackPos, Type t)
         {
@@ -95,6 +96,7 @@ namespace LuaInterface
             if (u.IsInstanceOfType(o)) return o;
             if (o is LuaFunction && typeof(Delegate).IsAssignableFrom(u))
                 return typeof(DelegateTraits<>).MakeGenericType(u).GetMethod("Create", new[] { typeof(LuaFunction) }).Invoke(null, new[] { o });
+            if (o is LuaTable && IsMath(u)) return MathFromTable(L, stackPos, u);
             if (o is LuaTable && u.IsArray) return TableToArray(L, stackPos, u.GetElementType());
             throw LuaDLL.ArgError(L, stackPos, LuaMisc.GetTypeName(t));
         }

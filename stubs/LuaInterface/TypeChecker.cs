@@ -31,7 +31,7 @@ namespace LuaInterface
                 case LuaType.Number: return u.IsEnum || (u.IsPrimitive && u != typeof(bool) && u != typeof(IntPtr)) || u == typeof(decimal) || u == typeof(IntPtr);
                 case LuaType.String: return u == typeof(string) || u == typeof(byte[]);
                 case LuaType.Boolean: return u == typeof(bool);
-                case LuaType.Table: return u == typeof(LuaTable) || u.IsArray;
+                case LuaType.Table: return u == typeof(LuaTable) || u.IsArray || ToLua.IsMath(u);
                 case LuaType.Function: return u == typeof(LuaFunction) || typeof(Delegate).IsAssignableFrom(u);
                 case LuaType.LightUserData: return u == typeof(IntPtr);
                 case LuaType.UserData: return u.IsInstanceOfType(ToLua.ToObject(L, pos));
