@@ -76,6 +76,13 @@ function h.traceback(e)
   if type(e) ~= 'string' then return e end
   return debug.traceback(e, 2)
 end
+function h.inherit(c)
+  for _, k in ipairs({ '__tostring', '__eq', '__lt', '__le', '__len', '__concat' }) do
+    local b = c
+    while b and rawget(b, k) == nil do b = rawget(b, '.base') end
+    if b then rawset(c, k, rawget(b, k)) end
+  end
+end
 function h.searcher(loader) table.insert(package.searchers, 2, loader) end
 return h
 ";
@@ -350,6 +357,12 @@ return h
                 lua.RawGetInteger(LuaRegistry.Index, baseRef);
                 lua.RawSet(-3);
                 lua.Pop(1);
+            }
+            foreach (var b in bases)
+            {
+                PushField("inherit");
+                lua.RawGetInteger(LuaRegistry.Index, b.Key);
+                lua.Call(1, 0);
             }
             bases.Clear();
         }

@@ -24,7 +24,8 @@ namespace LuaInterface
         public static void PushObject(IntPtr L, object o)
         {
             Lua l = S(L);
-            if (o == null) { l.PushNil(); return; }
+            UnityEngine.Object u = o as UnityEngine.Object;
+            if (o == null || ((object)u != null && u == null)) { l.PushNil(); return; }
             switch (Type.GetTypeCode(o.GetType()))
             {
                 case TypeCode.String: LuaDLL.PushStr(l, (string)o); return;
