@@ -25,6 +25,13 @@ namespace LuaInterface
             if (--count > 0 || !IsAlive) return;
             luaState.ReleaseRef(reference);
             reference = -1;
+            GC.SuppressFinalize(this);
+        }
+
+        // A reference that C# dropped without Dispose is released by the state on its next call into Lua.
+        ~LuaBaseRef()
+        {
+            if (reference > 0 && luaState != null) luaState.lost.Enqueue(reference);
         }
 
         internal void PushSelf() { luaState.PushRef(reference); }

@@ -1,5 +1,6 @@
 // Stand-in for the tolua runtime (LuaState: the Lua state, class registration and C# objects in Lua) on KeraLua.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -97,7 +98,8 @@ return h
         readonly Dictionary<Type, int> metas = new Dictionary<Type, int>();
         readonly Dictionary<Type, int> metaOf = new Dictionary<Type, int>();
         readonly List<KeyValuePair<int, Type>> bases = new List<KeyValuePair<int, Type>>();
-        readonly Dictionary<int, LuaBaseRef> refs = new Dictionary<int, LuaBaseRef>();
+        readonly Dictionary<int, WeakReference<LuaBaseRef>> refs = new Dictionary<int, WeakReference<LuaBaseRef>>();
+        internal readonly ConcurrentQueue<int> lost = new ConcurrentQueue<int>();
         readonly Dictionary<LuaCSFunction, int> fnRefs = new Dictionary<LuaCSFunction, int>();
         readonly List<KeraLua.LuaFunction> keep = new List<KeraLua.LuaFunction>();
         readonly Dictionary<long, WeakReference<LuaDelegate>> delegates = new Dictionary<long, WeakReference<LuaDelegate>>();
@@ -161,8 +163,8 @@ return h
         {
             if (!IsOpen) return;
             IsOpen = false;
-            lua.Close();
             states.Remove(lua.Handle);
+            lua.Close();
             refs.Clear();
             objs.Clear();
             objIdx.Clear();
@@ -428,8 +430,9 @@ return h
             l.RawGet(-2);
             int r = l.IsInteger(-1) ? (int)l.ToInteger(-1) : 0;
             l.Pop(1);
+            WeakReference<LuaBaseRef> w;
             LuaBaseRef b;
-            if (r > 0 && refs.TryGetValue(r, out b) && b.IsAlive && b is T)
+            if (r > 0 && refs.TryGetValue(r, out w) && w.TryGetTarget(out b) && b.IsAlive && b is T)
             {
                 l.Pop(1);
                 b.AddRef();
@@ -446,7 +449,7 @@ return h
             l.Pop(1);
             T t = new T();
             t.Init(this, r);
-            refs[r] = t;
+            refs[r] = new WeakReference<LuaBaseRef>(t);
             return t;
         }
 
@@ -466,6 +469,11 @@ return h
         // ---- calls from C# into Lua
         internal int BeginPCall(int reference)
         {
+            int r;
+            LuaBaseRef b;
+            WeakReference<LuaBaseRef> w;
+            while (lost.TryDequeue(out r))
+                if (refs.TryGetValue(r, out w) && !w.TryGetTarget(out b)) ReleaseRef(r);
             int top = lua.GetTop();
             lua.RawGetInteger(LuaRegistry.Index, traceRef);
             lua.RawGetInteger(LuaRegistry.Index, reference);
