@@ -52,13 +52,20 @@ namespace LuaInterface
             foreach (object o in args) PushObject(o);
         }
 
-        public double CheckNumber() { return LuaDLL.luaL_checknumber(L, pos++); }
-        public bool CheckBoolean() { return LuaDLL.luaL_checkboolean(L, pos++); }
-        public string CheckString() { return ToLua.CheckString(L, pos++); }
-        public object CheckObject(Type t) { return ToLua.CheckObject(L, pos++, t); }
-        public LuaTable CheckLuaTable() { return ToLua.CheckLuaTable(L, pos++); }
-        public LuaFunction CheckLuaFunction() { return ToLua.CheckLuaFunction(L, pos++); }
-        public T CheckValue<T>() { return StackTraits<T>.Check(L, pos++); }
+        // A result of the wrong type ends the call before the exception leaves, so the stack stays balanced.
+        T Read<T>(Func<IntPtr, int, T> check)
+        {
+            try { return check(L, pos++); }
+            catch (Exception) { EndPCall(); throw; }
+        }
+
+        public double CheckNumber() { return Read(LuaDLL.luaL_checknumber); }
+        public bool CheckBoolean() { return Read(LuaDLL.luaL_checkboolean); }
+        public string CheckString() { return Read(ToLua.CheckString); }
+        public object CheckObject(Type t) { return Read((l, p) => ToLua.CheckObject(l, p, t)); }
+        public LuaTable CheckLuaTable() { return Read(ToLua.CheckLuaTable); }
+        public LuaFunction CheckLuaFunction() { return Read(ToLua.CheckLuaFunction); }
+        public T CheckValue<T>() { return Read(StackTraits<T>.Check); }
 
         public void Call() { BeginPCall(); PCall(); EndPCall(); }
         public void Call<T1>(T1 a1) { BeginPCall(); Push(a1); PCall(); EndPCall(); }

@@ -73,6 +73,9 @@ function h.getpath(name)
   end
   return v
 end
+function h.get(t, k) return t[k] end
+function h.set(t, k, v) t[k] = v end
+function h.len(t) return #t end
 function h.traceback(e)
   if type(e) ~= 'string' then return e end
   return debug.traceback(e, 2)
@@ -142,7 +145,7 @@ return h
             return lua.Ref(LuaRegistry.Index);
         }
 
-        void PushField(string name)
+        internal void PushField(string name)
         {
             lua.RawGetInteger(LuaRegistry.Index, helpers);
             lua.GetField(-1, name);
@@ -327,12 +330,13 @@ return h
 
         void RegAccessor(string table, string name, LuaCSFunction f)
         {
-            lua.GetField(-1, table);
-            if (lua.Type(-1) != LuaType.Table)
+            lua.PushString(table);
+            if (lua.RawGet(-2) != LuaType.Table)
             {
                 lua.Pop(1);
                 Setup(-1);
-                lua.GetField(-1, table);
+                lua.PushString(table);
+                lua.RawGet(-2);
             }
             LuaDLL.PushStr(lua, name);
             lua.RawGetInteger(LuaRegistry.Index, FnRef(f));
@@ -551,14 +555,24 @@ return h
 
         public void AddSearchPath(string fullPath) { LuaFileUtils.Instance.AddSearchPath(fullPath); }
 
+        // Runs the function below nargs arguments on the stack; its errors (metamethods included) come back as LuaException.
+        internal void ProtectedCall(int nargs, int nresults)
+        {
+            int top = lua.GetTop() - nargs - 1;
+            if (lua.PCall(nargs, nresults, 0) == LuaStatus.OK) return;
+            string msg = LuaDLL.ToStr(lua, -1);
+            lua.SetTop(top);
+            throw new LuaException(msg);
+        }
+
         object GetPath(string name)
         {
+            int top = lua.GetTop();
             lua.RawGetInteger(LuaRegistry.Index, pathRef);
             LuaDLL.PushStr(lua, name);
-            lua.Call(1, 1);
-            object o = ToLua.ToObject(L, -1);
-            lua.Pop(1);
-            return o;
+            ProtectedCall(1, 1);
+            try { return ToLua.ToObject(L, -1); }
+            finally { lua.SetTop(top); }
         }
 
         public LuaFunction GetFunction(string funcName, bool beLogMiss = true) { return GetPath(funcName) as LuaFunction; }
@@ -571,12 +585,12 @@ return h
             set
             {
                 int i = fullPath.LastIndexOf('.');
+                PushField("set");
                 if (i < 0) lua.PushGlobalTable();
-                else { LuaTable t = GetTable(fullPath.Substring(0, i)); if ((object)t == null) throw new LuaException("no table " + fullPath.Substring(0, i)); t.PushSelf(); t.Dispose(); }
+                else { LuaTable t = GetTable(fullPath.Substring(0, i)); if ((object)t == null) { lua.Pop(1); throw new LuaException("no table " + fullPath.Substring(0, i)); } t.PushSelf(); t.Dispose(); }
                 LuaDLL.PushStr(lua, fullPath.Substring(i + 1));
                 ToLua.PushObject(L, value);
-                lua.SetTable(-3);
-                lua.Pop(1);
+                ProtectedCall(3, 0);
             }
         }
 

@@ -9,52 +9,38 @@ namespace LuaInterface
     {
         Lua lua { get { return luaState.lua; } }
 
-        public object this[string key]
+        object Get(object key)
         {
-            get
-            {
-                PushSelf();
-                LuaDLL.PushStr(lua, key);
-                lua.GetTable(-2);
-                object o = ToLua.ToObject(luaState.L, -1);
-                lua.Pop(2);
-                return o;
-            }
-            set
-            {
-                PushSelf();
-                LuaDLL.PushStr(lua, key);
-                ToLua.PushObject(luaState.L, value);
-                lua.SetTable(-3);
-                lua.Pop(1);
-            }
+            int top = lua.GetTop();
+            luaState.PushField("get");
+            PushSelf();
+            ToLua.PushObject(luaState.L, key);
+            luaState.ProtectedCall(2, 1);
+            try { return ToLua.ToObject(luaState.L, -1); }
+            finally { lua.SetTop(top); }
         }
 
-        public object this[int index]
+        void Set(object key, object value)
         {
-            get
-            {
-                PushSelf();
-                lua.GetInteger(-1, index);
-                object o = ToLua.ToObject(luaState.L, -1);
-                lua.Pop(2);
-                return o;
-            }
-            set
-            {
-                PushSelf();
-                ToLua.PushObject(luaState.L, value);
-                lua.SetInteger(-2, index);
-                lua.Pop(1);
-            }
+            luaState.PushField("set");
+            PushSelf();
+            ToLua.PushObject(luaState.L, key);
+            ToLua.PushObject(luaState.L, value);
+            luaState.ProtectedCall(3, 0);
         }
+
+        public object this[string key] { get { return Get(key); } set { Set(key, value); } }
+
+        public object this[int index] { get { return Get(index); } set { Set(index, value); } }
 
         public int Length
         {
             get
             {
+                luaState.PushField("len");
                 PushSelf();
-                int n = (int)lua.Length(-1);
+                luaState.ProtectedCall(1, 1);
+                int n = (int)lua.ToInteger(-1);
                 lua.Pop(1);
                 return n;
             }
@@ -62,11 +48,11 @@ namespace LuaInterface
 
         public T RawGetIndex<T>(int index)
         {
+            int top = lua.GetTop();
             PushSelf();
             lua.RawGetInteger(-1, index);
-            T o = StackTraits<T>.Check(luaState.L, -1);
-            lua.Pop(2);
-            return o;
+            try { return StackTraits<T>.Check(luaState.L, -1); }
+            finally { lua.SetTop(top); }
         }
 
         public LuaFunction GetLuaFunction(string key)
@@ -85,17 +71,21 @@ namespace LuaInterface
         public LuaDictTable<K, V> ToDictTable<K, V>()
         {
             var list = new List<LuaDictEntry<K, V>>();
+            int top = lua.GetTop();
             PushSelf();
             lua.PushNil();
-            while (lua.Next(-2))
+            try
             {
-                lua.PushCopy(-2);
-                K k = StackTraits<K>.Check(luaState.L, -1);
-                V v = StackTraits<V>.Check(luaState.L, -2);
-                list.Add(new LuaDictEntry<K, V>(k, v));
-                lua.Pop(2);
+                while (lua.Next(-2))
+                {
+                    lua.PushCopy(-2);
+                    K k = StackTraits<K>.Check(luaState.L, -1);
+                    V v = StackTraits<V>.Check(luaState.L, -2);
+                    list.Add(new LuaDictEntry<K, V>(k, v));
+                    lua.Pop(2);
+                }
             }
-            lua.Pop(1);
+            finally { lua.SetTop(top); }
             return new LuaDictTable<K, V>(list);
         }
     }

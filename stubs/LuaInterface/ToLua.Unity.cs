@@ -38,10 +38,12 @@ namespace LuaInterface
         {
             Lua l = S(L);
             if (l.Type(stackPos) != LuaType.Table) throw LuaDLL.ArgError(L, stackPos, "table");
+            stackPos = l.AbsIndex(stackPos);
             float[] f = new float[names.Length];
             for (int i = 0; i < f.Length; i++)
             {
-                if (l.GetField(stackPos, names[i]) == LuaType.Nil) { l.Pop(1); l.RawGetInteger(stackPos, i + 1); }
+                l.PushString(names[i]);
+                if (l.RawGet(stackPos) == LuaType.Nil) { l.Pop(1); l.RawGetInteger(stackPos, i + 1); }
                 f[i] = l.IsNil(-1) && names == rgba && i == 3 ? 1f : (float)l.ToNumber(-1);
                 l.Pop(1);
             }
