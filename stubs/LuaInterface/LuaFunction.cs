@@ -63,8 +63,6 @@ namespace LuaInterface
         public bool CheckBoolean() { return Read(LuaDLL.luaL_checkboolean); }
         public string CheckString() { return Read(ToLua.CheckString); }
         public object CheckObject(Type t) { return Read((l, p) => ToLua.CheckObject(l, p, t)); }
-        public LuaTable CheckLuaTable() { return Read(ToLua.CheckLuaTable); }
-        public LuaFunction CheckLuaFunction() { return Read(ToLua.CheckLuaFunction); }
         public T CheckValue<T>() { return Read(StackTraits<T>.Check); }
 
         public void Call() { BeginPCall(); PCall(); EndPCall(); }

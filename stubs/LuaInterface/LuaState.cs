@@ -160,8 +160,6 @@ return h
             return l != null && states.TryGetValue(l.MainThread.Handle, out s) ? s : null;
         }
 
-        public void Start() { }
-
         public void Dispose()
         {
             if (!IsOpen) return;
@@ -578,21 +576,6 @@ return h
         public LuaFunction GetFunction(string funcName, bool beLogMiss = true) { return GetPath(funcName) as LuaFunction; }
 
         public LuaTable GetTable(string tableName, bool beLogMiss = true) { return GetPath(tableName) as LuaTable; }
-
-        public object this[string fullPath]
-        {
-            get { return GetPath(fullPath); }
-            set
-            {
-                int i = fullPath.LastIndexOf('.');
-                PushField("set");
-                if (i < 0) lua.PushGlobalTable();
-                else { LuaTable t = GetTable(fullPath.Substring(0, i)); if ((object)t == null) { lua.Pop(1); throw new LuaException("no table " + fullPath.Substring(0, i)); } t.PushSelf(); t.Dispose(); }
-                LuaDLL.PushStr(lua, fullPath.Substring(i + 1));
-                ToLua.PushObject(L, value);
-                ProtectedCall(3, 0);
-            }
-        }
 
         // ---- delegates made from Lua functions, cached per function and self
         static long Key(LuaFunction func, LuaTable self)

@@ -10,13 +10,6 @@ namespace LuaInterface
         static Lua S(IntPtr L) { return Lua.FromIntPtr(L); }
 
         public static void Push(IntPtr L, object o) { PushObject(L, o); }
-        public static void Push(IntPtr L, string s) { LuaDLL.PushStr(S(L), s); }
-        public static void Push(IntPtr L, Enum e) { PushObject(L, e); }
-        public static void Push(IntPtr L, LuaBaseRef r) { PushObject(L, r); }
-        public static void Push(IntPtr L, bool b) { S(L).PushBoolean(b); }
-        public static void Push(IntPtr L, long n) { S(L).PushInteger(n); }
-        public static void Push(IntPtr L, ulong n) { S(L).PushInteger(unchecked((long)n)); }
-        public static void Push(IntPtr L, double n) { S(L).PushNumber(n); }
         public static void PushSealed<T>(IntPtr L, T o) { PushObject(L, o); }
         public static void PushValue<T>(IntPtr L, T o) { PushObject(L, o); }
         public static void PusNullable<T>(IntPtr L, T? o) where T : struct { PushObject(L, o.HasValue ? (object)o.Value : null); }
