@@ -15,6 +15,7 @@ namespace Game.Tests
             state.BeginModule(null);
             Base64HelperWrap.Register(state);
             System_Collections_Generic_HashSet_stringWrap.Register(state);
+            TALNEVEX_WorldEventDBWrap.Register(state);
             state.EndModule();
         }
 
@@ -39,6 +40,16 @@ namespace Game.Tests
             var set = Assert.IsType<HashSet<string>>(t["set"]);
             Assert.Same(set, state.DoString<HashSet<string>>("return require('probe').set"));
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void LuaSetsInstancePropertiesAndReadsAUInt64WithoutLoss()
+        {
+            var db = state.DoString<TALNEVEX.WorldEventDB>(
+                "local db = WorldEventDB.New() db.Worldeventid = 42 db.EndTime = 9007199254740993 " +
+                "assert(db.EndTime == 9007199254740993 and WorldEventDB.XFieldNumber == 4) return db");
+            Assert.Equal(42u, db.Worldeventid);
+            Assert.Equal(9007199254740993UL, db.EndTime);
         }
 
         [Fact]
