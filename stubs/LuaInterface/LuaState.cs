@@ -376,9 +376,14 @@ return h
             int r;
             if (metaOf.TryGetValue(t, out r)) return r;
             r = defaultMeta;
-            for (Type b = t; b != null; b = b.BaseType)
+            for (Type b = t; b != null && b != typeof(object); b = b.BaseType)
                 if (metas.TryGetValue(b, out r)) break;
                 else r = defaultMeta;
+            if (r == defaultMeta)
+                foreach (Type i in t.GetInterfaces())
+                    if (metas.TryGetValue(i, out r)) break;
+                    else r = defaultMeta;
+            if (r == defaultMeta && !metas.TryGetValue(typeof(object), out r)) r = defaultMeta;
             metaOf[t] = r;
             return r;
         }
