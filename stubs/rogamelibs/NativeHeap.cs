@@ -150,8 +150,8 @@ partial class rogamelibsPINVOKE {
   internal static void MapAdd(HandleRef h, object key, object v) {
     var o = Obj(h);
     if (o == null) return;
-    if (o.Map.ContainsKey(key)) SWIGPendingException.Set(new ArgumentException("key already exists", "key"));
-    else o.Map[key] = v;
+    if (o.Map.ContainsKey(key)) throw new ArgumentException("key already exists", "key");
+    o.Map[key] = v;
   }
 
   internal static void Push(HandleRef h, object v) {
@@ -172,6 +172,58 @@ partial class rogamelibsPINVOKE {
   internal static void MapSet(HandleRef h, object key, object v) {
     var o = Obj(h);
     if (o != null) o.Map[key] = v;
+  }
+
+  // std::vector: out-of-range indexes throw ArgumentOutOfRangeException, as the wrappers would rethrow it.
+
+  static List<object> Vec(HandleRef h) {
+    var o = Obj(h);
+    return o == null ? new List<object>() : o.Items;
+  }
+
+  static bool Bad(HandleRef h, int index, int count, int extra) {
+    if (index >= 0 && count >= 0 && index + count <= Vec(h).Count + extra) return false;
+    throw new ArgumentOutOfRangeException("index", "index out of range");
+  }
+
+  internal static T VAt<T>(HandleRef h, int i) { return Bad(h, i, 1, 0) ? Cv<T>(null) : Cv<T>(Vec(h)[i]); }
+
+  internal static void VSet(HandleRef h, int i, object v) { if (!Bad(h, i, 1, 0)) Vec(h)[i] = v; }
+
+  internal static void VInsert(HandleRef h, int i, object v) { if (!Bad(h, i, 0, 0)) Vec(h).Insert(i, v); }
+
+  internal static void VInsertRange(HandleRef h, int i, HandleRef src) { if (!Bad(h, i, 0, 0)) Vec(h).InsertRange(i, Vec(src).ToArray()); }
+
+  internal static void VRemoveRange(HandleRef h, int i, int n) { if (!Bad(h, i, n, 0)) Vec(h).RemoveRange(i, n); }
+
+  internal static IntPtr VGetRange(HandleRef h, int i, int n) {
+    if (Bad(h, i, n, 0)) return IntPtr.Zero;
+    var o = new NativeObject(Obj(h).Type);
+    o.Items.AddRange(Vec(h).GetRange(i, n));
+    return Add(o);
+  }
+
+  internal static void VSetRange(HandleRef h, int i, HandleRef src) {
+    var s = Vec(src).ToArray();
+    if (!Bad(h, i, s.Length, 0)) for (int k = 0; k < s.Length; k++) Vec(h)[i + k] = s[k];
+  }
+
+  internal static void VReverse(HandleRef h, int i, int n) { if (!Bad(h, i, n, 0)) Vec(h).Reverse(i, n); }
+
+  internal static IntPtr VRepeat(string type, object v, int n) {
+    if (n < 0) throw new ArgumentOutOfRangeException("count", "count is less than 0");
+    var o = new NativeObject(type);
+    for (int k = 0; k < n; k++) o.Items.Add(v);
+    return Add(o);
+  }
+
+  internal static int VIndexOf(HandleRef h, object v, bool last) {
+    var l = Vec(h);
+    for (int k = 0; k < l.Count; k++) {
+      int i = last ? l.Count - 1 - k : k;
+      if (Equals(l[i], v)) return i;
+    }
+    return -1;
   }
 
   internal static IntPtr MapIterBegin(HandleRef h) {

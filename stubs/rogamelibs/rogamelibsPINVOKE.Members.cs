@@ -278,6 +278,7 @@ partial class rogamelibsPINVOKE {
   public static string AICopyMoveFightGroup_area_comment__get() { return GS<string>("AICopyMoveFightGroup_area_comment_"); }
   public static string AICopyMoveFightGroup_node_comment__get() { return GS<string>("AICopyMoveFightGroup_node_comment_"); }
   public static string AICopyMoveFightGroup_uuid_comment__get() { return GS<string>("AICopyMoveFightGroup_uuid_comment_"); }
+  public static P AIDecorationNode_SWIGUpcast(P a) { return a; }
   public static P AIDistanceTo_Clone(H a) { return Copy(a, null); }
   public static bool AIDistanceTo_CopyFrom(H a, H b) { return CopyFields(a, b); }
   public static string AIDistanceTo_NodeArgs_dest_NAME_get(H a) { return G<string>(a, "dest_NAME"); }
@@ -1214,6 +1215,10 @@ partial class rogamelibsPINVOKE {
   public static string AINewGroupUUIDtoTransform_node_comment__get() { return GS<string>("AINewGroupUUIDtoTransform_node_comment_"); }
   public static string AINewGroupUUIDtoTransform_store_transform_comment__get() { return GS<string>("AINewGroupUUIDtoTransform_store_transform_comment_"); }
   public static string AINewGroupUUIDtoTransform_uuid_comment__get() { return GS<string>("AINewGroupUUIDtoTransform_uuid_comment_"); }
+  public static P AINodeBase_Clone(H a) { return Copy(a, null); }
+  public static bool AINodeBase_CopyFrom(H a, H b) { return CopyFields(a, b); }
+  public static bool AINodeBase_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
+  public static bool AINodeBase_Update(H a, H b) { return default(bool); }
   public static P AIRandomFloat_Clone(H a) { return Copy(a, null); }
   public static bool AIRandomFloat_CopyFrom(H a, H b) { return CopyFields(a, b); }
   public static string AIRandomFloat_NodeArgs_max_NAME_get(H a) { return G<string>(a, "max_NAME"); }
@@ -1275,6 +1280,7 @@ partial class rogamelibsPINVOKE {
   public static string AIRandomLinear_container_comment__get() { return GS<string>("AIRandomLinear_container_comment_"); }
   public static string AIRandomLinear_node_comment__get() { return GS<string>("AIRandomLinear_node_comment_"); }
   public static string AIRandomLinear_store_index_comment__get() { return GS<string>("AIRandomLinear_store_index_comment_"); }
+  public static P AIRootNode_SWIGUpcast(P a) { return a; }
   public static P AISendEventToEntity_Clone(H a) { return Copy(a, null); }
   public static bool AISendEventToEntity_CopyFrom(H a, H b) { return CopyFields(a, b); }
   public static string AISendEventToEntity_NodeArgs_event_name_NAME_get(H a) { return G<string>(a, "event_name_NAME"); }
@@ -1752,6 +1758,24 @@ partial class rogamelibsPINVOKE {
   public static void AttrCompareInfo_cur_value_set(H a, int b) { S(a, "cur_value", b); }
   public static int AttrCompareInfo_incr_value_get(H a) { return G<int>(a, "incr_value"); }
   public static void AttrCompareInfo_incr_value_set(H a, int b) { S(a, "incr_value", b); }
+  public static void AttrKeyValueInfoVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void AttrKeyValueInfoVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void AttrKeyValueInfoVector_Clear(H a) { Clear(a); }
+  public static P AttrKeyValueInfoVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void AttrKeyValueInfoVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void AttrKeyValueInfoVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void AttrKeyValueInfoVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void AttrKeyValueInfoVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P AttrKeyValueInfoVector_Repeat(H a, int b) { return VRepeat("AttrKeyValueInfoVector", Copy(a, null), b); }
+  public static void AttrKeyValueInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void AttrKeyValueInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void AttrKeyValueInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint AttrKeyValueInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static P AttrKeyValueInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P AttrKeyValueInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void AttrKeyValueInfoVector_reserve(H a, uint b) { }
+  public static void AttrKeyValueInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint AttrKeyValueInfoVector_size(H a) { return (uint)Count(a); }
   public static void AttrTypeBoolMap_Add(H a, int b, bool c) { MapAdd(a, b, c); }
   public static void AttrTypeBoolMap_Clear(H a) { Clear(a); }
   public static bool AttrTypeBoolMap_ContainsKey(H a, int b) { return MapHas(a, b); }
@@ -1947,8 +1971,66 @@ partial class rogamelibsPINVOKE {
   public static P BoolPointer_cast(H a) { return a.Handle; }
   public static P BoolPointer_frompointer(H a) { return a.Handle; }
   public static bool BoolPointer_value(H a) { return G<bool>(a, "value"); }
+  public static void BoolSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void BoolSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void BoolSequenceVector_Clear(H a) { Clear(a); }
+  public static P BoolSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void BoolSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void BoolSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void BoolSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void BoolSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P BoolSequenceVector_Repeat(H a, int b) { return VRepeat("BoolSequenceVector", Copy(a, null), b); }
+  public static void BoolSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void BoolSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void BoolSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint BoolSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P BoolSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P BoolSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void BoolSequenceVector_reserve(H a, uint b) { }
+  public static void BoolSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint BoolSequenceVector_size(H a) { return (uint)Count(a); }
   public static bool BoolSequence_GetItem(H a, int b) { return At<bool>(a, (int)b); }
   public static uint BoolSequence_Size(H a) { return (uint)Count(a); }
+  public static void BoolVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void BoolVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void BoolVectorVector_Clear(H a) { Clear(a); }
+  public static P BoolVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void BoolVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void BoolVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void BoolVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void BoolVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P BoolVectorVector_Repeat(H a, int b) { return VRepeat("BoolVectorVector", Copy(a, null), b); }
+  public static void BoolVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void BoolVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void BoolVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint BoolVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P BoolVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P BoolVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void BoolVectorVector_reserve(H a, uint b) { }
+  public static void BoolVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint BoolVectorVector_size(H a) { return (uint)Count(a); }
+  public static void BoolVector_Add(H a, bool b) { Push(a, b); }
+  public static void BoolVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void BoolVector_Clear(H a) { Clear(a); }
+  public static bool BoolVector_Contains(H a, bool b) { return VIndexOf(a, b, false) >= 0; }
+  public static P BoolVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int BoolVector_IndexOf(H a, bool b) { return VIndexOf(a, b, false); }
+  public static void BoolVector_Insert(H a, int b, bool c) { VInsert(a, b, c); }
+  public static void BoolVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int BoolVector_LastIndexOf(H a, bool b) { return VIndexOf(a, b, true); }
+  public static bool BoolVector_Remove(H a, bool b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void BoolVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void BoolVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P BoolVector_Repeat(bool a, int b) { return VRepeat("BoolVector", a, b); }
+  public static void BoolVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void BoolVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void BoolVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint BoolVector_capacity(H a) { return (uint)Count(a); }
+  public static bool BoolVector_getitem(H a, int b) { return VAt<bool>(a, b); }
+  public static bool BoolVector_getitemcopy(H a, int b) { return VAt<bool>(a, b); }
+  public static void BoolVector_reserve(H a, uint b) { }
+  public static void BoolVector_setitem(H a, int b, bool c) { VSet(a, b, c); }
+  public static uint BoolVector_size(H a) { return (uint)Count(a); }
   public static P BornState_SWIGUpcast(P a) { return a; }
   public static long BornState_born_time__get(H a) { return G<long>(a, "born_time_"); }
   public static void BornState_born_time__set(H a, long b) { S(a, "born_time_", b); }
@@ -2075,8 +2157,66 @@ partial class rogamelibsPINVOKE {
   public static P CharArray_frompointer(string a) { return a.Handle; }
   public static char CharArray_getitem(H a, int b) { return At<char>(a, b); }
   public static void CharArray_setitem(H a, int b, char c) { SetAt(a, b, c); }
+  public static void CharSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void CharSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void CharSequenceVector_Clear(H a) { Clear(a); }
+  public static P CharSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void CharSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void CharSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void CharSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void CharSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P CharSequenceVector_Repeat(H a, int b) { return VRepeat("CharSequenceVector", Copy(a, null), b); }
+  public static void CharSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void CharSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void CharSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint CharSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P CharSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P CharSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void CharSequenceVector_reserve(H a, uint b) { }
+  public static void CharSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint CharSequenceVector_size(H a) { return (uint)Count(a); }
   public static char CharSequence_GetItem(H a, int b) { return At<char>(a, (int)b); }
   public static uint CharSequence_Size(H a) { return (uint)Count(a); }
+  public static void CharVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void CharVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void CharVectorVector_Clear(H a) { Clear(a); }
+  public static P CharVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void CharVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void CharVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void CharVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void CharVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P CharVectorVector_Repeat(H a, int b) { return VRepeat("CharVectorVector", Copy(a, null), b); }
+  public static void CharVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void CharVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void CharVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint CharVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P CharVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P CharVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void CharVectorVector_reserve(H a, uint b) { }
+  public static void CharVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint CharVectorVector_size(H a) { return (uint)Count(a); }
+  public static void CharVector_Add(H a, char b) { Push(a, b); }
+  public static void CharVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void CharVector_Clear(H a) { Clear(a); }
+  public static bool CharVector_Contains(H a, char b) { return VIndexOf(a, b, false) >= 0; }
+  public static P CharVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int CharVector_IndexOf(H a, char b) { return VIndexOf(a, b, false); }
+  public static void CharVector_Insert(H a, int b, char c) { VInsert(a, b, c); }
+  public static void CharVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int CharVector_LastIndexOf(H a, char b) { return VIndexOf(a, b, true); }
+  public static bool CharVector_Remove(H a, char b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void CharVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void CharVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P CharVector_Repeat(char a, int b) { return VRepeat("CharVector", a, b); }
+  public static void CharVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void CharVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void CharVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint CharVector_capacity(H a) { return (uint)Count(a); }
+  public static char CharVector_getitem(H a, int b) { return VAt<char>(a, b); }
+  public static char CharVector_getitemcopy(H a, int b) { return VAt<char>(a, b); }
+  public static void CharVector_reserve(H a, uint b) { }
+  public static void CharVector_setitem(H a, int b, char c) { VSet(a, b, c); }
+  public static uint CharVector_size(H a) { return (uint)Count(a); }
   public static P ClimbState_SWIGUpcast(P a) { return a; }
   public static ulong ClimbState_wall_uuid__get(H a) { return G<ulong>(a, "wall_uuid_"); }
   public static void ClimbState_wall_uuid__set(H a, ulong b) { S(a, "wall_uuid_", b); }
@@ -2229,8 +2369,66 @@ partial class rogamelibsPINVOKE {
   public static P DoublePointer_cast(H a) { return a.Handle; }
   public static P DoublePointer_frompointer(H a) { return a.Handle; }
   public static double DoublePointer_value(H a) { return G<double>(a, "value"); }
+  public static void DoubleSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void DoubleSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void DoubleSequenceVector_Clear(H a) { Clear(a); }
+  public static P DoubleSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void DoubleSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void DoubleSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void DoubleSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void DoubleSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P DoubleSequenceVector_Repeat(H a, int b) { return VRepeat("DoubleSequenceVector", Copy(a, null), b); }
+  public static void DoubleSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void DoubleSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void DoubleSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint DoubleSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P DoubleSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P DoubleSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void DoubleSequenceVector_reserve(H a, uint b) { }
+  public static void DoubleSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint DoubleSequenceVector_size(H a) { return (uint)Count(a); }
   public static double DoubleSequence_GetItem(H a, int b) { return At<double>(a, (int)b); }
   public static uint DoubleSequence_Size(H a) { return (uint)Count(a); }
+  public static void DoubleVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void DoubleVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void DoubleVectorVector_Clear(H a) { Clear(a); }
+  public static P DoubleVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void DoubleVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void DoubleVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void DoubleVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void DoubleVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P DoubleVectorVector_Repeat(H a, int b) { return VRepeat("DoubleVectorVector", Copy(a, null), b); }
+  public static void DoubleVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void DoubleVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void DoubleVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint DoubleVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P DoubleVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P DoubleVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void DoubleVectorVector_reserve(H a, uint b) { }
+  public static void DoubleVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint DoubleVectorVector_size(H a) { return (uint)Count(a); }
+  public static void DoubleVector_Add(H a, double b) { Push(a, b); }
+  public static void DoubleVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void DoubleVector_Clear(H a) { Clear(a); }
+  public static bool DoubleVector_Contains(H a, double b) { return VIndexOf(a, b, false) >= 0; }
+  public static P DoubleVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int DoubleVector_IndexOf(H a, double b) { return VIndexOf(a, b, false); }
+  public static void DoubleVector_Insert(H a, int b, double c) { VInsert(a, b, c); }
+  public static void DoubleVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int DoubleVector_LastIndexOf(H a, double b) { return VIndexOf(a, b, true); }
+  public static bool DoubleVector_Remove(H a, double b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void DoubleVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void DoubleVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P DoubleVector_Repeat(double a, int b) { return VRepeat("DoubleVector", a, b); }
+  public static void DoubleVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void DoubleVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void DoubleVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint DoubleVector_capacity(H a) { return (uint)Count(a); }
+  public static double DoubleVector_getitem(H a, int b) { return VAt<double>(a, b); }
+  public static double DoubleVector_getitemcopy(H a, int b) { return VAt<double>(a, b); }
+  public static void DoubleVector_reserve(H a, uint b) { }
+  public static void DoubleVector_setitem(H a, int b, double c) { VSet(a, b, c); }
+  public static uint DoubleVector_size(H a) { return (uint)Count(a); }
   public static P DropPostionRandom_RandomPosition(H a) { return default(P); }
   public static P DropPostionRandom_center__get(H a) { return GV(a, "center_", "Vector3"); }
   public static void DropPostionRandom_center__set(H a, H b) { SV(a, "center_", b); }
@@ -2418,8 +2616,66 @@ partial class rogamelibsPINVOKE {
   public static P FloatPointer_cast(H a) { return default(P); }
   public static P FloatPointer_frompointer(H a) { return a.Handle; }
   public static float FloatPointer_value(H a) { return default(float); }
+  public static void FloatSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void FloatSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void FloatSequenceVector_Clear(H a) { Clear(a); }
+  public static P FloatSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void FloatSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void FloatSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void FloatSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void FloatSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P FloatSequenceVector_Repeat(H a, int b) { return VRepeat("FloatSequenceVector", Copy(a, null), b); }
+  public static void FloatSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void FloatSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void FloatSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint FloatSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P FloatSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P FloatSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void FloatSequenceVector_reserve(H a, uint b) { }
+  public static void FloatSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint FloatSequenceVector_size(H a) { return (uint)Count(a); }
   public static float FloatSequence_GetItem(H a, int b) { return default(float); }
   public static uint FloatSequence_Size(H a) { return default(uint); }
+  public static void FloatVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void FloatVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void FloatVectorVector_Clear(H a) { Clear(a); }
+  public static P FloatVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void FloatVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void FloatVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void FloatVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void FloatVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P FloatVectorVector_Repeat(H a, int b) { return VRepeat("FloatVectorVector", Copy(a, null), b); }
+  public static void FloatVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void FloatVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void FloatVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint FloatVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P FloatVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P FloatVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void FloatVectorVector_reserve(H a, uint b) { }
+  public static void FloatVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint FloatVectorVector_size(H a) { return (uint)Count(a); }
+  public static void FloatVector_Add(H a, float b) { Push(a, b); }
+  public static void FloatVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void FloatVector_Clear(H a) { Clear(a); }
+  public static bool FloatVector_Contains(H a, float b) { return VIndexOf(a, b, false) >= 0; }
+  public static P FloatVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int FloatVector_IndexOf(H a, float b) { return VIndexOf(a, b, false); }
+  public static void FloatVector_Insert(H a, int b, float c) { VInsert(a, b, c); }
+  public static void FloatVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int FloatVector_LastIndexOf(H a, float b) { return VIndexOf(a, b, true); }
+  public static bool FloatVector_Remove(H a, float b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void FloatVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void FloatVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P FloatVector_Repeat(float a, int b) { return VRepeat("FloatVector", a, b); }
+  public static void FloatVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void FloatVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void FloatVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint FloatVector_capacity(H a) { return (uint)Count(a); }
+  public static float FloatVector_getitem(H a, int b) { return VAt<float>(a, b); }
+  public static float FloatVector_getitemcopy(H a, int b) { return VAt<float>(a, b); }
+  public static void FloatVector_reserve(H a, uint b) { }
+  public static void FloatVector_setitem(H a, int b, float c) { VSet(a, b, c); }
+  public static uint FloatVector_size(H a) { return (uint)Count(a); }
   public static P GridInfo_grid_get(H a) { return G<P>(a, "grid"); }
   public static void GridInfo_grid_set(H a, H b) { S(a, "grid", b.Handle); }
   public static uint GridInfo_scene_id_get(H a) { return G<uint>(a, "scene_id"); }
@@ -2500,6 +2756,24 @@ partial class rogamelibsPINVOKE {
   public static P IntPointer_cast(H a) { return a.Handle; }
   public static P IntPointer_frompointer(H a) { return a.Handle; }
   public static int IntPointer_value(H a) { return G<int>(a, "value"); }
+  public static void IntSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void IntSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void IntSequenceVector_Clear(H a) { Clear(a); }
+  public static P IntSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void IntSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void IntSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void IntSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void IntSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P IntSequenceVector_Repeat(H a, int b) { return VRepeat("IntSequenceVector", Copy(a, null), b); }
+  public static void IntSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void IntSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void IntSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint IntSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P IntSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P IntSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void IntSequenceVector_reserve(H a, uint b) { }
+  public static void IntSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint IntSequenceVector_size(H a) { return (uint)Count(a); }
   public static int IntSequence_GetItem(H a, int b) { return At<int>(a, (int)b); }
   public static uint IntSequence_Size(H a) { return (uint)Count(a); }
   public static void IntStPairMap_Add(H a, int b, H c) { MapAdd(a, b, c); }
@@ -2513,6 +2787,46 @@ partial class rogamelibsPINVOKE {
   public static P IntStPairMap_getitem(H a, int b) { return MapGet<P>(a, b); }
   public static void IntStPairMap_setitem(H a, int b, H c) { MapSet(a, b, c); }
   public static uint IntStPairMap_size(H a) { return (uint)Count(a); }
+  public static void IntVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void IntVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void IntVectorVector_Clear(H a) { Clear(a); }
+  public static P IntVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void IntVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void IntVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void IntVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void IntVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P IntVectorVector_Repeat(H a, int b) { return VRepeat("IntVectorVector", Copy(a, null), b); }
+  public static void IntVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void IntVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void IntVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint IntVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P IntVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P IntVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void IntVectorVector_reserve(H a, uint b) { }
+  public static void IntVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint IntVectorVector_size(H a) { return (uint)Count(a); }
+  public static void IntVector_Add(H a, int b) { Push(a, b); }
+  public static void IntVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void IntVector_Clear(H a) { Clear(a); }
+  public static bool IntVector_Contains(H a, int b) { return VIndexOf(a, b, false) >= 0; }
+  public static P IntVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int IntVector_IndexOf(H a, int b) { return VIndexOf(a, b, false); }
+  public static void IntVector_Insert(H a, int b, int c) { VInsert(a, b, c); }
+  public static void IntVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int IntVector_LastIndexOf(H a, int b) { return VIndexOf(a, b, true); }
+  public static bool IntVector_Remove(H a, int b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void IntVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void IntVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P IntVector_Repeat(int a, int b) { return VRepeat("IntVector", a, b); }
+  public static void IntVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void IntVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void IntVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint IntVector_capacity(H a) { return (uint)Count(a); }
+  public static int IntVector_getitem(H a, int b) { return VAt<int>(a, b); }
+  public static int IntVector_getitemcopy(H a, int b) { return VAt<int>(a, b); }
+  public static void IntVector_reserve(H a, uint b) { }
+  public static void IntVector_setitem(H a, int b, int c) { VSet(a, b, c); }
+  public static uint IntVector_size(H a) { return (uint)Count(a); }
   public static P KillEntityActionArgs_SWIGUpcast(P a) { return a; }
   public static ulong KillEntityActionArgs_dead_entity_id_get(H a) { return G<ulong>(a, "dead_entity_id"); }
   public static void KillEntityActionArgs_dead_entity_id_set(H a, ulong b) { S(a, "dead_entity_id", b); }
@@ -2526,8 +2840,66 @@ partial class rogamelibsPINVOKE {
   public static P LongPointer_cast(H a) { return a.Handle; }
   public static P LongPointer_frompointer(H a) { return a.Handle; }
   public static long LongPointer_value(H a) { return G<long>(a, "value"); }
+  public static void LongSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void LongSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void LongSequenceVector_Clear(H a) { Clear(a); }
+  public static P LongSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void LongSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void LongSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void LongSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void LongSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P LongSequenceVector_Repeat(H a, int b) { return VRepeat("LongSequenceVector", Copy(a, null), b); }
+  public static void LongSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void LongSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void LongSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint LongSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P LongSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P LongSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void LongSequenceVector_reserve(H a, uint b) { }
+  public static void LongSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint LongSequenceVector_size(H a) { return (uint)Count(a); }
   public static long LongSequence_GetItem(H a, int b) { return At<long>(a, (int)b); }
   public static uint LongSequence_Size(H a) { return (uint)Count(a); }
+  public static void LongVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void LongVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void LongVectorVector_Clear(H a) { Clear(a); }
+  public static P LongVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void LongVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void LongVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void LongVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void LongVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P LongVectorVector_Repeat(H a, int b) { return VRepeat("LongVectorVector", Copy(a, null), b); }
+  public static void LongVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void LongVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void LongVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint LongVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P LongVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P LongVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void LongVectorVector_reserve(H a, uint b) { }
+  public static void LongVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint LongVectorVector_size(H a) { return (uint)Count(a); }
+  public static void LongVector_Add(H a, long b) { Push(a, b); }
+  public static void LongVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void LongVector_Clear(H a) { Clear(a); }
+  public static bool LongVector_Contains(H a, long b) { return VIndexOf(a, b, false) >= 0; }
+  public static P LongVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int LongVector_IndexOf(H a, long b) { return VIndexOf(a, b, false); }
+  public static void LongVector_Insert(H a, int b, long c) { VInsert(a, b, c); }
+  public static void LongVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int LongVector_LastIndexOf(H a, long b) { return VIndexOf(a, b, true); }
+  public static bool LongVector_Remove(H a, long b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void LongVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void LongVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P LongVector_Repeat(long a, int b) { return VRepeat("LongVector", a, b); }
+  public static void LongVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void LongVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void LongVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint LongVector_capacity(H a) { return (uint)Count(a); }
+  public static long LongVector_getitem(H a, int b) { return VAt<long>(a, b); }
+  public static long LongVector_getitemcopy(H a, int b) { return VAt<long>(a, b); }
+  public static void LongVector_reserve(H a, uint b) { }
+  public static void LongVector_setitem(H a, int b, long c) { VSet(a, b, c); }
+  public static uint LongVector_size(H a) { return (uint)Count(a); }
   public static int LuaCalculateData_atk_get(H a) { return G<int>(a, "atk"); }
   public static void LuaCalculateData_atk_set(H a, int b) { S(a, "atk", b); }
   public static int LuaCalculateData_caster_atk_up_get(H a) { return G<int>(a, "caster_atk_up"); }
@@ -2714,6 +3086,24 @@ partial class rogamelibsPINVOKE {
   public static P MedalLoginChangeActionArgs_SWIGUpcast(P a) { return a; }
   public static P MedalLoginChangeActionArgs_medals__get(H a) { return GV(a, "medals_", "SWIGTYPE_p_std__vectorT_MedalSingle_t"); }
   public static void MedalLoginChangeActionArgs_medals__set(H a, H b) { SV(a, "medals_", b); }
+  public static void MemberVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void MemberVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void MemberVector_Clear(H a) { Clear(a); }
+  public static P MemberVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void MemberVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void MemberVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void MemberVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void MemberVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P MemberVector_Repeat(H a, int b) { return VRepeat("MemberVector", Copy(a, null), b); }
+  public static void MemberVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void MemberVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void MemberVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint MemberVector_capacity(H a) { return (uint)Count(a); }
+  public static P MemberVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P MemberVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void MemberVector_reserve(H a, uint b) { }
+  public static void MemberVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint MemberVector_size(H a) { return (uint)Count(a); }
   public static bool Member_IsFollow(H a) { return default(bool); }
   public static void Member_SetFollow(H a, bool b) { S(a, "Follow", b); }
   public static ulong Member_captain_uid_get(H a) { return G<ulong>(a, "captain_uid"); }
@@ -2750,6 +3140,26 @@ partial class rogamelibsPINVOKE {
   public static void NamePair_role_id_set(H a, ulong b) { S(a, "role_id", b); }
   public static string NamePair_role_name_get(H a) { return G<string>(a, "role_name"); }
   public static void NamePair_role_name_set(H a, string b) { S(a, "role_name", b); }
+  public static void NetEventRoleInfoVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void NetEventRoleInfoVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void NetEventRoleInfoVector_Clear(H a) { Clear(a); }
+  public static P NetEventRoleInfoVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void NetEventRoleInfoVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void NetEventRoleInfoVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void NetEventRoleInfoVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void NetEventRoleInfoVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P NetEventRoleInfoVector_Repeat(H a, int b) { return VRepeat("NetEventRoleInfoVector", Copy(a, null), b); }
+  public static void NetEventRoleInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void NetEventRoleInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void NetEventRoleInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint NetEventRoleInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static P NetEventRoleInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P NetEventRoleInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void NetEventRoleInfoVector_reserve(H a, uint b) { }
+  public static void NetEventRoleInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint NetEventRoleInfoVector_size(H a) { return (uint)Count(a); }
+  public static ulong NetEventRoleInfo_uuid_get(H a) { return G<ulong>(a, "uuid"); }
+  public static void NetEventRoleInfo_uuid_set(H a, ulong b) { S(a, "uuid", b); }
   public static float NpcScriptPrarm_float_arg_get(H a) { return G<float>(a, "float_arg"); }
   public static void NpcScriptPrarm_float_arg_set(H a, float b) { S(a, "float_arg", b); }
   public static string NpcScriptPrarm_string_arg_get(H a) { return G<string>(a, "string_arg"); }
@@ -5976,6 +6386,24 @@ partial class rogamelibsPINVOKE {
   public static void RecordSceneTriggerState_record_type_set(H a, H b) { S(a, "record_type", b.Handle); }
   public static int RecordSceneTriggerState_scene_trigger_group_id_get(H a) { return G<int>(a, "scene_trigger_group_id"); }
   public static void RecordSceneTriggerState_scene_trigger_group_id_set(H a, int b) { S(a, "scene_trigger_group_id", b); }
+  public static void RemoveBuffInfoVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void RemoveBuffInfoVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void RemoveBuffInfoVector_Clear(H a) { Clear(a); }
+  public static P RemoveBuffInfoVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void RemoveBuffInfoVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void RemoveBuffInfoVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void RemoveBuffInfoVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void RemoveBuffInfoVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P RemoveBuffInfoVector_Repeat(H a, int b) { return VRepeat("RemoveBuffInfoVector", Copy(a, null), b); }
+  public static void RemoveBuffInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void RemoveBuffInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void RemoveBuffInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint RemoveBuffInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static P RemoveBuffInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P RemoveBuffInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void RemoveBuffInfoVector_reserve(H a, uint b) { }
+  public static void RemoveBuffInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint RemoveBuffInfoVector_size(H a) { return (uint)Count(a); }
   public static int RemoveBuffInfo_buff_id_get(H a) { return G<int>(a, "buff_id"); }
   public static void RemoveBuffInfo_buff_id_set(H a, int b) { S(a, "buff_id", b); }
   public static int RemoveBuffInfo_buff_raw_id_get(H a) { return G<int>(a, "buff_raw_id"); }
@@ -6269,6 +6697,24 @@ partial class rogamelibsPINVOKE {
   public static void SkillAddBuffData_add_prob_set(H a, int b) { S(a, "add_prob", b); }
   public static int SkillAddBuffData_buff_id_get(H a) { return G<int>(a, "buff_id"); }
   public static void SkillAddBuffData_buff_id_set(H a, int b) { S(a, "buff_id", b); }
+  public static void SkillInfoVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void SkillInfoVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void SkillInfoVector_Clear(H a) { Clear(a); }
+  public static P SkillInfoVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void SkillInfoVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void SkillInfoVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void SkillInfoVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void SkillInfoVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P SkillInfoVector_Repeat(H a, int b) { return VRepeat("SkillInfoVector", Copy(a, null), b); }
+  public static void SkillInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void SkillInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void SkillInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint SkillInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static P SkillInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P SkillInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void SkillInfoVector_reserve(H a, uint b) { }
+  public static void SkillInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint SkillInfoVector_size(H a) { return (uint)Count(a); }
   public static int SkillInfo_cnt_get(H a) { return G<int>(a, "cnt"); }
   public static void SkillInfo_cnt_set(H a, int b) { S(a, "cnt", b); }
   public static bool SkillInfo_is_passive_skill_get(H a) { return G<bool>(a, "is_passive_skill"); }
@@ -6364,8 +6810,66 @@ partial class rogamelibsPINVOKE {
   public static P StringPointer_cast(H a) { return a.Handle; }
   public static P StringPointer_frompointer(H a) { return a.Handle; }
   public static string StringPointer_value(H a) { return G<string>(a, "value"); }
+  public static void StringSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void StringSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void StringSequenceVector_Clear(H a) { Clear(a); }
+  public static P StringSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void StringSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void StringSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void StringSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void StringSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P StringSequenceVector_Repeat(H a, int b) { return VRepeat("StringSequenceVector", Copy(a, null), b); }
+  public static void StringSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void StringSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void StringSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint StringSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P StringSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P StringSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void StringSequenceVector_reserve(H a, uint b) { }
+  public static void StringSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint StringSequenceVector_size(H a) { return (uint)Count(a); }
   public static string StringSequence_GetItem(H a, int b) { return At<string>(a, (int)b); }
   public static uint StringSequence_Size(H a) { return (uint)Count(a); }
+  public static void StringVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void StringVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void StringVectorVector_Clear(H a) { Clear(a); }
+  public static P StringVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void StringVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void StringVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void StringVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void StringVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P StringVectorVector_Repeat(H a, int b) { return VRepeat("StringVectorVector", Copy(a, null), b); }
+  public static void StringVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void StringVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void StringVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint StringVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P StringVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P StringVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void StringVectorVector_reserve(H a, uint b) { }
+  public static void StringVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint StringVectorVector_size(H a) { return (uint)Count(a); }
+  public static void StringVector_Add(H a, string b) { Push(a, b); }
+  public static void StringVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void StringVector_Clear(H a) { Clear(a); }
+  public static bool StringVector_Contains(H a, string b) { return VIndexOf(a, b, false) >= 0; }
+  public static P StringVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int StringVector_IndexOf(H a, string b) { return VIndexOf(a, b, false); }
+  public static void StringVector_Insert(H a, int b, string c) { VInsert(a, b, c); }
+  public static void StringVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int StringVector_LastIndexOf(H a, string b) { return VIndexOf(a, b, true); }
+  public static bool StringVector_Remove(H a, string b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void StringVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void StringVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P StringVector_Repeat(string a, int b) { return VRepeat("StringVector", a, b); }
+  public static void StringVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void StringVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void StringVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint StringVector_capacity(H a) { return (uint)Count(a); }
+  public static string StringVector_getitem(H a, int b) { return VAt<string>(a, b); }
+  public static string StringVector_getitemcopy(H a, int b) { return VAt<string>(a, b); }
+  public static void StringVector_reserve(H a, uint b) { }
+  public static void StringVector_setitem(H a, int b, string c) { VSet(a, b, c); }
+  public static uint StringVector_size(H a) { return (uint)Count(a); }
   public static string SyncVarInfo_key_get(H a) { return G<string>(a, "key"); }
   public static void SyncVarInfo_key_set(H a, string b) { S(a, "key", b); }
   public static int SyncVarInfo_type_get(H a) { return G<int>(a, "type"); }
@@ -6416,8 +6920,66 @@ partial class rogamelibsPINVOKE {
   public static P UIntArray_frompointer(H a) { return a.Handle; }
   public static uint UIntArray_getitem(H a, int b) { return At<uint>(a, b); }
   public static void UIntArray_setitem(H a, int b, uint c) { SetAt(a, b, c); }
+  public static void UIntSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void UIntSequenceVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void UIntSequenceVector_Clear(H a) { Clear(a); }
+  public static P UIntSequenceVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void UIntSequenceVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void UIntSequenceVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void UIntSequenceVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void UIntSequenceVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P UIntSequenceVector_Repeat(H a, int b) { return VRepeat("UIntSequenceVector", Copy(a, null), b); }
+  public static void UIntSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void UIntSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void UIntSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint UIntSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static P UIntSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P UIntSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void UIntSequenceVector_reserve(H a, uint b) { }
+  public static void UIntSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint UIntSequenceVector_size(H a) { return (uint)Count(a); }
   public static uint UIntSequence_GetItem(H a, int b) { return At<uint>(a, (int)b); }
   public static uint UIntSequence_Size(H a) { return (uint)Count(a); }
+  public static void UIntVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void UIntVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void UIntVectorVector_Clear(H a) { Clear(a); }
+  public static P UIntVectorVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void UIntVectorVector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void UIntVectorVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void UIntVectorVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void UIntVectorVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P UIntVectorVector_Repeat(H a, int b) { return VRepeat("UIntVectorVector", Copy(a, null), b); }
+  public static void UIntVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void UIntVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void UIntVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint UIntVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static P UIntVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P UIntVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void UIntVectorVector_reserve(H a, uint b) { }
+  public static void UIntVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint UIntVectorVector_size(H a) { return (uint)Count(a); }
+  public static void UIntVector_Add(H a, uint b) { Push(a, b); }
+  public static void UIntVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void UIntVector_Clear(H a) { Clear(a); }
+  public static bool UIntVector_Contains(H a, uint b) { return VIndexOf(a, b, false) >= 0; }
+  public static P UIntVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int UIntVector_IndexOf(H a, uint b) { return VIndexOf(a, b, false); }
+  public static void UIntVector_Insert(H a, int b, uint c) { VInsert(a, b, c); }
+  public static void UIntVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int UIntVector_LastIndexOf(H a, uint b) { return VIndexOf(a, b, true); }
+  public static bool UIntVector_Remove(H a, uint b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void UIntVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void UIntVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P UIntVector_Repeat(uint a, int b) { return VRepeat("UIntVector", a, b); }
+  public static void UIntVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void UIntVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void UIntVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint UIntVector_capacity(H a) { return (uint)Count(a); }
+  public static uint UIntVector_getitem(H a, int b) { return VAt<uint>(a, b); }
+  public static uint UIntVector_getitemcopy(H a, int b) { return VAt<uint>(a, b); }
+  public static void UIntVector_reserve(H a, uint b) { }
+  public static void UIntVector_setitem(H a, int b, uint c) { VSet(a, b, c); }
+  public static uint UIntVector_size(H a) { return (uint)Count(a); }
   public static P ULongArray_cast(H a) { return a.Handle; }
   public static P ULongArray_frompointer(H a) { return a.Handle; }
   public static ulong ULongArray_getitem(H a, int b) { return At<ulong>(a, b); }
@@ -6426,6 +6988,28 @@ partial class rogamelibsPINVOKE {
   public static P ULongPointer_cast(H a) { return a.Handle; }
   public static P ULongPointer_frompointer(H a) { return a.Handle; }
   public static ulong ULongPointer_value(H a) { return G<ulong>(a, "value"); }
+  public static void ULongVector_Add(H a, ulong b) { Push(a, b); }
+  public static void ULongVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void ULongVector_Clear(H a) { Clear(a); }
+  public static bool ULongVector_Contains(H a, ulong b) { return VIndexOf(a, b, false) >= 0; }
+  public static P ULongVector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static int ULongVector_IndexOf(H a, ulong b) { return VIndexOf(a, b, false); }
+  public static void ULongVector_Insert(H a, int b, ulong c) { VInsert(a, b, c); }
+  public static void ULongVector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static int ULongVector_LastIndexOf(H a, ulong b) { return VIndexOf(a, b, true); }
+  public static bool ULongVector_Remove(H a, ulong b) { var i = VIndexOf(a, b, false); if (i >= 0) VRemoveRange(a, i, 1); return i >= 0; }
+  public static void ULongVector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void ULongVector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P ULongVector_Repeat(ulong a, int b) { return VRepeat("ULongVector", a, b); }
+  public static void ULongVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void ULongVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void ULongVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint ULongVector_capacity(H a) { return (uint)Count(a); }
+  public static ulong ULongVector_getitem(H a, int b) { return VAt<ulong>(a, b); }
+  public static ulong ULongVector_getitemcopy(H a, int b) { return VAt<ulong>(a, b); }
+  public static void ULongVector_reserve(H a, uint b) { }
+  public static void ULongVector_setitem(H a, int b, ulong c) { VSet(a, b, c); }
+  public static uint ULongVector_size(H a) { return (uint)Count(a); }
   public static int UNIT_ATTR_POWER_ADD_get() { return GS<int>("UNIT_ATTR_POWER_ADD"); }
   public static int UPDATE_FRAME_TIME_get() { return GS<int>("UPDATE_FRAME_TIME"); }
   public static void UintPointer_assign(H a, uint b) { S(a, "value", b); }
@@ -6440,6 +7024,24 @@ partial class rogamelibsPINVOKE {
   public static P Vector3Pointer_cast(H a) { return a.Handle; }
   public static P Vector3Pointer_frompointer(H a) { return a.Handle; }
   public static P Vector3Pointer_value(H a) { return G<P>(a, "value"); }
+  public static void Vector3Vector_Add(H a, H b) { Push(a, Copy(b, null)); }
+  public static void Vector3Vector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
+  public static void Vector3Vector_Clear(H a) { Clear(a); }
+  public static P Vector3Vector_GetRange(H a, int b, int c) { return VGetRange(a, b, c); }
+  public static void Vector3Vector_Insert(H a, int b, H c) { VInsert(a, b, Copy(c, null)); }
+  public static void Vector3Vector_InsertRange(H a, int b, H c) { VInsertRange(a, b, c); }
+  public static void Vector3Vector_RemoveAt(H a, int b) { VRemoveRange(a, b, 1); }
+  public static void Vector3Vector_RemoveRange(H a, int b, int c) { VRemoveRange(a, b, c); }
+  public static P Vector3Vector_Repeat(H a, int b) { return VRepeat("Vector3Vector", Copy(a, null), b); }
+  public static void Vector3Vector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
+  public static void Vector3Vector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
+  public static void Vector3Vector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
+  public static uint Vector3Vector_capacity(H a) { return (uint)Count(a); }
+  public static P Vector3Vector_getitem(H a, int b) { return VAt<P>(a, b); }
+  public static P Vector3Vector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
+  public static void Vector3Vector_reserve(H a, uint b) { }
+  public static void Vector3Vector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
+  public static uint Vector3Vector_size(H a) { return (uint)Count(a); }
   public static float Vector3_Angle(H a, H b) { return default(float); }
   public static float Vector3_AngleToFloat(H a) { return default(float); }
   public static P Vector3_ClampMagnitude(H a, float b) { return default(P); }
@@ -6505,6 +7107,7 @@ partial class rogamelibsPINVOKE {
   public static void YuanqiPerPeople_type_set(H a, H b) { S(a, "type", b.Handle); }
   public static int ai_tick_interval_modulus_get() { return GS<int>("ai_tick_interval_modulus"); }
   public static int ai_tree_default_index_get() { return GS<int>("ai_tree_default_index"); }
+  public static void delete_AIBehaviorTree(H a) { Free(a); }
   public static void delete_AIBuffOperator(H a) { Free(a); }
   public static void delete_AIBuffOperatorByScene(H a) { Free(a); }
   public static void delete_AIBuffOperatorByScene_NodeArgs(H a) { Free(a); }
@@ -6530,6 +7133,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_AICooldown_NodeArgs(H a) { Free(a); }
   public static void delete_AICopyMoveFightGroup(H a) { Free(a); }
   public static void delete_AICopyMoveFightGroup_NodeArgs(H a) { Free(a); }
+  public static void delete_AIDecorationNode(H a) { Free(a); }
   public static void delete_AIDistanceTo(H a) { Free(a); }
   public static void delete_AIDistanceTo_NodeArgs(H a) { Free(a); }
   public static void delete_AIDoCastSkill(H a) { Free(a); }
@@ -6566,6 +7170,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_AIGetWaveByEntity_NodeArgs(H a) { Free(a); }
   public static void delete_AIGroupBuffOperator(H a) { Free(a); }
   public static void delete_AIGroupBuffOperator_NodeArgs(H a) { Free(a); }
+  public static void delete_AIInitDataArgs(H a) { Free(a); }
   public static void delete_AIMonsterOutward(H a) { Free(a); }
   public static void delete_AIMonsterOutward_NodeArgs(H a) { Free(a); }
   public static void delete_AIMonsterReset(H a) { Free(a); }
@@ -6614,12 +7219,14 @@ partial class rogamelibsPINVOKE {
   public static void delete_AINewGroupSequenceList_NodeArgs(H a) { Free(a); }
   public static void delete_AINewGroupUUIDtoTransform(H a) { Free(a); }
   public static void delete_AINewGroupUUIDtoTransform_NodeArgs(H a) { Free(a); }
+  public static void delete_AINodeBase(H a) { Free(a); }
   public static void delete_AIRandomFloat(H a) { Free(a); }
   public static void delete_AIRandomFloat_NodeArgs(H a) { Free(a); }
   public static void delete_AIRandomInt(H a) { Free(a); }
   public static void delete_AIRandomInt_NodeArgs(H a) { Free(a); }
   public static void delete_AIRandomLinear(H a) { Free(a); }
   public static void delete_AIRandomLinear_NodeArgs(H a) { Free(a); }
+  public static void delete_AIRootNode(H a) { Free(a); }
   public static void delete_AISendEvent(H a) { Free(a); }
   public static void delete_AISendEventToEntity(H a) { Free(a); }
   public static void delete_AISendEventToEntity_NodeArgs(H a) { Free(a); }
@@ -6662,7 +7269,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_AddBuffActionArgs(H a) { Free(a); }
   public static void delete_AddHaloBuff(H a) { Free(a); }
   public static void delete_AddShieldBuffParam(H a) { Free(a); }
+  public static void delete_AfterCheckTriggerParam(H a) { Free(a); }
   public static void delete_AttrCompareInfo(H a) { Free(a); }
+  public static void delete_AttrKeyValueInfoVector(H a) { Free(a); }
   public static void delete_AttrTypeBoolMap(H a) { Free(a); }
   public static void delete_AttrTypeValueMap(H a) { Free(a); }
   public static void delete_AttributeComponent(H a) { Free(a); }
@@ -6674,6 +7283,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_BoolArray(H a) { Free(a); }
   public static void delete_BoolPointer(H a) { Free(a); }
   public static void delete_BoolSequence(H a) { Free(a); }
+  public static void delete_BoolSequenceVector(H a) { Free(a); }
+  public static void delete_BoolVector(H a) { Free(a); }
+  public static void delete_BoolVectorVector(H a) { Free(a); }
   public static void delete_BornState(H a) { Free(a); }
   public static void delete_BuffAttrData(H a) { Free(a); }
   public static void delete_BuffDamageKey(H a) { Free(a); }
@@ -6685,6 +7297,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_ChangeSeeRoleCountArgs(H a) { Free(a); }
   public static void delete_CharArray(H a) { Free(a); }
   public static void delete_CharSequence(H a) { Free(a); }
+  public static void delete_CharSequenceVector(H a) { Free(a); }
+  public static void delete_CharVector(H a) { Free(a); }
+  public static void delete_CharVectorVector(H a) { Free(a); }
   public static void delete_ClimbState(H a) { Free(a); }
   public static void delete_CollectState(H a) { Free(a); }
   public static void delete_CommonSceneTypeTool(H a) { Free(a); }
@@ -6707,6 +7322,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_DoubleArray(H a) { Free(a); }
   public static void delete_DoublePointer(H a) { Free(a); }
   public static void delete_DoubleSequence(H a) { Free(a); }
+  public static void delete_DoubleSequenceVector(H a) { Free(a); }
+  public static void delete_DoubleVector(H a) { Free(a); }
+  public static void delete_DoubleVectorVector(H a) { Free(a); }
   public static void delete_DropPostionRandom(H a) { Free(a); }
   public static void delete_DungeonsTargetUpdateInfo(H a) { Free(a); }
   public static void delete_DynamicArg(H a) { Free(a); }
@@ -6729,6 +7347,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_FloatArray(H a) { Free(a); }
   public static void delete_FloatPointer(H a) { Free(a); }
   public static void delete_FloatSequence(H a) { Free(a); }
+  public static void delete_FloatSequenceVector(H a) { Free(a); }
+  public static void delete_FloatVector(H a) { Free(a); }
+  public static void delete_FloatVectorVector(H a) { Free(a); }
   public static void delete_GridInfo(H a) { Free(a); }
   public static void delete_HatredChangeEventArgs(H a) { Free(a); }
   public static void delete_HatredChangeTargetArgs(H a) { Free(a); }
@@ -6742,11 +7363,17 @@ partial class rogamelibsPINVOKE {
   public static void delete_IntFloatMap(H a) { Free(a); }
   public static void delete_IntPointer(H a) { Free(a); }
   public static void delete_IntSequence(H a) { Free(a); }
+  public static void delete_IntSequenceVector(H a) { Free(a); }
   public static void delete_IntStPairMap(H a) { Free(a); }
+  public static void delete_IntVector(H a) { Free(a); }
+  public static void delete_IntVectorVector(H a) { Free(a); }
   public static void delete_KillEntityActionArgs(H a) { Free(a); }
   public static void delete_LongArray(H a) { Free(a); }
   public static void delete_LongPointer(H a) { Free(a); }
   public static void delete_LongSequence(H a) { Free(a); }
+  public static void delete_LongSequenceVector(H a) { Free(a); }
+  public static void delete_LongVector(H a) { Free(a); }
+  public static void delete_LongVectorVector(H a) { Free(a); }
   public static void delete_LuaCalculateData(H a) { Free(a); }
   public static void delete_LuaCommonSkillCritAttr(H a) { Free(a); }
   public static void delete_LuaSkillConditionArgs(H a) { Free(a); }
@@ -6759,9 +7386,12 @@ partial class rogamelibsPINVOKE {
   public static void delete_MedalChangeActionArgs(H a) { Free(a); }
   public static void delete_MedalLoginChangeActionArgs(H a) { Free(a); }
   public static void delete_Member(H a) { Free(a); }
+  public static void delete_MemberVector(H a) { Free(a); }
   public static void delete_MirrorCreateInfo(H a) { Free(a); }
   public static void delete_MonsterUnitInfo(H a) { Free(a); }
   public static void delete_NamePair(H a) { Free(a); }
+  public static void delete_NetEventRoleInfo(H a) { Free(a); }
+  public static void delete_NetEventRoleInfoVector(H a) { Free(a); }
   public static void delete_NpcScriptPrarm(H a) { Free(a); }
   public static void delete_NpcTalkArgs(H a) { Free(a); }
   public static void delete_ObjectManager(H a) { Free(a); }
@@ -6876,6 +7506,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_ROMountActionArgs(H a) { Free(a); }
   public static void delete_ROMoveStartActionArgs(H a) { Free(a); }
   public static void delete_RONavigationArgs(H a) { Free(a); }
+  public static void delete_RONavigationManager(H a) { Free(a); }
   public static void delete_RONetDeleteCollection(H a) { Free(a); }
   public static void delete_RONetEvenDisPlayDynamicNpc(H a) { Free(a); }
   public static void delete_RONetEvent(H a) { Free(a); }
@@ -7159,6 +7790,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_RealEquipChangeActiveSkillArgs(H a) { Free(a); }
   public static void delete_RecordSceneTriggerState(H a) { Free(a); }
   public static void delete_RemoveBuffInfo(H a) { Free(a); }
+  public static void delete_RemoveBuffInfoVector(H a) { Free(a); }
   public static void delete_RemoveHaloBuff(H a) { Free(a); }
   public static void delete_RoNetEventBigWorldMonsterBeKilled(H a) { Free(a); }
   public static void delete_RoNetEventMazeRoomVictorySync(H a) { Free(a); }
@@ -7175,6 +7807,8 @@ partial class rogamelibsPINVOKE {
   public static void delete_SingingState(H a) { Free(a); }
   public static void delete_SkillAddBuffData(H a) { Free(a); }
   public static void delete_SkillInfo(H a) { Free(a); }
+  public static void delete_SkillInfoMap(H a) { Free(a); }
+  public static void delete_SkillInfoVector(H a) { Free(a); }
   public static void delete_SpecialMonsterInfo(H a) { Free(a); }
   public static void delete_SpecialState(H a) { Free(a); }
   public static void delete_StPair(H a) { Free(a); }
@@ -7185,6 +7819,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_StringArray(H a) { Free(a); }
   public static void delete_StringPointer(H a) { Free(a); }
   public static void delete_StringSequence(H a) { Free(a); }
+  public static void delete_StringSequenceVector(H a) { Free(a); }
+  public static void delete_StringVector(H a) { Free(a); }
+  public static void delete_StringVectorVector(H a) { Free(a); }
   public static void delete_SyncVarInfo(H a) { Free(a); }
   public static void delete_TableData(H a) { Free(a); }
   public static void delete_TableDataMgrProxy(H a) { Free(a); }
@@ -7195,15 +7832,21 @@ partial class rogamelibsPINVOKE {
   public static void delete_TeleportCheckTriggerCollisionInViewEventArgs(H a) { Free(a); }
   public static void delete_UIntArray(H a) { Free(a); }
   public static void delete_UIntSequence(H a) { Free(a); }
+  public static void delete_UIntSequenceVector(H a) { Free(a); }
+  public static void delete_UIntVector(H a) { Free(a); }
+  public static void delete_UIntVectorVector(H a) { Free(a); }
   public static void delete_ULongArray(H a) { Free(a); }
   public static void delete_ULongPointer(H a) { Free(a); }
+  public static void delete_ULongVector(H a) { Free(a); }
   public static void delete_UintPointer(H a) { Free(a); }
   public static void delete_UnsignedCharArray(H a) { Free(a); }
   public static void delete_Vector3(H a) { Free(a); }
   public static void delete_Vector3Pointer(H a) { Free(a); }
+  public static void delete_Vector3Vector(H a) { Free(a); }
   public static void delete_YuanqiPerPeople(H a) { Free(a); }
   public static int kMaxAIDataCount_get() { return GS<int>("kMaxAIDataCount"); }
   public static P kMaxUnsignedShort_get() { return GS<P>("kMaxUnsignedShort"); }
+  public static P new_AIBehaviorTree() { return Alloc("AIBehaviorTree"); }
   public static P new_AIBuffOperator() { return Alloc("AIBuffOperator"); }
   public static P new_AIBuffOperatorByScene() { return Alloc("AIBuffOperatorByScene"); }
   public static P new_AIBuffOperatorByScene_NodeArgs() { return Alloc("AIBuffOperatorByScene_NodeArgs"); }
@@ -7229,6 +7872,7 @@ partial class rogamelibsPINVOKE {
   public static P new_AICooldown_NodeArgs() { return Alloc("AICooldown_NodeArgs"); }
   public static P new_AICopyMoveFightGroup() { return Alloc("AICopyMoveFightGroup"); }
   public static P new_AICopyMoveFightGroup_NodeArgs() { return Alloc("AICopyMoveFightGroup_NodeArgs"); }
+  public static P new_AIDecorationNode() { return Alloc("AIDecorationNode"); }
   public static P new_AIDistanceTo() { return Alloc("AIDistanceTo"); }
   public static P new_AIDistanceTo_NodeArgs() { return Alloc("AIDistanceTo_NodeArgs"); }
   public static P new_AIDoCastSkill() { return Alloc("AIDoCastSkill"); }
@@ -7265,6 +7909,7 @@ partial class rogamelibsPINVOKE {
   public static P new_AIGetWaveByEntity_NodeArgs() { return Alloc("AIGetWaveByEntity_NodeArgs"); }
   public static P new_AIGroupBuffOperator() { return Alloc("AIGroupBuffOperator"); }
   public static P new_AIGroupBuffOperator_NodeArgs() { return Alloc("AIGroupBuffOperator_NodeArgs"); }
+  public static P new_AIInitDataArgs() { return Alloc("AIInitDataArgs"); }
   public static P new_AIMonsterOutward() { return Alloc("AIMonsterOutward"); }
   public static P new_AIMonsterOutward_NodeArgs() { return Alloc("AIMonsterOutward_NodeArgs"); }
   public static P new_AIMonsterReset() { return Alloc("AIMonsterReset"); }
@@ -7313,12 +7958,14 @@ partial class rogamelibsPINVOKE {
   public static P new_AINewGroupSequenceList_NodeArgs() { return Alloc("AINewGroupSequenceList_NodeArgs"); }
   public static P new_AINewGroupUUIDtoTransform() { return Alloc("AINewGroupUUIDtoTransform"); }
   public static P new_AINewGroupUUIDtoTransform_NodeArgs() { return Alloc("AINewGroupUUIDtoTransform_NodeArgs"); }
+  public static P new_AINodeBase() { return Alloc("AINodeBase"); }
   public static P new_AIRandomFloat() { return Alloc("AIRandomFloat"); }
   public static P new_AIRandomFloat_NodeArgs() { return Alloc("AIRandomFloat_NodeArgs"); }
   public static P new_AIRandomInt() { return Alloc("AIRandomInt"); }
   public static P new_AIRandomInt_NodeArgs() { return Alloc("AIRandomInt_NodeArgs"); }
   public static P new_AIRandomLinear() { return Alloc("AIRandomLinear"); }
   public static P new_AIRandomLinear_NodeArgs() { return Alloc("AIRandomLinear_NodeArgs"); }
+  public static P new_AIRootNode() { return Alloc("AIRootNode"); }
   public static P new_AISendEvent() { return Alloc("AISendEvent"); }
   public static P new_AISendEventToEntity() { return Alloc("AISendEventToEntity"); }
   public static P new_AISendEventToEntity_NodeArgs() { return Alloc("AISendEventToEntity_NodeArgs"); }
@@ -7361,8 +8008,12 @@ partial class rogamelibsPINVOKE {
   public static P new_AddBuffActionArgs() { return Alloc("AddBuffActionArgs"); }
   public static P new_AddHaloBuff() { return Alloc("AddHaloBuff"); }
   public static P new_AddShieldBuffParam() { return Alloc("AddShieldBuffParam"); }
+  public static P new_AfterCheckTriggerParam() { return Alloc("AfterCheckTriggerParam"); }
   public static P new_AttrCompareInfo__SWIG_0() { return Alloc("AttrCompareInfo"); }
   public static P new_AttrCompareInfo__SWIG_1(int a, int b) { return Alloc("AttrCompareInfo", "cur", a, "incr", b); }
+  public static P new_AttrKeyValueInfoVector__SWIG_0() { return Alloc("AttrKeyValueInfoVector"); }
+  public static P new_AttrKeyValueInfoVector__SWIG_1(H a) { return Copy(a, "AttrKeyValueInfoVector"); }
+  public static P new_AttrKeyValueInfoVector__SWIG_2(int a) { return Alloc("AttrKeyValueInfoVector", "capacity", a); }
   public static P new_AttrTypeBoolMap__SWIG_0() { return Alloc("AttrTypeBoolMap"); }
   public static P new_AttrTypeBoolMap__SWIG_1(H a) { return Copy(a, "AttrTypeBoolMap"); }
   public static P new_AttrTypeValueMap__SWIG_0() { return Alloc("AttrTypeValueMap"); }
@@ -7378,9 +8029,18 @@ partial class rogamelibsPINVOKE {
   public static P new_BeHitState() { return Alloc("BeHitState"); }
   public static P new_BoolArray(int a) { var p = Alloc("BoolArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_BoolPointer() { return Alloc("BoolPointer"); }
+  public static P new_BoolSequenceVector__SWIG_0() { return Alloc("BoolSequenceVector"); }
+  public static P new_BoolSequenceVector__SWIG_1(H a) { return Copy(a, "BoolSequenceVector"); }
+  public static P new_BoolSequenceVector__SWIG_2(int a) { return Alloc("BoolSequenceVector", "capacity", a); }
   public static P new_BoolSequence__SWIG_0() { return Alloc("BoolSequence"); }
   public static P new_BoolSequence__SWIG_1(uint a) { var p = Alloc("BoolSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_BoolSequence__SWIG_2(H a) { return Copy(a, "BoolSequence"); }
+  public static P new_BoolVectorVector__SWIG_0() { return Alloc("BoolVectorVector"); }
+  public static P new_BoolVectorVector__SWIG_1(H a) { return Copy(a, "BoolVectorVector"); }
+  public static P new_BoolVectorVector__SWIG_2(int a) { return Alloc("BoolVectorVector", "capacity", a); }
+  public static P new_BoolVector__SWIG_0() { return Alloc("BoolVector"); }
+  public static P new_BoolVector__SWIG_1(H a) { return Copy(a, "BoolVector"); }
+  public static P new_BoolVector__SWIG_2(int a) { return Alloc("BoolVector", "capacity", a); }
   public static P new_BornState() { return Alloc("BornState"); }
   public static P new_BuffAttrData__SWIG_0() { return Alloc("BuffAttrData"); }
   public static P new_BuffAttrData__SWIG_1(ulong a, int b) { return Alloc("BuffAttrData", "buff_uuid", a, "attr_value", b); }
@@ -7394,9 +8054,18 @@ partial class rogamelibsPINVOKE {
   public static P new_ChangeSeeRoleCountArgs__SWIG_0() { return Alloc("ChangeSeeRoleCountArgs"); }
   public static P new_ChangeSeeRoleCountArgs__SWIG_1(int a) { return Alloc("ChangeSeeRoleCountArgs", "delta", a); }
   public static P new_CharArray(int a) { var p = Alloc("CharArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
+  public static P new_CharSequenceVector__SWIG_0() { return Alloc("CharSequenceVector"); }
+  public static P new_CharSequenceVector__SWIG_1(H a) { return Copy(a, "CharSequenceVector"); }
+  public static P new_CharSequenceVector__SWIG_2(int a) { return Alloc("CharSequenceVector", "capacity", a); }
   public static P new_CharSequence__SWIG_0() { return Alloc("CharSequence"); }
   public static P new_CharSequence__SWIG_1(uint a) { var p = Alloc("CharSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_CharSequence__SWIG_2(H a) { return Copy(a, "CharSequence"); }
+  public static P new_CharVectorVector__SWIG_0() { return Alloc("CharVectorVector"); }
+  public static P new_CharVectorVector__SWIG_1(H a) { return Copy(a, "CharVectorVector"); }
+  public static P new_CharVectorVector__SWIG_2(int a) { return Alloc("CharVectorVector", "capacity", a); }
+  public static P new_CharVector__SWIG_0() { return Alloc("CharVector"); }
+  public static P new_CharVector__SWIG_1(H a) { return Copy(a, "CharVector"); }
+  public static P new_CharVector__SWIG_2(int a) { return Alloc("CharVector", "capacity", a); }
   public static P new_ClimbState() { return Alloc("ClimbState"); }
   public static P new_CollectState() { return Alloc("CollectState"); }
   public static P new_CommonSceneTypeTool() { return Alloc("CommonSceneTypeTool"); }
@@ -7421,9 +8090,18 @@ partial class rogamelibsPINVOKE {
   public static P new_DoubleActionClipState() { return Alloc("DoubleActionClipState"); }
   public static P new_DoubleArray(int a) { var p = Alloc("DoubleArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_DoublePointer() { return Alloc("DoublePointer"); }
+  public static P new_DoubleSequenceVector__SWIG_0() { return Alloc("DoubleSequenceVector"); }
+  public static P new_DoubleSequenceVector__SWIG_1(H a) { return Copy(a, "DoubleSequenceVector"); }
+  public static P new_DoubleSequenceVector__SWIG_2(int a) { return Alloc("DoubleSequenceVector", "capacity", a); }
   public static P new_DoubleSequence__SWIG_0() { return Alloc("DoubleSequence"); }
   public static P new_DoubleSequence__SWIG_1(uint a) { var p = Alloc("DoubleSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_DoubleSequence__SWIG_2(H a) { return Copy(a, "DoubleSequence"); }
+  public static P new_DoubleVectorVector__SWIG_0() { return Alloc("DoubleVectorVector"); }
+  public static P new_DoubleVectorVector__SWIG_1(H a) { return Copy(a, "DoubleVectorVector"); }
+  public static P new_DoubleVectorVector__SWIG_2(int a) { return Alloc("DoubleVectorVector", "capacity", a); }
+  public static P new_DoubleVector__SWIG_0() { return Alloc("DoubleVector"); }
+  public static P new_DoubleVector__SWIG_1(H a) { return Copy(a, "DoubleVector"); }
+  public static P new_DoubleVector__SWIG_2(int a) { return Alloc("DoubleVector", "capacity", a); }
   public static P new_DropPostionRandom(float a, H b) { return Alloc("DropPostionRandom", "spacing", a, "arg1", b.Handle); }
   public static P new_DungeonsTargetUpdateInfo() { return Alloc("DungeonsTargetUpdateInfo"); }
   public static P new_DynamicArg() { return Alloc("DynamicArg"); }
@@ -7446,9 +8124,18 @@ partial class rogamelibsPINVOKE {
   public static P new_FishingState() { return Alloc("FishingState"); }
   public static P new_FloatArray(int a) { var p = Alloc("FloatArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_FloatPointer() { return Alloc("FloatPointer"); }
+  public static P new_FloatSequenceVector__SWIG_0() { return Alloc("FloatSequenceVector"); }
+  public static P new_FloatSequenceVector__SWIG_1(H a) { return Copy(a, "FloatSequenceVector"); }
+  public static P new_FloatSequenceVector__SWIG_2(int a) { return Alloc("FloatSequenceVector", "capacity", a); }
   public static P new_FloatSequence__SWIG_0() { return Alloc("FloatSequence"); }
   public static P new_FloatSequence__SWIG_1(uint a) { var p = Alloc("FloatSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_FloatSequence__SWIG_2(H a) { return Copy(a, "FloatSequence"); }
+  public static P new_FloatVectorVector__SWIG_0() { return Alloc("FloatVectorVector"); }
+  public static P new_FloatVectorVector__SWIG_1(H a) { return Copy(a, "FloatVectorVector"); }
+  public static P new_FloatVectorVector__SWIG_2(int a) { return Alloc("FloatVectorVector", "capacity", a); }
+  public static P new_FloatVector__SWIG_0() { return Alloc("FloatVector"); }
+  public static P new_FloatVector__SWIG_1(H a) { return Copy(a, "FloatVector"); }
+  public static P new_FloatVector__SWIG_2(int a) { return Alloc("FloatVector", "capacity", a); }
   public static P new_GridInfo(uint a, H b) { return Alloc("GridInfo", "id", a, "arg1", b.Handle); }
   public static P new_HatredChangeEventArgs() { return Alloc("HatredChangeEventArgs"); }
   public static P new_HatredChangeTargetArgs(ulong a) { return Alloc("HatredChangeTargetArgs", "id", a); }
@@ -7460,17 +8147,35 @@ partial class rogamelibsPINVOKE {
   public static P new_IntFloatMap__SWIG_0() { return Alloc("IntFloatMap"); }
   public static P new_IntFloatMap__SWIG_1(H a) { return Copy(a, "IntFloatMap"); }
   public static P new_IntPointer() { return Alloc("IntPointer"); }
+  public static P new_IntSequenceVector__SWIG_0() { return Alloc("IntSequenceVector"); }
+  public static P new_IntSequenceVector__SWIG_1(H a) { return Copy(a, "IntSequenceVector"); }
+  public static P new_IntSequenceVector__SWIG_2(int a) { return Alloc("IntSequenceVector", "capacity", a); }
   public static P new_IntSequence__SWIG_0() { return Alloc("IntSequence"); }
   public static P new_IntSequence__SWIG_1(uint a) { var p = Alloc("IntSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_IntSequence__SWIG_2(H a) { return Copy(a, "IntSequence"); }
   public static P new_IntStPairMap__SWIG_0() { return Alloc("IntStPairMap"); }
   public static P new_IntStPairMap__SWIG_1(H a) { return Copy(a, "IntStPairMap"); }
+  public static P new_IntVectorVector__SWIG_0() { return Alloc("IntVectorVector"); }
+  public static P new_IntVectorVector__SWIG_1(H a) { return Copy(a, "IntVectorVector"); }
+  public static P new_IntVectorVector__SWIG_2(int a) { return Alloc("IntVectorVector", "capacity", a); }
+  public static P new_IntVector__SWIG_0() { return Alloc("IntVector"); }
+  public static P new_IntVector__SWIG_1(H a) { return Copy(a, "IntVector"); }
+  public static P new_IntVector__SWIG_2(int a) { return Alloc("IntVector", "capacity", a); }
   public static P new_KillEntityActionArgs() { return Alloc("KillEntityActionArgs"); }
   public static P new_LongArray(int a) { var p = Alloc("LongArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_LongPointer() { return Alloc("LongPointer"); }
+  public static P new_LongSequenceVector__SWIG_0() { return Alloc("LongSequenceVector"); }
+  public static P new_LongSequenceVector__SWIG_1(H a) { return Copy(a, "LongSequenceVector"); }
+  public static P new_LongSequenceVector__SWIG_2(int a) { return Alloc("LongSequenceVector", "capacity", a); }
   public static P new_LongSequence__SWIG_0() { return Alloc("LongSequence"); }
   public static P new_LongSequence__SWIG_1(uint a) { var p = Alloc("LongSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_LongSequence__SWIG_2(H a) { return Copy(a, "LongSequence"); }
+  public static P new_LongVectorVector__SWIG_0() { return Alloc("LongVectorVector"); }
+  public static P new_LongVectorVector__SWIG_1(H a) { return Copy(a, "LongVectorVector"); }
+  public static P new_LongVectorVector__SWIG_2(int a) { return Alloc("LongVectorVector", "capacity", a); }
+  public static P new_LongVector__SWIG_0() { return Alloc("LongVector"); }
+  public static P new_LongVector__SWIG_1(H a) { return Copy(a, "LongVector"); }
+  public static P new_LongVector__SWIG_2(int a) { return Alloc("LongVector", "capacity", a); }
   public static P new_LuaCalculateData() { return Alloc("LuaCalculateData"); }
   public static P new_LuaCommonSkillCritAttr() { return Alloc("LuaCommonSkillCritAttr"); }
   public static P new_LuaSkillConditionArgs() { return Alloc("LuaSkillConditionArgs"); }
@@ -7483,12 +8188,19 @@ partial class rogamelibsPINVOKE {
   public static P new_MVPRoleInfo() { return Alloc("MVPRoleInfo"); }
   public static P new_MedalChangeActionArgs() { return Alloc("MedalChangeActionArgs"); }
   public static P new_MedalLoginChangeActionArgs() { return Alloc("MedalLoginChangeActionArgs"); }
+  public static P new_MemberVector__SWIG_0() { return Alloc("MemberVector"); }
+  public static P new_MemberVector__SWIG_1(H a) { return Copy(a, "MemberVector"); }
+  public static P new_MemberVector__SWIG_2(int a) { return Alloc("MemberVector", "capacity", a); }
   public static P new_Member__SWIG_0() { return Alloc("Member"); }
   public static P new_Member__SWIG_1(ulong a, string b, int c) { return Alloc("Member", "arg_uid", a, "arg_name", b, "arg_sex", c); }
   public static P new_MirrorCreateInfo__SWIG_0() { return Alloc("MirrorCreateInfo"); }
   public static P new_MirrorCreateInfo__SWIG_1(ulong a, int b) { return Alloc("MirrorCreateInfo", "uuid", a, "object_id", b); }
   public static P new_MonsterUnitInfo() { return Alloc("MonsterUnitInfo"); }
   public static P new_NamePair() { return Alloc("NamePair"); }
+  public static P new_NetEventRoleInfo() { return Alloc("NetEventRoleInfo"); }
+  public static P new_NetEventRoleInfoVector__SWIG_0() { return Alloc("NetEventRoleInfoVector"); }
+  public static P new_NetEventRoleInfoVector__SWIG_1(H a) { return Copy(a, "NetEventRoleInfoVector"); }
+  public static P new_NetEventRoleInfoVector__SWIG_2(int a) { return Alloc("NetEventRoleInfoVector", "capacity", a); }
   public static P new_NpcScriptPrarm() { return Alloc("NpcScriptPrarm"); }
   public static P new_NpcTalkArgs() { return Alloc("NpcTalkArgs"); }
   public static P new_ObjectManager() { return Alloc("ObjectManager"); }
@@ -7614,6 +8326,7 @@ partial class rogamelibsPINVOKE {
   public static P new_ROMonsterComponent() { return Alloc("ROMonsterComponent"); }
   public static P new_ROMoveStartActionArgs() { return Alloc("ROMoveStartActionArgs"); }
   public static P new_RONavigationArgs(int a) { return Alloc("RONavigationArgs", "type", a); }
+  public static P new_RONavigationManager() { return Alloc("RONavigationManager"); }
   public static P new_RONetDeleteCollection() { return Alloc("RONetDeleteCollection"); }
   public static P new_RONetEvenDisPlayDynamicNpc(bool a) { return Alloc("RONetEvenDisPlayDynamicNpc", "flag", a); }
   public static P new_RONetEventAIStartCommandScript() { return Alloc("RONetEventAIStartCommandScript"); }
@@ -7904,6 +8617,9 @@ partial class rogamelibsPINVOKE {
   public static P new_RealEquipChangeActiveSkillArgs() { return Alloc("RealEquipChangeActiveSkillArgs"); }
   public static P new_RecordSceneTriggerState() { return Alloc("RecordSceneTriggerState"); }
   public static P new_RemoveBuffInfo(ulong a, int b, int c) { return Alloc("RemoveBuffInfo", "uuid", a, "raw_id", b, "id", c); }
+  public static P new_RemoveBuffInfoVector__SWIG_0() { return Alloc("RemoveBuffInfoVector"); }
+  public static P new_RemoveBuffInfoVector__SWIG_1(H a) { return Copy(a, "RemoveBuffInfoVector"); }
+  public static P new_RemoveBuffInfoVector__SWIG_2(int a) { return Alloc("RemoveBuffInfoVector", "capacity", a); }
   public static P new_RemoveHaloBuff() { return Alloc("RemoveHaloBuff"); }
   public static P new_RoNetEventBigWorldMonsterBeKilled() { return Alloc("RoNetEventBigWorldMonsterBeKilled"); }
   public static P new_RoNetEventMazeRoomVictorySync() { return Alloc("RoNetEventMazeRoomVictorySync"); }
@@ -7919,6 +8635,10 @@ partial class rogamelibsPINVOKE {
   public static P new_ShowAttrArisePanel_NodeArgs() { return Alloc("ShowAttrArisePanel_NodeArgs"); }
   public static P new_SingingState() { return Alloc("SingingState"); }
   public static P new_SkillAddBuffData(int a, int b) { return Alloc("SkillAddBuffData", "_buff_id", a, "_add_prob", b); }
+  public static P new_SkillInfoMap() { return Alloc("SkillInfoMap"); }
+  public static P new_SkillInfoVector__SWIG_0() { return Alloc("SkillInfoVector"); }
+  public static P new_SkillInfoVector__SWIG_1(H a) { return Copy(a, "SkillInfoVector"); }
+  public static P new_SkillInfoVector__SWIG_2(int a) { return Alloc("SkillInfoVector", "capacity", a); }
   public static P new_SkillInfo__SWIG_0() { return Alloc("SkillInfo"); }
   public static P new_SkillInfo__SWIG_1(uint a, uint b) { return Alloc("SkillInfo", "init_skill_id", a, "init_skill_level", b); }
   public static P new_SpecialMonsterInfo() { return Alloc("SpecialMonsterInfo"); }
@@ -7930,9 +8650,18 @@ partial class rogamelibsPINVOKE {
   public static P new_StateSyncComponent() { return Alloc("StateSyncComponent"); }
   public static P new_StringArray(int a) { var p = Alloc("StringArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_StringPointer() { return Alloc("StringPointer"); }
+  public static P new_StringSequenceVector__SWIG_0() { return Alloc("StringSequenceVector"); }
+  public static P new_StringSequenceVector__SWIG_1(H a) { return Copy(a, "StringSequenceVector"); }
+  public static P new_StringSequenceVector__SWIG_2(int a) { return Alloc("StringSequenceVector", "capacity", a); }
   public static P new_StringSequence__SWIG_0() { return Alloc("StringSequence"); }
   public static P new_StringSequence__SWIG_1(uint a) { var p = Alloc("StringSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_StringSequence__SWIG_2(H a) { return Copy(a, "StringSequence"); }
+  public static P new_StringVectorVector__SWIG_0() { return Alloc("StringVectorVector"); }
+  public static P new_StringVectorVector__SWIG_1(H a) { return Copy(a, "StringVectorVector"); }
+  public static P new_StringVectorVector__SWIG_2(int a) { return Alloc("StringVectorVector", "capacity", a); }
+  public static P new_StringVector__SWIG_0() { return Alloc("StringVector"); }
+  public static P new_StringVector__SWIG_1(H a) { return Copy(a, "StringVector"); }
+  public static P new_StringVector__SWIG_2(int a) { return Alloc("StringVector", "capacity", a); }
   public static P new_SyncVarInfo() { return Alloc("SyncVarInfo"); }
   public static P new_TableDataMgrProxy() { return Alloc("TableDataMgrProxy"); }
   public static P new_TableDataProxy() { return Alloc("TableDataProxy"); }
@@ -7941,14 +8670,29 @@ partial class rogamelibsPINVOKE {
   public static P new_TeamStatusChangeArgs() { return Alloc("TeamStatusChangeArgs"); }
   public static P new_TeleportCheckTriggerCollisionInViewEventArgs() { return Alloc("TeleportCheckTriggerCollisionInViewEventArgs"); }
   public static P new_UIntArray(int a) { var p = Alloc("UIntArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
+  public static P new_UIntSequenceVector__SWIG_0() { return Alloc("UIntSequenceVector"); }
+  public static P new_UIntSequenceVector__SWIG_1(H a) { return Copy(a, "UIntSequenceVector"); }
+  public static P new_UIntSequenceVector__SWIG_2(int a) { return Alloc("UIntSequenceVector", "capacity", a); }
   public static P new_UIntSequence__SWIG_0() { return Alloc("UIntSequence"); }
   public static P new_UIntSequence__SWIG_1(uint a) { var p = Alloc("UIntSequence"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_UIntSequence__SWIG_2(H a) { return Copy(a, "UIntSequence"); }
+  public static P new_UIntVectorVector__SWIG_0() { return Alloc("UIntVectorVector"); }
+  public static P new_UIntVectorVector__SWIG_1(H a) { return Copy(a, "UIntVectorVector"); }
+  public static P new_UIntVectorVector__SWIG_2(int a) { return Alloc("UIntVectorVector", "capacity", a); }
+  public static P new_UIntVector__SWIG_0() { return Alloc("UIntVector"); }
+  public static P new_UIntVector__SWIG_1(H a) { return Copy(a, "UIntVector"); }
+  public static P new_UIntVector__SWIG_2(int a) { return Alloc("UIntVector", "capacity", a); }
   public static P new_ULongArray(int a) { var p = Alloc("ULongArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_ULongPointer() { return Alloc("ULongPointer"); }
+  public static P new_ULongVector__SWIG_0() { return Alloc("ULongVector"); }
+  public static P new_ULongVector__SWIG_1(H a) { return Copy(a, "ULongVector"); }
+  public static P new_ULongVector__SWIG_2(int a) { return Alloc("ULongVector", "capacity", a); }
   public static P new_UintPointer() { return Alloc("UintPointer"); }
   public static P new_UnsignedCharArray(int a) { var p = Alloc("UnsignedCharArray"); for (var i = 0; i < (int)a; i++) Push(new H(null, p), null); return p; }
   public static P new_Vector3Pointer() { return Alloc("Vector3Pointer"); }
+  public static P new_Vector3Vector__SWIG_0() { return Alloc("Vector3Vector"); }
+  public static P new_Vector3Vector__SWIG_1(H a) { return Copy(a, "Vector3Vector"); }
+  public static P new_Vector3Vector__SWIG_2(int a) { return Alloc("Vector3Vector", "capacity", a); }
   public static P new_Vector3__SWIG_0() { return Alloc("Vector3"); }
   public static P new_Vector3__SWIG_1(float a, float b, float c, uint d, H e) { return Alloc("Vector3", "x", a, "y", b, "z", c, "layer", d, "arg4", e.Handle); }
   public static P new_Vector3__SWIG_2(float a, float b, float c, uint d) { return Alloc("Vector3", "x", a, "y", b, "z", c, "layer", d); }

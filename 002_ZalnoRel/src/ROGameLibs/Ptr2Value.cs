@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using LuaInterface;
 using MoonCommonLib;
 using ROGameLibs;
-using TableLib;
 using UnityEngine.SocialPlatforms;
 
 namespace ROGameLibs

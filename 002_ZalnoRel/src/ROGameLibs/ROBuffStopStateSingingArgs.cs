@@ -1,6 +1,4 @@
 namespace ROGameLibs {
-using Protocol;
-using cpp2ulua;
 using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Google.Protobuf;
-using ROProtoGameDefine;
 
 
 namespace ROGameLibs {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using Debugger = ROEngine.Debugger;
 
 namespace ROGameLibs
 {

@@ -1,0 +1,322 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace ROGameLibs {
+
+/// <summary>
+/// Wraps a native std::vector of SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t; like the other wrappers it frees the vector only when it owns it.
+/// </summary>
+public class UIntSequenceVector : IDisposable, System.Collections.IEnumerable, IEnumerable<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public void ReturnPool() {
+    if (swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        rogamelibsPINVOKE.delete_UIntSequenceVector(swigCPtr);
+      }
+      swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+    }
+    objPool.Enqueue(this);
+  }
+
+  private static readonly Queue<UIntSequenceVector> objPool = new Queue<UIntSequenceVector>();
+  public static UIntSequenceVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
+    if (objPool.Count > 0) {
+      UIntSequenceVector obj = objPool.Dequeue();
+      obj.swigCPtr = swigCPtr;
+      obj.swigCMemOwn = cMemoryOwn;
+      return obj;
+    }
+    return new UIntSequenceVector(swigCPtr.Handle, cMemoryOwn);
+  }
+
+  public static void ClearPool() {
+    while (objPool.Count > 0)
+      objPool.Dequeue().Dispose();
+  }
+
+  public UIntSequenceVector(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  internal static HandleRef getCPtr(UIntSequenceVector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~UIntSequenceVector() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          rogamelibsPINVOKE.delete_UIntSequenceVector(swigCPtr);
+        }
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public UIntSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t> c) : this() {
+    if (c == null)
+      throw new ArgumentNullException("c");
+    foreach (SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t element in c) {
+      this.Add(element);
+    }
+  }
+
+  public bool IsFixedSize {
+    get {
+      return false;
+    }
+  }
+
+  public bool IsReadOnly {
+    get {
+      return false;
+    }
+  }
+
+  public SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t this[int index]  {
+    get {
+      return getitem(index);
+    }
+    set {
+      setitem(index, value);
+    }
+  }
+
+  public int Capacity {
+    get {
+      return (int)capacity();
+    }
+    set {
+      if (value < size())
+        throw new ArgumentOutOfRangeException("Capacity");
+      reserve((uint)value);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public bool IsSynchronized {
+    get {
+      return false;
+    }
+  }
+
+  public void CopyTo(SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t[] array) {
+    CopyTo(0, array, 0, this.Count);
+  }
+
+  public void CopyTo(SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t[] array, int arrayIndex) {
+    CopyTo(0, array, arrayIndex, this.Count);
+  }
+
+  public void CopyTo(int index, SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t[] array, int arrayIndex, int count) {
+    if (array == null)
+      throw new ArgumentNullException("array");
+    if (index < 0 || arrayIndex < 0 || count < 0)
+      throw new ArgumentOutOfRangeException("index");
+    if (index+count > this.Count || arrayIndex+count > array.Length)
+      throw new ArgumentException("Number of elements to copy is too large.");
+    for (int i=0; i<count; i++)
+      array.SetValue(getitemcopy(index+i), arrayIndex+i);
+  }
+
+  IEnumerator<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t> IEnumerable<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t>.GetEnumerator() {
+    return new UIntSequenceVectorEnumerator(this);
+  }
+
+  System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
+    return new UIntSequenceVectorEnumerator(this);
+  }
+
+  public UIntSequenceVectorEnumerator GetEnumerator() {
+    return new UIntSequenceVectorEnumerator(this);
+  }
+
+  /// <summary>
+  /// Walks the vector by index; changing its size while enumerating makes MoveNext throw.
+  /// </summary>
+  public sealed class UIntSequenceVectorEnumerator : System.Collections.IEnumerator, IEnumerator<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t> {
+    private UIntSequenceVector collectionRef;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public UIntSequenceVectorEnumerator(UIntSequenceVector collection) {
+      collectionRef = collection;
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    public SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t)currentObject;
+      }
+    }
+
+    object System.Collections.IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        currentObject = collectionRef[currentIndex];
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      if (collectionRef.Count != currentSize) {
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    public void Dispose() {
+        currentIndex = -1;
+        currentObject = null;
+    }
+  }
+
+  public void Clear() {
+    rogamelibsPINVOKE.UIntSequenceVector_Clear(swigCPtr);
+  }
+
+  public void Add(SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t x) {
+    rogamelibsPINVOKE.UIntSequenceVector_Add(swigCPtr, SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t.getCPtr(x));
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private uint size() {
+    uint ret = rogamelibsPINVOKE.UIntSequenceVector_size(swigCPtr);
+    return ret;
+  }
+
+  private uint capacity() {
+    uint ret = rogamelibsPINVOKE.UIntSequenceVector_capacity(swigCPtr);
+    return ret;
+  }
+
+  private void reserve(uint n) {
+    rogamelibsPINVOKE.UIntSequenceVector_reserve(swigCPtr, n);
+  }
+
+  public UIntSequenceVector() : this(rogamelibsPINVOKE.new_UIntSequenceVector__SWIG_0(), true) {
+  }
+
+  public UIntSequenceVector(UIntSequenceVector other) : this(rogamelibsPINVOKE.new_UIntSequenceVector__SWIG_1(UIntSequenceVector.getCPtr(other)), true) {
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public UIntSequenceVector(int capacity) : this(rogamelibsPINVOKE.new_UIntSequenceVector__SWIG_2(capacity), true) {
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  private SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t getitemcopy(int index) {
+    IntPtr cPtr = rogamelibsPINVOKE.UIntSequenceVector_getitemcopy(swigCPtr, index);
+    SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t ret = new SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t(cPtr, true);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t getitem(int index) {
+    IntPtr cPtr = rogamelibsPINVOKE.UIntSequenceVector_getitem(swigCPtr, index);
+    SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t ret = new SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t(cPtr, false);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  private void setitem(int index, SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t val) {
+    rogamelibsPINVOKE.UIntSequenceVector_setitem(swigCPtr, index, SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t.getCPtr(val));
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void AddRange(UIntSequenceVector values) {
+    rogamelibsPINVOKE.UIntSequenceVector_AddRange(swigCPtr, UIntSequenceVector.getCPtr(values));
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public UIntSequenceVector GetRange(int index, int count) {
+    IntPtr cPtr = rogamelibsPINVOKE.UIntSequenceVector_GetRange(swigCPtr, index, count);
+    UIntSequenceVector ret = (cPtr == IntPtr.Zero) ? null : new UIntSequenceVector(cPtr, true);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void Insert(int index, SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t x) {
+    rogamelibsPINVOKE.UIntSequenceVector_Insert(swigCPtr, index, SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t.getCPtr(x));
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void InsertRange(int index, UIntSequenceVector values) {
+    rogamelibsPINVOKE.UIntSequenceVector_InsertRange(swigCPtr, index, UIntSequenceVector.getCPtr(values));
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void RemoveAt(int index) {
+    rogamelibsPINVOKE.UIntSequenceVector_RemoveAt(swigCPtr, index);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void RemoveRange(int index, int count) {
+    rogamelibsPINVOKE.UIntSequenceVector_RemoveRange(swigCPtr, index, count);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static UIntSequenceVector Repeat(SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t value, int count) {
+    IntPtr cPtr = rogamelibsPINVOKE.UIntSequenceVector_Repeat(SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t.getCPtr(value), count);
+    UIntSequenceVector ret = (cPtr == IntPtr.Zero) ? null : new UIntSequenceVector(cPtr, true);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void Reverse() {
+    rogamelibsPINVOKE.UIntSequenceVector_Reverse__SWIG_0(swigCPtr);
+  }
+
+  public void Reverse(int index, int count) {
+    rogamelibsPINVOKE.UIntSequenceVector_Reverse__SWIG_1(swigCPtr, index, count);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetRange(int index, UIntSequenceVector values) {
+    rogamelibsPINVOKE.UIntSequenceVector_SetRange(swigCPtr, index, UIntSequenceVector.getCPtr(values));
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}
