@@ -1215,6 +1215,7 @@ partial class rogamelibsPINVOKE {
   public static string AINewGroupUUIDtoTransform_node_comment__get() { return GS<string>("AINewGroupUUIDtoTransform_node_comment_"); }
   public static string AINewGroupUUIDtoTransform_store_transform_comment__get() { return GS<string>("AINewGroupUUIDtoTransform_store_transform_comment_"); }
   public static string AINewGroupUUIDtoTransform_uuid_comment__get() { return GS<string>("AINewGroupUUIDtoTransform_uuid_comment_"); }
+  public static P AINodeAction_SWIGUpcast(P a) { return a; }
   public static P AINodeBase_Clone(H a) { return Copy(a, null); }
   public static bool AINodeBase_CopyFrom(H a, H b) { return CopyFields(a, b); }
   public static bool AINodeBase_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
@@ -2153,8 +2154,8 @@ partial class rogamelibsPINVOKE {
   public static P ChangeSeeRoleCountArgs_SWIGUpcast(P a) { return a; }
   public static int ChangeSeeRoleCountArgs_delta_count_get(H a) { return G<int>(a, "delta_count"); }
   public static void ChangeSeeRoleCountArgs_delta_count_set(H a, int b) { S(a, "delta_count", b); }
-  public static string CharArray_cast(H a) { return a.Handle; }
-  public static P CharArray_frompointer(string a) { return a.Handle; }
+  public static string CharArray_cast(H a) { var o = Obj(a); return o == null ? "" : string.Concat(o.Items); }
+  public static P CharArray_frompointer(string a) { var p = Alloc("CharArray"); foreach (var c in a ?? "") Push(new H(null, p), c); return p; }
   public static char CharArray_getitem(H a, int b) { return At<char>(a, b); }
   public static void CharArray_setitem(H a, int b, char c) { SetAt(a, b, c); }
   public static void CharSequenceVector_Add(H a, H b) { Push(a, Copy(b, null)); }
@@ -2478,13 +2479,6 @@ partial class rogamelibsPINVOKE {
   public static void EditorSkillStartInfo_use_anim__set(H a, bool b) { S(a, "use_anim_", b); }
   public static int EditorSkillStartInfo_using_times__get(H a) { return G<int>(a, "using_times_"); }
   public static void EditorSkillStartInfo_using_times__set(H a, int b) { S(a, "using_times_", b); }
-  public static void EditorTableDataMgrProxy_AddBufferData(string a) { }
-  public static P EditorTableDataMgrProxy_GetTableData(uint a) { return default(P); }
-  public static P EditorTableDataMgrProxy_GetTableDataByName(string a) { return default(P); }
-  public static bool EditorTableDataMgrProxy_IsExistDataByName(string a) { return default(bool); }
-  public static void EditorTableDataMgrProxy_RemoveAllTableData() { }
-  public static void EditorTableDataMgrProxy_RemoveTableData(uint a) { }
-  public static void EditorTableDataMgrProxy_RemoveTableDataByName(string a) { }
   public static P EnterSceneEventArgs_SWIGUpcast(P a) { return a; }
   public static P EntityBeatBackArgs_SWIGUpcast(P a) { return a; }
   public static string EntityBeatBackArgs_curve_get(H a) { return G<string>(a, "curve"); }
@@ -6431,47 +6425,6 @@ partial class rogamelibsPINVOKE {
   public static void RoNetEventMazeRoomVictorySync_room_type_set(H a, H b) { S(a, "room_type", b.Handle); }
   public static uint RoNetEventMazeRoomVictorySync_scene_unique_id_get(H a) { return G<uint>(a, "scene_unique_id"); }
   public static void RoNetEventMazeRoomVictorySync_scene_unique_id_set(H a, uint b) { S(a, "scene_unique_id", b); }
-  public static P RowDataProxy_GetValue(H a, uint b) { return default(P); }
-  public static bool RowDataProxy_GetValueBool(H a, uint b) { return default(bool); }
-  public static P RowDataProxy_GetValueBoolSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueBoolSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueBoolVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueBoolVectorVector(H a, uint b) { return default(P); }
-  public static char RowDataProxy_GetValueChar(H a, uint b) { return default(char); }
-  public static P RowDataProxy_GetValueCharSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueCharSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueCharVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueCharVectorVector(H a, uint b) { return default(P); }
-  public static double RowDataProxy_GetValueDouble(H a, uint b) { return default(double); }
-  public static P RowDataProxy_GetValueDoubleSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueDoubleSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueDoubleVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueDoubleVectorVector(H a, uint b) { return default(P); }
-  public static float RowDataProxy_GetValueFloat(H a, uint b) { return default(float); }
-  public static P RowDataProxy_GetValueFloatSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueFloatSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueFloatVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueFloatVectorVector(H a, uint b) { return default(P); }
-  public static int RowDataProxy_GetValueInt(H a, uint b) { return default(int); }
-  public static P RowDataProxy_GetValueIntSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueIntSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueIntVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueIntVectorVector(H a, uint b) { return default(P); }
-  public static long RowDataProxy_GetValueLong(H a, uint b) { return default(long); }
-  public static P RowDataProxy_GetValueLongSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueLongSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueLongVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueLongVectorVector(H a, uint b) { return default(P); }
-  public static string RowDataProxy_GetValueString(H a, uint b) { return ""; }
-  public static P RowDataProxy_GetValueStringSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueStringSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueStringVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueStringVectorVector(H a, uint b) { return default(P); }
-  public static uint RowDataProxy_GetValueUInt(H a, uint b) { return default(uint); }
-  public static P RowDataProxy_GetValueUIntSequence(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueUIntSequenceVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueUIntVector(H a, uint b) { return default(P); }
-  public static P RowDataProxy_GetValueUIntVectorVector(H a, uint b) { return default(P); }
   public static int SCENE_TRIGGER_RESULT_FIRE_SCENE_EVENT_RANGE_START_get() { return GS<int>("SCENE_TRIGGER_RESULT_FIRE_SCENE_EVENT_RANGE_START"); }
   public static int SCENE_TRIGGER_TIMING_RANGE_START_get() { return GS<int>("SCENE_TRIGGER_TIMING_RANGE_START"); }
   public static string SINGLE_TIMELINE_END_EVENTNAME_get() { return GS<string>("SINGLE_TIMELINE_END_EVENTNAME"); }
@@ -6876,26 +6829,6 @@ partial class rogamelibsPINVOKE {
   public static void SyncVarInfo_type_set(H a, int b) { S(a, "type", b); }
   public static string SyncVarInfo_value_get(H a) { return G<string>(a, "value"); }
   public static void SyncVarInfo_value_set(H a, string b) { S(a, "value", b); }
-  public static void TableDataMgrProxy_AddData(string a) { }
-  public static void TableDataMgrProxy_Clear() { }
-  public static void TableDataMgrProxy_ClearData(uint a) { }
-  public static P TableDataMgrProxy_GetData(uint a) { return default(P); }
-  public static P TableDataMgrProxy_GetDataByName(string a) { return default(P); }
-  public static bool TableDataMgrProxy_IsExistDataByName(string a) { return default(bool); }
-  public static ulong TableDataProxy_GetDataHashTime(H a) { return default(ulong); }
-  public static ulong TableDataProxy_GetDataHashValue(H a) { return default(ulong); }
-  public static P TableDataProxy_GetRow(H a, uint b) { return default(P); }
-  public static int TableDataProxy_GetRowIDByINT(H a, int b) { return default(int); }
-  public static int TableDataProxy_GetRowIDByLONGLONG(H a, long b) { return default(int); }
-  public static int TableDataProxy_GetRowIDBySTRING(H a, string b) { return default(int); }
-  public static int TableDataProxy_GetRowIDByUINT(H a, uint b) { return default(int); }
-  public static uint TableDataProxy_Size(H a) { return default(uint); }
-  public static ulong TableData_GetDataHashTime(H a) { return G<ulong>(a, "DataHashTime"); }
-  public static ulong TableData_GetDataHashValue(H a) { return G<ulong>(a, "DataHashValue"); }
-  public static int TableData_GetRowIDByINT(H a, int b) { return default(int); }
-  public static int TableData_GetRowIDByLONGLONG(H a, long b) { return default(int); }
-  public static int TableData_GetRowIDBySTRING(H a, string b) { return default(int); }
-  public static int TableData_GetRowIDByUINT(H a, uint b) { return default(int); }
   public static int TeamMercenary_id_get(H a) { return G<int>(a, "id"); }
   public static void TeamMercenary_id_set(H a, int b) { S(a, "id", b); }
   public static ulong TeamMercenary_owner_id_get(H a) { return G<ulong>(a, "owner_id"); }
@@ -7219,6 +7152,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_AINewGroupSequenceList_NodeArgs(H a) { Free(a); }
   public static void delete_AINewGroupUUIDtoTransform(H a) { Free(a); }
   public static void delete_AINewGroupUUIDtoTransform_NodeArgs(H a) { Free(a); }
+  public static void delete_AINodeAction(H a) { Free(a); }
   public static void delete_AINodeBase(H a) { Free(a); }
   public static void delete_AIRandomFloat(H a) { Free(a); }
   public static void delete_AIRandomFloat_NodeArgs(H a) { Free(a); }
@@ -7958,6 +7892,7 @@ partial class rogamelibsPINVOKE {
   public static P new_AINewGroupSequenceList_NodeArgs() { return Alloc("AINewGroupSequenceList_NodeArgs"); }
   public static P new_AINewGroupUUIDtoTransform() { return Alloc("AINewGroupUUIDtoTransform"); }
   public static P new_AINewGroupUUIDtoTransform_NodeArgs() { return Alloc("AINewGroupUUIDtoTransform_NodeArgs"); }
+  public static P new_AINodeAction() { return Alloc("AINodeAction"); }
   public static P new_AINodeBase() { return Alloc("AINodeBase"); }
   public static P new_AIRandomFloat() { return Alloc("AIRandomFloat"); }
   public static P new_AIRandomFloat_NodeArgs() { return Alloc("AIRandomFloat_NodeArgs"); }
