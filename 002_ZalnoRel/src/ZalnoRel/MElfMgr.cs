@@ -1,4 +1,5 @@
 using MoonSerializable;
+using MoonCommonLib;
 namespace ZalnoRel
 {
     public class MElfMgr : MSingleton<MElfMgr>

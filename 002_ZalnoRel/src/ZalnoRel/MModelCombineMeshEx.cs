@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using ZalnoRel.MEntity;
+using static ZalnoRel.MEntity;
 using DG.Tweening;
 using MoonCommonLib;
 using MoonSerializable;

@@ -1,4 +1,4 @@
-using ZalnoRel.MEntity;
+using static ZalnoRel.MEntity;
 using UnityEngine;
 using MoonCommonLib;
 

@@ -8,7 +8,7 @@ using ProtoBuf;
 using LuaInterface;
 using Object = UnityEngine.Object;
 using ROGameLibs;
-using MNavigationComponent;
+using static ZalnoRel.MNavigationComponent;
 
 namespace ZalnoRel
 {

@@ -5,7 +5,7 @@ using MoonCommon;
 using MoonCommonLib;
 using SDK;
 using DG.Tweening;
-using ZalnoRel.VirtualJoystick;
+using static ZalnoRel.VirtualJoystick;
 using TMPro;
 
 namespace ZalnoRel

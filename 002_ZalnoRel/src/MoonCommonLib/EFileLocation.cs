@@ -1,0 +1,9 @@
+namespace MoonCommonLib
+{
+    public enum EFileLocation
+    {
+        StreamingAssets,
+        FullPath,
+        WebPath,
+    }
+}

@@ -1,0 +1,8 @@
+namespace MoonCommonLib
+{
+    public enum EMABMode
+    {
+        Block,
+        Split,
+    }
+}

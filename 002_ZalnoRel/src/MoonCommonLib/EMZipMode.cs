@@ -1,0 +1,8 @@
+namespace MoonCommonLib
+{
+    public enum EMZipMode
+    {
+        None,
+        Zip,
+    }
+}

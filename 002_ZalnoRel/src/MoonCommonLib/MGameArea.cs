@@ -1,0 +1,10 @@
+namespace MoonCommonLib
+{
+    public enum MGameArea
+    {
+        Inner,
+        Japan,
+        HongKong,
+        Korea,
+    }
+}

@@ -1,0 +1,9 @@
+namespace MoonCommonLib
+{
+    public enum MUpdateWay
+    {
+        None,
+        Full,
+        Patch,
+    }
+}
