@@ -2,7 +2,6 @@ namespace ROGameLibs {
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using Debugger;
 using ROGameLibs;
 
 /// <summary>

@@ -660,7 +660,7 @@ namespace ZalnoRel
         /// </summary>
         private bool isDistanceLimited()
         {
-            SceneTable.RowData cameraArg = MoonCommonLib.SceneTable.singleton.GetByID(MSingleton<MScene>.singleton.SceneID);
+            SceneTable.RowData cameraArg = SceneTable.singleton.GetByID(MSingleton<MScene>.singleton.SceneID);
             if(cameraArg == null)
             {
                 return false;

@@ -1,4 +1,3 @@
-using Debugger;
 using TALNEVEX;
 using LuaInterface;
 using MoonCommonLib;

@@ -8,7 +8,6 @@ using ROGameLibs;
 using DG.Tweening;
 using UnityEngine.EventSystems;
 using ZalnoRel.Utility;
-using Debugger;
 
 namespace ZalnoRel
 {

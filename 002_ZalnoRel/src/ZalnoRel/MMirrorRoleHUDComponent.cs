@@ -1,5 +1,4 @@
 using System.Text;
-using Debugger;
 
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Debugger;
 using TALNEVEX;
 using MoonCommonLib;
 using ROGameLibs;

@@ -5,7 +5,7 @@ namespace ZalnoRel
     /// <summary>
     /// Lookup table over "TdWaveTable"; same lazy row cache and on-demand load as the other tables.
     /// </summary>
-    public class TdWaveTable : MoonCommonLib.IMCppTable
+    public class TdWaveTable : IMCppTable
     {
         /// <summary>
         /// One native row; each int column is read once and cached in its nullable field.

@@ -1,4 +1,3 @@
-using MGame;
 using ROGameLibs;
 using MoonCommonLib;
 

@@ -1,4 +1,3 @@
-using Debugger;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using LitJson;
