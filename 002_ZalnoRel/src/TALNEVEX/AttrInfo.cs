@@ -22,7 +22,7 @@ namespace TALNEVEX {
     public static pbr::MessageDescriptor Descriptor {
       // Index 11 must match this message's position in the file descriptor; reordering messages in
       // the schema shifts it.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[11]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[11]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -17,7 +17,7 @@ namespace TALNEVEX {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 13 must match this message's slot in the descriptor.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[13]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[13]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -21,7 +21,7 @@ namespace TALNEVEX {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
       // Index 12 must match this message's position in the descriptor's message list.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[12]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[12]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -23,7 +23,7 @@ namespace TALNEVEX
       // The index into the file descriptor's message list must stay in step with the position of
       // this message in the generated schema. If messages are reordered without regenerating,
       // reflection resolves to the wrong type.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[31]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[31]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -620,7 +620,7 @@ namespace TALNEVEX
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[32]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[32]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -834,7 +834,7 @@ namespace TALNEVEX
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[33]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[33]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -37,7 +37,7 @@ namespace TALNEVEX {
     public static pbr::MessageDescriptor Descriptor {
       // The index 163 must match this message's position in the file descriptor; reordering
       // messages in the schema without regenerating breaks reflection and JSON output.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[163]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[163]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -400,7 +400,7 @@ namespace TALNEVEX {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
       // Index 164 has to match this message's position in the descriptor, as above.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[164]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[164]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

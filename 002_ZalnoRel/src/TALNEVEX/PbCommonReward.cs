@@ -85,7 +85,7 @@ namespace TALNEVEX {
     public static pbr::MessageDescriptor Descriptor {
       // The index 91 must match this message's position in the file descriptor. Reordering or
       // inserting messages in the schema shifts it, and PVPSceneCamp uses 92 right after it.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[91]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[91]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -655,7 +655,7 @@ namespace TALNEVEX {
     public static pbr::MessageDescriptor Descriptor {
       // The index 92 must stay the position of PVPSceneCamp in the same descriptor, one after
       // CreateBattleParam.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[92]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[92]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -19,7 +19,7 @@ namespace TALNEVEX {
           // The index must match this message's position in the descriptor list built by
           // PbcCommonReflection. ExtraParam through DungeonsPassedInfo use 44 to 49 in order, so
           // inserting or reordering messages there breaks reflection and JSON output.
-          get { return global::PbcCommonReflection.Descriptor.MessageTypes[44]; }
+          get { return global::TALNEVEX.PbcCommonReflection.Descriptor.MessageTypes[44]; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -212,7 +212,7 @@ namespace TALNEVEX {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-          get { return global::PbcCommonReflection.Descriptor.MessageTypes[45]; }
+          get { return global::TALNEVEX.PbcCommonReflection.Descriptor.MessageTypes[45]; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -333,7 +333,7 @@ namespace TALNEVEX {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-          get { return global::PbcCommonReflection.Descriptor.MessageTypes[46]; }
+          get { return global::TALNEVEX.PbcCommonReflection.Descriptor.MessageTypes[46]; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -456,7 +456,7 @@ namespace TALNEVEX {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-          get { return global::PbcCommonReflection.Descriptor.MessageTypes[47]; }
+          get { return global::TALNEVEX.PbcCommonReflection.Descriptor.MessageTypes[47]; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -582,7 +582,7 @@ namespace TALNEVEX {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-          get { return global::PbcCommonReflection.Descriptor.MessageTypes[48]; }
+          get { return global::TALNEVEX.PbcCommonReflection.Descriptor.MessageTypes[48]; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -745,7 +745,7 @@ namespace TALNEVEX {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         public static Google.Protobuf.Reflection.MessageDescriptor Descriptor {
-          get { return global::PbcCommonReflection.Descriptor.MessageTypes[49]; }
+          get { return global::TALNEVEX.PbcCommonReflection.Descriptor.MessageTypes[49]; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]

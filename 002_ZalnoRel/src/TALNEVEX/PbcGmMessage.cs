@@ -20,7 +20,7 @@ namespace TALNEVEX {
         // Index 3 ties this class to the fourth message declared in the reflection descriptor. The
         // four classes here use 3 to 6 in order, so reordering declarations there would pair a
         // class with the wrong descriptor.
-        get { return global::PbcGmReflection.Descriptor.MessageTypes[3]; }
+        get { return global::TALNEVEX.PbcGmReflection.Descriptor.MessageTypes[3]; }
       }
 
       pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -306,7 +306,7 @@ namespace TALNEVEX {
       public static pb::MessageParser<GMBanRoleArg> Parser { get { return _parser; } }
 
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::PbcGmReflection.Descriptor.MessageTypes[4]; }
+        get { return global::TALNEVEX.PbcGmReflection.Descriptor.MessageTypes[4]; }
       }
 
       pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -613,7 +613,7 @@ namespace TALNEVEX {
       public static pb::MessageParser<GMAnnounceClearArg> Parser { get { return _parser; } }
 
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::PbcGmReflection.Descriptor.MessageTypes[5]; }
+        get { return global::TALNEVEX.PbcGmReflection.Descriptor.MessageTypes[5]; }
       }
 
       pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -743,7 +743,7 @@ namespace TALNEVEX {
       public static pb::MessageParser<GMReloadTableCmdArg> Parser { get { return _parser; } }
 
       public static pbr::MessageDescriptor Descriptor {
-        get { return global::PbcGmReflection.Descriptor.MessageTypes[6]; }
+        get { return global::TALNEVEX.PbcGmReflection.Descriptor.MessageTypes[6]; }
       }
 
       pbr::MessageDescriptor pb::IMessage.Descriptor {

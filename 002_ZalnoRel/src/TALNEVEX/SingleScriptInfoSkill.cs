@@ -24,7 +24,7 @@ namespace TALNEVEX {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
       // Index 165 must match this message's position in the descriptor.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[165]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[165]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -21,7 +21,7 @@ namespace TALNEVEX {
     public static pbr::MessageDescriptor Descriptor {
       // The index must match this message's position in the file descriptor; reordering messages
       // in the schema without regenerating breaks reflection and JSON formatting.
-      get { return global::PbcUnclassifiedReflection.Descriptor.MessageTypes[228]; }
+      get { return global::TALNEVEX.PbcUnclassifiedReflection.Descriptor.MessageTypes[228]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -326,7 +326,7 @@ namespace TALNEVEX {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcUnclassifiedReflection.Descriptor.MessageTypes[229]; }
+      get { return global::TALNEVEX.PbcUnclassifiedReflection.Descriptor.MessageTypes[229]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -507,7 +507,7 @@ namespace TALNEVEX {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcUnclassifiedReflection.Descriptor.MessageTypes[230]; }
+      get { return global::TALNEVEX.PbcUnclassifiedReflection.Descriptor.MessageTypes[230]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -13,7 +13,7 @@ namespace TALNEVEX {
       // The index is this message's position in the file descriptor's message list and has to
       // match the generated reflection data; moving messages in the schema without regenerating
       // breaks it.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[166]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[166]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -254,7 +254,7 @@ namespace TALNEVEX {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[167]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[167]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -469,7 +469,7 @@ namespace TALNEVEX {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[168]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[168]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -778,7 +778,7 @@ namespace TALNEVEX {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[169]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[169]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
