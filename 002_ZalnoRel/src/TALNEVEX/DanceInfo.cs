@@ -22,13 +22,13 @@ namespace TALNEVEX {
     /// Tag 26 is field 3 with wire type 2 (3 &lt;&lt; 3 | 2 = 26): each PBint32 entry is written as
     /// its own length-delimited message, not as a packed list of ints.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_loopActionList_codec
-        = pb::FieldCodec.ForMessage(26, global::PBint32.Parser);
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_loopActionList_codec
+        = pb::FieldCodec.ForMessage(26, global::TALNEVEX.PBint32.Parser);
     /// <summary>
     /// Readonly and created once, so LoopActionList is never null; callers add to or clear this
     /// list rather than replacing it.
     /// </summary>
-    private readonly pbc::RepeatedField<global::PBint32> loopActionList_ = new pbc::RepeatedField<global::PBint32>();
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> loopActionList_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<DanceActionInfo> Parser { get { return _parser; } }
@@ -94,7 +94,7 @@ namespace TALNEVEX {
     /// <summary>Field number for the "LoopActionList" field.</summary>
     public const int LoopActionListFieldNumber = 3;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public pbc::RepeatedField<global::PBint32> LoopActionList {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> LoopActionList {
       get { return loopActionList_; }
     }
 

@@ -38,9 +38,9 @@ namespace TALNEVEX {
     /// &lt;&lt; 3) | 2 and each element is its own length-delimited submessage rather than a packed
     /// run.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_giftWeekType_codec
-        = pb::FieldCodec.ForMessage(34, global::PBint32.Parser);
-    private readonly pbc::RepeatedField<global::PBint32> giftWeekType_ = new pbc::RepeatedField<global::PBint32>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_giftWeekType_codec
+        = pb::FieldCodec.ForMessage(34, global::TALNEVEX.PBint32.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> giftWeekType_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
 
     /// <summary>Field number for the "giftWeekCount" field.</summary>
     public const int GiftWeekCountFieldNumber = 5;
@@ -48,9 +48,9 @@ namespace TALNEVEX {
     /// Tag 42 = (5 &lt;&lt; 3) | 2. GiftWeekType and GiftWeekCount are separate lists; pairing
     /// entries by index is up to callers, and their lengths are not checked here.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_giftWeekCount_codec
-        = pb::FieldCodec.ForMessage(42, global::PBint32.Parser);
-    private readonly pbc::RepeatedField<global::PBint32> giftWeekCount_ = new pbc::RepeatedField<global::PBint32>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_giftWeekCount_codec
+        = pb::FieldCodec.ForMessage(42, global::TALNEVEX.PBint32.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> giftWeekCount_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<GuildGiftGetInfoRes> Parser { get { return _parser; } }
@@ -116,13 +116,13 @@ namespace TALNEVEX {
 
     /// <summary>Field number for the "giftWeekType" field.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBint32> GiftWeekType {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> GiftWeekType {
       get { return giftWeekType_; }
     }
 
     /// <summary>Field number for the "giftWeekCount" field.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBint32> GiftWeekCount {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> GiftWeekCount {
       get { return giftWeekCount_; }
     }
 
@@ -279,9 +279,9 @@ namespace TALNEVEX {
     /// are messages, only tag 10 is read back; there is no packed/unpacked alternative for this
     /// field.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBuint64> _repeated_roleList_codec
-        = pb::FieldCodec.ForMessage(10, global::PBuint64.Parser);
-    private readonly pbc::RepeatedField<global::PBuint64> roleList_ = new pbc::RepeatedField<global::PBuint64>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBuint64> _repeated_roleList_codec
+        = pb::FieldCodec.ForMessage(10, global::TALNEVEX.PBuint64.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBuint64> roleList_ = new pbc::RepeatedField<global::TALNEVEX.PBuint64>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<GuildGiftHandOutArg> Parser { get { return _parser; } }
@@ -312,7 +312,7 @@ namespace TALNEVEX {
 
     /// <summary>Field number for the "roleList" field.</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBuint64> RoleList {
+    public pbc::RepeatedField<global::TALNEVEX.PBuint64> RoleList {
       get { return roleList_; }
     }
 

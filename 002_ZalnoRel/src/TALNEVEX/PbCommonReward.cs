@@ -15,9 +15,9 @@ namespace TALNEVEX {
     /// Tag 66 is 8&lt;&lt;3|2: field 8 (roleIds), written as a length-delimited message. Each
     /// element is a wrapper message, not a bare varint, so the list is never packed.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBuint64> _repeated_roleIds_codec
-        = pb::FieldCodec.ForMessage(66, global::PBuint64.Parser);
-    private readonly pbc::RepeatedField<global::PBuint64> roleIds_ = new pbc::RepeatedField<global::PBuint64>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBuint64> _repeated_roleIds_codec
+        = pb::FieldCodec.ForMessage(66, global::TALNEVEX.PBuint64.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBuint64> roleIds_ = new pbc::RepeatedField<global::TALNEVEX.PBuint64>();
     /// <summary>
     /// Tag 74 is 9&lt;&lt;3|2: field 9 (fightGroups), with each group written as its own
     /// length-delimited entry.
@@ -196,7 +196,7 @@ namespace TALNEVEX {
     /// MergeFrom keep this instance's own list.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBuint64> RoleIds {
+    public pbc::RepeatedField<global::TALNEVEX.PBuint64> RoleIds {
       get { return roleIds_; }
     }
 
@@ -623,9 +623,9 @@ namespace TALNEVEX {
     /// <summary>
     /// Tag 26 is 3&lt;&lt;3|2: field 3 (roleIds) of the camp message.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBuint64> _repeated_roleIds_codec
-        = pb::FieldCodec.ForMessage(26, global::PBuint64.Parser);
-    private readonly pbc::RepeatedField<global::PBuint64> roleIds_ = new pbc::RepeatedField<global::PBuint64>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBuint64> _repeated_roleIds_codec
+        = pb::FieldCodec.ForMessage(26, global::TALNEVEX.PBuint64.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBuint64> roleIds_ = new pbc::RepeatedField<global::TALNEVEX.PBuint64>();
     /// <summary>
     /// Tag 42 is 5&lt;&lt;3|2: field 5 (roleInfos).
     /// </summary>
@@ -702,7 +702,7 @@ namespace TALNEVEX {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBuint64> RoleIds {
+    public pbc::RepeatedField<global::TALNEVEX.PBuint64> RoleIds {
       get { return roleIds_; }
     }
 

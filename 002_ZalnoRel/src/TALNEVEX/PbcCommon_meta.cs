@@ -192,9 +192,9 @@ namespace TALNEVEX {
 
         private static readonly Google.Protobuf.MessageParser<ExtraParam> _parser = new Google.Protobuf.MessageParser<ExtraParam>(() => new ExtraParam());
         private static readonly Google.Protobuf.FieldCodec<PBint32> _repeated_param32_codec
-            = Google.Protobuf.FieldCodec.ForMessage(18, global::PBint32.Parser);
+            = Google.Protobuf.FieldCodec.ForMessage(18, global::TALNEVEX.PBint32.Parser);
         private static readonly Google.Protobuf.FieldCodec<PBint64> _repeated_param64_codec
-            = Google.Protobuf.FieldCodec.ForMessage(26, global::PBint64.Parser);
+            = Google.Protobuf.FieldCodec.ForMessage(26, global::TALNEVEX.PBint64.Parser);
         private static readonly Google.Protobuf.FieldCodec<string> _repeated_name_codec
             = Google.Protobuf.FieldCodec.ForString(34);
     }

@@ -158,8 +158,8 @@ public sealed class GetBlackMarketItemPriceRes : pb::IMessage<GetBlackMarketItem
   }
 
   public const int ResultFieldNumber = 2;
-  private global::ErrorCode result_ = global::ErrorCode.ErrSuccess;
-  public global::ErrorCode Result {
+  private global::TALNEVEX.ErrorCode result_ = global::TALNEVEX.ErrorCode.ErrSuccess;
+  public global::TALNEVEX.ErrorCode Result {
     get { return result_; }
     set {
       result_ = value;
@@ -187,7 +187,7 @@ public sealed class GetBlackMarketItemPriceRes : pb::IMessage<GetBlackMarketItem
     hash ^= itemPrice_.GetHashCode();
     // Result is left out of the hash when it is ErrSuccess, the same rule WriteTo uses, so a
     // message with the default result hashes the same as one where it was never set.
-    if (Result != global::ErrorCode.ErrSuccess) hash ^= Result.GetHashCode();
+    if (Result != global::TALNEVEX.ErrorCode.ErrSuccess) hash ^= Result.GetHashCode();
     return hash;
   }
 
@@ -199,7 +199,7 @@ public sealed class GetBlackMarketItemPriceRes : pb::IMessage<GetBlackMarketItem
     itemPrice_.WriteTo(output, _repeated_itemPrice_codec);
     // ErrSuccess is the default and is never written; tag 16 is field 2 as a varint. A reader that
     // sees no field 2 falls back to ErrSuccess, so an absent result means success.
-    if (Result != global::ErrorCode.ErrSuccess) {
+    if (Result != global::TALNEVEX.ErrorCode.ErrSuccess) {
       output.WriteRawTag(16);
       output.WriteEnum((int) Result);
     }
@@ -208,7 +208,7 @@ public sealed class GetBlackMarketItemPriceRes : pb::IMessage<GetBlackMarketItem
   public int CalculateSize() {
     int size = 0;
     size += itemPrice_.CalculateSize(_repeated_itemPrice_codec);
-    if (Result != global::ErrorCode.ErrSuccess) {
+    if (Result != global::TALNEVEX.ErrorCode.ErrSuccess) {
       // One byte for the tag plus the varint size of the enum; for example a result of 5 takes 1 +
       // 1 = 2 bytes. This must agree with WriteTo or the length prefix of an enclosing message
       // goes wrong.
@@ -226,7 +226,7 @@ public sealed class GetBlackMarketItemPriceRes : pb::IMessage<GetBlackMarketItem
     itemPrice_.Add(other.itemPrice_);
     // Merging keeps this result when the other holds ErrSuccess, since a default value cannot be
     // told apart from an unset one; an error code in the other always wins.
-    if (other.Result != global::ErrorCode.ErrSuccess) {
+    if (other.Result != global::TALNEVEX.ErrorCode.ErrSuccess) {
       Result = other.Result;
     }
   }
@@ -245,7 +245,7 @@ public sealed class GetBlackMarketItemPriceRes : pb::IMessage<GetBlackMarketItem
         case 16: {
           // The raw integer is cast without checking, so a code this client does not know is still
           // kept and can be written back unchanged.
-          result_ = (global::ErrorCode) input.ReadEnum();
+          result_ = (global::TALNEVEX.ErrorCode) input.ReadEnum();
           break;
         }
       }
@@ -375,8 +375,8 @@ public sealed class SellBlackMarketItemRes : pb::IMessage<SellBlackMarketItemRes
   }
 
   public const int ResultFieldNumber = 1;
-  private global::ErrorCode result_ = global::ErrorCode.ErrSuccess;
-  public global::ErrorCode Result {
+  private global::TALNEVEX.ErrorCode result_ = global::TALNEVEX.ErrorCode.ErrSuccess;
+  public global::TALNEVEX.ErrorCode Result {
     get { return result_; }
     set {
       result_ = value;
@@ -400,7 +400,7 @@ public sealed class SellBlackMarketItemRes : pb::IMessage<SellBlackMarketItemRes
 
   public override int GetHashCode() {
     int hash = 1;
-    if (Result != global::ErrorCode.ErrSuccess) hash ^= Result.GetHashCode();
+    if (Result != global::TALNEVEX.ErrorCode.ErrSuccess) hash ^= Result.GetHashCode();
     return hash;
   }
 
@@ -409,7 +409,7 @@ public sealed class SellBlackMarketItemRes : pb::IMessage<SellBlackMarketItemRes
   }
 
   public void WriteTo(pb::CodedOutputStream output) {
-    if (Result != global::ErrorCode.ErrSuccess) {
+    if (Result != global::TALNEVEX.ErrorCode.ErrSuccess) {
       // Tag 8 is field 1 as a varint; ErrSuccess is never sent, so an empty message means success.
       output.WriteRawTag(8);
       output.WriteEnum((int) Result);
@@ -418,7 +418,7 @@ public sealed class SellBlackMarketItemRes : pb::IMessage<SellBlackMarketItemRes
 
   public int CalculateSize() {
     int size = 0;
-    if (Result != global::ErrorCode.ErrSuccess) {
+    if (Result != global::TALNEVEX.ErrorCode.ErrSuccess) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Result);
     }
     return size;
@@ -430,7 +430,7 @@ public sealed class SellBlackMarketItemRes : pb::IMessage<SellBlackMarketItemRes
     }
     // Only a non-default result overwrites this one, so merging a success response never clears an
     // earlier error.
-    if (other.Result != global::ErrorCode.ErrSuccess) {
+    if (other.Result != global::TALNEVEX.ErrorCode.ErrSuccess) {
       Result = other.Result;
     }
   }
@@ -443,7 +443,7 @@ public sealed class SellBlackMarketItemRes : pb::IMessage<SellBlackMarketItemRes
           input.SkipLastField();
           break;
         case 8: {
-          result_ = (global::ErrorCode) input.ReadEnum();
+          result_ = (global::TALNEVEX.ErrorCode) input.ReadEnum();
           break;
         }
       }

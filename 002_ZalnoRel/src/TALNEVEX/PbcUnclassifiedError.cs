@@ -597,10 +597,10 @@ namespace TALNEVEX {
     }
 
     public const int OwnListFieldNumber = 2;
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_ownList_codec
-        = pb::FieldCodec.ForMessage(18, global::PBint32.Parser);
-    private readonly pbc::RepeatedField<global::PBint32> ownList_ = new pbc::RepeatedField<global::PBint32>();
-    public pbc::RepeatedField<global::PBint32> OwnList {
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_ownList_codec
+        = pb::FieldCodec.ForMessage(18, global::TALNEVEX.PBint32.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> ownList_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> OwnList {
       get { return ownList_; }
     }
 

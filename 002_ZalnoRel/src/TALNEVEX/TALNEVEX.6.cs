@@ -414,11 +414,11 @@ namespace TALNEVEX {
     /// Tag 18 is (2 &lt;&lt; 3) | 2, a length-delimited entry, so each PBint32 element is written
     /// as its own tag, length and body rather than packed.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_currentfathertaskid_codec
-        = pb::FieldCodec.ForMessage(18, global::PBint32.Parser);
-    private readonly pbc::RepeatedField<global::PBint32> currentfathertaskid_ = new pbc::RepeatedField<global::PBint32>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_currentfathertaskid_codec
+        = pb::FieldCodec.ForMessage(18, global::TALNEVEX.PBint32.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> currentfathertaskid_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBint32> Currentfathertaskid {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> Currentfathertaskid {
       get { return currentfathertaskid_; }
     }
 
@@ -457,11 +457,11 @@ namespace TALNEVEX {
 
     /// <summary>Field number for the "currentfinishedtaskid" field.</summary>
     public const int CurrentfinishedtaskidFieldNumber = 6;
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_currentfinishedtaskid_codec
-        = pb::FieldCodec.ForMessage(50, global::PBint32.Parser);
-    private readonly pbc::RepeatedField<global::PBint32> currentfinishedtaskid_ = new pbc::RepeatedField<global::PBint32>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_currentfinishedtaskid_codec
+        = pb::FieldCodec.ForMessage(50, global::TALNEVEX.PBint32.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> currentfinishedtaskid_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBint32> Currentfinishedtaskid {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> Currentfinishedtaskid {
       get { return currentfinishedtaskid_; }
     }
 
