@@ -186,8 +186,8 @@ namespace PbLocal {
       int hash = 1;
       // Fields at their default are left out of the hash, mirroring WriteTo. Starting from 1, a
       // message with every field unset hashes to 1 XOR the empty list's hash.
-      if (ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.SceneTriggerConditionLogicDefault) hash ^= ConditionLogicType.GetHashCode();
-      if (TimingType != global::PbLocal.ServerSceneTriggerTimingType.ServerSceneTriggerTimingEmpty) hash ^= TimingType.GetHashCode();
+      if (ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.And) hash ^= ConditionLogicType.GetHashCode();
+      if (TimingType != global::PbLocal.ServerSceneTriggerTimingType.SsttimingTypeInit) hash ^= TimingType.GetHashCode();
       hash ^= conditions_.GetHashCode();
       if (SceneTriggerObjId != 0) hash ^= SceneTriggerObjId.GetHashCode();
       if (timerData_ != null) hash ^= TimerData.GetHashCode();
@@ -206,11 +206,11 @@ namespace PbLocal {
       // Each tag is (field number << 3) | wire type. For example, 8 = 1<<3|0 is a varint enum, and
       // 42 = 5<<3|2 is a length-delimited message. Fields equal to their default are skipped to
       // keep the encoding minimal.
-      if (ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.SceneTriggerConditionLogicDefault) {
+      if (ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.And) {
         output.WriteRawTag(8);
         output.WriteEnum((int) ConditionLogicType);
       }
-      if (TimingType != global::PbLocal.ServerSceneTriggerTimingType.ServerSceneTriggerTimingEmpty) {
+      if (TimingType != global::PbLocal.ServerSceneTriggerTimingType.SsttimingTypeInit) {
         output.WriteRawTag(16);
         output.WriteEnum((int) TimingType);
       }
@@ -237,12 +237,12 @@ namespace PbLocal {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.SceneTriggerConditionLogicDefault) {
+      if (ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.And) {
         // The tag costs 1 byte because every field number here is below 16. This total must match
         // what WriteTo emits, or length prefixes written by enclosing messages will be wrong.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ConditionLogicType);
       }
-      if (TimingType != global::PbLocal.ServerSceneTriggerTimingType.ServerSceneTriggerTimingEmpty) {
+      if (TimingType != global::PbLocal.ServerSceneTriggerTimingType.SsttimingTypeInit) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TimingType);
       }
       // The codec accounts for each element's own tag and length prefix.
@@ -270,10 +270,10 @@ namespace PbLocal {
       }
       // Only non-default values overwrite. Merging can set a field but can never reset it back to
       // the default.
-      if (other.ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.SceneTriggerConditionLogicDefault) {
+      if (other.ConditionLogicType != global::PbLocal.SceneTriggerConditionLogicType.And) {
         ConditionLogicType = other.ConditionLogicType;
       }
-      if (other.TimingType != global::PbLocal.ServerSceneTriggerTimingType.ServerSceneTriggerTimingEmpty) {
+      if (other.TimingType != global::PbLocal.ServerSceneTriggerTimingType.SsttimingTypeInit) {
         TimingType = other.TimingType;
       }
       // Conditions are appended, not replaced. Merging the same source twice duplicates every

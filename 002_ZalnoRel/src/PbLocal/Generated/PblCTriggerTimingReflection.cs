@@ -19,7 +19,7 @@ namespace PbLocal {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] {  },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MCSceneTriggerPlayerDoAction), global::PbLocal.MCSceneTriggerPlayerDoAction.Parser, new[]{ "ActionTableId" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MCSceneTriggerPlayerDoAction), global::PbLocal.MCSceneTriggerPlayerDoAction.Parser, new string[] { "ActionTableId" }, null, null, null)
           }));
     }
   }

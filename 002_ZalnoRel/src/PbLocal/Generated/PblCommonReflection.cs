@@ -31,19 +31,19 @@ namespace PbLocal {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::PbLocal.EnumlSceneReflection.Descriptor },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.CommandScriptData), global::PbLocal.CommandScriptData.Parser, new[]{ "VariableName", "Value" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.FadeInOutData), global::PbLocal.FadeInOutData.Parser, new[]{ "InTime", "OutTime", "KeepTime", "FadeType" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MClientLuaMessage), global::PbLocal.MClientLuaMessage.Parser, new[]{ "MessageType", "MessageArgs" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MLuaFuncData), global::PbLocal.MLuaFuncData.Parser, new[]{ "FuncName", "StrIntParams", "StrStrParams", "FileName" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSceneBoxData), global::PbLocal.MSceneBoxData.Parser, new[]{ "Position", "Face", "Scale" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSceneFxData), global::PbLocal.MSceneFxData.Parser, new[]{ "Offset", "FxId", "FxScale", "FxLifetime" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MazeTransportData), global::PbLocal.MazeTransportData.Parser, new[]{ "Dir", "TriggerObjectId" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MovementData), global::PbLocal.MovementData.Parser, new[]{ "MoveTime", "YAxisSpeed" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.f2), global::PbLocal.f2.Parser, new[]{ "X", "Y" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.f3), global::PbLocal.f3.Parser, new[]{ "X", "Y", "Z" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.f4), global::PbLocal.f4.Parser, new[]{ "X", "Y", "Z", "W" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MapStringInt32), global::PbLocal.MapStringInt32.Parser, new[]{ "Key", "Value" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MapStringString), global::PbLocal.MapStringString.Parser, new[]{ "Key", "Value" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.CommandScriptData), global::PbLocal.CommandScriptData.Parser, new string[] { "VariableName", "Value" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.FadeInOutData), global::PbLocal.FadeInOutData.Parser, new string[] { "InTime", "OutTime", "KeepTime", "FadeType" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MClientLuaMessage), global::PbLocal.MClientLuaMessage.Parser, new string[] { "MessageType", "MessageArgs" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MLuaFuncData), global::PbLocal.MLuaFuncData.Parser, new string[] { "FuncName", "StrIntParams", "StrStrParams", "FileName" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSceneBoxData), global::PbLocal.MSceneBoxData.Parser, new string[] { "Position", "Face", "Scale" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSceneFxData), global::PbLocal.MSceneFxData.Parser, new string[] { "Offset", "FxId", "FxScale", "FxLifetime" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MazeTransportData), global::PbLocal.MazeTransportData.Parser, new string[] { "Dir", "TriggerObjectId" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MovementData), global::PbLocal.MovementData.Parser, new string[] { "MoveTime", "YAxisSpeed" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.f2), global::PbLocal.f2.Parser, new string[] { "X", "Y" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.f3), global::PbLocal.f3.Parser, new string[] { "X", "Y", "Z" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.f4), global::PbLocal.f4.Parser, new string[] { "X", "Y", "Z", "W" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MapStringInt32), global::PbLocal.MapStringInt32.Parser, new string[] { "Key", "Value" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MapStringString), global::PbLocal.MapStringString.Parser, new string[] { "Key", "Value" }, null, null, null)
           }));
     }
   }

@@ -631,7 +631,7 @@ namespace TALNEVEX {
     public const int UsedBlessingTimeFieldNumber = 6;
     private int usedBlessingTime_;
     public const int OpenTimestampFieldNumber = 7;
-    private ulong openTimestamp_;
+    private long openTimestamp_;
     public override bool Equals(object other) { return Equals(other as GetBlessInfoRes); }
     public bool Equals(GetBlessInfoRes other) {
       if (ReferenceEquals(other, null)) return false;
@@ -653,7 +653,7 @@ namespace TALNEVEX {
       hash ^= monsters_.GetHashCode();
       if (ExtraFightTime != 0) hash ^= ExtraFightTime.GetHashCode();
       if (UsedBlessingTime != 0) hash ^= UsedBlessingTime.GetHashCode();
-      if (OpenTimestamp != 0UL) hash ^= OpenTimestamp.GetHashCode();
+      if (OpenTimestamp != 0L) hash ^= OpenTimestamp.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
@@ -664,7 +664,7 @@ namespace TALNEVEX {
       monsters_.WriteTo(output, _repeated_monsters_codec);
       if (ExtraFightTime != 0) { output.WriteRawTag(40); output.WriteInt32(ExtraFightTime); }
       if (UsedBlessingTime != 0) { output.WriteRawTag(48); output.WriteInt32(UsedBlessingTime); }
-      if (OpenTimestamp != 0UL) { output.WriteRawTag(56); output.WriteUInt64(OpenTimestamp); }
+      if (OpenTimestamp != 0L) { output.WriteRawTag(56); output.WriteInt64(OpenTimestamp); }
     }
     public int CalculateSize() {
       int size = 0;
@@ -674,7 +674,7 @@ namespace TALNEVEX {
       size += monsters_.CalculateSize(_repeated_monsters_codec);
       if (ExtraFightTime != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(ExtraFightTime);
       if (UsedBlessingTime != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(UsedBlessingTime);
-      if (OpenTimestamp != 0UL) size += 1 + pb::CodedOutputStream.ComputeUInt64Size(OpenTimestamp);
+      if (OpenTimestamp != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(OpenTimestamp);
       return size;
     }
     public void MergeFrom(GetBlessInfoRes other) {
@@ -685,7 +685,7 @@ namespace TALNEVEX {
       monsters_.Add(other.monsters_);
       if (other.ExtraFightTime != 0) ExtraFightTime = other.ExtraFightTime;
       if (other.UsedBlessingTime != 0) UsedBlessingTime = other.UsedBlessingTime;
-      if (other.OpenTimestamp != 0UL) OpenTimestamp = other.OpenTimestamp;
+      if (other.OpenTimestamp != 0L) OpenTimestamp = other.OpenTimestamp;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
@@ -698,7 +698,7 @@ namespace TALNEVEX {
           case 34: { monsters_.AddEntriesFrom(input, _repeated_monsters_codec); break; }
           case 40: { ExtraFightTime = input.ReadInt32(); break; }
           case 48: { UsedBlessingTime = input.ReadInt32(); break; }
-          case 56: { OpenTimestamp = input.ReadUInt64(); break; }
+          case 56: { OpenTimestamp = input.ReadInt64(); break; }
         }
       }
     }
@@ -3395,11 +3395,11 @@ namespace TALNEVEX {
     }
     public SupplyItemInfo Clone() { return new SupplyItemInfo(this); }
     public const int ItemIdFieldNumber = 1;
-    private int itemId_;
+    private uint itemId_;
     public const int ItemCdEndTimeFieldNumber = 2;
     private long itemCdEndTime_;
     public const int BindFieldNumber = 3;
-    private int bind_;
+    private uint bind_;
     public const int ItemCountFieldNumber = 4;
     private int itemCount_;
     public override bool Equals(object other) { return Equals(other as SupplyItemInfo); }
@@ -3422,16 +3422,16 @@ namespace TALNEVEX {
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
-      if (ItemId != 0) { output.WriteRawTag(8); output.WriteInt32(ItemId); }
+      if (ItemId != 0) { output.WriteRawTag(8); output.WriteUInt32(ItemId); }
       if (ItemCdEndTime != 0L) { output.WriteRawTag(16); output.WriteInt64(ItemCdEndTime); }
-      if (Bind != 0) { output.WriteRawTag(24); output.WriteInt32(Bind); }
+      if (Bind != 0) { output.WriteRawTag(24); output.WriteUInt32(Bind); }
       if (ItemCount != 0) { output.WriteRawTag(32); output.WriteInt32(ItemCount); }
     }
     public int CalculateSize() {
       int size = 0;
-      if (ItemId != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(ItemId);
+      if (ItemId != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ItemId);
       if (ItemCdEndTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(ItemCdEndTime);
-      if (Bind != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(Bind);
+      if (Bind != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Bind);
       if (ItemCount != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(ItemCount);
       return size;
     }
@@ -3447,9 +3447,9 @@ namespace TALNEVEX {
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
-          case 8: { ItemId = input.ReadInt32(); break; }
+          case 8: { ItemId = input.ReadUInt32(); break; }
           case 16: { ItemCdEndTime = input.ReadInt64(); break; }
-          case 24: { Bind = input.ReadInt32(); break; }
+          case 24: { Bind = input.ReadUInt32(); break; }
           case 32: { ItemCount = input.ReadInt32(); break; }
         }
       }
@@ -4255,7 +4255,7 @@ namespace TALNEVEX {
     private global::TALNEVEX.RepeatPairIntInt openTimeRepeatPair_;
     public global::TALNEVEX.RepeatPairIntInt OpenTimeRepeatPair { get { return openTimeRepeatPair_; } set { openTimeRepeatPair_ = value; } }
     public const int DelayTimeFieldNumber = 4;
-    private int delayTime_;
+    private long delayTime_;
     public const int LastBeginTimeFieldNumber = 5;
     private long lastBeginTime_;
     public override bool Equals(object other) { return Equals(other as BackstageActTimeData); }
@@ -4274,7 +4274,7 @@ namespace TALNEVEX {
       if (displayTime_ != null) hash ^= DisplayTime.GetHashCode();
       if (actualTime_ != null) hash ^= ActualTime.GetHashCode();
       if (openTimeRepeatPair_ != null) hash ^= OpenTimeRepeatPair.GetHashCode();
-      if (DelayTime != 0) hash ^= DelayTime.GetHashCode();
+      if (DelayTime != 0L) hash ^= DelayTime.GetHashCode();
       if (LastBeginTime != 0L) hash ^= LastBeginTime.GetHashCode();
       return hash;
     }
@@ -4283,7 +4283,7 @@ namespace TALNEVEX {
       if (displayTime_ != null) { output.WriteRawTag(10); output.WriteMessage(DisplayTime); }
       if (actualTime_ != null) { output.WriteRawTag(18); output.WriteMessage(ActualTime); }
       if (openTimeRepeatPair_ != null) { output.WriteRawTag(26); output.WriteMessage(OpenTimeRepeatPair); }
-      if (DelayTime != 0) { output.WriteRawTag(32); output.WriteInt32(DelayTime); }
+      if (DelayTime != 0L) { output.WriteRawTag(32); output.WriteInt64(DelayTime); }
       if (LastBeginTime != 0L) { output.WriteRawTag(40); output.WriteInt64(LastBeginTime); }
     }
     public int CalculateSize() {
@@ -4291,7 +4291,7 @@ namespace TALNEVEX {
       if (displayTime_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(DisplayTime);
       if (actualTime_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(ActualTime);
       if (openTimeRepeatPair_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(OpenTimeRepeatPair);
-      if (DelayTime != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(DelayTime);
+      if (DelayTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(DelayTime);
       if (LastBeginTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(LastBeginTime);
       return size;
     }
@@ -4309,7 +4309,7 @@ namespace TALNEVEX {
         if (openTimeRepeatPair_ == null) openTimeRepeatPair_ = new global::TALNEVEX.RepeatPairIntInt();
         OpenTimeRepeatPair.MergeFrom(other.OpenTimeRepeatPair);
       }
-      if (other.DelayTime != 0) DelayTime = other.DelayTime;
+      if (other.DelayTime != 0L) DelayTime = other.DelayTime;
       if (other.LastBeginTime != 0L) LastBeginTime = other.LastBeginTime;
     }
     public void MergeFrom(pb::CodedInputStream input) {
@@ -4320,7 +4320,7 @@ namespace TALNEVEX {
           case 10: { if (displayTime_ == null) displayTime_ = new global::TALNEVEX.PairInt64Int64(); input.ReadMessage(displayTime_); break; }
           case 18: { if (actualTime_ == null) actualTime_ = new global::TALNEVEX.PairInt64Int64(); input.ReadMessage(actualTime_); break; }
           case 26: { if (openTimeRepeatPair_ == null) openTimeRepeatPair_ = new global::TALNEVEX.RepeatPairIntInt(); input.ReadMessage(openTimeRepeatPair_); break; }
-          case 32: { DelayTime = input.ReadInt32(); break; }
+          case 32: { DelayTime = input.ReadInt64(); break; }
           case 40: { LastBeginTime = input.ReadInt64(); break; }
         }
       }
@@ -4457,9 +4457,9 @@ namespace TALNEVEX {
     }
     public ActivityTimeInfo Clone() { return new ActivityTimeInfo(this); }
     public const int TimeIdFieldNumber = 1;
-    private int timeId_;
+    private uint timeId_;
     public const int LoopTypeFieldNumber = 2;
-    private int loopType_;
+    private uint loopType_;
     public const int LoopDayFieldNumber = 3;
     private static readonly pb::FieldCodec<int> _repeated_loopDay_codec = pb::FieldCodec.ForInt32(26);
     private readonly pbc::RepeatedField<int> loopDay_ = new pbc::RepeatedField<int>();
@@ -4498,8 +4498,8 @@ namespace TALNEVEX {
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
-      if (TimeId != 0) { output.WriteRawTag(8); output.WriteInt32(TimeId); }
-      if (LoopType != 0) { output.WriteRawTag(16); output.WriteInt32(LoopType); }
+      if (TimeId != 0) { output.WriteRawTag(8); output.WriteUInt32(TimeId); }
+      if (LoopType != 0) { output.WriteRawTag(16); output.WriteUInt32(LoopType); }
       loopDay_.WriteTo(output, _repeated_loopDay_codec);
       if (ShowBeginTime != 0) { output.WriteRawTag(32); output.WriteUInt32(ShowBeginTime); }
       if (ShowEndTime != 0) { output.WriteRawTag(40); output.WriteUInt32(ShowEndTime); }
@@ -4508,8 +4508,8 @@ namespace TALNEVEX {
     }
     public int CalculateSize() {
       int size = 0;
-      if (TimeId != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(TimeId);
-      if (LoopType != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(LoopType);
+      if (TimeId != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(TimeId);
+      if (LoopType != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(LoopType);
       size += loopDay_.CalculateSize(_repeated_loopDay_codec);
       if (ShowBeginTime != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ShowBeginTime);
       if (ShowEndTime != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ShowEndTime);
@@ -4532,8 +4532,8 @@ namespace TALNEVEX {
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
-          case 8: { TimeId = input.ReadInt32(); break; }
-          case 16: { LoopType = input.ReadInt32(); break; }
+          case 8: { TimeId = input.ReadUInt32(); break; }
+          case 16: { LoopType = input.ReadUInt32(); break; }
           case 24: case 26: { loopDay_.AddEntriesFrom(input, _repeated_loopDay_codec); break; }
           case 32: { ShowBeginTime = input.ReadUInt32(); break; }
           case 40: { ShowEndTime = input.ReadUInt32(); break; }

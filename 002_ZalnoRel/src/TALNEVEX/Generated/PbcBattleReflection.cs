@@ -33,13 +33,13 @@ namespace TALNEVEX {
             null,
             null,
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.BaseRevenuePbInfo), global::TALNEVEX.BaseRevenuePbInfo.Parser, new[]{ "FightTime", "BaseExp", "JobExp", "Items" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.BlessRevenuePbInfo), global::TALNEVEX.BlessRevenuePbInfo.Parser, new[]{ "BaseInfo", "IsBless", "RemainBlessTime" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.CommonRevenuePbInfo), global::TALNEVEX.CommonRevenuePbInfo.Parser, new[]{ "BaseInfo", "FightState" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GetSimpleBattleRevenueArg), global::TALNEVEX.GetSimpleBattleRevenueArg.Parser, new[]{  }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GetSimpleBattleRevenueRes), global::TALNEVEX.GetSimpleBattleRevenueRes.Parser, new[]{ "Result", "BaseInfo" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.RevenueChangeDataPb), global::TALNEVEX.RevenueChangeDataPb.Parser, new[]{ "Items", "IsBless", "ExpInfo" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.RevenueExpPbInfo), global::TALNEVEX.RevenueExpPbInfo.Parser, new[]{ "BaseExp", "JobExp" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.BaseRevenuePbInfo), global::TALNEVEX.BaseRevenuePbInfo.Parser, new string[] { "FightTime", "BaseExp", "JobExp", "Items" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.BlessRevenuePbInfo), global::TALNEVEX.BlessRevenuePbInfo.Parser, new string[] { "BaseInfo", "IsBless", "RemainBlessTime" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.CommonRevenuePbInfo), global::TALNEVEX.CommonRevenuePbInfo.Parser, new string[] { "BaseInfo", "FightState" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GetSimpleBattleRevenueArg), global::TALNEVEX.GetSimpleBattleRevenueArg.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GetSimpleBattleRevenueRes), global::TALNEVEX.GetSimpleBattleRevenueRes.Parser, new string[] { "Result", "BaseInfo" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.RevenueChangeDataPb), global::TALNEVEX.RevenueChangeDataPb.Parser, new string[] { "Items", "IsBless", "ExpInfo" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.RevenueExpPbInfo), global::TALNEVEX.RevenueExpPbInfo.Parser, new string[] { "BaseExp", "JobExp" }, null, null, null)
           }));
     }
   }

@@ -40,8 +40,8 @@ namespace TALNEVEX {
             null,
             null,
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo), global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo.Parser, new[]{ "GuildId", "RoleList", "DishCount", "CostTime", "Score", "TimeBuffTriggerCount", "ImmeadiateCount", "UrgentMenuTriggerCount", "UrgentMenuFinishCount", "PerfectPotCount" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishNotifyInfo), global::TALNEVEX.GuildDinnerEatDishNotifyInfo.Parser, new[]{ "GuildId", "SceneUuid", "StartTime", "EndTime", "EatTime", "EatIndex", "DishCount", "Makers", "CostTime" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo), global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo.Parser, new string[] { "GuildId", "RoleList", "DishCount", "CostTime", "Score", "TimeBuffTriggerCount", "ImmeadiateCount", "UrgentMenuTriggerCount", "UrgentMenuFinishCount", "PerfectPotCount" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishNotifyInfo), global::TALNEVEX.GuildDinnerEatDishNotifyInfo.Parser, new string[] { "GuildId", "SceneUuid", "StartTime", "EndTime", "EatTime", "EatIndex", "DishCount", "Makers", "CostTime" }, null, null, null),
             null,
             null,
             null,
@@ -51,11 +51,11 @@ namespace TALNEVEX {
             null,
             null,
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerActiveStartNotifyInfo), global::TALNEVEX.GuildDinnerActiveStartNotifyInfo.Parser, new[]{ "SceneUuid", "StartTime", "EndTime", "MeleeStartTime", "MeleeRealStartTime", "MeleeEndTime", "DinnerType" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerCookingStartNotifyInfo), global::TALNEVEX.GuildDinnerCookingStartNotifyInfo.Parser, new[]{ "SceneUuid", "StartTime", "EndTime" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishArg), global::TALNEVEX.GuildDinnerShareDishArg.Parser, new[]{ "DishUuid" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishRes), global::TALNEVEX.GuildDinnerShareDishRes.Parser, new[]{ "Error" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishNtfData), global::TALNEVEX.GuildDinnerShareDishNtfData.Parser, new[]{ "Names", "RoleId", "DishCount", "SessionIds", "DishUuid" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerActiveStartNotifyInfo), global::TALNEVEX.GuildDinnerActiveStartNotifyInfo.Parser, new string[] { "SceneUuid", "StartTime", "EndTime", "MeleeStartTime", "MeleeRealStartTime", "MeleeEndTime", "DinnerType" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerCookingStartNotifyInfo), global::TALNEVEX.GuildDinnerCookingStartNotifyInfo.Parser, new string[] { "SceneUuid", "StartTime", "EndTime" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishArg), global::TALNEVEX.GuildDinnerShareDishArg.Parser, new string[] { "DishUuid" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishRes), global::TALNEVEX.GuildDinnerShareDishRes.Parser, new string[] { "Error" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishNtfData), global::TALNEVEX.GuildDinnerShareDishNtfData.Parser, new string[] { "Names", "RoleId", "DishCount", "SessionIds", "DishUuid" }, null, null, null)
           }));
     }
   }

@@ -24,9 +24,9 @@ namespace TALNEVEX {
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             null,
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.PushSwitchModifyArg), global::TALNEVEX.PushSwitchModifyArg.Parser, new[]{ "MainSwitch", "AllSwitchOn", "AllSwitchOff" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.PushSwitchModifyRes), global::TALNEVEX.PushSwitchModifyRes.Parser, new[]{ "Result", "MainSwitch", "AllSwitchOn", "AllSwitchOff" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.PushMsgTokenData), global::TALNEVEX.PushMsgTokenData.Parser, new[]{ "AccountId", "PushToken" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.PushSwitchModifyArg), global::TALNEVEX.PushSwitchModifyArg.Parser, new string[] { "MainSwitch", "AllSwitchOn", "AllSwitchOff" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.PushSwitchModifyRes), global::TALNEVEX.PushSwitchModifyRes.Parser, new string[] { "Result", "MainSwitch", "AllSwitchOn", "AllSwitchOff" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.PushMsgTokenData), global::TALNEVEX.PushMsgTokenData.Parser, new string[] { "AccountId", "PushToken" }, null, null, null)
           }));
     }
   }

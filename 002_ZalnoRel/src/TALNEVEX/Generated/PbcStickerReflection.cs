@@ -28,7 +28,7 @@ namespace TALNEVEX {
             null,
             null,
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.SaveStickersInGridArg), global::TALNEVEX.SaveStickersInGridArg.Parser, new[]{ "PosToStickerId" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.SaveStickersInGridArg), global::TALNEVEX.SaveStickersInGridArg.Parser, new string[] { "PosToStickerId" }, null, null, null)
           }));
     }
   }

@@ -20,7 +20,7 @@ namespace TALNEVEX {
           new pbr::FileDescriptor[] { global::TALNEVEX.EnumcUnclassifiedReflection.Descriptor },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.TitleStatusRes), global::TALNEVEX.TitleStatusRes.Parser, new[]{ "ErrorCode", "TitleId" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.TitleStatusRes), global::TALNEVEX.TitleStatusRes.Parser, new string[] { "ErrorCode", "TitleId" }, null, null, null)
           }));
     }
   }

@@ -33,10 +33,10 @@ namespace TALNEVEX {
             null,
             null,
             null,
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.AllSceneWeather), global::TALNEVEX.AllSceneWeather.Parser, new[]{ "Weathers" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.SyncWeatherEventArg), global::TALNEVEX.SyncWeatherEventArg.Parser, new[]{ "Hour", "WeatherEvents", "Line" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.SyncWeatherEventRes), global::TALNEVEX.SyncWeatherEventRes.Parser, new[]{ "Result", "Line" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.WeatherEventData), global::TALNEVEX.WeatherEventData.Parser, new[]{ "SceneId", "IsWeatherChanged", "BeforeWeather", "AfterWeather", "IsTemperatureChanged", "BeforeTemperature", "AfterTemperature" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.AllSceneWeather), global::TALNEVEX.AllSceneWeather.Parser, new string[] { "Weathers" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.SyncWeatherEventArg), global::TALNEVEX.SyncWeatherEventArg.Parser, new string[] { "Hour", "WeatherEvents", "Line" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.SyncWeatherEventRes), global::TALNEVEX.SyncWeatherEventRes.Parser, new string[] { "Result", "Line" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.WeatherEventData), global::TALNEVEX.WeatherEventData.Parser, new string[] { "SceneId", "IsWeatherChanged", "BeforeWeather", "AfterWeather", "IsTemperatureChanged", "BeforeTemperature", "AfterTemperature" }, null, null, null)
           }));
     }
   }

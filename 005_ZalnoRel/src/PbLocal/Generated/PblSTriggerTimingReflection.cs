@@ -24,9 +24,9 @@ namespace PbLocal {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::PbLocal.EnumlSceneReflection.Descriptor },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSSceneTriggerTimingTimerData), global::PbLocal.MSSceneTriggerTimingTimerData.Parser, new[]{ "TimerType", "StartTime", "EndTime", "TimeInterval", "TriggerTimes", "IsMultipleTrigger" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSSceneTriggerTimingServerStayData), global::PbLocal.MSSceneTriggerTimingServerStayData.Parser, new[]{ "TimeInterval", "StayTimerType", "LeaveTrigger" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSSceneTriggerTimingCompleteCollect), global::PbLocal.MSSceneTriggerTimingCompleteCollect.Parser, new[]{ "CheckCollectionId" }, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSSceneTriggerTimingTimerData), global::PbLocal.MSSceneTriggerTimingTimerData.Parser, new string[] { "TimerType", "StartTime", "EndTime", "TimeInterval", "TriggerTimes", "IsMultipleTrigger" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSSceneTriggerTimingServerStayData), global::PbLocal.MSSceneTriggerTimingServerStayData.Parser, new string[] { "TimeInterval", "StayTimerType", "LeaveTrigger" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::PbLocal.MSSceneTriggerTimingCompleteCollect), global::PbLocal.MSSceneTriggerTimingCompleteCollect.Parser, new string[] { "CheckCollectionId" }, null, null, null)
           }));
     }
   }
