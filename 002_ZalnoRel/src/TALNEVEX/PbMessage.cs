@@ -1,5 +1,4 @@
 using System;
-using MHGame;
 using Google.Protobuf.Collections;
 using Google.Protobuf;
 using TALNEVEX;

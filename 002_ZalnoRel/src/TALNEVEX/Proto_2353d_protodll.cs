@@ -4,7 +4,6 @@ using scg = System.Collections.Generic;
 using pbr = global::Google.Protobuf.Reflection;
 using System.Diagnostics;
 using global::System;
-using MoonCommonLib.PbEx_Elements;
 namespace TALNEVEX {
 
     /// <summary>

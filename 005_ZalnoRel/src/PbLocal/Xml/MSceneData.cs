@@ -1,4 +1,3 @@
-using com.dranovan.protobuf;
 using PbLocal.Xml;
 using UnityEngine;
 using System.Collections.Generic;
