@@ -6975,59 +6975,6 @@ partial class rogamelibsPINVOKE {
   public static void Vector3Vector_reserve(H a, uint b) { }
   public static void Vector3Vector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint Vector3Vector_size(H a) { return (uint)Count(a); }
-  public static float Vector3_Angle(H a, H b) { return default(float); }
-  public static float Vector3_AngleToFloat(H a) { return default(float); }
-  public static P Vector3_ClampMagnitude(H a, float b) { return default(P); }
-  public static bool Vector3_Clockwise(H a, H b) { return default(bool); }
-  public static P Vector3_Cross(H a, H b) { return default(P); }
-  public static float Vector3_Distance(H a, H b) { return default(float); }
-  public static float Vector3_Dot__SWIG_0(H a, H b) { return default(float); }
-  public static float Vector3_Dot__SWIG_1(float a, float b, float c, float d) { return default(float); }
-  public static P Vector3_FloatToAngle(float a) { return default(P); }
-  public static void Vector3_Horizontal(H a) { }
-  public static void Vector3_HorizontalRotate__SWIG_0(H a, float b, bool c) { }
-  public static void Vector3_HorizontalRotate__SWIG_1(H a, float b) { }
-  public static P Vector3_Horizontaled(H a) { return default(P); }
-  public static float Vector3_HorizontaledDistance(H a, H b) { return default(float); }
-  public static bool Vector3_IsDefaultLayer(H a) { return default(bool); }
-  public static bool Vector3_IsDefaultViewLayer(H a) { return default(bool); }
-  public static bool Vector3_IsRealZero(H a) { return default(bool); }
-  public static bool Vector3_IsZero(H a) { return default(bool); }
-  public static float Vector3_Magnitude(H a) { return default(float); }
-  public static void Vector3_Normalize(H a) { }
-  public static P Vector3_Normalized(H a) { return default(P); }
-  public static bool Vector3_SameLayer(H a, H b) { return default(bool); }
-  public static bool Vector3_SameViewLayer(H a, H b) { return default(bool); }
-  public static void Vector3_SetLayer(H a, uint b) { S(a, "Layer", b); }
-  public static void Vector3_SetViewLayer(H a, H b) { S(a, "ViewLayer", b.Handle); }
-  public static void Vector3_SetX(H a, float b) { S(a, "X", b); }
-  public static void Vector3_SetY(H a, float b) { S(a, "Y", b); }
-  public static void Vector3_SetZ(H a, float b) { S(a, "Z", b); }
-  public static void Vector3_Set__SWIG_0(H a, float b, float c, float d, uint e, H f) { }
-  public static void Vector3_Set__SWIG_1(H a, float b, float c, float d, uint e) { }
-  public static void Vector3_Set__SWIG_2(H a, float b, float c, float d) { }
-  public static string Vector3_ToString(H a) { return ""; }
-  public static void Vector3_VectorToFloat(H a, H b) { }
-  public static void Vector3_Zero(H a) { }
-  public static P Vector3_back_get() { return GS<P>("Vector3_back"); }
-  public static P Vector3_down_get() { return GS<P>("Vector3_down"); }
-  public static P Vector3_forward_get() { return GS<P>("Vector3_forward"); }
-  public static uint Vector3_layer__SWIG_0(H a) { return default(uint); }
-  public static void Vector3_layer__SWIG_1(H a, uint b) { }
-  public static P Vector3_left_get() { return GS<P>("Vector3_left"); }
-  public static P Vector3_one_get() { return GS<P>("Vector3_one"); }
-  public static P Vector3_right_get() { return GS<P>("Vector3_right"); }
-  public static float Vector3_sqrtMagnitude(H a) { return default(float); }
-  public static P Vector3_up_get() { return GS<P>("Vector3_up"); }
-  public static P Vector3_view_layer__SWIG_0(H a) { return default(P); }
-  public static void Vector3_view_layer__SWIG_1(H a, H b) { }
-  public static float Vector3_x__SWIG_0(H a) { return default(float); }
-  public static void Vector3_x__SWIG_1(H a, float b) { }
-  public static float Vector3_y__SWIG_0(H a) { return default(float); }
-  public static void Vector3_y__SWIG_1(H a, float b) { }
-  public static float Vector3_z__SWIG_0(H a) { return default(float); }
-  public static void Vector3_z__SWIG_1(H a, float b) { }
-  public static P Vector3_zero_get() { return GS<P>("Vector3_zero"); }
   public static int YuanqiPerPeople_count_get(H a) { return G<int>(a, "count"); }
   public static void YuanqiPerPeople_count_set(H a, int b) { S(a, "count", b); }
   public static ulong YuanqiPerPeople_entity_id_get(H a) { return G<ulong>(a, "entity_id"); }
@@ -8628,11 +8575,6 @@ partial class rogamelibsPINVOKE {
   public static P new_Vector3Vector__SWIG_0() { return Alloc("Vector3Vector"); }
   public static P new_Vector3Vector__SWIG_1(H a) { return Copy(a, "Vector3Vector"); }
   public static P new_Vector3Vector__SWIG_2(int a) { return Alloc("Vector3Vector", "capacity", a); }
-  public static P new_Vector3__SWIG_0() { return Alloc("Vector3"); }
-  public static P new_Vector3__SWIG_1(float a, float b, float c, uint d, H e) { return Alloc("Vector3", "x", a, "y", b, "z", c, "layer", d, "arg4", e.Handle); }
-  public static P new_Vector3__SWIG_2(float a, float b, float c, uint d) { return Alloc("Vector3", "x", a, "y", b, "z", c, "layer", d); }
-  public static P new_Vector3__SWIG_3(float a, float b, float c) { return Alloc("Vector3", "x", a, "y", b, "z", c); }
-  public static P new_Vector3__SWIG_4(H a) { return Copy(a, "Vector3"); }
   public static P new_YuanqiPerPeople__SWIG_0() { return Alloc("YuanqiPerPeople"); }
   public static P new_YuanqiPerPeople__SWIG_1(H a) { return Copy(a, "YuanqiPerPeople"); }
   public static P no_damage_type_get() { return GS<P>("no_damage_type"); }
