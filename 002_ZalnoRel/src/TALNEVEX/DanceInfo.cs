@@ -22,13 +22,13 @@ namespace TALNEVEX {
     /// Tag 26 is field 3 with wire type 2 (3 &lt;&lt; 3 | 2 = 26): each PBint32 entry is written as
     /// its own length-delimited message, not as a packed list of ints.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_loopActionList_codec
-        = pb::FieldCodec.ForMessage(26, global::PBint32.Parser);
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_loopActionList_codec
+        = pb::FieldCodec.ForMessage(26, global::TALNEVEX.PBint32.Parser);
     /// <summary>
     /// Readonly and created once, so LoopActionList is never null; callers add to or clear this
     /// list rather than replacing it.
     /// </summary>
-    private readonly pbc::RepeatedField<global::PBint32> loopActionList_ = new pbc::RepeatedField<global::PBint32>();
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> loopActionList_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pb::MessageParser<DanceActionInfo> Parser { get { return _parser; } }
@@ -37,7 +37,7 @@ namespace TALNEVEX {
     public static pbr::MessageDescriptor Descriptor {
       // The index 163 must match this message's position in the file descriptor; reordering
       // messages in the schema without regenerating breaks reflection and JSON output.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[163]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[163]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -94,7 +94,7 @@ namespace TALNEVEX {
     /// <summary>Field number for the "LoopActionList" field.</summary>
     public const int LoopActionListFieldNumber = 3;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public pbc::RepeatedField<global::PBint32> LoopActionList {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> LoopActionList {
       get { return loopActionList_; }
     }
 
@@ -400,7 +400,7 @@ namespace TALNEVEX {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
       // Index 164 has to match this message's position in the descriptor, as above.
-      get { return global::PbcGamelibReflection.Descriptor.MessageTypes[164]; }
+      get { return global::TALNEVEX.PbcGamelibReflection.Descriptor.MessageTypes[164]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
