@@ -393,9 +393,14 @@ namespace ZalnoRel
             SetRawTexAsync(rawName, null, setNativeSize);
         }
 
+        /// <summary>Add-on portraits (LocalFreeProfession.Assets.TrySetPortrait) are tried before the loader.</summary>
         public void SetRawTexAsync(string rawName, Action callback = null, bool setNativeSize = false)
         {
-            if (RawImg && _rawImgSetter != null) _rawImgSetter.SetRawTexAsync(rawName, callback, setNativeSize);
+            if (RawImg && _rawImgSetter != null)
+            {
+                if (rawName != null && LocalFreeProfession.Assets.TrySetPortrait(_rawImg, rawName, callback)) return;
+                _rawImgSetter.SetRawTexAsync(rawName, callback, setNativeSize);
+            }
         }
 
         public void DownLoadImageWithURL(string URL, Action callback = null)

@@ -1,0 +1,12 @@
+using ZalnoRel;
+
+namespace MIBELIX
+{
+    /// <summary>Per-frame hook of every model (MModel.Update); models without add-on content are left as they are.</summary>
+    public static class BardDancerWeapons20260922
+    {
+        public static void Tick(MModel model)
+        {
+        }
+    }
+}
