@@ -27,7 +27,7 @@ namespace ZalnoRel
         private bool _isActived = false;
         private bool _isHided = false;
         private int _tweenId = 0;
-        private int _guideStepId = 0;
+        protected int _beginnerGuideStepId = 0;
         private GameObject _guideArrow = null;
 
         public MBaseUI(string uiName, UILayerType layerType)
@@ -190,7 +190,7 @@ namespace ZalnoRel
         public virtual void ShowBeginnerGuide(int stepId)
         {
             CloseBeginnerGuideArrow(false);
-            _guideStepId = stepId;
+            _beginnerGuideStepId = stepId;
         }
 
         /// <summary>Puts the guide arrow on target, moved by the step's UIOffset.</summary>
@@ -217,7 +217,7 @@ namespace ZalnoRel
                 MResLoader.singleton.DestroyObj(_guideArrow);
             }
             _guideArrow = null;
-            if (guideEnd) _guideStepId = 0;
+            if (guideEnd) _beginnerGuideStepId = 0;
         }
 
         public void KillTween()

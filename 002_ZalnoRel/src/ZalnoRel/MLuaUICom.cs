@@ -521,39 +521,44 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Shows downObj while the content can still scroll down (towards its end) and upObj while it
-        /// can scroll up; the Lua functions get the arrows' new states.
+        /// Shows downObj while the content can still scroll towards its end and upObj while it can
+        /// scroll back; the Lua functions get the arrows' new states.
         /// </summary>
         public void SetScrollRectGameObjListener(GameObject downObj, GameObject upObj, LuaFunction downFunc, LuaFunction upFunc)
         {
             if (!Scroll) return;
-            Scroll.onValueChanged.AddListener(pos => updateArrows(pos, Scroll.vertical, downObj, upObj, downFunc, upFunc));
+            Scroll.onValueChanged.AddListener(pos => updateArrows(scrollProgress(pos), downObj, upObj, downFunc, upFunc));
         }
 
+        /// <summary>Replaces the loop list's value-changed method with the arrow update.</summary>
         public void SetLoopScrollGameObjListener(GameObject downObj, GameObject upObj, LuaFunction downFunc, LuaFunction upFunc)
         {
             if (!LoopScroll) return;
-            LoopScroll.onValueChanged.AddListener(pos => updateArrows(pos, LoopScroll.vertical, downObj, upObj, downFunc, upFunc));
+            LoopScroll.SetOnValueChangedMethod(p => updateArrows(p, downObj, upObj, downFunc, upFunc));
         }
 
         public void SetScrollRectDownAndUpState(GameObject downObj, GameObject upObj)
         {
-            if (Scroll) updateArrows(Scroll.normalizedPosition, Scroll.vertical, downObj, upObj, null, null);
+            if (Scroll) updateArrows(scrollProgress(Scroll.normalizedPosition), downObj, upObj, null, null);
         }
 
         public void SetLoopScrollRectDownAndUpState(GameObject downObj, GameObject upObj)
         {
-            if (LoopScroll) updateArrows(LoopScroll.normalizedPosition, LoopScroll.vertical, downObj, upObj, null, null);
+            if (LoopScroll) updateArrows(LoopScroll.GetNormalizedPosition(), downObj, upObj, null, null);
         }
 
-        private static void updateArrows(Vector2 pos, bool vertical, GameObject downObj, GameObject upObj, LuaFunction downFunc, LuaFunction upFunc)
+        /// <summary>0 at the start of the content, 1 at its end (vertical content starts at the top, y = 1).</summary>
+        private float scrollProgress(Vector2 pos)
         {
-            // Vertical content starts at 1 (top) and ends at 0; horizontal starts at 0 and ends at 1.
-            float p = vertical ? 1f - pos.y : pos.x;
-            bool canDown = p < 0.99f;
-            bool canUp = p > 0.01f;
-            if (downObj) downObj.SetActiveEx(canDown);
-            if (upObj) upObj.SetActiveEx(canUp);
+            return Scroll.vertical ? 1f - pos.y : pos.x;
+        }
+
+        private static void updateArrows(float progress, GameObject downObj, GameObject upObj, LuaFunction downFunc, LuaFunction upFunc)
+        {
+            bool canDown = progress < 0.99f;
+            bool canUp = progress > 0.01f;
+            if (downObj) MLuaCommonHelper.SetActiveEx(downObj, canDown);
+            if (upObj) MLuaCommonHelper.SetActiveEx(upObj, canUp);
             if (downFunc != null) downFunc.Call(canDown);
             if (upFunc != null) upFunc.Call(canUp);
         }
