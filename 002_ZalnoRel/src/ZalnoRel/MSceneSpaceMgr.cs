@@ -42,7 +42,10 @@ namespace ZalnoRel
                     _spaces.RemoveAt(i);
                     continue;
                 }
-                bool inside = box.bounds.Contains(targetPos);
+                // Tested in the box's own space: a disabled collider reports empty bounds.
+                Vector3 local = box.transform.InverseTransformPoint(targetPos) - box.center;
+                Vector3 half = box.size * 0.5f;
+                bool inside = Mathf.Abs(local.x) <= half.x && Mathf.Abs(local.y) <= half.y && Mathf.Abs(local.z) <= half.z;
                 if (box.enabled != inside) box.enabled = inside;
             }
         }
