@@ -14,38 +14,41 @@ namespace TALNEVEX {
     public static pbr::FileDescriptor Descriptor { get { return descriptor; } }
     static PbcGuildDinnerReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(string.Concat(
-          "ChZwYmNfZ3VpbGRfZGlubmVyLnByb3RvEgRLS1NHGhZwYmNfdW5jbGFzc2lmaWVkLnByb3RvGhBwYmNfY29tbW9uLnByb3RvIgkK",
-          "B1VudXNlZDAiCQoHVW51c2VkMSIJCgdVbnVzZWQyIgkKB1VudXNlZDMiCQoHVW51c2VkNCIJCgdVbnVzZWQ1Io4CCiZHdWlsZERp",
-          "bm5lckNvb2tEdW5nZW9uUmVzdWx0Tm90aWZ5SW5mbxIPCgdndWlsZElkGAEgASgDEhAKCHJvbGVMaXN0GAIgAygEEhEKCWRpc2hD",
-          "b3VudBgDIAEoBRIQCghjb3N0VGltZRgEIAEoAxINCgVzY29yZRgFIAEoBRIcChR0aW1lQnVmZlRyaWdnZXJDb3VudBgGIAEoBRIX",
-          "Cg9pbW1lYWRpYXRlQ291bnQYByABKAUSHgoWdXJnZW50TWVudVRyaWdnZXJDb3VudBgIIAEoBRIdChV1cmdlbnRNZW51RmluaXNo",
-          "Q291bnQYCSABKAUSFwoPcGVyZmVjdFBvdENvdW50GAogASgFIs4BChxHdWlsZERpbm5lckVhdERpc2hOb3RpZnlJbmZvEg8KB2d1",
-          "aWxkSWQYASABKAMSEQoJc2NlbmVVdWlkGAIgASgNEhEKCXN0YXJ0VGltZRgDIAEoAxIPCgdlbmRUaW1lGAQgASgDEg8KB2VhdFRp",
-          "bWUYBSABKAMSEAoIZWF0SW5kZXgYBiABKAUSEQoJZGlzaENvdW50GAcgASgFEh4KBm1ha2VycxgIIAMoCzIOLktLU0cuTmFtZVBh",
-          "aXISEAoIY29zdFRpbWUYCSABKAMiCQoHVW51c2VkOCIJCgdVbnVzZWQ5IgoKCFVudXNlZDEwIgoKCFVudXNlZDExIgoKCFVudXNl",
-          "ZDEyIgoKCFVudXNlZDEzIgoKCFVudXNlZDE0IgoKCFVudXNlZDE1IgoKCFVudXNlZDE2IsIBCiBHdWlsZERpbm5lckFjdGl2ZVN0",
-          "YXJ0Tm90aWZ5SW5mbxISCgpzY2VuZV91dWlkGAEgASgNEhIKCnN0YXJ0X3RpbWUYAiABKAMSEAoIZW5kX3RpbWUYAyABKAMSGAoQ",
-          "bWVsZWVfc3RhcnRfdGltZRgEIAEoAxIdChVtZWxlZV9yZWFsX3N0YXJ0X3RpbWUYBSABKAMSFgoObWVsZWVfZW5kX3RpbWUYBiAB",
-          "KAMSEwoLZGlubmVyX3R5cGUYByABKAUiXQohR3VpbGREaW5uZXJDb29raW5nU3RhcnROb3RpZnlJbmZvEhIKCnNjZW5lX3V1aWQY",
-          "ASABKA0SEgoKc3RhcnRfdGltZRgCIAEoAxIQCghlbmRfdGltZRgDIAEoAyIsChdHdWlsZERpbm5lclNoYXJlRGlzaEFyZxIRCglk",
-          "aXNoX3V1aWQYASABKAQiOQoXR3VpbGREaW5uZXJTaGFyZURpc2hSZXMSHgoFRXJyb3IYASABKAsyDy5LS1NHLkVycm9ySW5mbyKJ",
-          "AQobR3VpbGREaW5uZXJTaGFyZURpc2hOdGZEYXRhEg0KBW5hbWVzGAEgASgJEg8KB3JvbGVfaWQYAiABKAQSEgoKZGlzaF9jb3Vu",
-          "dBgDIAEoBRIjCgtzZXNzaW9uX2lkcxgEIAMoCzIOLktLU0cuUEJ1aW50NjQSEQoJZGlzaF91dWlkGAUgASgEQgJIA2IGcHJvdG8z"));
+          "ChZwYmNfZ3VpbGRfZGlubmVyLnByb3RvEgRLS1NHGhZwYmNfdW5jbGFzc2lmaWVkLnByb3RvGhBwYmNfY29tbW9uLnByb3RvIhcK",
+          "FUd1aWxkRGlubmVyRWF0RGlzaEFyZyIXChVHdWlsZERpbm5lckVhdERpc2hSZXMiIgogR3VpbGREaW5uZXJHZXRDb29raW5nTlBD",
+          "U3RhdGVBcmciIgogR3VpbGREaW5uZXJHZXRDb29raW5nTlBDU3RhdGVSZXMiHwodR3VpbGREaW5uZXJHZXREaXNoTlBDU3RhdGVB",
+          "cmciHwodR3VpbGREaW5uZXJHZXREaXNoTlBDU3RhdGVSZXMijgIKJkd1aWxkRGlubmVyQ29va0R1bmdlb25SZXN1bHROb3RpZnlJ",
+          "bmZvEg8KB2d1aWxkSWQYASABKAMSEAoIcm9sZUxpc3QYAiADKAQSEQoJZGlzaENvdW50GAMgASgFEhAKCGNvc3RUaW1lGAQgASgD",
+          "Eg0KBXNjb3JlGAUgASgFEhwKFHRpbWVCdWZmVHJpZ2dlckNvdW50GAYgASgFEhcKD2ltbWVhZGlhdGVDb3VudBgHIAEoBRIeChZ1",
+          "cmdlbnRNZW51VHJpZ2dlckNvdW50GAggASgFEh0KFXVyZ2VudE1lbnVGaW5pc2hDb3VudBgJIAEoBRIXCg9wZXJmZWN0UG90Q291",
+          "bnQYCiABKAUizgEKHEd1aWxkRGlubmVyRWF0RGlzaE5vdGlmeUluZm8SDwoHZ3VpbGRJZBgBIAEoAxIRCglzY2VuZVV1aWQYAiAB",
+          "KA0SEQoJc3RhcnRUaW1lGAMgASgDEg8KB2VuZFRpbWUYBCABKAMSDwoHZWF0VGltZRgFIAEoAxIQCghlYXRJbmRleBgGIAEoBRIR",
+          "CglkaXNoQ291bnQYByABKAUSHgoGbWFrZXJzGAggAygLMg4uS0tTRy5OYW1lUGFpchIQCghjb3N0VGltZRgJIAEoAyIaChhHdWls",
+          "ZERpbm5lclRhc2tBY2NlcHRBcmciGgoYR3VpbGREaW5uZXJUYXNrQWNjZXB0UmVzIhgKFkd1aWxkRGlubmVyVmlld01lbnVBcmci",
+          "GAoWR3VpbGREaW5uZXJWaWV3TWVudVJlcyIKCghVbnVzZWQxMiIKCghVbnVzZWQxMyIKCghVbnVzZWQxNCIKCghVbnVzZWQxNSIK",
+          "CghVbnVzZWQxNiLCAQogR3VpbGREaW5uZXJBY3RpdmVTdGFydE5vdGlmeUluZm8SEgoKc2NlbmVfdXVpZBgBIAEoDRISCgpzdGFy",
+          "dF90aW1lGAIgASgDEhAKCGVuZF90aW1lGAMgASgDEhgKEG1lbGVlX3N0YXJ0X3RpbWUYBCABKAMSHQoVbWVsZWVfcmVhbF9zdGFy",
+          "dF90aW1lGAUgASgDEhYKDm1lbGVlX2VuZF90aW1lGAYgASgDEhMKC2Rpbm5lcl90eXBlGAcgASgFIl0KIUd1aWxkRGlubmVyQ29v",
+          "a2luZ1N0YXJ0Tm90aWZ5SW5mbxISCgpzY2VuZV91dWlkGAEgASgNEhIKCnN0YXJ0X3RpbWUYAiABKAMSEAoIZW5kX3RpbWUYAyAB",
+          "KAMiLAoXR3VpbGREaW5uZXJTaGFyZURpc2hBcmcSEQoJZGlzaF91dWlkGAEgASgEIjkKF0d1aWxkRGlubmVyU2hhcmVEaXNoUmVz",
+          "Eh4KBUVycm9yGAEgASgLMg8uS0tTRy5FcnJvckluZm8iiQEKG0d1aWxkRGlubmVyU2hhcmVEaXNoTnRmRGF0YRINCgVuYW1lcxgB",
+          "IAEoCRIPCgdyb2xlX2lkGAIgASgEEhIKCmRpc2hfY291bnQYAyABKAUSIwoLc2Vzc2lvbl9pZHMYBCADKAsyDi5LS1NHLlBCdWlu",
+          "dDY0EhEKCWRpc2hfdXVpZBgFIAEoBEICSANiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::TALNEVEX.PbcUnclassifiedReflection.Descriptor, global::TALNEVEX.PbcCommonReflection.Descriptor },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            null,
-            null,
-            null,
-            null,
-            null,
-            null,
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishArg), global::TALNEVEX.GuildDinnerEatDishArg.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishRes), global::TALNEVEX.GuildDinnerEatDishRes.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetCookingNPCStateArg), global::TALNEVEX.GuildDinnerGetCookingNPCStateArg.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetCookingNPCStateRes), global::TALNEVEX.GuildDinnerGetCookingNPCStateRes.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetDishNPCStateArg), global::TALNEVEX.GuildDinnerGetDishNPCStateArg.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetDishNPCStateRes), global::TALNEVEX.GuildDinnerGetDishNPCStateRes.Parser, new string[] {  }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo), global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo.Parser, new string[] { "GuildId", "RoleList", "DishCount", "CostTime", "Score", "TimeBuffTriggerCount", "ImmeadiateCount", "UrgentMenuTriggerCount", "UrgentMenuFinishCount", "PerfectPotCount" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishNotifyInfo), global::TALNEVEX.GuildDinnerEatDishNotifyInfo.Parser, new string[] { "GuildId", "SceneUuid", "StartTime", "EndTime", "EatTime", "EatIndex", "DishCount", "Makers", "CostTime" }, null, null, null),
-            null,
-            null,
-            null,
-            null,
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerTaskAcceptArg), global::TALNEVEX.GuildDinnerTaskAcceptArg.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerTaskAcceptRes), global::TALNEVEX.GuildDinnerTaskAcceptRes.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerViewMenuArg), global::TALNEVEX.GuildDinnerViewMenuArg.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerViewMenuRes), global::TALNEVEX.GuildDinnerViewMenuRes.Parser, new string[] {  }, null, null, null),
             null,
             null,
             null,
@@ -57,6 +60,416 @@ namespace TALNEVEX {
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishRes), global::TALNEVEX.GuildDinnerShareDishRes.Parser, new string[] { "Error" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerShareDishNtfData), global::TALNEVEX.GuildDinnerShareDishNtfData.Parser, new string[] { "Names", "RoleId", "DishCount", "SessionIds", "DishUuid" }, null, null, null)
           }));
+    }
+  }
+
+  public sealed partial class GuildDinnerEatDishArg : pb::IMessage<GuildDinnerEatDishArg> {
+    private static readonly pb::MessageParser<GuildDinnerEatDishArg> _parser = new pb::MessageParser<GuildDinnerEatDishArg>(() => new GuildDinnerEatDishArg());
+    public static pb::MessageParser<GuildDinnerEatDishArg> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[0]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerEatDishArg() { }
+    public GuildDinnerEatDishArg(GuildDinnerEatDishArg other) : this() {
+    }
+    public GuildDinnerEatDishArg Clone() { return new GuildDinnerEatDishArg(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerEatDishArg); }
+    public bool Equals(GuildDinnerEatDishArg other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerEatDishArg other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerEatDishRes : pb::IMessage<GuildDinnerEatDishRes> {
+    private static readonly pb::MessageParser<GuildDinnerEatDishRes> _parser = new pb::MessageParser<GuildDinnerEatDishRes>(() => new GuildDinnerEatDishRes());
+    public static pb::MessageParser<GuildDinnerEatDishRes> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[1]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerEatDishRes() { }
+    public GuildDinnerEatDishRes(GuildDinnerEatDishRes other) : this() {
+    }
+    public GuildDinnerEatDishRes Clone() { return new GuildDinnerEatDishRes(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerEatDishRes); }
+    public bool Equals(GuildDinnerEatDishRes other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerEatDishRes other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerGetCookingNPCStateArg : pb::IMessage<GuildDinnerGetCookingNPCStateArg> {
+    private static readonly pb::MessageParser<GuildDinnerGetCookingNPCStateArg> _parser = new pb::MessageParser<GuildDinnerGetCookingNPCStateArg>(() => new GuildDinnerGetCookingNPCStateArg());
+    public static pb::MessageParser<GuildDinnerGetCookingNPCStateArg> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[2]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerGetCookingNPCStateArg() { }
+    public GuildDinnerGetCookingNPCStateArg(GuildDinnerGetCookingNPCStateArg other) : this() {
+    }
+    public GuildDinnerGetCookingNPCStateArg Clone() { return new GuildDinnerGetCookingNPCStateArg(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerGetCookingNPCStateArg); }
+    public bool Equals(GuildDinnerGetCookingNPCStateArg other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerGetCookingNPCStateArg other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerGetCookingNPCStateRes : pb::IMessage<GuildDinnerGetCookingNPCStateRes> {
+    private static readonly pb::MessageParser<GuildDinnerGetCookingNPCStateRes> _parser = new pb::MessageParser<GuildDinnerGetCookingNPCStateRes>(() => new GuildDinnerGetCookingNPCStateRes());
+    public static pb::MessageParser<GuildDinnerGetCookingNPCStateRes> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[3]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerGetCookingNPCStateRes() { }
+    public GuildDinnerGetCookingNPCStateRes(GuildDinnerGetCookingNPCStateRes other) : this() {
+    }
+    public GuildDinnerGetCookingNPCStateRes Clone() { return new GuildDinnerGetCookingNPCStateRes(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerGetCookingNPCStateRes); }
+    public bool Equals(GuildDinnerGetCookingNPCStateRes other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerGetCookingNPCStateRes other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerGetDishNPCStateArg : pb::IMessage<GuildDinnerGetDishNPCStateArg> {
+    private static readonly pb::MessageParser<GuildDinnerGetDishNPCStateArg> _parser = new pb::MessageParser<GuildDinnerGetDishNPCStateArg>(() => new GuildDinnerGetDishNPCStateArg());
+    public static pb::MessageParser<GuildDinnerGetDishNPCStateArg> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[4]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerGetDishNPCStateArg() { }
+    public GuildDinnerGetDishNPCStateArg(GuildDinnerGetDishNPCStateArg other) : this() {
+    }
+    public GuildDinnerGetDishNPCStateArg Clone() { return new GuildDinnerGetDishNPCStateArg(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerGetDishNPCStateArg); }
+    public bool Equals(GuildDinnerGetDishNPCStateArg other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerGetDishNPCStateArg other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerGetDishNPCStateRes : pb::IMessage<GuildDinnerGetDishNPCStateRes> {
+    private static readonly pb::MessageParser<GuildDinnerGetDishNPCStateRes> _parser = new pb::MessageParser<GuildDinnerGetDishNPCStateRes>(() => new GuildDinnerGetDishNPCStateRes());
+    public static pb::MessageParser<GuildDinnerGetDishNPCStateRes> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[5]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerGetDishNPCStateRes() { }
+    public GuildDinnerGetDishNPCStateRes(GuildDinnerGetDishNPCStateRes other) : this() {
+    }
+    public GuildDinnerGetDishNPCStateRes Clone() { return new GuildDinnerGetDishNPCStateRes(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerGetDishNPCStateRes); }
+    public bool Equals(GuildDinnerGetDishNPCStateRes other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerGetDishNPCStateRes other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerTaskAcceptArg : pb::IMessage<GuildDinnerTaskAcceptArg> {
+    private static readonly pb::MessageParser<GuildDinnerTaskAcceptArg> _parser = new pb::MessageParser<GuildDinnerTaskAcceptArg>(() => new GuildDinnerTaskAcceptArg());
+    public static pb::MessageParser<GuildDinnerTaskAcceptArg> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[8]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerTaskAcceptArg() { }
+    public GuildDinnerTaskAcceptArg(GuildDinnerTaskAcceptArg other) : this() {
+    }
+    public GuildDinnerTaskAcceptArg Clone() { return new GuildDinnerTaskAcceptArg(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerTaskAcceptArg); }
+    public bool Equals(GuildDinnerTaskAcceptArg other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerTaskAcceptArg other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerTaskAcceptRes : pb::IMessage<GuildDinnerTaskAcceptRes> {
+    private static readonly pb::MessageParser<GuildDinnerTaskAcceptRes> _parser = new pb::MessageParser<GuildDinnerTaskAcceptRes>(() => new GuildDinnerTaskAcceptRes());
+    public static pb::MessageParser<GuildDinnerTaskAcceptRes> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[9]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerTaskAcceptRes() { }
+    public GuildDinnerTaskAcceptRes(GuildDinnerTaskAcceptRes other) : this() {
+    }
+    public GuildDinnerTaskAcceptRes Clone() { return new GuildDinnerTaskAcceptRes(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerTaskAcceptRes); }
+    public bool Equals(GuildDinnerTaskAcceptRes other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerTaskAcceptRes other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerViewMenuArg : pb::IMessage<GuildDinnerViewMenuArg> {
+    private static readonly pb::MessageParser<GuildDinnerViewMenuArg> _parser = new pb::MessageParser<GuildDinnerViewMenuArg>(() => new GuildDinnerViewMenuArg());
+    public static pb::MessageParser<GuildDinnerViewMenuArg> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[10]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerViewMenuArg() { }
+    public GuildDinnerViewMenuArg(GuildDinnerViewMenuArg other) : this() {
+    }
+    public GuildDinnerViewMenuArg Clone() { return new GuildDinnerViewMenuArg(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerViewMenuArg); }
+    public bool Equals(GuildDinnerViewMenuArg other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerViewMenuArg other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
+    }
+  }
+
+  public sealed partial class GuildDinnerViewMenuRes : pb::IMessage<GuildDinnerViewMenuRes> {
+    private static readonly pb::MessageParser<GuildDinnerViewMenuRes> _parser = new pb::MessageParser<GuildDinnerViewMenuRes>(() => new GuildDinnerViewMenuRes());
+    public static pb::MessageParser<GuildDinnerViewMenuRes> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::TALNEVEX.PbcGuildDinnerReflection.Descriptor.MessageTypes[11]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public GuildDinnerViewMenuRes() { }
+    public GuildDinnerViewMenuRes(GuildDinnerViewMenuRes other) : this() {
+    }
+    public GuildDinnerViewMenuRes Clone() { return new GuildDinnerViewMenuRes(this); }
+    public override bool Equals(object other) { return Equals(other as GuildDinnerViewMenuRes); }
+    public bool Equals(GuildDinnerViewMenuRes other) {
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return true;
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+    public int CalculateSize() {
+      int size = 0;
+      return size;
+    }
+    public void MergeFrom(GuildDinnerViewMenuRes other) {
+      if (other == null) return;
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default: input.SkipLastField(); break;
+        }
+      }
     }
   }
 
