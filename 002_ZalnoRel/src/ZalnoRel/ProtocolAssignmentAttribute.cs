@@ -2,15 +2,17 @@ using System;
 
 namespace ZalnoRel
 {
-    /// <summary>Marks a protocol class with its registered id, the value its GetProtocolId returns.</summary>
+    /// <summary>
+    /// Marks a protocol class with the id that its GetProtocolId returns.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
     public sealed class ProtocolAssignmentAttribute : Attribute
     {
+        public readonly uint ProtocolId;
+
         public ProtocolAssignmentAttribute(uint protocolId)
         {
             ProtocolId = protocolId;
         }
-
-        public uint ProtocolId { get; private set; }
     }
 }
