@@ -7,6 +7,7 @@ namespace ZalnoRel
         public string name;
         public bool have_code;
         public bool is_captain;
+        public ulong room_uid;
 
         public bool Deprecated { get; set; }
 
@@ -17,6 +18,7 @@ namespace ZalnoRel
             o.name = name;
             o.have_code = have_code;
             o.is_captain = is_captain;
+            o.room_uid = room_uid;
             return o;
         }
 
@@ -26,6 +28,7 @@ namespace ZalnoRel
             name = null;
             have_code = false;
             is_captain = false;
+            room_uid = 0;
             MEventPool<MChatBubbleRoomArgs>.Recycle(this);
         }
 
