@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         internal static readonly List<GameObject> s_All = new List<GameObject>();
         internal readonly List<Component> m_Components = new List<Component>();
-        internal bool m_IsAsset;
+        internal bool m_IsAsset, m_DontDestroyOnLoad;
         bool m_Active = true;
         Transform m_Transform;
 

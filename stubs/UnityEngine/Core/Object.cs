@@ -33,7 +33,11 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { PlayerLoopRunner.DestroyNow(obj); }
         public static void DestroyImmediate(Object obj) { PlayerLoopRunner.DestroyNow(obj); }
         public static void DestroyObject(Object obj) { Destroy(obj); }
-        public static void DontDestroyOnLoad(Object target) { }
+        public static void DontDestroyOnLoad(Object target)
+        {
+            var go = OwnerOf(target);
+            if (go != null) go.transform.root.gameObject.m_DontDestroyOnLoad = true;
+        }
 
         internal virtual void OnDestroyNow() { m_Destroyed = true; }
 

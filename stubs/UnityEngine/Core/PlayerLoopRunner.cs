@@ -185,7 +185,7 @@ namespace UnityEngine
 
         internal static void RemapFields(Component c, Dictionary<Object, Object> map)
         {
-            for (var t = c.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            for (var t = c.GetType(); t != null && t != typeof(Component); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     var v = f.GetValue(c);

@@ -29,7 +29,7 @@ namespace UnityEngine
         internal static void BeginFrame()
         {
             float now = realtimeSinceStartup;
-            float dt = frameCount == 0 ? 0f : Mathf.Min(now - s_LastReal, maximumDeltaTime);
+            float dt = frameCount == 0 ? fixedDeltaTime : Mathf.Min(now - s_LastReal, maximumDeltaTime);
             if (captureFramerate > 0) dt = 1f / captureFramerate;
             s_LastReal = now;
             unscaledDeltaTime = dt; unscaledTime += dt;

@@ -67,6 +67,11 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(string sceneName, LoadSceneMode mode)
         {
             if (mode == LoadSceneMode.Single)
+            {
+                foreach (var go in GameObject.s_All.ToArray())
+                    if (go.transform.parent == null && !go.m_IsAsset && !go.m_DontDestroyOnLoad) PlayerLoopRunner.DestroyNow(go);
+            }
+            if (mode == LoadSceneMode.Single)
                 foreach (var kv in s_Scenes.ToArray()) if (kv.Key != s_Active) { s_Scenes.Remove(kv); if (sceneUnloaded != null) sceneUnloaded(new Scene(kv.Key)); }
             var s = CreateScene(sceneName);
             if (mode == LoadSceneMode.Single) SetActiveScene(s);
