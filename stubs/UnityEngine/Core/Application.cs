@@ -62,7 +62,7 @@ namespace UnityEngine
         public static void Quit(int exitCode)
         {
             if (quitting != null) quitting();
-            PlayerLoopRunner.QuitRequested = true;
+            PlayerLoopRunner.RequestQuit();
         }
         public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
         public static bool CanStreamedLevelBeLoaded(string levelName) { return true; }

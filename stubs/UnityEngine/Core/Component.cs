@@ -79,7 +79,7 @@ namespace UnityEngine
             EngineEnable(want);
             if (mb == null) return;
             if (want) PlayerLoopRunner.Call(mb, "OnEnable");
-            else { mb.StopAllCoroutinesOnDisable(); PlayerLoopRunner.Call(mb, "OnDisable"); }
+            else { if (!active) mb.StopAllCoroutinesOnDisable(); PlayerLoopRunner.Call(mb, "OnDisable"); }
         }
         internal virtual void EngineEnable(bool on) { }
         internal void DestroyBehaviour()

@@ -13,7 +13,7 @@ namespace UnityEngine
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             if (routine == null) throw new NullReferenceException("routine is null");
-            if (!isActiveAndEnabled) { Debug.LogError("Coroutine couldn't be started because the game object '" + name + "' is inactive!"); return null; }
+            if (gameObject == null || !gameObject.activeInHierarchy) { Debug.LogError("Coroutine couldn't be started because the game object '" + name + "' is inactive!"); return null; }
             return PlayerLoopRunner.StartCoroutine(this, routine, null);
         }
         public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }

@@ -45,6 +45,13 @@ namespace UnityEngine
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
         }
 
+        internal static void RequestQuit()
+        {
+            if (QuitRequested) return;
+            QuitRequested = true;
+            foreach (var b in s_Behaviours.ToArray()) if (!b.m_Destroyed) Call(b, "OnApplicationQuit");
+        }
+
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }
         static readonly List<Action> s_EngineTicks = new List<Action>();
         internal static void AddEngineTick(Action tick) { s_EngineTicks.Add(tick); }
@@ -83,7 +90,7 @@ namespace UnityEngine
                 var r = m.Invoke(c, m.GetParameters().Length == 0 ? null : new[] { arg });
                 var e = r as IEnumerator;
                 var mb = c as MonoBehaviour;
-                if (e != null && mb != null && mb.isActiveAndEnabled) StartCoroutine(mb, e, null);
+                if (e != null && mb != null && mb.gameObject.activeInHierarchy) StartCoroutine(mb, e, null);
             }
             catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException ?? ex); }
         }
@@ -124,7 +131,7 @@ namespace UnityEngine
             foreach (var co in s_Coroutines.ToArray())
             {
                 if (co.m_Done) continue;
-                if (co.m_Owner == null || !co.m_Owner.isActiveAndEnabled) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
+                if (co.m_Owner == null || !co.m_Owner.gameObject.activeInHierarchy) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
                 if (Waiting(co, endOfFrame)) continue;
                 Step(co);
             }
