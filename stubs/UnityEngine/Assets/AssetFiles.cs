@@ -68,6 +68,7 @@ namespace UnityEngine
                 else o = tex;
             }
             else if (ext == ".prefab") o = ReadPrefab(file);
+            else if (ext == ".playable") o = ReadTimeline(file);
             else if (ext == ".mat") o = new Material(Shader.Find(File.ReadAllText(file).Trim()));
             else if (ext == ".asset" && typeof(ScriptableObject).IsAssignableFrom(type) && type != typeof(ScriptableObject))
             {
@@ -81,21 +82,59 @@ namespace UnityEngine
             return o;
         }
 
-        static Type ComponentType(string n)
+        static Type FindType(string n, Type baseType)
         {
             foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 var t = a.GetType(n, false);
-                if (t != null && typeof(Component).IsAssignableFrom(t)) return t;
+                if (t != null && baseType.IsAssignableFrom(t)) return t;
             }
             foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type[] ts;
                 try { ts = a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { ts = Array.FindAll(e.Types, x => x != null); }
-                foreach (var t in ts) if (t.Name == n && typeof(Component).IsAssignableFrom(t)) return t;
+                foreach (var t in ts) if (t.Name == n && baseType.IsAssignableFrom(t)) return t;
             }
             return null;
         }
+
+        static Timeline.TimelineAsset ReadTimeline(string file)
+        {
+            var tl = ScriptableObject.CreateInstance<Timeline.TimelineAsset>();
+            Timeline.TrackAsset track = null;
+            foreach (var raw in File.ReadAllLines(file))
+            {
+                var line = raw.Trim();
+                if (line.Length == 0 || line.StartsWith("#")) continue;
+                var p = line.Split(new[] { ' ', '\t' }, 5, StringSplitOptions.RemoveEmptyEntries);
+                var inv = System.Globalization.CultureInfo.InvariantCulture;
+                if (p[0] == "duration" && p.Length > 1) { tl.durationMode = Timeline.TimelineAsset.DurationMode.FixedLength; tl.fixedDuration = double.Parse(p[1], inv); }
+                else if (p[0] == "track" && p.Length > 1)
+                {
+                    var t = FindType(p[1], typeof(Timeline.TrackAsset));
+                    if (t == null) { Debug.LogWarning(file + ": no track type " + p[1]); track = null; continue; }
+                    track = tl.CreateTrack(t, null, p.Length > 2 ? string.Join(" ", p, 2, p.Length - 2) : t.Name);
+                }
+                else if (p[0] == "clip" && p.Length > 2 && track != null)
+                {
+                    var clip = track.CreateDefaultClip();
+                    clip.start = double.Parse(p[1], inv); clip.duration = double.Parse(p[2], inv);
+                    string rest = p.Length > 3 ? line.Substring(line.IndexOf(p[3], line.IndexOf(p[2]) + p[2].Length)) : "";
+                    if (rest.Length > 0 && rest[0] != '{')
+                    {
+                        int sp = rest.IndexOf(' ');
+                        var at = FindType(sp < 0 ? rest : rest.Substring(0, sp), typeof(ScriptableObject));
+                        if (at != null) clip.asset = ScriptableObject.CreateInstance(at);
+                        rest = sp < 0 ? "" : rest.Substring(sp + 1).Trim();
+                    }
+                    if (rest.StartsWith("{") && clip.asset != null) JsonUtility.FromJsonOverwrite(rest, clip.asset);
+                    clip.displayName = clip.asset != null ? clip.asset.GetType().Name : "";
+                }
+            }
+            return tl;
+        }
+
+        static Type ComponentType(string n) { return FindType(n, typeof(Component)); }
 
         static GameObject ReadPrefab(string file)
         {

@@ -132,12 +132,13 @@ namespace UnityEngine.Playables
         public void Play() { m_Playing = true; if (m_Nodes != null) foreach (var n in m_Nodes.ToArray()) if (n.Behaviour != null) n.Behaviour.OnGraphStart(new Playable(n)); }
         public void Stop() { m_Playing = false; if (m_Nodes != null) foreach (var n in m_Nodes.ToArray()) if (n.Behaviour != null) n.Behaviour.OnGraphStop(new Playable(n)); }
         public void Evaluate() { Evaluate(0f); }
+        internal void SetDriverTime(double t) { if (m_Nodes != null) foreach (var n in m_Nodes) if (n.Behaviour is IGraphDriver) { n.PreviousTime = n.Time; n.Time = t; } }
         public void Evaluate(float deltaTime)
         {
             if (m_Nodes == null) return;
             var info = new FrameData { deltaTime = deltaTime, weight = 1f, effectiveWeight = 1f };
             var nodes = m_Nodes.ToArray();
-            foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing) { n.PreviousTime = n.Time; n.Time += deltaTime * n.Speed; }
+            foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && !(n.Behaviour is IGraphDriver)) { n.PreviousTime = n.Time; n.Time += deltaTime * n.Speed; }
             foreach (var n in nodes) if (n.Valid && n.Behaviour is IGraphDriver) n.Behaviour.PrepareFrame(new Playable(n), info);
             foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null && !(n.Behaviour is IGraphDriver)) n.Behaviour.PrepareFrame(new Playable(n), info);
             foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null) n.Behaviour.ProcessFrame(new Playable(n), info, n.UserData);
@@ -306,7 +307,7 @@ namespace UnityEngine.Playables
         public void Pause() { state = PlayState.Paused; if (paused != null) paused(this); }
         public void Resume() { state = PlayState.Playing; }
         public void Stop() { state = PlayState.Paused; time = initialTime; m_Graph.Stop(); m_Graph.Destroy(); if (stopped != null) stopped(this); }
-        public void Evaluate() { m_Graph.Evaluate(0f); }
+        public void Evaluate() { m_Graph.SetDriverTime(time); m_Graph.Evaluate(0f); }
         public void DeferredEvaluate() { Evaluate(); }
         public void RebuildGraph()
         {
@@ -331,8 +332,9 @@ namespace UnityEngine.Playables
             {
                 if (extrapolationMode == DirectorWrapMode.Loop && d > 0) time %= d;
                 else if (extrapolationMode == DirectorWrapMode.Hold) time = d;
-                else { m_Graph.Evaluate(dt); Stop(); return; }
+                else { m_Graph.SetDriverTime(time); m_Graph.Evaluate(dt); Stop(); return; }
             }
+            m_Graph.SetDriverTime(time);
             m_Graph.Evaluate(dt);
         }
     }

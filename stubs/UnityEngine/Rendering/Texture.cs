@@ -25,7 +25,8 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
-        Color32[] m_Pixels;
+        Color32[] m_Data;
+        Color32[] m_Pixels { get { if (m_Data == null || m_Data.Length != Math.Max(0, width * height)) m_Data = new Color32[Math.Max(0, width * height)]; return m_Data; } set { m_Data = value; } }
         public TextureFormat format { get; private set; }
         public bool isReadable { get { return true; } }
         public bool alphaIsTransparency { get; set; }
@@ -35,7 +36,6 @@ namespace UnityEngine
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear)
         {
             this.width = width; this.height = height; format = textureFormat;
-            m_Pixels = new Color32[Math.Max(0, width * height)];
         }
 
         static Texture2D Solid(Color32 c) { var t = new Texture2D(4, 4); for (int i = 0; i < t.m_Pixels.Length; i++) t.m_Pixels[i] = c; return t; }
@@ -43,7 +43,7 @@ namespace UnityEngine
         public static Texture2D blackTexture { get { return Solid(new Color32(0, 0, 0, 255)); } }
         public static Texture2D grayTexture { get { return Solid(new Color32(128, 128, 128, 255)); } }
 
-        public bool Resize(int w, int h) { width = w; height = h; m_Pixels = new Color32[w * h]; return true; }
+        public bool Resize(int w, int h) { width = w; height = h; m_Data = null; return true; }
         public bool Resize(int w, int h, TextureFormat f, bool hasMipMap) { format = f; return Resize(w, h); }
         public void Reinitialize(int w, int h) { Resize(w, h); }
         public Color GetPixel(int x, int y) { x = Mathf.Clamp(x, 0, width - 1); y = Mathf.Clamp(y, 0, height - 1); return m_Pixels.Length == 0 ? Color.clear : (Color)m_Pixels[y * width + x]; }
