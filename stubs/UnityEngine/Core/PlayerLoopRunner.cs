@@ -50,6 +50,7 @@ namespace UnityEngine
             if (QuitRequested) return;
             QuitRequested = true;
             foreach (var b in s_Behaviours.ToArray()) if (!b.m_Destroyed) Call(b, "OnApplicationQuit");
+            PlayerPrefs.Save();
         }
 
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }

@@ -47,6 +47,7 @@ namespace UnityEngine
         public static void DeleteAll() { Values.Clear(); }
         public static void Save()
         {
+            if (s_Values == null) return;
             var sb = new StringBuilder();
             foreach (var kv in Values)
             {

@@ -70,7 +70,7 @@ namespace UnityEngine
         public bool LoadImage(byte[] data)
         {
             int w, h;
-            if (!PngSize(data, out w, out h)) return false;
+            if (!PngSize(data, out w, out h) && !JpegSize(data, out w, out h)) return false;
             Resize(w, h);
             return true;
         }
@@ -81,6 +81,20 @@ namespace UnityEngine
             w = d[16] << 24 | d[17] << 16 | d[18] << 8 | d[19];
             h = d[20] << 24 | d[21] << 16 | d[22] << 8 | d[23];
             return true;
+        }
+
+        static bool JpegSize(byte[] d, out int w, out int h)
+        {
+            w = h = 0;
+            if (d == null || d.Length < 4 || d[0] != 0xFF || d[1] != 0xD8) return false;
+            for (int i = 2; i + 9 < d.Length;)
+            {
+                if (d[i] != 0xFF) { i++; continue; }
+                int m = d[i + 1], len = d[i + 2] << 8 | d[i + 3];
+                if (m >= 0xC0 && m <= 0xCF && m != 0xC4 && m != 0xC8 && m != 0xCC) { h = d[i + 5] << 8 | d[i + 6]; w = d[i + 7] << 8 | d[i + 8]; return true; }
+                i += 2 + len;
+            }
+            return false;
         }
 
         public byte[] EncodeToPNG()
