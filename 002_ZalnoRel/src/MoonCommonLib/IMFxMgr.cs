@@ -1,0 +1,7 @@
+namespace MoonCommonLib
+{
+    /// <summary>The effect manager (MFxMgr), attached as "MFxMgr".</summary>
+    public interface IMFxMgr : IMBase
+    {
+    }
+}

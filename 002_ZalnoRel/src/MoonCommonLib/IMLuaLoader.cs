@@ -1,0 +1,7 @@
+namespace MoonCommonLib
+{
+    /// <summary>The Lua file loader (MLuaLoader).</summary>
+    public interface IMLuaLoader : IMBase
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace MoonCommonLib
+{
+    /// <summary>The bridge of Lua protocols to the network (MLuaNetworkHelper).</summary>
+    public interface IMLuaNetworkHelper : IMBase
+    {
+    }
+}

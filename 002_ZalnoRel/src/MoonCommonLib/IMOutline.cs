@@ -1,0 +1,7 @@
+namespace MoonCommonLib
+{
+    /// <summary>The outline renderer (MOutlineController).</summary>
+    public interface IMOutline : IMBase
+    {
+    }
+}
