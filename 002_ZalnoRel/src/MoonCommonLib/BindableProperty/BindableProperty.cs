@@ -1,0 +1,4 @@
+// Named only by a using alias that nothing uses.
+namespace MoonCommonLib.BindableProperty
+{
+}
