@@ -23,5 +23,7 @@ namespace MoonSerializable
         Gao = High,
         QualityGrade_High = High,
         QGT_Ultra = VeryHigh,
+        UltraL = VeryHigh,
+        UltraS = ENum,
     }
 }

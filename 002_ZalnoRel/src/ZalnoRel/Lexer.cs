@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using MoonCommonLib;
 using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
