@@ -9,7 +9,7 @@ namespace UnityEngine
     {
         internal static readonly List<GameObject> s_All = new List<GameObject>();
         internal readonly List<Component> m_Components = new List<Component>();
-        internal bool m_IsAsset;
+        internal bool m_IsAsset, m_DontDestroyOnLoad;
         bool m_Active = true;
         Transform m_Transform;
 
@@ -72,6 +72,10 @@ namespace UnityEngine
                 m_Transform = rt;
                 return rt;
             }
+            foreach (RequireComponent r in componentType.GetCustomAttributes(typeof(RequireComponent), true))
+                foreach (var t in new[] { r.m_Type0, r.m_Type1, r.m_Type2 })
+                    if (t != null && GetComponent(t) == null && !t.IsAbstract) AddComponent(t);
+            if (componentType.IsAbstract || componentType.IsInterface) { Debug.LogError("Cannot add component of abstract type " + componentType.Name); return null; }
             c = (Component)Activator.CreateInstance(componentType, true);
             Attach(c);
             var mb = c as Behaviour;

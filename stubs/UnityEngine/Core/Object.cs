@@ -24,7 +24,7 @@ namespace UnityEngine
             return ReferenceEquals(a, b);
         }
         public static bool operator !=(Object a, Object b) { return !(a == b); }
-        public override bool Equals(object other) { var o = other as Object; return (o == null && other != null) ? false : this == o; }
+        public override bool Equals(object other) { if (other != null && !(other is Object)) return false; return this == (Object)other; }
         public override int GetHashCode() { return m_InstanceId; }
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
@@ -33,7 +33,11 @@ namespace UnityEngine
         public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { PlayerLoopRunner.DestroyNow(obj); }
         public static void DestroyImmediate(Object obj) { PlayerLoopRunner.DestroyNow(obj); }
         public static void DestroyObject(Object obj) { Destroy(obj); }
-        public static void DontDestroyOnLoad(Object target) { }
+        public static void DontDestroyOnLoad(Object target)
+        {
+            var go = OwnerOf(target);
+            if (go != null) go.transform.root.gameObject.m_DontDestroyOnLoad = true;
+        }
 
         internal virtual void OnDestroyNow() { m_Destroyed = true; }
 

@@ -39,9 +39,17 @@ namespace UnityEngine
             foreach (var b in s_Behaviours.ToArray())
                 if (b.m_Started && b.isActiveAndEnabled) Call(b, "LateUpdate");
             StepCoroutines(true);
+            s_EndOfFrame = false;
             foreach (var d in s_Destroy.ToArray())
                 if (d.At <= Time.time) { s_Destroy.Remove(d); DestroyNow(d.Obj); }
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
+        }
+
+        internal static void RequestQuit()
+        {
+            if (QuitRequested) return;
+            QuitRequested = true;
+            foreach (var b in s_Behaviours.ToArray()) if (!b.m_Destroyed) Call(b, "OnApplicationQuit");
         }
 
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }
@@ -82,7 +90,7 @@ namespace UnityEngine
                 var r = m.Invoke(c, m.GetParameters().Length == 0 ? null : new[] { arg });
                 var e = r as IEnumerator;
                 var mb = c as MonoBehaviour;
-                if (e != null && mb != null && mb.isActiveAndEnabled) StartCoroutine(mb, e, null);
+                if (e != null && mb != null && mb.gameObject.activeInHierarchy) StartCoroutine(mb, e, null);
             }
             catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException ?? ex); }
         }
@@ -105,8 +113,8 @@ namespace UnityEngine
         static bool Waiting(Coroutine co, bool endOfFrame)
         {
             var w = co.m_Wait;
-            if (w == null) return endOfFrame;
-            if (w is WaitForEndOfFrame) return !endOfFrame;
+            if (w == null) return endOfFrame || co.m_YieldFrame >= Time.frameCount;
+            if (w is WaitForEndOfFrame) return !endOfFrame || co.m_YieldFrame == Time.frameCount && co.m_YieldAtEnd;
             if (endOfFrame) return true;
             if (w is WaitForSeconds) return Time.time < co.m_WaitUntil;
             var c = w as Coroutine;
@@ -116,12 +124,14 @@ namespace UnityEngine
             return false;
         }
 
+        static bool s_EndOfFrame;
         static void StepCoroutines(bool endOfFrame)
         {
+            s_EndOfFrame = endOfFrame;
             foreach (var co in s_Coroutines.ToArray())
             {
                 if (co.m_Done) continue;
-                if (co.m_Owner == null || !co.m_Owner.isActiveAndEnabled) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
+                if (co.m_Owner == null || !co.m_Owner.gameObject.activeInHierarchy) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
                 if (Waiting(co, endOfFrame)) continue;
                 Step(co);
             }
@@ -141,6 +151,8 @@ namespace UnityEngine
                 var nested = y as IEnumerator;
                 if (nested != null) { co.m_Stack.Push(nested); continue; }
                 co.m_Wait = y;
+                co.m_YieldFrame = Time.frameCount;
+                co.m_YieldAtEnd = s_EndOfFrame;
                 var ws = y as WaitForSeconds;
                 if (ws != null) co.m_WaitUntil = Time.time + ws.m_Seconds;
                 return;
@@ -180,7 +192,7 @@ namespace UnityEngine
 
         internal static void RemapFields(Component c, Dictionary<Object, Object> map)
         {
-            for (var t = c.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            for (var t = c.GetType(); t != null && t != typeof(Component); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     var v = f.GetValue(c);
