@@ -105,5 +105,24 @@ namespace Game.Tests
             Assert.Same(list, again);
             Assert.Empty(again);
         }
+
+        [Fact]
+        public void LruListRetiresTheOldestBeyondItsCountAndNotWhatWasTakenBack()
+        {
+            var retired = new List<int>();
+            var lru = new MLruList<int>();
+            lru.Init(2, 0, 3600f, retired.Add);
+            lru.Add(1);
+            lru.Add(2);
+            lru.Add(1);
+            lru.Add(3);
+            Assert.Equal(new[] { 2 }, retired);
+
+            lru.Delete(1);
+            lru.Add(4);
+            lru.Add(5);
+            Assert.Equal(new[] { 2, 3 }, retired);
+            Assert.Equal(2, lru.Count);
+        }
     }
 }
