@@ -27,7 +27,7 @@ namespace ZalnoRel
         private static T parse<T>(string text)
         {
             if (typeof(T).IsEnum) return (T)Enum.Parse(typeof(T), text);
-            if (typeof(T).IsPrimitive) return text.GetValue<T>();
+            if (typeof(T).IsPrimitive) return StringEx.GetValue<T>(text);
             if (typeof(T) == typeof(string)) return (T)(object)text;
             return JsonMapper.ToObject<T>(text);
         }
