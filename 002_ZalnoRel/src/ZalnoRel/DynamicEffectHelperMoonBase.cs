@@ -6,8 +6,8 @@ using UnityEngine;
 namespace ZalnoRel
 {
     /// <summary>
-    /// Base of the dynamic effect helpers. PreparePlay checks the helper (_CheckValid), fills its
-    /// data (_Init), lets the script parameters override it (_InitParam) and plays (_Play); a
+    /// Base of the dynamic effect helpers. PreparePlay fills the helper's data (_Init), lets the
+    /// script parameters override it (_InitParam), checks it (_CheckValid) and plays (_Play); a
     /// helper with AutoPlay plays by itself when it starts.
     /// </summary>
     public abstract class DynamicEffectHelperMoonBase : MonoBehaviour, IDynamicEffectComponent
@@ -37,9 +37,11 @@ namespace ZalnoRel
 
         public void PreparePlay(Dictionary<string, object> args)
         {
-            if (!_CheckValid()) return;
+            // Parameters may supply what the check needs (an effect path), so it runs after them; data
+            // filled by an _Init that is not played is kept for the next call.
             _Init();
             if (args != null) _InitParam(args);
+            if (!_CheckValid()) return;
             _Play();
         }
 
