@@ -27,8 +27,9 @@ namespace ZalnoRel
         public int TriggerID { get { return nowSceneObjInfo != null ? nowSceneObjInfo.triggerId : -1; } }
 
         /// <summary>
-        /// isOtherButtonShow puts info in front of a button already shown; otherwise it waits behind
-        /// it and comes up when that one hides.
+        /// isOtherButtonShow puts info in front of a button already shown and keeps it up whatever
+        /// the range (IsForceShow, as for a collection the player walks to); otherwise it waits
+        /// behind the shown one and comes up when that one hides.
         /// </summary>
         public void ShowButton(MSceneObjInfo info, bool isOtherButtonShow = false)
         {
@@ -45,6 +46,7 @@ namespace ZalnoRel
                 if (nowSceneObjInfo != null && nowSceneObjInfo != info) _waitingInfos.Add(nowSceneObjInfo);
                 nowSceneObjInfo = info;
                 IsPlaying = info.isPlaying;
+                if (isOtherButtonShow) IsForceShow = true;
             }
             else
             {
@@ -86,6 +88,7 @@ namespace ZalnoRel
         {
             int last = _waitingInfos.Count - 1;
             nowSceneObjInfo = last >= 0 ? _waitingInfos[last] : null;
+            IsForceShow = false;
             if (last >= 0) _waitingInfos.RemoveAt(last);
             IsPlaying = nowSceneObjInfo != null && nowSceneObjInfo.isPlaying;
         }
