@@ -45,6 +45,14 @@ namespace UnityEngine
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
         }
 
+        internal static void RequestQuit()
+        {
+            if (QuitRequested) return;
+            QuitRequested = true;
+            foreach (var b in s_Behaviours.ToArray()) if (!b.m_Destroyed) Call(b, "OnApplicationQuit");
+            PlayerPrefs.Save();
+        }
+
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }
         static readonly List<Action> s_EngineTicks = new List<Action>();
         internal static void AddEngineTick(Action tick) { s_EngineTicks.Add(tick); }
@@ -83,7 +91,7 @@ namespace UnityEngine
                 var r = m.Invoke(c, m.GetParameters().Length == 0 ? null : new[] { arg });
                 var e = r as IEnumerator;
                 var mb = c as MonoBehaviour;
-                if (e != null && mb != null && mb.isActiveAndEnabled) StartCoroutine(mb, e, null);
+                if (e != null && mb != null && mb.gameObject.activeInHierarchy) StartCoroutine(mb, e, null);
             }
             catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException ?? ex); }
         }
@@ -124,7 +132,7 @@ namespace UnityEngine
             foreach (var co in s_Coroutines.ToArray())
             {
                 if (co.m_Done) continue;
-                if (co.m_Owner == null || !co.m_Owner.isActiveAndEnabled) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
+                if (co.m_Owner == null || !co.m_Owner.gameObject.activeInHierarchy) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
                 if (Waiting(co, endOfFrame)) continue;
                 Step(co);
             }
@@ -185,7 +193,7 @@ namespace UnityEngine
 
         internal static void RemapFields(Component c, Dictionary<Object, Object> map)
         {
-            for (var t = c.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            for (var t = c.GetType(); t != null && t != typeof(Component); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     var v = f.GetValue(c);
