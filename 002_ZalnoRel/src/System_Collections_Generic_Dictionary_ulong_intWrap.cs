@@ -10,6 +10,7 @@ public class System_Collections_Generic_Dictionary_ulong_intWrap
 		L.RegFunction("Clear", Clear);
 		L.RegFunction("ContainsKey", ContainsKey);
 		L.RegFunction("ContainsValue", ContainsValue);
+		L.RegFunction("GetEnumerator", GetEnumerator);
 		L.RegFunction("OnDeserialization", OnDeserialization);
 		L.RegFunction("Remove", Remove);
 		L.RegFunction("TryGetValue", TryGetValue);
@@ -23,6 +24,8 @@ public class System_Collections_Generic_Dictionary_ulong_intWrap
 		L.RegVar("Comparer", get_Comparer, null);
 		L.RegVar("Count", get_Count, null);
 		L.RegVar("Capacity", get_Capacity, null);
+		L.RegVar("Keys", get_Keys, null);
+		L.RegVar("Values", get_Values, null);
 		L.EndClass();
 	}
 
@@ -88,6 +91,23 @@ public class System_Collections_Generic_Dictionary_ulong_intWrap
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			bool o = obj.ContainsValue(arg0);
 			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnumerator(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			System.Collections.Generic.Dictionary<ulong, int> obj = (System.Collections.Generic.Dictionary<ulong, int>)ToLua.CheckObject<System.Collections.Generic.Dictionary<ulong, int>>(L, 1);
+			System.Collections.Generic.Dictionary<ulong, int>.Enumerator o = obj.GetEnumerator();
+			ToLua.PushValue(L, o);
 			return 1;
 		}
 		catch (Exception e)
@@ -394,6 +414,44 @@ public class System_Collections_Generic_Dictionary_ulong_intWrap
 		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Capacity on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Keys(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			System.Collections.Generic.Dictionary<ulong, int> obj = (System.Collections.Generic.Dictionary<ulong, int>)o;
+			System.Collections.Generic.Dictionary<ulong, int>.KeyCollection ret = obj.Keys;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Keys on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Values(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			System.Collections.Generic.Dictionary<ulong, int> obj = (System.Collections.Generic.Dictionary<ulong, int>)o;
+			System.Collections.Generic.Dictionary<ulong, int>.ValueCollection ret = obj.Values;
+			ToLua.Push(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Values on a nil value");
 		}
 	}
 }

@@ -9,6 +9,7 @@ public class System_Collections_Generic_HashSet_intWrap
 		L.RegFunction("Clear", Clear);
 		L.RegFunction("Contains", Contains);
 		L.RegFunction("Remove", Remove);
+		L.RegFunction("GetEnumerator", GetEnumerator);
 		L.RegFunction("OnDeserialization", OnDeserialization);
 		L.RegFunction("Add", Add);
 		L.RegFunction("TryGetValue", TryGetValue);
@@ -79,6 +80,23 @@ public class System_Collections_Generic_HashSet_intWrap
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			bool o = obj.Remove(arg0);
 			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnumerator(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			System.Collections.Generic.HashSet<int> obj = (System.Collections.Generic.HashSet<int>)ToLua.CheckObject<System.Collections.Generic.HashSet<int>>(L, 1);
+			System.Collections.Generic.HashSet<int>.Enumerator o = obj.GetEnumerator();
+			ToLua.PushValue(L, o);
 			return 1;
 		}
 		catch (Exception e)

@@ -21,6 +21,7 @@ public class System_Collections_Generic_List_ZalnoRel_TeamMemberInfoWrap
 		L.RegFunction("FindLast", FindLast);
 		L.RegFunction("FindLastIndex", FindLastIndex);
 		L.RegFunction("ForEach", ForEach);
+		L.RegFunction("GetEnumerator", GetEnumerator);
 		L.RegFunction("GetRange", GetRange);
 		L.RegFunction("Slice", Slice);
 		L.RegFunction("IndexOf", IndexOf);
@@ -399,6 +400,23 @@ public class System_Collections_Generic_List_ZalnoRel_TeamMemberInfoWrap
 			System.Action<ZalnoRel.TeamMemberInfo> arg0 = (System.Action<ZalnoRel.TeamMemberInfo>)ToLua.CheckDelegate<System.Action<ZalnoRel.TeamMemberInfo>>(L, 2);
 			obj.ForEach(arg0);
 			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetEnumerator(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			System.Collections.Generic.List<ZalnoRel.TeamMemberInfo> obj = (System.Collections.Generic.List<ZalnoRel.TeamMemberInfo>)ToLua.CheckObject<System.Collections.Generic.List<ZalnoRel.TeamMemberInfo>>(L, 1);
+			System.Collections.Generic.List<ZalnoRel.TeamMemberInfo>.Enumerator o = obj.GetEnumerator();
+			ToLua.PushValue(L, o);
+			return 1;
 		}
 		catch (Exception e)
 		{
