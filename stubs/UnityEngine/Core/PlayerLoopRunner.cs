@@ -34,10 +34,11 @@ namespace UnityEngine
             foreach (var b in s_Behaviours.ToArray())
                 if (b.m_Started && b.isActiveAndEnabled) Call(b, "Update");
             RunInvokes();
-            foreach (var t in s_EngineTicks.ToArray()) t();
+            foreach (var t in s_EngineTicks.ToArray()) Guard(t);
             StepCoroutines(false);
             foreach (var b in s_Behaviours.ToArray())
                 if (b.m_Started && b.isActiveAndEnabled) Call(b, "LateUpdate");
+            Guard(Canvas.ForceUpdateCanvases);
             StepCoroutines(true);
             s_EndOfFrame = false;
             foreach (var d in s_Destroy.ToArray())
@@ -54,6 +55,7 @@ namespace UnityEngine
         }
 
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }
+        internal static void Guard(Action a) { try { a(); } catch (Exception e) { Debug.LogException(e); } }
         static readonly List<Action> s_EngineTicks = new List<Action>();
         internal static void AddEngineTick(Action tick) { s_EngineTicks.Add(tick); }
 

@@ -32,13 +32,14 @@ namespace UnityEngine.UI
         {
             m_PerformingLayout = true;
             var layout = m_Layout.ToArray(); m_Layout.Clear();
-            for (int i = 0; i <= (int)CanvasUpdate.PostLayout; i++) foreach (var e in layout) if (!e.IsDestroyed()) e.Rebuild((CanvasUpdate)i);
-            foreach (var e in layout) e.LayoutComplete();
+            for (int i = 0; i <= (int)CanvasUpdate.PostLayout; i++) foreach (var e in layout) if (!e.IsDestroyed()) PlayerLoopRunner.Guard(() => e.Rebuild((CanvasUpdate)i));
+            foreach (var e in layout) PlayerLoopRunner.Guard(e.LayoutComplete);
             m_PerformingLayout = false;
+            PlayerLoopRunner.Guard(ClipperRegistry.instance.Cull);
             m_PerformingGraphic = true;
             var graphic = m_Graphic.ToArray(); m_Graphic.Clear();
-            for (int i = (int)CanvasUpdate.PreRender; i < (int)CanvasUpdate.MaxUpdateValue; i++) foreach (var e in graphic) if (!e.IsDestroyed()) e.Rebuild((CanvasUpdate)i);
-            foreach (var e in graphic) e.GraphicUpdateComplete();
+            for (int i = (int)CanvasUpdate.PreRender; i < (int)CanvasUpdate.MaxUpdateValue; i++) foreach (var e in graphic) if (!e.IsDestroyed()) PlayerLoopRunner.Guard(() => e.Rebuild((CanvasUpdate)i));
+            foreach (var e in graphic) PlayerLoopRunner.Guard(e.GraphicUpdateComplete);
             m_PerformingGraphic = false;
         }
     }
