@@ -34,10 +34,11 @@ namespace UnityEngine
             foreach (var b in s_Behaviours.ToArray())
                 if (b.m_Started && b.isActiveAndEnabled) Call(b, "Update");
             RunInvokes();
-            foreach (var t in s_EngineTicks.ToArray()) t();
+            foreach (var t in s_EngineTicks.ToArray()) Guard(t);
             StepCoroutines(false);
             foreach (var b in s_Behaviours.ToArray())
                 if (b.m_Started && b.isActiveAndEnabled) Call(b, "LateUpdate");
+            Guard(Canvas.ForceUpdateCanvases);
             StepCoroutines(true);
             s_EndOfFrame = false;
             foreach (var d in s_Destroy.ToArray())
@@ -45,7 +46,16 @@ namespace UnityEngine
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
         }
 
+        internal static void RequestQuit()
+        {
+            if (QuitRequested) return;
+            QuitRequested = true;
+            foreach (var b in s_Behaviours.ToArray()) if (!b.m_Destroyed) Call(b, "OnApplicationQuit");
+            PlayerPrefs.Save();
+        }
+
         internal static void Register(MonoBehaviour b) { s_Behaviours.Add(b); }
+        internal static void Guard(Action a) { try { a(); } catch (Exception e) { Debug.LogException(e); } }
         static readonly List<Action> s_EngineTicks = new List<Action>();
         internal static void AddEngineTick(Action tick) { s_EngineTicks.Add(tick); }
 
@@ -83,7 +93,7 @@ namespace UnityEngine
                 var r = m.Invoke(c, m.GetParameters().Length == 0 ? null : new[] { arg });
                 var e = r as IEnumerator;
                 var mb = c as MonoBehaviour;
-                if (e != null && mb != null && mb.isActiveAndEnabled) StartCoroutine(mb, e, null);
+                if (e != null && mb != null && mb.gameObject.activeInHierarchy) StartCoroutine(mb, e, null);
             }
             catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException ?? ex); }
         }
@@ -124,7 +134,7 @@ namespace UnityEngine
             foreach (var co in s_Coroutines.ToArray())
             {
                 if (co.m_Done) continue;
-                if (co.m_Owner == null || !co.m_Owner.isActiveAndEnabled) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
+                if (co.m_Owner == null || !co.m_Owner.gameObject.activeInHierarchy) { co.m_Done = true; s_Coroutines.Remove(co); continue; }
                 if (Waiting(co, endOfFrame)) continue;
                 Step(co);
             }
