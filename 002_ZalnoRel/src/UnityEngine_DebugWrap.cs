@@ -62,20 +62,7 @@ public class UnityEngine_DebugWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 1 && TypeChecker.CheckTypes<string>(L, 1))
-			{
-				string arg0 = ToLua.CheckString(L, 1);
-				UnityEngine.Debug.LogFormat(arg0);
-				return 0;
-			}
-			else if (count == 2 && TypeChecker.CheckTypes<UnityEngine.Object, string>(L, 1))
-			{
-				UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.CheckObject<UnityEngine.Object>(L, 1);
-				string arg1 = ToLua.CheckString(L, 2);
-				UnityEngine.Debug.LogFormat(arg0, arg1);
-				return 0;
-			}
-			else if (count >= 1 && TypeChecker.CheckTypes<string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 2, count - 1))
+			if (count >= 1 && TypeChecker.CheckTypes<string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 2, count - 1))
 			{
 				string arg0 = ToLua.CheckString(L, 1);
 				object[] arg1 = ToLua.ToParamsObject(L, 2, count - 1);
@@ -133,20 +120,7 @@ public class UnityEngine_DebugWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 1 && TypeChecker.CheckTypes<string>(L, 1))
-			{
-				string arg0 = ToLua.CheckString(L, 1);
-				UnityEngine.Debug.LogWarningFormat(arg0);
-				return 0;
-			}
-			else if (count == 2 && TypeChecker.CheckTypes<UnityEngine.Object, string>(L, 1))
-			{
-				UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.CheckObject<UnityEngine.Object>(L, 1);
-				string arg1 = ToLua.CheckString(L, 2);
-				UnityEngine.Debug.LogWarningFormat(arg0, arg1);
-				return 0;
-			}
-			else if (count >= 1 && TypeChecker.CheckTypes<string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 2, count - 1))
+			if (count >= 1 && TypeChecker.CheckTypes<string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 2, count - 1))
 			{
 				string arg0 = ToLua.CheckString(L, 1);
 				object[] arg1 = ToLua.ToParamsObject(L, 2, count - 1);
@@ -204,20 +178,7 @@ public class UnityEngine_DebugWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 1 && TypeChecker.CheckTypes<string>(L, 1))
-			{
-				string arg0 = ToLua.CheckString(L, 1);
-				UnityEngine.Debug.LogErrorFormat(arg0);
-				return 0;
-			}
-			else if (count == 2 && TypeChecker.CheckTypes<UnityEngine.Object, string>(L, 1))
-			{
-				UnityEngine.Object arg0 = (UnityEngine.Object)ToLua.CheckObject<UnityEngine.Object>(L, 1);
-				string arg1 = ToLua.CheckString(L, 2);
-				UnityEngine.Debug.LogErrorFormat(arg0, arg1);
-				return 0;
-			}
-			else if (count >= 1 && TypeChecker.CheckTypes<string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 2, count - 1))
+			if (count >= 1 && TypeChecker.CheckTypes<string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 2, count - 1))
 			{
 				string arg0 = ToLua.CheckString(L, 1);
 				object[] arg1 = ToLua.ToParamsObject(L, 2, count - 1);
@@ -326,14 +287,7 @@ public class UnityEngine_DebugWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 2 && TypeChecker.CheckTypes<bool, string>(L, 1))
-			{
-				bool arg0 = LuaDLL.luaL_checkboolean(L, 1);
-				string arg1 = ToLua.CheckString(L, 2);
-				UnityEngine.Debug.AssertFormat(arg0, arg1);
-				return 0;
-			}
-			else if (count >= 2 && TypeChecker.CheckTypes<bool, string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 3, count - 2))
+			if (count >= 2 && TypeChecker.CheckTypes<bool, string>(L, 1) && TypeChecker.CheckParamsType<object>(L, 3, count - 2))
 			{
 				bool arg0 = LuaDLL.luaL_checkboolean(L, 1);
 				string arg1 = ToLua.CheckString(L, 2);
