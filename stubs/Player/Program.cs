@@ -1,14 +1,20 @@
-// Stand-in for the Unity player: points the engine at the data folder and runs the game's frames.
+// Stand-in for the Unity player: points the engine at the data folder, creates the first scene's
+// GameObject with the game's start component and runs frames until the game quits or until the
+// frame count given on the command line.
 using System;
 using System.IO;
+using UnityEngine;
 
 namespace Player
 {
     public static class Program
     {
+        const string StartComponent = "ZalnoRel.MGameBehaviour, Game";
+
         public static int Main(string[] args)
         {
-            if (args.Length < 1)
+            int frames = -1;
+            if (args.Length < 1 || (args.Length > 1 && !int.TryParse(args[1], out frames)))
             {
                 Console.Error.WriteLine("usage: Player DATA_FOLDER [FRAMES]");
                 return 2;
@@ -19,7 +25,21 @@ namespace Player
                 Console.Error.WriteLine("data folder not found: " + data);
                 return 1;
             }
-            Console.WriteLine("data folder: " + data);
+            Type start = Type.GetType(StartComponent);
+            if (start == null)
+            {
+                Console.Error.WriteLine("the game's start component is not in the build: " + StartComponent);
+                return 3;
+            }
+            PlayerLoopRunner.Start(data);
+            GameObject first = new GameObject("Game");
+            first.AddComponent(start);
+            for (int frame = 0; frame != frames && !PlayerLoopRunner.QuitRequested; frame++)
+            {
+                PlayerLoopRunner.RunFrame();
+            }
+            Application.Quit();
+            UnityEngine.Object.DestroyImmediate(first);
             return 0;
         }
     }

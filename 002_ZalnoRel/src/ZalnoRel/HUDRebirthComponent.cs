@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using ROGameLibs;
 using MoonCommonLib;
 using UnityEngine.EventSystems;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using ROGameLibs;
 using MoonCommonLib;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

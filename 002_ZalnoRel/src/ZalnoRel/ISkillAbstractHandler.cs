@@ -9,6 +9,7 @@ using GameCore;
 using GameCore.FSM;
 using System.Runtime.ExceptionServices;
 using formuia;
+using Vector3 = UnityEngine.Vector3;
 namespace ZalnoRel
 {
     public class QteEffectInfo

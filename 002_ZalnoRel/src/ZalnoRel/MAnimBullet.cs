@@ -2,6 +2,7 @@ using ROGameLibs;
 using UnityEngine;
 using PbLocal;
 using MoonCommonLib;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

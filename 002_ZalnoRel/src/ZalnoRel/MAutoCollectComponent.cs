@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using ROGameLibs;
 using MoonCommonLib;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

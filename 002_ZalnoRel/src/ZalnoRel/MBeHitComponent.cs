@@ -8,6 +8,7 @@ using MoonCommonLib;
 using UnityEngine.SceneManagement;
 using ZalnoRel;
 using PbLocal;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

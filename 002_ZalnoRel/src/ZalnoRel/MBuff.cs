@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

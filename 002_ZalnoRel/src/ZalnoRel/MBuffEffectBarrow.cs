@@ -5,6 +5,7 @@ using MoonSerializable;
 using PbLocal;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

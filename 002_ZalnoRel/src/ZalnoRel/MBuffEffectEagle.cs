@@ -3,6 +3,7 @@ using ZenteVio;
 using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -2,6 +2,7 @@ using UnityEngine;
 using MoonCommonLib;
 using ROGameLibs;
 using PbLocal;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -2,6 +2,7 @@ using UnityEngine;
 using ROGameLibs;
 using MoonCommonLib;
 using ZalnoRel.Protocol;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

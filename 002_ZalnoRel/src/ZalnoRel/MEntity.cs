@@ -3,6 +3,7 @@ using LuaInterface;
 using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 namespace ZalnoRel
 {
     public class MEntity : MSceneObject

@@ -8,6 +8,7 @@ using ROGameLibs;
 using DG.Tweening;
 using UnityEngine.EventSystems;
 using ZalnoRel.Utility;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -6,6 +6,7 @@ using MoonSerializable.HUDMesh;
 using MoonCommonLib;
 using ZalnoRel.HUDMesh;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -6,6 +6,7 @@ namespace ZalnoRel
     using System.Collections.Generic;
     using UnityEngine;
     using ZalnoRel.CommandSystem;
+using Vector3 = UnityEngine.Vector3;
     public class MPlayer : MRole
     {
         public uint ReviveNumber { get; set; } = 0;

@@ -11,6 +11,7 @@ namespace ZalnoRel
     using ROGameLibs;
     using MoonCommonLib;
     using ST.Client.Proto;
+using Vector3 = UnityEngine.Vector3;
 
     public class MPubVehicle : MSceneObject
     {

@@ -7,6 +7,7 @@ using UnityEngine;
 using ZalnoRel;
 using ROGameLibs;
 using PbLocal;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -3,6 +3,7 @@ using PbLocal;
 using ROGameLibs;
 using System.Collections.Generic;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -21,6 +21,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

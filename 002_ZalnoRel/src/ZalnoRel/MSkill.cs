@@ -4,6 +4,7 @@ using TALNEVEX;
 using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

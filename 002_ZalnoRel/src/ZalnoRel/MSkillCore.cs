@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using MoonCommonLib;
 using TALNEVEX;
 using System.Linq;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using MoonCommonLib;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -8,6 +8,7 @@ using ProtoBuf;
 using LuaInterface;
 using Object = UnityEngine.Object;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 using static ZalnoRel.MNavigationComponent;
 
 namespace ZalnoRel

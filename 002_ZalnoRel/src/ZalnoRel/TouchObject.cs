@@ -4,6 +4,7 @@ using ZalnoRel.Network;
 using System;
 using UnityEngine.Events;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {
