@@ -124,7 +124,7 @@ namespace ZalnoRel
 
             // Table ids are buff id times 100 plus 1; for example buff 25 is looked up as 2501.
             int BuffId = iBuff_id * 100 + 1;
-            BuffBase buff = BuffTable.singleton.GetById(BuffId);
+            BuffTable.RowData buff = BuffTable.singleton.GetById(BuffId);
             if (buff == null)
             {
                 MDebug.singleton.AddErrorLog(string.Format("MAIGetBuffInfo结点Buff_id配置的{0}数值在表中不存在！", pbData.BuffId.Value));
