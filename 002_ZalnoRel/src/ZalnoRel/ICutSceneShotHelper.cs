@@ -12,7 +12,7 @@ namespace ZalnoRel
         void UpdateScale(GameObject fx, Vector3 scale);
         void DestroyFx(GameObject fx);
         void SetEmotion(int modelIndex, int faceId, int eyeEmotionId, int mouthEmotionId);
-        void ActiveImageById(int id, MCutSceneImageTrackInitParam[] parameters);
+        void ActiveImageById(int id, object[] parameters);
         void UpdateImageById(int id, float time);
         void HideImageById(int id);
         void ShowBlackCurtain(int id, float fadeInTime, float showTime, float fadeOutTime);
