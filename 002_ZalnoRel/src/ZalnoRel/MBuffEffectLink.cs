@@ -1,3 +1,4 @@
+using MoonCommonLib;
 using System;
 using UnityEngine;
 

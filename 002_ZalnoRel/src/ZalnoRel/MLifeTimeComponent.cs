@@ -1,3 +1,4 @@
+using MoonCommonLib;
 using UnityEngine;
 
 namespace ZalnoRel

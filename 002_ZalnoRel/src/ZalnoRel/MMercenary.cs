@@ -1,3 +1,4 @@
+using MoonCommonLib;
 namespace ZalnoRel
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using MoonCommonLib;
 using System.Collections.Generic;
 using UnityEngine;
 

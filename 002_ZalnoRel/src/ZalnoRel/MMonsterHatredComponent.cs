@@ -1,3 +1,4 @@
+using MoonCommonLib;
 using PbLocal;
 
 namespace ZalnoRel

@@ -1,4 +1,5 @@
 using MoonCommonLib;
+using MoonSerializable;
 using UnityEngine;
 using UnityEngine.Rendering;
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.Rendering;
 using MoonCommonLib;
+using MoonSerializable;
 
 namespace ZalnoRel
 {

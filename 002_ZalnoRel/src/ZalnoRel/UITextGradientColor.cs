@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using MoonCommonLib;
 using UnityEngine.UI;
 
 namespace ZalnoRel

@@ -1,3 +1,4 @@
+using MoonCommonLib;
 namespace ZalnoRel.CommandSystem
 {
     [CommandArgsAttribute("elfnpcId", typeof(int), showName: "npcid")]//param  0 精灵id
