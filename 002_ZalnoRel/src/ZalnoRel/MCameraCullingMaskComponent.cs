@@ -1,5 +1,6 @@
 using UnityEngine;
 using MoonCommonLib;
+using MoonSerializable;
 namespace ZalnoRel
 {
     /// <summary>
