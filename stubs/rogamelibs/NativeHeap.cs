@@ -99,6 +99,15 @@ partial class rogamelibsPINVOKE {
     S(h, field, value.Handle == IntPtr.Zero ? IntPtr.Zero : Copy(value, null));
   }
 
+  /// <summary>An object the library holds once (a manager), made on first use.</summary>
+  internal static IntPtr Single(string name, string type) {
+    lock (globals) {
+      object p;
+      if (!globals.TryGetValue(name, out p)) globals[name] = p = Alloc(type);
+      return (IntPtr)p;
+    }
+  }
+
   internal static T GS<T>(string name) {
     object v;
     lock (globals) globals.TryGetValue(name, out v);

@@ -1799,9 +1799,6 @@ partial class rogamelibsPINVOKE {
   public static int AttrTypeValueMap_getitem(H a, int b) { return MapGet<int>(a, b); }
   public static void AttrTypeValueMap_setitem(H a, int b, int c) { MapSet(a, b, c); }
   public static uint AttrTypeValueMap_size(H a) { return (uint)Count(a); }
-  public static int AttrType_ARRAYSIZE_get() { return GS<int>("AttrType_ARRAYSIZE"); }
-  public static int AttrType_MAX_get() { return GS<int>("AttrType_MAX"); }
-  public static int AttrType_MIN_get() { return GS<int>("AttrType_MIN"); }
   public static void AttributeComponent_CalcAttackAttr(H a) { }
   public static void AttributeComponent_CalculateAttribute(H a) { }
   public static bool AttributeComponent_CheckBuffState(H a, int b) { return default(bool); }
@@ -3903,60 +3900,53 @@ partial class rogamelibsPINVOKE {
   public static void ROFishingArgs_water_center__set(H a, H b) { SV(a, "water_center_", b); }
   public static float ROFishingArgs_water_radius__get(H a) { return G<float>(a, "water_radius_"); }
   public static void ROFishingArgs_water_radius__set(H a, float b) { S(a, "water_radius_", b); }
-  public static void ROGameProxy_CloseROLuaState() { }
   public static void ROGameProxy_CreateInstance() { }
   public static ulong ROGameProxy_CreateMonsterInScene(int a, H b) { return default(ulong); }
   public static void ROGameProxy_CreateObjectPoolManager() { }
   public static void ROGameProxy_CreateScene__SWIG_0(uint a, H b, int c) { }
   public static void ROGameProxy_CreateScene__SWIG_1(uint a, H b) { }
   public static void ROGameProxy_CreateScene__SWIG_2(uint a) { }
-  public static void ROGameProxy_DeleteAddBuffActionArgs(H a) { }
-  public static void ROGameProxy_DeleteAttributeComponent(H a) { }
-  public static void ROGameProxy_DeleteEntityReviveArgs(H a) { }
-  public static void ROGameProxy_DeleteLuaSkillConditionArgs(H a) { }
+  public static void ROGameProxy_DeleteAddBuffActionArgs(H a) { if (a.Handle != P.Zero) Free(a); }
+  public static void ROGameProxy_DeleteAttributeComponent(H a) { if (a.Handle != P.Zero) Free(a); }
+  public static void ROGameProxy_DeleteEntityReviveArgs(H a) { if (a.Handle != P.Zero) Free(a); }
+  public static void ROGameProxy_DeleteLuaSkillConditionArgs(H a) { if (a.Handle != P.Zero) Free(a); }
   public static void ROGameProxy_DeleteObjectPoolManager() { }
-  public static void ROGameProxy_DeleteROMoveStartActionArgs(H a) { }
-  public static void ROGameProxy_DeleteROSingingArgs(H a) { }
-  public static void ROGameProxy_DeleteSkillInfo(H a) { }
-  public static void ROGameProxy_DeleteTeamStatusChangeArgs(H a) { }
+  public static void ROGameProxy_DeleteROMoveStartActionArgs(H a) { if (a.Handle != P.Zero) Free(a); }
+  public static void ROGameProxy_DeleteROSingingArgs(H a) { if (a.Handle != P.Zero) Free(a); }
+  public static void ROGameProxy_DeleteSkillInfo(H a) { if (a.Handle != P.Zero) Free(a); }
+  public static void ROGameProxy_DeleteTeamStatusChangeArgs(H a) { if (a.Handle != P.Zero) Free(a); }
   public static void ROGameProxy_DestroyInstance() { }
   public static void ROGameProxy_DestroySingleScene() { }
   public static void ROGameProxy_DispatcherEvent__SWIG_0(H a) { }
   public static void ROGameProxy_DispatcherEvent__SWIG_1(H a, H b) { }
   public static void ROGameProxy_EditorSendRpc(H a, uint b, H c, int d) { }
-  public static void ROGameProxy_EndGetPoint() { }
   public static void ROGameProxy_EntityCollection(H a, ulong b) { }
   public static void ROGameProxy_EntityRevive(H a) { }
   public static int ROGameProxy_GetCurrentEventListIndex() { return default(int); }
-  public static P ROGameProxy_GetEntityManager() { return default(P); }
-  public static P ROGameProxy_GetNavigationManager() { return default(P); }
-  public static P ROGameProxy_GetNetEvents() { return default(P); }
-  public static P ROGameProxy_GetNextPoint(H a) { return default(P); }
-  public static P ROGameProxy_GetObjectManager() { return default(P); }
-  public static P ROGameProxy_GetROLuaState() { return default(P); }
-  public static int ROGameProxy_GetRelation(int a, int b) { return default(int); }
+  public static P ROGameProxy_GetEntityManager() { return Single("ROGameProxy_GetEntityManager", "EntityManager"); }
+  public static P ROGameProxy_GetNavigationManager() { return Single("ROGameProxy_GetNavigationManager", "RONavigationManager"); }
+  public static P ROGameProxy_GetNetEvents() { return Single("ROGameProxy_GetNetEvents", "ROList"); }
+  public static P ROGameProxy_GetObjectManager() { return Single("ROGameProxy_GetObjectManager", "ObjectManager"); }
   public static long ROGameProxy_GetRunningTime() { return default(long); }
-  public static P ROGameProxy_GetScene() { return default(P); }
-  public static P ROGameProxy_GetSceneAI() { return default(P); }
-  public static float ROGameProxy_GetSelectTargetDistanceHeight() { return default(float); }
+  public static P ROGameProxy_GetScene() { return Single("ROGameProxy_GetScene", "Scene"); }
+  public static P ROGameProxy_GetSceneAI() { return Single("ROGameProxy_GetSceneAI", "ROObject"); }
   public static void ROGameProxy_Init() { }
   public static void ROGameProxy_InitAfterLoad() { }
   public static void ROGameProxy_InitAiTree() { }
   public static void ROGameProxy_InitDungeons(uint a, H b) { }
   public static void ROGameProxy_InitLogEngine() { }
-  public static bool ROGameProxy_IsEnemy(uint a, uint b) { return default(bool); }
   public static void ROGameProxy_LoadAiTree(string a, H b, uint c) { }
   public static void ROGameProxy_LoadLuaFile(string a) { }
   public static void ROGameProxy_LoadLuaScript(string a) { }
   public static void ROGameProxy_NetEventClearListAndSwitchBuffer() { }
-  public static P ROGameProxy_NewAddBuffActionArgs() { return default(P); }
-  public static P ROGameProxy_NewAttributeComponent() { return default(P); }
-  public static P ROGameProxy_NewEntityReviveArgs() { return default(P); }
-  public static P ROGameProxy_NewLuaSkillConditionArgs() { return default(P); }
-  public static P ROGameProxy_NewROMoveStartActionArgs() { return default(P); }
-  public static P ROGameProxy_NewROSingingArgs() { return default(P); }
-  public static P ROGameProxy_NewSkillInfo() { return default(P); }
-  public static P ROGameProxy_NewTeamStatusChangeArgs() { return default(P); }
+  public static P ROGameProxy_NewAddBuffActionArgs() { return Alloc("AddBuffActionArgs"); }
+  public static P ROGameProxy_NewAttributeComponent() { return Alloc("AttributeComponent"); }
+  public static P ROGameProxy_NewEntityReviveArgs() { return Alloc("EntityReviveArgs"); }
+  public static P ROGameProxy_NewLuaSkillConditionArgs() { return Alloc("LuaSkillConditionArgs"); }
+  public static P ROGameProxy_NewROMoveStartActionArgs() { return Alloc("ROMoveStartActionArgs"); }
+  public static P ROGameProxy_NewROSingingArgs() { return Alloc("ROSingingArgs"); }
+  public static P ROGameProxy_NewSkillInfo() { return Alloc("SkillInfo"); }
+  public static P ROGameProxy_NewTeamStatusChangeArgs() { return Alloc("TeamStatusChangeArgs"); }
   public static void ROGameProxy_RandomSomeItem(int a, int b, H c) { }
   public static void ROGameProxy_RandomSomeMonster(int a, int b, float c, H d) { }
   public static void ROGameProxy_SetNavigation(H a, uint b) { }
@@ -3964,7 +3954,6 @@ partial class rogamelibsPINVOKE {
   public static void ROGameProxy_SetSkillEditor() { }
   public static void ROGameProxy_SkillEditorAttachSkill__SWIG_0(H a, int b, int c, string d, H e, uint f) { }
   public static void ROGameProxy_SkillEditorAttachSkill__SWIG_1(H a, int b, int c) { }
-  public static void ROGameProxy_StartGetPoint(float a) { }
   public static void ROGameProxy_UnInit() { }
   public static void ROGameProxy_UnInitAfter() { }
   public static void ROGameProxy_Update(float a) { }
@@ -4078,7 +4067,7 @@ partial class rogamelibsPINVOKE {
   public static void ROList_Swap(H a, H b) { }
   public static void ROList_Uninit(H a) { }
   public static string ROLocalName_CusmStr(H a) { return ""; }
-  public static P ROLocalName_GetEmptyLocalName() { return default(P); }
+  public static P ROLocalName_GetEmptyLocalName() { return Single("ROLocalName_GetEmptyLocalName", "ROLocalName"); }
   public static void ROLocalName_GetIntLocalName(int a, H b) { }
   public static void ROLocalName_GetKeyLocalName(string a, H b) { }
   public static void ROLocalName_GetStringLocalName(string a, H b) { }
