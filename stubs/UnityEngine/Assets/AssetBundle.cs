@@ -37,14 +37,9 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc) { return LoadFromFileAsync(path); }
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset) { return LoadFromFileAsync(path); }
         public static AssetBundle LoadFromMemory(byte[] binary) { var n = Encoding.UTF8.GetString(binary).Trim(); return Open(Resolve(n), n); }
-        public static AssetBundle LoadFromMemory(byte[] binary, uint crc) { return LoadFromMemory(binary); }
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) { return new AssetBundleCreateRequest { m_Bundle = LoadFromMemory(binary) }; }
-        public static AssetBundle LoadFromStream(Stream stream) { var m = new MemoryStream(); stream.CopyTo(m); return LoadFromMemory(m.ToArray()); }
         public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles() { return s_Loaded.ToArray(); }
-        public static void UnloadAllAssetBundles(bool unloadAllObjects) { foreach (var b in s_Loaded.ToArray()) b.Unload(unloadAllObjects); }
 
         public bool isStreamedSceneAssetBundle { get { return false; } }
-        public Object mainAsset { get { return null; } }
         public bool Contains(string name) { return AssetFiles.FindFile(m_Folder, name) != null || FindByName(name) != null; }
         string FindByName(string name)
         {
@@ -61,7 +56,6 @@ namespace UnityEngine
             foreach (var x in Directory.GetFiles(m_Folder, "*", SearchOption.AllDirectories)) r.Add(Path.GetRelativePath(m_Folder, x).Replace('\\', '/').ToLowerInvariant());
             return r.ToArray();
         }
-        public string[] GetAllScenePaths() { return new string[0]; }
         public Object LoadAsset(string name) { return LoadAsset(name, typeof(Object)); }
         public T LoadAsset<T>(string name) where T : Object { return (T)LoadAsset(name, typeof(T)); }
         public Object LoadAsset(string name, Type type) { return AssetFiles.Load(FindByName(name), type); }
@@ -94,10 +88,6 @@ namespace UnityEngine
 
     public class AssetBundleManifest : Object
     {
-        public string[] GetAllAssetBundles() { var d = Path.Combine(Application.dataPath, "AssetBundles"); if (!Directory.Exists(d)) return new string[0]; var r = new List<string>(); foreach (var x in Directory.GetDirectories(d)) r.Add(Path.GetFileName(x)); return r.ToArray(); }
-        public string[] GetAllDependencies(string assetBundleName) { return new string[0]; }
-        public string[] GetDirectDependencies(string assetBundleName) { return new string[0]; }
-        public Hash128 GetAssetBundleHash(string assetBundleName) { return Hash128.Compute(assetBundleName); }
     }
 
     public struct Hash128

@@ -31,7 +31,6 @@ namespace UnityEngine
         internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
         public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
         public byte[] bytes { get { return (byte[])m_Bytes.Clone(); } }
-        public long dataSize { get { return m_Bytes.Length; } }
         public override string ToString() { return text; }
     }
 
@@ -42,12 +41,9 @@ namespace UnityEngine
         public Font() { }
         public Font(string name) { this.name = name; }
         public Material material { get; set; }
-        public string[] fontNames { get; set; } = new string[0];
         public bool dynamic { get { return true; } }
         public CharacterInfo[] characterInfo { get; set; } = new CharacterInfo[0];
         public int fontSize { get { return 16; } }
-        public int ascent { get { return 16; } }
-        public int lineHeight { get { return 18; } }
         public bool HasCharacter(char c) { return true; }
         public void RequestCharactersInTexture(string characters) { }
         public void RequestCharactersInTexture(string characters, int size) { }
@@ -60,9 +56,6 @@ namespace UnityEngine
             info = new CharacterInfo { index = ch, size = s, style = style, advance = ch < 128 ? s / 2 : s, glyphWidth = ch < 128 ? s / 2 : s, glyphHeight = s, maxY = s, minY = 0 };
             return true;
         }
-        public static Font CreateDynamicFontFromOSFont(string fontname, int size) { return new Font(fontname); }
-        public static Font CreateDynamicFontFromOSFont(string[] fontnames, int size) { return new Font(fontnames.Length > 0 ? fontnames[0] : ""); }
-        public static string[] GetOSInstalledFontNames() { return new string[0]; }
         internal static void RaiseRebuilt(Font f) { if (textureRebuilt != null) textureRebuilt(f); }
     }
 
@@ -72,7 +65,6 @@ namespace UnityEngine
         public int advance { get; set; }
         public int glyphWidth { get; set; }
         public int glyphHeight { get; set; }
-        public int bearing { get; set; }
         public int minY { get; set; }
         public int maxY { get; set; }
         public int minX { get; set; }

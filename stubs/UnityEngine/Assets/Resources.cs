@@ -29,8 +29,6 @@ namespace UnityEngine
             }
             return r.ToArray();
         }
-        public static Object GetBuiltinResource(Type type, string path) { return null; }
-        public static T GetBuiltinResource<T>(string path) where T : Object { return null; }
         public static void UnloadAsset(Object assetToUnload) { AssetFiles.Forget(assetToUnload); }
         public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
         public static Object[] FindObjectsOfTypeAll(Type type) { return Object.FindObjectsOfType(type); }

@@ -25,26 +25,15 @@ namespace UnityEngine
         public static bool isPlaying { get { return true; } }
         public static bool isEditor { get { return false; } }
         public static bool isMobilePlatform { get { return false; } }
-        public static bool isConsolePlatform { get { return false; } }
-        public static bool isBatchMode { get { return true; } }
         public static bool isFocused { get { return true; } }
         public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
         public static string version { get { return "1.0"; } }
-        public static string unityVersion { get { return "2018.4.0f1"; } }
         public static string identifier { get { return "com.game.client"; } }
-        public static string bundleIdentifier { get { return identifier; } }
         public static string productName { get { return "Game"; } }
-        public static string companyName { get { return "Game"; } }
-        public static string buildGUID { get { return ""; } }
-        public static string cloudProjectId { get { return ""; } }
-        public static string absoluteURL { get { return ""; } }
         public static int targetFrameRate { get; set; } = -1;
-        public static bool runInBackground { get; set; } = true;
         public static ThreadPriority backgroundLoadingPriority { get; set; }
-        public static SystemLanguage systemLanguage { get { return SystemLanguage.English; } }
         public static NetworkReachability internetReachability { get { return NetworkReachability.ReachableViaLocalAreaNetwork; } }
         public static bool genuine { get { return true; } }
-        public static bool genuineCheckAvailable { get { return false; } }
 
         public static event LogCallback logMessageReceived;
         public static event LogCallback logMessageReceivedThreaded;
@@ -65,11 +54,6 @@ namespace UnityEngine
             PlayerLoopRunner.RequestQuit();
         }
         public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
-        public static bool CanStreamedLevelBeLoaded(string levelName) { return true; }
-        public static bool CanStreamedLevelBeLoaded(int levelIndex) { return true; }
-        public static bool RequestAdvertisingIdentifierAsync(Action<string, bool, string> cb) { return false; }
-        public static StackTraceLogType GetStackTraceLogType(LogType logType) { return StackTraceLogType.ScriptOnly; }
-        public static void SetStackTraceLogType(LogType logType, StackTraceLogType stackTraceType) { }
         internal static void RaiseLowMemory() { if (lowMemory != null) lowMemory(); if (focusChanged != null) focusChanged(true); }
     }
 

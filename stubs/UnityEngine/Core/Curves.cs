@@ -12,8 +12,6 @@ namespace UnityEngine
         public float value { get; set; }
         public float inTangent { get; set; }
         public float outTangent { get; set; }
-        public float inWeight { get; set; }
-        public float outWeight { get; set; }
         public int tangentMode { get; set; }
     }
 
@@ -42,15 +40,11 @@ namespace UnityEngine
         }
         public int AddKey(float time, float value) { return AddKey(new Keyframe(time, value)); }
         public int AddKey(Keyframe key) { var l = new System.Collections.Generic.List<Keyframe>(m_Keys) { key }; keys = l.ToArray(); return Array.IndexOf(m_Keys, key); }
-        public void RemoveKey(int index) { var l = new System.Collections.Generic.List<Keyframe>(m_Keys); l.RemoveAt(index); m_Keys = l.ToArray(); }
-        public int MoveKey(int index, Keyframe key) { m_Keys[index] = key; keys = m_Keys; return Array.IndexOf(m_Keys, key); }
-        public void SmoothTangents(int index, float weight) { }
         public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
         {
             float s = timeEnd == timeStart ? 0f : (valueEnd - valueStart) / (timeEnd - timeStart);
             return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, s), new Keyframe(timeEnd, valueEnd, s, 0f));
         }
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) { return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f)); }
         public static AnimationCurve Constant(float timeStart, float timeEnd, float value) { return Linear(timeStart, value, timeEnd, value); }
     }
 
@@ -66,7 +60,6 @@ namespace UnityEngine
         public GradientColorKey[] colorKeys { get; set; } = { new GradientColorKey(Color.white, 0f), new GradientColorKey(Color.white, 1f) };
         public GradientAlphaKey[] alphaKeys { get; set; } = { new GradientAlphaKey(1f, 0f), new GradientAlphaKey(1f, 1f) };
         public GradientMode mode { get; set; }
-        public void SetKeys(GradientColorKey[] colorKeys, GradientAlphaKey[] alphaKeys) { this.colorKeys = colorKeys; this.alphaKeys = alphaKeys; }
         public Color Evaluate(float time)
         {
             var c = Pick(colorKeys.Length, i => colorKeys[i].time, time, (i, j, t) => Color.Lerp(colorKeys[i].color, colorKeys[j].color, t), Color.white);

@@ -42,7 +42,6 @@ namespace UnityEngine
     public class StackTraceUtility
     {
         public static string ExtractStackTrace() { return Environment.StackTrace; }
-        public static string ExtractStringFromException(object exception) { return exception == null ? "" : exception.ToString(); }
     }
 
     public static class Debug
@@ -58,10 +57,6 @@ namespace UnityEngine
         }
 
         static readonly ILogger s_Logger = new Logger(new ConsoleHandler());
-        public static ILogger unityLogger { get { return s_Logger; } }
-        public static ILogger logger { get { return s_Logger; } }
-        public static bool isDebugBuild { get { return true; } }
-        public static bool developerConsoleVisible { get; set; }
 
         static void Write(LogType type, string msg, string stack)
         {
@@ -76,27 +71,18 @@ namespace UnityEngine
         public static void LogFormat(Object context, string format, params object[] args) { s_Logger.LogFormat(LogType.Log, context, format, args); }
         public static void LogWarning(object message) { s_Logger.Log(LogType.Warning, message); }
         public static void LogWarning(object message, Object context) { s_Logger.Log(LogType.Warning, message); }
-        public static void LogWarningFormat(string format, params object[] args) { s_Logger.LogFormat(LogType.Warning, null, format, args); }
-        public static void LogWarningFormat(Object context, string format, params object[] args) { s_Logger.LogFormat(LogType.Warning, context, format, args); }
         public static void LogError(object message) { s_Logger.Log(LogType.Error, message); }
         public static void LogError(object message, Object context) { s_Logger.Log(LogType.Error, message); }
-        public static void LogErrorFormat(string format, params object[] args) { s_Logger.LogFormat(LogType.Error, null, format, args); }
-        public static void LogErrorFormat(Object context, string format, params object[] args) { s_Logger.LogFormat(LogType.Error, context, format, args); }
         public static void LogException(Exception exception) { s_Logger.LogException(exception, null); }
         public static void LogException(Exception exception, Object context) { s_Logger.LogException(exception, context); }
         public static void LogAssertion(object message) { s_Logger.Log(LogType.Assert, message); }
         public static void Assert(bool condition) { if (!condition) s_Logger.Log(LogType.Assert, "Assertion failed"); }
         public static void Assert(bool condition, object message) { if (!condition) s_Logger.Log(LogType.Assert, message); }
         public static void Assert(bool condition, string message) { if (!condition) s_Logger.Log(LogType.Assert, message); }
-        public static void AssertFormat(bool condition, string format, params object[] args) { if (!condition) s_Logger.LogFormat(LogType.Assert, null, format, args); }
         public static void DrawLine(Vector3 start, Vector3 end) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration, bool depthTest) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
         public static void Break() { }
-        public static void ClearDeveloperConsole() { }
     }
 }

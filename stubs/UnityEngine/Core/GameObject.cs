@@ -146,7 +146,6 @@ namespace UnityEngine
         public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
         public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
         public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { for (var t = m_Transform; t != null; t = t.parent) t.gameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { SendMessageUpwards(methodName, null, options); }
 
         public static GameObject Find(string name)
         {
@@ -162,8 +161,6 @@ namespace UnityEngine
         }
         public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
         public static GameObject FindGameObjectWithTag(string tag) { foreach (var go in s_All) if (go.activeInHierarchy && go.tag == tag) return go; return null; }
-        public static GameObject[] FindGameObjectsWithTag(string tag) { var r = new List<GameObject>(); foreach (var go in s_All) if (go.activeInHierarchy && go.tag == tag) r.Add(go); return r.ToArray(); }
-        public static GameObject CreatePrimitive(PrimitiveType type) { var go = new GameObject(type.ToString()); go.AddComponent<MeshFilter>(); go.AddComponent<MeshRenderer>(); return go; }
 
         internal override Object CloneObject(Dictionary<Object, Object> map)
         {

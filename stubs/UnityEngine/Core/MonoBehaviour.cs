@@ -7,8 +7,6 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout { get; set; }
-        public bool runInEditMode { get; set; }
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
@@ -27,7 +25,6 @@ namespace UnityEngine
             if (c != null) c.m_MethodName = methodName;
             return c;
         }
-        public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
         public void StopCoroutine(IEnumerator routine) { PlayerLoopRunner.StopCoroutines(this, c => c.m_Root == routine); }
         public void StopCoroutine(Coroutine routine) { PlayerLoopRunner.StopCoroutines(this, c => c == routine); }
         public void StopCoroutine(string methodName) { PlayerLoopRunner.StopCoroutines(this, c => c.m_MethodName == methodName); }
@@ -35,11 +32,8 @@ namespace UnityEngine
         internal void StopAllCoroutinesOnDisable() { PlayerLoopRunner.StopCoroutines(this, c => true); }
 
         public void Invoke(string methodName, float time) { PlayerLoopRunner.AddInvoke(this, methodName, time, -1f); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { PlayerLoopRunner.AddInvoke(this, methodName, time, repeatRate); }
         public void CancelInvoke() { PlayerLoopRunner.CancelInvoke(this, null); }
         public void CancelInvoke(string methodName) { PlayerLoopRunner.CancelInvoke(this, methodName); }
-        public bool IsInvoking() { return PlayerLoopRunner.IsInvoking(this, null); }
-        public bool IsInvoking(string methodName) { return PlayerLoopRunner.IsInvoking(this, methodName); }
 
         public static void print(object message) { Debug.Log(message); }
     }

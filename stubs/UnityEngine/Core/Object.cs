@@ -32,7 +32,6 @@ namespace UnityEngine
         public static void Destroy(Object obj) { PlayerLoopRunner.Destroy(obj, 0f); }
         public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { PlayerLoopRunner.DestroyNow(obj); }
         public static void DestroyImmediate(Object obj) { PlayerLoopRunner.DestroyNow(obj); }
-        public static void DestroyObject(Object obj) { Destroy(obj); }
         public static void DontDestroyOnLoad(Object target)
         {
             var go = OwnerOf(target);

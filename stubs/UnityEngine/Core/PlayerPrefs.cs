@@ -44,7 +44,6 @@ namespace UnityEngine
         public static string GetString(string key) { return Get(key, ""); }
         public static bool HasKey(string key) { return Values.ContainsKey(key); }
         public static void DeleteKey(string key) { Values.Remove(key); }
-        public static void DeleteAll() { Values.Clear(); }
         public static void Save()
         {
             if (s_Values == null) return;

@@ -15,12 +15,7 @@ namespace UnityEngine
         public static float Range(float min, float max) { return min + (float)s_Rng.NextDouble() * (max - min); }
         public static int Range(int min, int max) { return max <= min ? min : s_Rng.Next(min, max); }
         public static Vector3 insideUnitSphere { get { Vector3 v; do v = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f); return v; } }
-        public static Vector3 onUnitSphere { get { return insideUnitSphere.normalized; } }
-        public static Vector2 insideUnitCircle { get { Vector2 v; do v = new Vector2(Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f); return v; } }
         public static Quaternion rotation { get { return Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f)); } }
-        public static Quaternion rotationUniform { get { return rotation; } }
-        public static Color ColorHSV() { return Color.HSVToRGB(value, value, value); }
-        public static Color ColorHSV(float hueMin, float hueMax, float saturationMin, float saturationMax, float valueMin, float valueMax) { return Color.HSVToRGB(Range(hueMin, hueMax), Range(saturationMin, saturationMax), Range(valueMin, valueMax)); }
     }
 
     public static class JsonUtility
@@ -33,7 +28,6 @@ namespace UnityEngine
             var o = new System.Text.Json.JsonSerializerOptions { IncludeFields = true, WriteIndented = prettyPrint };
             return System.Text.Json.JsonSerializer.Serialize(obj, obj.GetType(), o);
         }
-        public static T FromJson<T>(string json) { return (T)FromJson(json, typeof(T)); }
         public static object FromJson(string json, Type type) { return string.IsNullOrEmpty(json) ? null : System.Text.Json.JsonSerializer.Deserialize(json, type, s_Options); }
         public static void FromJsonOverwrite(string json, object objectToOverwrite)
         {

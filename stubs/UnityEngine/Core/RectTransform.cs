@@ -61,7 +61,6 @@ namespace UnityEngine
             get { return anchoredPosition + Vector2.Scale(sizeDelta, Vector2.one - pivot); }
             set { var d = value - offsetMax; sizeDelta += d; anchoredPosition += Vector2.Scale(d, pivot); }
         }
-        public Object drivenByObject { get; set; }
 
         public void GetLocalCorners(Vector3[] corners)
         {
@@ -92,7 +91,6 @@ namespace UnityEngine
             var ap = anchoredPosition; ap[axis] = end ? -inset - size * (1f - m_Pivot[axis]) : inset + size * m_Pivot[axis];
             anchoredPosition = ap;
         }
-        public void ForceUpdateRectTransforms() { }
         internal static void Reapply(RectTransform r) { if (reapplyDrivenProperties != null) reapplyDrivenProperties(r); }
     }
 }

@@ -38,7 +38,6 @@ namespace UnityEngine.EventSystems
     {
         readonly EventSystem m_EventSystem;
         public BaseEventData(EventSystem eventSystem) { m_EventSystem = eventSystem; }
-        public BaseInputModule currentInputModule { get { return m_EventSystem != null ? m_EventSystem.currentInputModule : null; } }
         public GameObject selectedObject { get { return m_EventSystem != null ? m_EventSystem.currentSelectedGameObject : null; } set { if (m_EventSystem != null) m_EventSystem.SetSelectedGameObject(value, this); } }
     }
 
@@ -74,11 +73,8 @@ namespace UnityEngine.EventSystems
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { eligibleForClick = false; pointerId = -1; clickCount = 0; hovered = new List<GameObject>(); }
         public GameObject pointerEnter { get; set; }
         public GameObject lastPress { get; private set; }
-        public GameObject rawPointerPress { get; set; }
         GameObject m_Press;
-        public GameObject pointerPress { get { return m_Press; } set { if (m_Press != value) { lastPress = m_Press; m_Press = value; } } }
         public GameObject pointerDrag { get; set; }
-        public GameObject pointerClick { get; set; }
         public RaycastResult pointerCurrentRaycast { get; set; }
         public RaycastResult pointerPressRaycast { get; set; }
         public List<GameObject> hovered;
@@ -86,19 +82,13 @@ namespace UnityEngine.EventSystems
         public int pointerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
-        public Vector2 pressPosition { get; set; }
         public Vector3 worldPosition { get; set; }
-        public Vector3 worldNormal { get; set; }
-        public float clickTime { get; set; }
         public int clickCount { get; set; }
         public Vector2 scrollDelta { get; set; }
         public bool useDragThreshold { get; set; }
         public bool dragging { get; set; }
         public InputButton button { get; set; }
-        public Camera enterEventCamera { get { return pointerCurrentRaycast.module != null ? pointerCurrentRaycast.module.eventCamera : null; } }
         public Camera pressEventCamera { get { return pointerPressRaycast.module != null ? pointerPressRaycast.module.eventCamera : null; } }
-        public bool IsPointerMoving() { return delta.sqrMagnitude > 0f; }
-        public bool IsScrolling() { return scrollDelta.sqrMagnitude > 0f; }
         public override string ToString() { return "Position: " + position + " button: " + button; }
     }
 
@@ -127,7 +117,6 @@ namespace UnityEngine.EventSystems
         public abstract Camera eventCamera { get; }
         public virtual int sortOrderPriority { get { return int.MinValue; } }
         public virtual int renderOrderPriority { get { return int.MinValue; } }
-        public BaseRaycaster rootRaycaster { get { return this; } }
         protected override void OnEnable() { EventSystem.s_Raycasters.Add(this); }
         protected override void OnDisable() { EventSystem.s_Raycasters.Remove(this); }
     }
@@ -136,8 +125,6 @@ namespace UnityEngine.EventSystems
     {
         public override Camera eventCamera { get { return GetComponent<Camera>(); } }
         public int eventMask { get; set; } = -1;
-        public int finalEventMask { get { return eventMask; } }
-        public int maxRayIntersections { get; set; }
         public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
     }
     public class Physics2DRaycaster : PhysicsRaycaster { }
@@ -145,13 +132,11 @@ namespace UnityEngine.EventSystems
     public abstract class BaseInput : UIBehaviour
     {
         public virtual Vector2 mousePosition { get { return Input.mousePosition; } }
-        public virtual bool mousePresent { get { return Input.mousePresent; } }
         public virtual int touchCount { get { return Input.touchCount; } }
         public virtual bool GetMouseButtonDown(int button) { return Input.GetMouseButtonDown(button); }
         public virtual bool GetMouseButtonUp(int button) { return Input.GetMouseButtonUp(button); }
         public virtual bool GetMouseButton(int button) { return Input.GetMouseButton(button); }
         public virtual Touch GetTouch(int index) { return Input.GetTouch(index); }
-        public virtual float GetAxisRaw(string axisName) { return Input.GetAxisRaw(axisName); }
         public virtual bool GetButtonDown(string buttonName) { return Input.GetButtonDown(buttonName); }
     }
     public class DefaultInput : BaseInput { }
@@ -161,26 +146,12 @@ namespace UnityEngine.EventSystems
         protected List<RaycastResult> m_RaycastResultCache = new List<RaycastResult>();
         BaseInput m_Input;
         public BaseInput input { get { if (m_Input == null) m_Input = GetComponent<BaseInput>() ?? gameObject.AddComponent<DefaultInput>(); return m_Input; } }
-        public BaseInput inputOverride { get { return m_Input; } set { m_Input = value; } }
         protected EventSystem eventSystem { get { return GetComponent<EventSystem>(); } }
         public abstract void Process();
         public virtual bool IsPointerOverGameObject(int pointerId) { return false; }
         public virtual bool ShouldActivateModule() { return enabled && gameObject.activeInHierarchy; }
-        public virtual void DeactivateModule() { }
-        public virtual void ActivateModule() { }
-        public virtual void UpdateModule() { }
-        public virtual bool IsModuleSupported() { return true; }
-        protected static RaycastResult FindFirstRaycast(List<RaycastResult> candidates) { foreach (var c in candidates) if (c.gameObject != null) return c; return new RaycastResult(); }
         protected static MoveDirection DetermineMoveDirection(float x, float y) { if (new Vector2(x, y).sqrMagnitude < 0.36f) return MoveDirection.None; return Mathf.Abs(x) > Mathf.Abs(y) ? (x > 0 ? MoveDirection.Right : MoveDirection.Left) : (y > 0 ? MoveDirection.Up : MoveDirection.Down); }
-        protected virtual AxisEventData GetAxisEventData(float x, float y, float moveDeadZone) { return new AxisEventData(eventSystem) { moveVector = new Vector2(x, y), moveDir = DetermineMoveDirection(x, y) }; }
         protected virtual BaseEventData GetBaseEventData() { return new BaseEventData(eventSystem); }
-        protected void HandlePointerExitAndEnter(PointerEventData currentPointerData, GameObject newEnterTarget)
-        {
-            if (currentPointerData.pointerEnter == newEnterTarget) return;
-            if (currentPointerData.pointerEnter != null) ExecuteEvents.ExecuteHierarchy(currentPointerData.pointerEnter, currentPointerData, ExecuteEvents.pointerExitHandler);
-            currentPointerData.pointerEnter = newEnterTarget;
-            if (newEnterTarget != null) ExecuteEvents.ExecuteHierarchy(newEnterTarget, currentPointerData, ExecuteEvents.pointerEnterHandler);
-        }
     }
 
     public abstract class PointerInputModule : BaseInputModule
@@ -192,22 +163,12 @@ namespace UnityEngine.EventSystems
             if (!m_PointerData.TryGetValue(id, out data) && create) { data = new PointerEventData(eventSystem) { pointerId = id }; m_PointerData[id] = data; return true; }
             return false;
         }
-        protected void RemovePointerData(PointerEventData data) { m_PointerData.Remove(data.pointerId); }
         protected PointerEventData GetLastPointerEventData(int id) { PointerEventData d; GetPointerData(id, out d, false); return d; }
         public override bool IsPointerOverGameObject(int pointerId) { var d = GetLastPointerEventData(pointerId); return d != null && d.pointerEnter != null; }
-        protected void ClearSelection() { if (eventSystem != null) eventSystem.SetSelectedGameObject(null, GetBaseEventData()); }
-        protected void DeselectIfSelectionChanged(GameObject currentOverGo, BaseEventData pointerEvent) { if (ExecuteEvents.GetEventHandler<ISelectHandler>(currentOverGo) != eventSystem.currentSelectedGameObject) eventSystem.SetSelectedGameObject(null, pointerEvent); }
     }
 
     public class StandaloneInputModule : PointerInputModule
     {
-        public string horizontalAxis { get; set; } = "Horizontal";
-        public string verticalAxis { get; set; } = "Vertical";
-        public string submitButton { get; set; } = "Submit";
-        public string cancelButton { get; set; } = "Cancel";
-        public float inputActionsPerSecond { get; set; } = 10f;
-        public float repeatDelay { get; set; } = 0.5f;
-        public bool forceModuleActive { get; set; }
         public override void Process() { }
     }
     public class TouchInputModule : PointerInputModule { public override void Process() { } }
@@ -219,10 +180,8 @@ namespace UnityEngine.EventSystems
         GameObject m_Selected;
         bool m_Selecting;
         public static EventSystem current { get { return s_Systems.Count > 0 ? s_Systems[0] : null; } set { if (value != null) { s_Systems.Remove(value); s_Systems.Insert(0, value); } } }
-        public bool sendNavigationEvents { get; set; } = true;
         public int pixelDragThreshold { get; set; } = 10;
         public BaseInputModule currentInputModule { get { return GetComponent<BaseInputModule>(); } }
-        public GameObject firstSelectedGameObject { get; set; }
         public GameObject currentSelectedGameObject { get { return m_Selected; } }
         public GameObject lastSelectedGameObject { get; private set; }
         public bool isFocused { get { return true; } }
@@ -247,7 +206,6 @@ namespace UnityEngine.EventSystems
             raycastResults.Clear();
             foreach (var r in s_Raycasters.ToArray()) if (r != null && r.IsActive()) r.Raycast(eventData, raycastResults);
         }
-        public void UpdateModules() { }
     }
 
     public static class ExecuteEvents
@@ -265,12 +223,8 @@ namespace UnityEngine.EventSystems
         public static EventFunction<IEndDragHandler> endDragHandler { get { return (h, e) => h.OnEndDrag(ValidateEventData<PointerEventData>(e)); } }
         public static EventFunction<IDropHandler> dropHandler { get { return (h, e) => h.OnDrop(ValidateEventData<PointerEventData>(e)); } }
         public static EventFunction<IScrollHandler> scrollHandler { get { return (h, e) => h.OnScroll(ValidateEventData<PointerEventData>(e)); } }
-        public static EventFunction<IUpdateSelectedHandler> updateSelectedHandler { get { return (h, e) => h.OnUpdateSelected(e); } }
         public static EventFunction<ISelectHandler> selectHandler { get { return (h, e) => h.OnSelect(e); } }
         public static EventFunction<IDeselectHandler> deselectHandler { get { return (h, e) => h.OnDeselect(e); } }
-        public static EventFunction<IMoveHandler> moveHandler { get { return (h, e) => h.OnMove(ValidateEventData<AxisEventData>(e)); } }
-        public static EventFunction<ISubmitHandler> submitHandler { get { return (h, e) => h.OnSubmit(e); } }
-        public static EventFunction<ICancelHandler> cancelHandler { get { return (h, e) => h.OnCancel(e); } }
 
         static List<T> Handlers<T>(GameObject go) where T : IEventSystemHandler
         {
@@ -296,7 +250,6 @@ namespace UnityEngine.EventSystems
             for (var t = root != null ? root.transform : null; t != null; t = t.parent) if (CanHandleEvent<T>(t.gameObject)) return t.gameObject;
             return null;
         }
-        public static void GetEventChain(GameObject root, IList<Transform> eventChain) { eventChain.Clear(); for (var t = root != null ? root.transform : null; t != null; t = t.parent) eventChain.Add(t); }
     }
 
     public enum EventTriggerType { PointerEnter, PointerExit, PointerDown, PointerUp, PointerClick, Drag, Drop, Scroll, UpdateSelected, Select, Deselect, Move, InitializePotentialDrag, BeginDrag, EndDrag, Submit, Cancel }

@@ -17,10 +17,6 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> m_Calls = new List<Delegate>();
-        public int GetPersistentEventCount() { return 0; }
-        public string GetPersistentMethodName(int index) { return ""; }
-        public Object GetPersistentTarget(int index) { return null; }
-        public void SetPersistentListenerState(int index, UnityEventCallState state) { }
         public void RemoveAllListeners() { m_Calls.Clear(); }
         internal void AddCall(Delegate d) { if (d != null) m_Calls.Add(d); }
         internal void RemoveCall(Delegate d) { m_Calls.Remove(d); }

@@ -12,10 +12,6 @@ namespace UnityEngine
         public int samples { get; private set; }
         public int channels { get; private set; }
         public int frequency { get; private set; }
-        public AudioClipLoadType loadType { get { return AudioClipLoadType.DecompressOnLoad; } }
-        public AudioDataLoadState loadState { get { return AudioDataLoadState.Loaded; } }
-        public bool LoadAudioData() { return true; }
-        public bool UnloadAudioData() { return true; }
         public bool GetData(float[] data, int offsetSamples) { return true; }
         public bool SetData(float[] data, int offsetSamples) { return true; }
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream) { return new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency }; }
@@ -28,30 +24,17 @@ namespace UnityEngine
         public float pitch { get; set; } = 1f;
         public bool loop { get; set; }
         public bool mute { get; set; }
-        public bool playOnAwake { get; set; } = true;
         public float time { get; set; }
-        public int timeSamples { get; set; }
-        public float spatialBlend { get; set; }
         public float minDistance { get; set; } = 1f;
         public float maxDistance { get; set; } = 500f;
         public int priority { get; set; } = 128;
-        public float panStereo { get; set; }
-        public float dopplerLevel { get; set; } = 1f;
-        public bool ignoreListenerPause { get; set; }
-        public bool ignoreListenerVolume { get; set; }
-        public bool bypassEffects { get; set; }
-        public AudioRolloffMode rolloffMode { get; set; }
         public bool isPlaying { get; private set; }
         public void Play() { isPlaying = true; }
         public void Play(ulong delay) { isPlaying = true; }
-        public void PlayDelayed(float delay) { isPlaying = true; }
         public void PlayOneShot(AudioClip clip) { }
         public void PlayOneShot(AudioClip clip, float volumeScale) { }
         public void Stop() { isPlaying = false; }
         public void Pause() { isPlaying = false; }
-        public void UnPause() { isPlaying = true; }
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
     }
 
     public sealed class AudioListener : Behaviour

@@ -12,21 +12,15 @@ namespace UnityEngine
         public static event WillRenderCanvases willRenderCanvases;
         public RenderMode renderMode { get; set; }
         public Camera worldCamera { get; set; }
-        public float planeDistance { get; set; } = 100f;
         public float scaleFactor { get; set; } = 1f;
         public float referencePixelsPerUnit { get; set; } = 100f;
         public bool overrideSorting { get; set; }
         public int sortingOrder { get; set; }
         public int sortingLayerID { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
         public int renderOrder { get { return 0; } }
-        public bool pixelPerfect { get; set; }
-        public bool overridePixelPerfect { get; set; }
-        public int targetDisplay { get; set; }
         public bool isRootCanvas { get { var p = transform.parent; return p == null || p.GetComponentInParent<Canvas>() == null; } }
         public Canvas rootCanvas { get { Canvas r = this; for (var t = transform.parent; t != null; t = t.parent) { var c = t.GetComponent<Canvas>(); if (c != null) r = c; } return r; } }
         public Rect pixelRect { get { return new Rect(0, 0, Screen.width, Screen.height); } }
-        public float normalizedSortingGridSize { get; set; }
         public AdditionalCanvasShaderChannels additionalShaderChannels { get; set; }
         public static void ForceUpdateCanvases() { if (willRenderCanvases != null) willRenderCanvases(); }
         public static Material GetDefaultCanvasMaterial() { return new Material(Shader.Find("UI/Default")); }
@@ -48,36 +42,24 @@ namespace UnityEngine
     {
         Color m_Color = Color.white; float m_Alpha = 1f;
         readonly List<UIVertex> m_Verts = new List<UIVertex>();
-        public bool hasPopInstruction { get; set; }
-        public int materialCount { get; set; }
-        public int popMaterialCount { get; set; }
         public int absoluteDepth { get { return 0; } }
-        public bool hasMoved { get { return false; } }
         public bool cullTransparentMesh { get; set; }
         public bool hasRectClipping { get; private set; }
-        public int relativeDepth { get { return 0; } }
         public bool cull { get; set; }
         public void SetColor(Color color) { m_Color = color; }
         public Color GetColor() { return m_Color; }
         public void SetAlpha(float alpha) { m_Alpha = alpha; }
-        public float GetAlpha() { return m_Alpha; }
-        public float GetInheritedAlpha() { return m_Alpha; }
         public void EnableRectClipping(Rect rect) { hasRectClipping = true; }
         public void DisableRectClipping() { hasRectClipping = false; }
         public void SetMaterial(Material material, int index) { }
         public void SetMaterial(Material material, Texture texture) { }
         public Material GetMaterial() { return null; }
         public Material GetMaterial(int index) { return null; }
-        public void SetPopMaterial(Material material, int index) { }
         public void SetTexture(Texture texture) { }
-        public void SetAlphaTexture(Texture texture) { }
         public void SetMesh(Mesh mesh) { }
         public void Clear() { m_Verts.Clear(); }
         public void SetVertices(List<UIVertex> vertices) { m_Verts.Clear(); m_Verts.AddRange(vertices); }
         public void SetVertices(UIVertex[] vertices, int size) { m_Verts.Clear(); for (int i = 0; i < size; i++) m_Verts.Add(vertices[i]); }
-        public static void SplitUIVertexStreams(List<UIVertex> verts, List<Vector3> positions, List<Color32> colors, List<Vector2> uv0S, List<Vector2> uv1S, List<Vector3> normals, List<Vector4> tangents, List<int> indices) { }
-        public static void CreateUIVertexStream(List<UIVertex> verts, List<Vector3> positions, List<Color32> colors, List<Vector2> uv0S, List<Vector2> uv1S, List<Vector3> normals, List<Vector4> tangents, List<int> indices) { }
-        public static void AddUIVertexStream(List<UIVertex> verts, List<Vector3> positions, List<Color32> colors, List<Vector2> uv0S, List<Vector2> uv1S, List<Vector3> normals, List<Vector4> tangents) { }
     }
 
     public struct UIVertex
@@ -100,13 +82,10 @@ namespace UnityEngine
     {
         public void Add(Object driver, RectTransform rectTransform, DrivenTransformProperties drivenProperties) { }
         public void Clear() { }
-        public static void StopRecordingUndo() { }
-        public static void StartRecordingUndo() { }
     }
 
     public sealed class RectTransformUtility
     {
-        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint) { return RectangleContainsScreenPoint(rect, screenPoint, null); }
         public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
         {
             Vector2 local;
@@ -141,10 +120,6 @@ namespace UnityEngine
             return b;
         }
         public static Bounds CalculateRelativeRectTransformBounds(Transform trans) { return CalculateRelativeRectTransformBounds(trans, trans); }
-        public static void FlipLayoutAxes(RectTransform rect, bool keepPositioning, bool recursive) { }
-        public static void FlipLayoutOnAxis(RectTransform rect, int axis, bool keepPositioning, bool recursive) { }
-        public static Vector2 PixelAdjustPoint(Vector2 point, Transform elementTransform, Canvas canvas) { return point; }
-        public static Rect PixelAdjustRect(RectTransform rectTransform, Canvas canvas) { return rectTransform.rect; }
     }
 
     public struct UICharInfo { public Vector2 cursorPos; public float charWidth; }
@@ -167,16 +142,9 @@ namespace UnityEngine
         public IList<UILineInfo> lines { get { return m_Lines; } }
         public int vertexCount { get { return m_Verts.Count; } }
         public int characterCount { get { return m_Chars.Count; } }
-        public int characterCountVisible { get { return m_Chars.Count; } }
         public int lineCount { get { return m_Lines.Count; } }
         public int fontSizeUsedForBestFit { get; private set; }
         public Rect rectExtents { get; private set; }
-        public UIVertex[] GetVerticesArray() { return m_Verts.ToArray(); }
-        public UICharInfo[] GetCharactersArray() { return m_Chars.ToArray(); }
-        public UILineInfo[] GetLinesArray() { return m_Lines.ToArray(); }
-        public void GetCharacters(List<UICharInfo> characters) { characters.Clear(); characters.AddRange(m_Chars); }
-        public void GetLines(List<UILineInfo> lines) { lines.Clear(); lines.AddRange(m_Lines); }
-        public void GetVertices(List<UIVertex> vertices) { vertices.Clear(); vertices.AddRange(m_Verts); }
         public void Invalidate() { m_Verts.Clear(); m_Chars.Clear(); m_Lines.Clear(); }
         static float Advance(char c, int size) { return c < 128 ? size * 0.5f : size; }
         public float GetPreferredWidth(string str, TextGenerationSettings settings)

@@ -27,13 +27,11 @@ namespace UnityEngine
     {
         public enum Status { Visible, Done, Canceled, LostFocus }
         public static bool isSupported { get { return false; } }
-        public static bool hideInput { get; set; }
         public static bool visible { get { return false; } }
         public static Rect area { get { return new Rect(); } }
         public string text { get; set; } = "";
         public bool active { get; set; }
         public bool done { get { return status != Status.Visible; } }
-        public bool wasCanceled { get { return status == Status.Canceled; } }
         public Status status { get; private set; } = Status.Done;
         public int characterLimit { get; set; }
         public RangeInt selection { get; set; }
@@ -51,17 +49,14 @@ namespace UnityEngine
         public bool isDone { get { return true; } }
         public int time { get { return -1; } }
         public string ip { get; private set; }
-        public void DestroyPing() { }
     }
 
     public sealed class ComputeShader : Object
     {
-        public int FindKernel(string name) { return 0; }
         public void SetFloat(string name, float val) { }
         public void SetInt(string name, int val) { }
         public void SetVector(string name, Vector4 val) { }
         public void SetTexture(int kernelIndex, string name, Texture texture) { }
-        public void SetBuffer(int kernelIndex, string name, ComputeBuffer buffer) { }
         public void Dispatch(int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ) { }
     }
     public sealed class ComputeBuffer : IDisposable
@@ -78,8 +73,5 @@ namespace UnityEngine
 
     public static class SortingLayer
     {
-        public static int NameToID(string name) { return name == "Default" ? 0 : name.GetHashCode(); }
-        public static string IDToName(int id) { return id == 0 ? "Default" : ""; }
-        public static int GetLayerValueFromName(string name) { return 0; }
     }
 }

@@ -41,26 +41,14 @@ namespace UnityEngine.Networking
         public UnityWebRequest(string url, string method) { this.url = url; this.method = method; }
         public UnityWebRequest(string url, string method, DownloadHandler downloadHandler, UploadHandler uploadHandler) { this.url = url; this.method = method; this.downloadHandler = downloadHandler; this.uploadHandler = uploadHandler; }
         public string url { get; set; }
-        public Uri uri { get { return new Uri(url); } set { url = value.ToString(); } }
         public string method { get; set; }
         public int timeout { get; set; }
-        public bool chunkedTransfer { get; set; }
-        public int redirectLimit { get; set; } = 32;
-        public bool useHttpContinue { get; set; }
         public DownloadHandler downloadHandler { get; set; }
         public UploadHandler uploadHandler { get; set; }
-        public bool disposeDownloadHandlerOnDispose { get; set; } = true;
-        public bool disposeUploadHandlerOnDispose { get; set; } = true;
         public long responseCode { get; private set; }
         public string error { get; private set; }
         public bool isNetworkError { get; private set; }
-        public bool isHttpError { get { return responseCode >= 400; } }
         public bool isDone { get; private set; }
-        public bool isModifiable { get { return !isDone; } }
-        public float downloadProgress { get { return isDone ? 1f : 0f; } }
-        public float uploadProgress { get { return isDone ? 1f : 0f; } }
-        public ulong downloadedBytes { get { return downloadHandler != null ? (ulong)downloadHandler.data.Length : 0; } }
-        public ulong uploadedBytes { get { return uploadHandler != null && uploadHandler.data != null ? (ulong)uploadHandler.data.Length : 0; } }
 
         public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, kHttpVerbGET, new DownloadHandlerBuffer(), null); }
         public static UnityWebRequest Head(string uri) { return new UnityWebRequest(uri, kHttpVerbHEAD); }
@@ -69,13 +57,6 @@ namespace UnityEngine.Networking
         public static UnityWebRequest Put(string uri, string bodyData) { return Put(uri, Encoding.UTF8.GetBytes(bodyData)); }
         public static UnityWebRequest Post(string uri, string postData) { return new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData)) { contentType = "application/x-www-form-urlencoded" }); }
         public static UnityWebRequest Post(string uri, WWWForm formData) { return new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(formData.data) { contentType = "application/x-www-form-urlencoded" }); }
-        public static string EscapeURL(string s) { return Uri.EscapeDataString(s); }
-        public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s); }
-
-        public void SetRequestHeader(string name, string value) { m_Headers[name] = value; }
-        public string GetRequestHeader(string name) { string v; return m_Headers.TryGetValue(name, out v) ? v : null; }
-        public string GetResponseHeader(string name) { string v; return m_ResponseHeaders.TryGetValue(name, out v) ? v : null; }
-        public Dictionary<string, string> GetResponseHeaders() { return m_ResponseHeaders; }
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
@@ -103,7 +84,6 @@ namespace UnityEngine.Networking
             return new UnityWebRequestAsyncOperation { webRequest = this };
         }
         public AsyncOperation Send() { return SendWebRequest(); }
-        public void Abort() { }
         public void Dispose() { }
     }
 }
@@ -115,7 +95,6 @@ namespace UnityEngine
         readonly List<string> m_Parts = new List<string>();
         public void AddField(string fieldName, string value) { m_Parts.Add(Uri.EscapeDataString(fieldName) + "=" + Uri.EscapeDataString(value ?? "")); }
         public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
-        public void AddBinaryData(string fieldName, byte[] contents) { AddField(fieldName, Convert.ToBase64String(contents)); }
         public byte[] data { get { return System.Text.Encoding.UTF8.GetBytes(string.Join("&", m_Parts)); } }
         public Dictionary<string, string> headers { get { return new Dictionary<string, string> { { "Content-Type", "application/x-www-form-urlencoded" } }; } }
     }

@@ -23,8 +23,6 @@ namespace UnityEngine
             public float constantMax { get; set; }
             public float curveMultiplier { get; set; }
             public AnimationCurve curve { get; set; }
-            public AnimationCurve curveMin { get; set; }
-            public AnimationCurve curveMax { get; set; }
             public float Evaluate(float time) { return mode == ParticleSystemCurveMode.Constant ? constant : mode == ParticleSystemCurveMode.TwoConstants ? constantMax : curve != null ? curve.Evaluate(time) * curveMultiplier : 0f; }
             public static implicit operator MinMaxCurve(float constant) { return new MinMaxCurve(constant); }
         }
@@ -39,15 +37,13 @@ namespace UnityEngine
             public Color colorMin { get; set; }
             public Color colorMax { get; set; }
             public Gradient gradient { get; set; }
-            public Gradient gradientMin { get; set; }
-            public Gradient gradientMax { get; set; }
             public Color Evaluate(float time) { return mode == ParticleSystemGradientMode.Gradient && gradient != null ? gradient.Evaluate(time) : color; }
             public static implicit operator MinMaxGradient(Color color) { return new MinMaxGradient(color); }
             public static implicit operator MinMaxGradient(Gradient gradient) { return new MinMaxGradient(gradient); }
         }
         public struct Burst { public Burst(float time, short count) : this() { this.time = time; minCount = count; maxCount = count; } public float time { get; set; } public short minCount { get; set; } public short maxCount { get; set; } }
-        public struct Particle { public Vector3 position { get; set; } public Vector3 velocity { get; set; } public float remainingLifetime { get; set; } public float startLifetime { get; set; } public Color32 startColor { get; set; } public float startSize { get; set; } public float rotation { get; set; } }
-        public struct EmitParams { public Vector3 position { get; set; } public Vector3 velocity { get; set; } public float startSize { get; set; } public float startLifetime { get; set; } public Color32 startColor { get; set; } }
+        public struct Particle { public Vector3 position { get; set; } public Vector3 velocity { get; set; } public float rotation { get; set; } }
+        public struct EmitParams { public Vector3 position { get; set; } public Vector3 velocity { get; set; } }
 
         internal sealed class Settings
         {
@@ -72,43 +68,16 @@ namespace UnityEngine
             internal Settings s;
             public float duration { get { return s.duration; } set { s.duration = value; } }
             public bool loop { get { return s.loop; } set { s.loop = value; } }
-            public bool prewarm { get { return s.prewarm; } set { s.prewarm = value; } }
-            public bool playOnAwake { get { return s.playOnAwake; } set { s.playOnAwake = value; } }
             public float simulationSpeed { get { return s.simulationSpeed; } set { s.simulationSpeed = value; } }
-            public MinMaxCurve startDelay { get { return s.startDelayCurve; } set { s.startDelayCurve = value; } }
-            public float startDelayMultiplier { get { return s.startDelay; } set { s.startDelay = value; } }
-            public MinMaxCurve startLifetime { get { return s.startLifetime; } set { s.startLifetime = value; } }
-            public float startLifetimeMultiplier { get { return s.startLifetimeMultiplier; } set { s.startLifetimeMultiplier = value; } }
-            public MinMaxCurve startSpeed { get { return s.startSpeed; } set { s.startSpeed = value; } }
-            public float startSpeedMultiplier { get { return s.startSpeedMultiplier; } set { s.startSpeedMultiplier = value; } }
-            public MinMaxCurve startSize { get { return s.startSize; } set { s.startSize = value; } }
-            public float startSizeMultiplier { get { return s.startSizeMultiplier; } set { s.startSizeMultiplier = value; } }
-            public MinMaxCurve startRotation { get { return s.startRotation; } set { s.startRotation = value; } }
-            public float startRotationMultiplier { get { return s.rotationMult; } set { s.rotationMult = value; } }
-            public MinMaxGradient startColor { get { return s.startColor; } set { s.startColor = value; } }
-            public MinMaxCurve gravityModifier { get { return s.gravityModifier; } set { s.gravityModifier = value; } }
-            public float gravityModifierMultiplier { get { return s.gravity; } set { s.gravity = value; } }
-            public ParticleSystemSimulationSpace simulationSpace { get { return s.simulationSpace; } set { s.simulationSpace = value; } }
-            public Transform customSimulationSpace { get { return s.customSimulationSpace; } set { s.customSimulationSpace = value; } }
-            public ParticleSystemScalingMode scalingMode { get { return s.scalingMode; } set { s.scalingMode = value; } }
             public int maxParticles { get { return s.maxParticles; } set { s.maxParticles = value; } }
-            public bool useUnscaledTime { get { return s.useUnscaledTime; } set { s.useUnscaledTime = value; } }
-            public ParticleSystemStopAction stopAction { get { return s.stopAction; } set { s.stopAction = value; } }
         }
         public struct EmissionModule
         {
             internal Settings s;
             public bool enabled { get { return s.emissionEnabled; } set { s.emissionEnabled = value; } }
             public MinMaxCurve rateOverTime { get { return s.rateOverTime; } set { s.rateOverTime = value; } }
-            public float rateOverTimeMultiplier { get { return s.rateMultiplier; } set { s.rateMultiplier = value; } }
             public MinMaxCurve rateOverDistance { get { return s.rateOverDistance; } set { s.rateOverDistance = value; } }
             public MinMaxCurve rate { get { return s.rateOverTime; } set { s.rateOverTime = value; } }
-            public int burstCount { get { return s.bursts.Length; } set { Array.Resize(ref s.bursts, value); } }
-            public void SetBursts(Burst[] bursts) { s.bursts = (Burst[])bursts.Clone(); }
-            public void SetBursts(Burst[] bursts, int size) { s.bursts = new Burst[size]; Array.Copy(bursts, s.bursts, size); }
-            public int GetBursts(Burst[] bursts) { Array.Copy(s.bursts, bursts, Math.Min(bursts.Length, s.bursts.Length)); return s.bursts.Length; }
-            public Burst GetBurst(int index) { return s.bursts[index]; }
-            public void SetBurst(int index, Burst burst) { s.bursts[index] = burst; }
         }
         public struct ShapeModule
         {
@@ -120,7 +89,6 @@ namespace UnityEngine
             public float arc { get { return s.arc; } set { s.arc = value; } }
             public Mesh mesh { get { return s.mesh; } set { s.mesh = value; } }
             public MeshRenderer meshRenderer { get { return s.meshRenderer; } set { s.meshRenderer = value; } }
-            public SkinnedMeshRenderer skinnedMeshRenderer { get { return s.skinnedMeshRenderer; } set { s.skinnedMeshRenderer = value; } }
             public Vector3 position { get { return s.shapePosition; } set { s.shapePosition = value; } }
             public Vector3 rotation { get { return s.shapeRotation; } set { s.shapeRotation = value; } }
             public Vector3 scale { get { return s.shapeScaleV; } set { s.shapeScaleV = value; } }
@@ -131,41 +99,21 @@ namespace UnityEngine
             public bool enabled { get { return s.genericEnabled; } set { s.genericEnabled = value; } }
             public MinMaxGradient color { get { return s.colorOverLifetime; } set { s.colorOverLifetime = value; } }
         }
-        public struct TextureSheetAnimationModule { internal Settings s; public bool enabled { get; set; } public int numTilesX { get; set; } public int numTilesY { get; set; } }
+        public struct TextureSheetAnimationModule { internal Settings s; public bool enabled { get; set; } }
 
         public MainModule main { get { return new MainModule { s = m_S }; } }
         public EmissionModule emission { get { return new EmissionModule { s = m_S }; } }
         public ShapeModule shape { get { return new ShapeModule { s = m_S }; } }
-        public ColorOverLifetimeModule colorOverLifetime { get { return new ColorOverLifetimeModule { s = m_S }; } }
-        public TextureSheetAnimationModule textureSheetAnimation { get { return new TextureSheetAnimationModule { s = m_S }; } }
 
         bool m_Playing, m_Paused;
         public bool isPlaying { get { return m_Playing && !m_Paused; } }
-        public bool isPaused { get { return m_Paused; } }
-        public bool isStopped { get { return !m_Playing; } }
-        public bool isEmitting { get { return m_Playing && !m_Paused; } }
         public bool IsAlive() { return m_Playing; }
         public bool IsAlive(bool withChildren) { return m_Playing; }
         public float time { get; set; }
-        public int particleCount { get { return 0; } }
         public uint randomSeed { get; set; }
-        public bool useAutoRandomSeed { get; set; } = true;
         public float duration { get { return m_S.duration; } }
         public bool loop { get { return m_S.loop; } set { m_S.loop = value; } }
-        public bool playOnAwake { get { return m_S.playOnAwake; } set { m_S.playOnAwake = value; } }
-        public float playbackSpeed { get { return m_S.simulationSpeed; } set { m_S.simulationSpeed = value; } }
-        public float startDelay { get { return m_S.startDelay; } set { m_S.startDelay = value; } }
-        public float startLifetime { get { return m_S.startLifetime.constant; } set { m_S.startLifetime = value; } }
-        public float startSpeed { get { return m_S.startSpeed.constant; } set { m_S.startSpeed = value; } }
-        public float startSize { get { return m_S.startSize.constant; } set { m_S.startSize = value; } }
-        public Color startColor { get { return m_S.startColor.color; } set { m_S.startColor = value; } }
-        public float startRotation { get { return m_S.startRotation.constant; } set { m_S.startRotation = value; } }
-        public float gravityModifier { get { return m_S.gravityModifier.constant; } set { m_S.gravityModifier = value; } }
         public int maxParticles { get { return m_S.maxParticles; } set { m_S.maxParticles = value; } }
-        public ParticleSystemSimulationSpace simulationSpace { get { return m_S.simulationSpace; } set { m_S.simulationSpace = value; } }
-        public ParticleSystemScalingMode scalingMode { get { return m_S.scalingMode; } set { m_S.scalingMode = value; } }
-        public float emissionRate { get { return m_S.rateOverTime.constant; } set { m_S.rateOverTime = value; } }
-        public bool enableEmission { get { return m_S.emissionEnabled; } set { m_S.emissionEnabled = value; } }
 
         ParticleSystem[] Family(bool withChildren) { return withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this }; }
         public void Play() { Play(true); }
@@ -181,10 +129,5 @@ namespace UnityEngine
         public void Simulate(float t, bool withChildren) { foreach (var p in Family(withChildren)) p.time = t; }
         public void Simulate(float t, bool withChildren, bool restart) { Simulate(t, withChildren); }
         public void Simulate(float t, bool withChildren, bool restart, bool fixedTimeStep) { Simulate(t, withChildren); }
-        public void Emit(int count) { }
-        public void Emit(EmitParams emitParams, int count) { }
-        public int GetParticles(Particle[] particles) { return 0; }
-        public int GetParticles(Particle[] particles, int size) { return 0; }
-        public void SetParticles(Particle[] particles, int size) { }
     }
 }

@@ -14,10 +14,7 @@ namespace UnityEngine.SceneManagement
         public int handle { get { return m_Handle; } }
         public string name { get { return SceneManager.NameOf(m_Handle); } set { } }
         public string path { get { return name; } }
-        public int buildIndex { get { return -1; } }
         public bool isLoaded { get { return SceneManager.NameOf(m_Handle) != null; } }
-        public bool isDirty { get { return false; } }
-        public int rootCount { get { return GetRootGameObjects().Length; } }
         public bool IsValid() { return m_Handle != 0; }
         public GameObject[] GetRootGameObjects()
         {
@@ -46,7 +43,6 @@ namespace UnityEngine.SceneManagement
 
         internal static string NameOf(int h) { foreach (var kv in s_Scenes) if (kv.Key == h) return kv.Value; return null; }
         public static int sceneCount { get { return s_Scenes.Count; } }
-        public static int sceneCountInBuildSettings { get { return s_Scenes.Count; } }
         public static Scene GetActiveScene() { return new Scene(s_Active); }
         public static bool SetActiveScene(Scene scene)
         {
@@ -57,7 +53,6 @@ namespace UnityEngine.SceneManagement
         }
         public static Scene GetSceneAt(int index) { return new Scene(s_Scenes[index].Key); }
         public static Scene GetSceneByName(string name) { foreach (var kv in s_Scenes) if (kv.Value == name) return new Scene(kv.Key); return new Scene(0); }
-        public static Scene GetSceneByPath(string scenePath) { return GetSceneByName(scenePath); }
         public static Scene GetSceneByBuildIndex(int buildIndex) { return buildIndex >= 0 && buildIndex < s_Scenes.Count ? GetSceneAt(buildIndex) : new Scene(0); }
         public static Scene CreateScene(string sceneName) { var h = s_Next++; s_Scenes.Add(new KeyValuePair<int, string>(h, sceneName)); return new Scene(h); }
         public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
@@ -83,16 +78,11 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) { LoadScene(sceneBuildIndex); return new AsyncOperation(); }
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneParameters parameters) { LoadScene(sceneName, parameters.loadSceneMode); return new AsyncOperation(); }
         public static AsyncOperation UnloadSceneAsync(string sceneName) { return UnloadSceneAsync(GetSceneByName(sceneName)); }
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) { return UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex)); }
         public static AsyncOperation UnloadSceneAsync(Scene scene)
         {
             s_Scenes.RemoveAll(kv => kv.Key == scene.m_Handle);
             if (sceneUnloaded != null) sceneUnloaded(scene);
             return new AsyncOperation();
         }
-        public static bool UnloadScene(string sceneName) { UnloadSceneAsync(sceneName); return true; }
-        public static bool UnloadScene(Scene scene) { UnloadSceneAsync(scene); return true; }
-        public static void MoveGameObjectToScene(GameObject go, Scene scene) { }
-        public static void MergeScenes(Scene sourceScene, Scene destinationScene) { s_Scenes.RemoveAll(kv => kv.Key == sourceScene.m_Handle); }
     }
 }

@@ -10,26 +10,13 @@ namespace UnityEngine.Profiling
         public static bool enabled { get; set; }
         public static bool enableBinaryLog { get; set; }
         public static string logFile { get; set; } = "";
-        public static int maxNumberOfSamplesPerFrame { get; set; }
-        public static long usedHeapSizeLong { get { return GC.GetTotalMemory(false); } }
         public static uint usedHeapSize { get { return (uint)GC.GetTotalMemory(false); } }
-        public static void BeginSample(string name) { }
-        public static void BeginSample(string name, Object targetObject) { }
-        public static void EndSample() { }
-        public static void BeginThreadProfiling(string threadGroupName, string threadName) { }
-        public static void EndThreadProfiling() { }
         public static uint GetMonoUsedSize() { return (uint)GC.GetTotalMemory(false); }
-        public static long GetMonoUsedSizeLong() { return GC.GetTotalMemory(false); }
         public static uint GetMonoHeapSize() { return (uint)GC.GetGCMemoryInfo().HeapSizeBytes; }
-        public static long GetMonoHeapSizeLong() { return GC.GetGCMemoryInfo().HeapSizeBytes; }
         public static uint GetTotalAllocatedMemory() { return (uint)GC.GetTotalMemory(false); }
-        public static long GetTotalAllocatedMemoryLong() { return GC.GetTotalMemory(false); }
         public static uint GetTotalReservedMemory() { return (uint)GC.GetGCMemoryInfo().HeapSizeBytes; }
-        public static long GetTotalReservedMemoryLong() { return GC.GetGCMemoryInfo().HeapSizeBytes; }
         public static uint GetTotalUnusedReservedMemory() { return 0; }
-        public static long GetTotalUnusedReservedMemoryLong() { return 0; }
         public static int GetRuntimeMemorySize(Object o) { return 0; }
-        public static long GetRuntimeMemorySizeLong(Object o) { return 0; }
     }
     public class Recorder
     {
@@ -43,7 +30,6 @@ namespace UnityEngine.Profiling
     {
         public string name { get; private set; } = "";
         public bool isValid { get { return false; } }
-        public Recorder GetRecorder() { return new Recorder(); }
         public static Sampler Get(string name) { return new Sampler { name = name }; }
         public static int GetNames(List<string> names) { if (names != null) names.Clear(); return 0; }
     }
@@ -68,12 +54,6 @@ namespace UnityEngine.Assertions
         public static void IsFalse(bool condition, string message) { if (condition) Fail("Value was True", message); }
         public static void IsNull(object value) { if (value != null && !(value is Object && (Object)value == null)) Fail("Value was not Null", null); }
         public static void IsNull(object value, string message) { if (value != null && !(value is Object && (Object)value == null)) Fail("Value was not Null", message); }
-        public static void IsNotNull(object value) { if (value == null || value is Object && (Object)value == null) Fail("Value was Null", null); }
-        public static void IsNotNull(object value, string message) { if (value == null || value is Object && (Object)value == null) Fail("Value was Null", message); }
-        public static void AreEqual<T>(T expected, T actual) { if (!EqualityComparer<T>.Default.Equals(actual, expected)) Fail("Values are not equal. Expected: " + expected + " Actual: " + actual, null); }
-        public static void AreEqual<T>(T expected, T actual, string message) { if (!EqualityComparer<T>.Default.Equals(actual, expected)) Fail("Values are not equal. Expected: " + expected + " Actual: " + actual, message); }
-        public static void AreNotEqual<T>(T expected, T actual) { if (EqualityComparer<T>.Default.Equals(actual, expected)) Fail("Values are equal: " + actual, null); }
-        public static void AreNotEqual<T>(T expected, T actual, string message) { if (EqualityComparer<T>.Default.Equals(actual, expected)) Fail("Values are equal: " + actual, message); }
     }
 }
 
@@ -86,16 +66,11 @@ namespace UnityEngine.AI
         internal Vector3[] m_Corners = new Vector3[0];
         public Vector3[] corners { get { return (Vector3[])m_Corners.Clone(); } }
         public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
-        public void ClearCorners() { m_Corners = new Vector3[0]; }
     }
     public static class NavMesh
     {
         public const int AllAreas = -1;
-        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask) { hit = new NavMeshHit { position = sourcePosition, hit = true }; return true; }
         public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int areaMask) { hit = new NavMeshHit { position = targetPosition }; return false; }
-        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path) { path.m_Corners = new[] { sourcePosition, targetPosition }; path.status = NavMeshPathStatus.PathComplete; return true; }
-        public static bool FindClosestEdge(Vector3 sourcePosition, out NavMeshHit hit, int areaMask) { hit = new NavMeshHit { position = sourcePosition }; return false; }
-        public static int GetAreaFromName(string areaName) { return areaName == "Walkable" ? 0 : -1; }
     }
 }
 
@@ -103,7 +78,7 @@ namespace UnityEngine.Video
 {
     public enum VideoRenderMode { CameraFarPlane, CameraNearPlane, RenderTexture, MaterialOverride, APIOnly }
     public enum VideoSource { VideoClip, Url }
-    public sealed class VideoClip : Object { public double length { get; set; } public uint width { get; set; } public uint height { get; set; } public double frameRate { get; set; } public string originalPath { get; set; } }
+    public sealed class VideoClip : Object { public double length { get; set; } public uint width { get; set; } public uint height { get; set; } }
     public sealed class VideoPlayer : Behaviour
     {
         public delegate void EventHandler(VideoPlayer source);
@@ -116,16 +91,11 @@ namespace UnityEngine.Video
         public VideoRenderMode renderMode { get; set; }
         public RenderTexture targetTexture { get; set; }
         public Camera targetCamera { get; set; }
-        public bool playOnAwake { get; set; } = true;
         public bool isLooping { get; set; }
-        public bool waitForFirstFrame { get; set; } = true;
-        public bool skipOnDrop { get; set; } = true;
-        public float playbackSpeed { get; set; } = 1f;
         public double time { get; set; }
         public long frame { get; set; }
         public bool isPrepared { get; private set; }
         public bool isPlaying { get; private set; }
-        public bool isPaused { get { return isPrepared && !isPlaying; } }
         public Texture texture { get { return targetTexture; } }
         public void Prepare() { isPrepared = true; if (prepareCompleted != null) prepareCompleted(this); }
         public void Play() { if (!isPrepared) Prepare(); isPlaying = true; if (started != null) started(this); }
@@ -139,12 +109,8 @@ namespace UnityEngine.U2D
 {
     public class SpriteAtlas : Object
     {
-        public bool isVariant { get { return false; } }
         public string tag { get { return name; } }
-        public int spriteCount { get { return 0; } }
         public Sprite GetSprite(string name) { return null; }
-        public int GetSprites(Sprite[] sprites) { return 0; }
-        public int GetSprites(Sprite[] sprites, string name) { return 0; }
     }
     public class SpriteAtlasManager
     {

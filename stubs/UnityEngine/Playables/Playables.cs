@@ -68,7 +68,6 @@ namespace UnityEngine.Playables
         public static Playable Create(PlayableGraph graph) { return Create(graph, 0); }
         public static Playable Create(PlayableGraph graph, int inputCount) { var p = graph.NewNode(null); p.SetInputCount(inputCount); return p; }
         public PlayableHandle GetHandle() { return m_Handle; }
-        public Type GetPlayableType() { return m_Handle.m_Node != null && m_Handle.m_Node.Behaviour != null ? m_Handle.m_Node.Behaviour.GetType() : null; }
         public bool Equals(Playable other) { return m_Handle == other.m_Handle; }
         public static bool operator ==(Playable a, Playable b) { return a.m_Handle == b.m_Handle; }
         public static bool operator !=(Playable a, Playable b) { return a.m_Handle != b.m_Handle; }
@@ -81,30 +80,21 @@ namespace UnityEngine.Playables
         static PlayableNode N<U>(U p) where U : struct, IPlayable { return p.GetHandle().m_Node; }
         public static bool IsValid<U>(this U playable) where U : struct, IPlayable { return playable.GetHandle().IsValid(); }
         public static void Destroy<U>(this U playable) where U : struct, IPlayable { var n = N(playable); if (n != null && n.Valid) { n.Valid = false; if (n.Behaviour != null) n.Behaviour.OnPlayableDestroy(new Playable(n)); } }
-        public static PlayableGraph GetGraph<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.Graph : new PlayableGraph(); }
         public static double GetTime<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.Time : 0; }
-        public static void SetTime<U>(this U playable, double value) where U : struct, IPlayable { var n = N(playable); if (n != null) { n.PreviousTime = n.Time; n.Time = value; } }
         public static double GetPreviousTime<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.PreviousTime : 0; }
         public static double GetDuration<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.Duration : 0; }
-        public static void SetDuration<U>(this U playable, double value) where U : struct, IPlayable { var n = N(playable); if (n != null) n.Duration = value; }
-        public static double GetSpeed<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.Speed : 0; }
         public static void SetSpeed<U>(this U playable, double value) where U : struct, IPlayable { var n = N(playable); if (n != null) n.Speed = value; }
         public static PlayState GetPlayState<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.State : PlayState.Paused; }
         public static void Play<U>(this U playable) where U : struct, IPlayable { var n = N(playable); if (n != null) n.State = PlayState.Playing; }
         public static void Pause<U>(this U playable) where U : struct, IPlayable { var n = N(playable); if (n != null) n.State = PlayState.Paused; }
         public static bool IsDone<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null && n.Done; }
-        public static void SetDone<U>(this U playable, bool value) where U : struct, IPlayable { var n = N(playable); if (n != null) n.Done = value; }
-        public static int GetInputCount<U>(this U playable) where U : struct, IPlayable { var n = N(playable); return n != null ? n.Inputs.Count : 0; }
         public static void SetInputCount<U>(this U playable, int value) where U : struct, IPlayable
         {
             var n = N(playable); if (n == null) return;
             while (n.Inputs.Count < value) { n.Inputs.Add(null); n.Weights.Add(0f); }
             while (n.Inputs.Count > value) { n.Inputs.RemoveAt(n.Inputs.Count - 1); n.Weights.RemoveAt(n.Weights.Count - 1); }
         }
-        public static Playable GetInput<U>(this U playable, int inputPort) where U : struct, IPlayable { var n = N(playable); return n != null && inputPort < n.Inputs.Count && n.Inputs[inputPort] != null ? new Playable(n.Inputs[inputPort]) : Playable.Null; }
-        public static float GetInputWeight<U>(this U playable, int inputIndex) where U : struct, IPlayable { var n = N(playable); return n != null && inputIndex < n.Weights.Count ? n.Weights[inputIndex] : 0f; }
         public static void SetInputWeight<U>(this U playable, int inputIndex, float weight) where U : struct, IPlayable { var n = N(playable); if (n != null && inputIndex < n.Weights.Count) n.Weights[inputIndex] = weight; }
-        public static int GetOutputCount<U>(this U playable) where U : struct, IPlayable { return 0; }
         public static int AddInput<U, V>(this U playable, V sourcePlayable, int sourceOutputIndex, float weight) where U : struct, IPlayable where V : struct, IPlayable
         {
             var n = N(playable); if (n == null) return -1;
@@ -115,7 +105,6 @@ namespace UnityEngine.Playables
             var n = N(playable); if (n == null) return false;
             playable.SetInputCount(Math.Max(n.Inputs.Count, inputIndex + 1)); n.Inputs[inputIndex] = N(sourcePlayable); return true;
         }
-        public static void DisconnectInput<U>(this U playable, int inputPort) where U : struct, IPlayable { var n = N(playable); if (n != null && inputPort < n.Inputs.Count) n.Inputs[inputPort] = null; }
     }
 
     public struct PlayableGraph
@@ -144,18 +133,8 @@ namespace UnityEngine.Playables
             foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null) n.Behaviour.ProcessFrame(new Playable(n), info, n.UserData);
         }
         public void Destroy() { if (m_Nodes != null) foreach (var n in m_Nodes.ToArray()) new Playable(n).Destroy(); m_Nodes = null; }
-        public void DestroyPlayable<U>(U playable) where U : struct, IPlayable { playable.Destroy(); }
-        public void DestroySubgraph<U>(U playable) where U : struct, IPlayable { playable.Destroy(); }
-        public void DestroyOutput<U>(U output) where U : struct, IPlayableOutput { }
         public int GetPlayableCount() { return m_Nodes == null ? 0 : m_Nodes.Count; }
-        public int GetRootPlayableCount() { return GetPlayableCount(); }
-        public Playable GetRootPlayable(int index) { return new Playable(m_Nodes[index]); }
-        public int GetOutputCount() { return 0; }
-        public IExposedPropertyTable GetResolver() { return m_Resolver; }
         public void SetResolver(IExposedPropertyTable value) { m_Resolver = value; }
-        public string GetEditorName() { return ""; }
-        public DirectorUpdateMode GetTimeUpdateMode() { return DirectorUpdateMode.GameTime; }
-        public void SetTimeUpdateMode(DirectorUpdateMode value) { }
     }
 
     public struct FrameData
@@ -165,13 +144,6 @@ namespace UnityEngine.Playables
         public float deltaTime { get; internal set; }
         public float weight { get; internal set; }
         public float effectiveWeight { get; internal set; }
-        public float effectiveParentDelay { get { return 0f; } }
-        public float effectiveParentSpeed { get { return 1f; } }
-        public float effectiveSpeed { get { return 1f; } }
-        public EvaluationType evaluationType { get { return EvaluationType.Playback; } }
-        public bool seekOccurred { get { return false; } }
-        public bool timeLooped { get { return false; } }
-        public bool timeHeld { get { return false; } }
         public PlayableOutput output { get { return new PlayableOutput(); } }
     }
 
@@ -188,7 +160,6 @@ namespace UnityEngine.Playables
         public static readonly double DefaultDuration = double.PositiveInfinity;
         public string streamName { get; set; }
         public Object sourceObject { get; set; }
-        public Type outputTargetType { get; set; }
     }
 
     public struct PropertyName : IEquatable<PropertyName>
@@ -220,10 +191,8 @@ namespace UnityEngine.Playables
         public virtual void OnGraphStop(Playable playable) { }
         public virtual void OnPlayableCreate(Playable playable) { }
         public virtual void OnPlayableDestroy(Playable playable) { }
-        public virtual void OnBehaviourDelay(Playable playable, FrameData info) { }
         public virtual void OnBehaviourPlay(Playable playable, FrameData info) { }
         public virtual void OnBehaviourPause(Playable playable, FrameData info) { }
-        public virtual void PrepareData(Playable playable, FrameData info) { }
         public virtual void PrepareFrame(Playable playable, FrameData info) { }
         public virtual void ProcessFrame(Playable playable, FrameData info, object playerData) { }
         public virtual object Clone() { return MemberwiseClone(); }
@@ -266,10 +235,6 @@ namespace UnityEngine.Playables
 
     public static class PlayableOutputExtensions
     {
-        public static bool IsOutputValid<U>(this U output) where U : struct, IPlayableOutput { return output.GetHandle().IsValid(); }
-        public static void SetSourcePlayable<U, V>(this U output, V value) where U : struct, IPlayableOutput where V : struct, IPlayable { }
-        public static void SetUserData<U>(this U output, Object value) where U : struct, IPlayableOutput { }
-        public static void SetWeight<U>(this U output, float value) where U : struct, IPlayableOutput { }
     }
 
     public class PlayableDirector : Behaviour, IExposedPropertyTable
@@ -285,7 +250,6 @@ namespace UnityEngine.Playables
         public DirectorWrapMode extrapolationMode { get; set; } = DirectorWrapMode.None;
         public DirectorUpdateMode timeUpdateMode { get; set; } = DirectorUpdateMode.GameTime;
         public bool playOnAwake { get; set; } = true;
-        public PlayableGraph playableGraph { get { return m_Graph; } }
         static readonly List<PlayableDirector> s_Active = new List<PlayableDirector>();
         static PlayableDirector() { PlayerLoopRunner.AddEngineTick(() => { foreach (var d in s_Active.ToArray()) d.Tick(); }); }
         bool m_AutoPlayed;
@@ -308,7 +272,6 @@ namespace UnityEngine.Playables
         public void Resume() { state = PlayState.Playing; }
         public void Stop() { state = PlayState.Paused; time = initialTime; m_Graph.Stop(); m_Graph.Destroy(); if (stopped != null) stopped(this); }
         public void Evaluate() { m_Graph.SetDriverTime(time); m_Graph.Evaluate(0f); }
-        public void DeferredEvaluate() { Evaluate(); }
         public void RebuildGraph()
         {
             m_Graph.Destroy();
@@ -318,7 +281,6 @@ namespace UnityEngine.Playables
         }
         public void SetGenericBinding(Object key, Object value) { if (key != null) m_Bindings[key] = value; }
         public Object GetGenericBinding(Object key) { Object v; return key != null && m_Bindings.TryGetValue(key, out v) ? v : null; }
-        public void ClearGenericBinding(Object key) { if (key != null) m_Bindings.Remove(key); }
         public void SetReferenceValue(PropertyName id, Object value) { m_References[id] = value; }
         public Object GetReferenceValue(PropertyName id, out bool idValid) { Object v; idValid = m_References.TryGetValue(id, out v); return v; }
         public void ClearReferenceValue(PropertyName id) { m_References.Remove(id); }

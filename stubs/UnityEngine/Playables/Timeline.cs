@@ -30,24 +30,14 @@ namespace UnityEngine.Timeline
     public class TimelineClip
     {
         public Object asset { get; set; }
-        public Object underlyingAsset { get { return asset; } set { asset = value; } }
         public string displayName { get; set; } = "";
         public double start { get; set; }
         public double duration { get; set; } = 5;
         public double end { get { return start + duration; } }
         public double clipIn { get; set; }
         public double timeScale { get; set; } = 1;
-        public double easeInDuration { get; set; }
-        public double easeOutDuration { get; set; }
-        public double blendInDuration { get; set; }
-        public double blendOutDuration { get; set; }
         public TrackAsset parentTrack { get; internal set; }
-        public ClipCaps clipCaps { get { var c = asset as ITimelineClipAsset; return c != null ? c.clipCaps : ClipCaps.None; } }
         public double ToLocalTime(double time) { return (time - start) * timeScale + clipIn; }
-        public double ToLocalTimeUnbound(double time) { return ToLocalTime(time); }
-        public bool IsExtrapolatedTime(double sequenceTime) { return false; }
-        public float EvaluateMixIn(double time) { return 1f; }
-        public float EvaluateMixOut(double time) { return 1f; }
         public override string ToString() { return displayName; }
     }
 
@@ -60,14 +50,10 @@ namespace UnityEngine.Timeline
         public bool locked { get; set; }
         public bool isSubTrack { get { return parent is TrackAsset; } }
         public PlayableAsset parent { get; internal set; }
-        public TimelineAsset timelineAsset { get { Object p = this; while (p is TrackAsset) p = ((TrackAsset)p).parent; return p as TimelineAsset; } }
         public double start { get { double s = double.MaxValue; foreach (var c in m_Clips) s = Math.Min(s, c.start); return m_Clips.Count > 0 ? s : 0; } }
         public double end { get { double e = 0; foreach (var c in m_Clips) e = Math.Max(e, c.end); return e; } }
         public override double duration { get { return end - start; } }
-        public bool isEmpty { get { return m_Clips.Count == 0; } }
-        public bool hasClips { get { return m_Clips.Count > 0; } }
         public IEnumerable<TimelineClip> GetClips() { return m_Clips.ToArray(); }
-        public IEnumerable<TrackAsset> GetChildTracks() { return m_Children.ToArray(); }
         public override IEnumerable<PlayableBinding> outputs { get { return new[] { new PlayableBinding { streamName = name, sourceObject = this } }; } }
         public TimelineClip CreateDefaultClip()
         {
@@ -78,17 +64,14 @@ namespace UnityEngine.Timeline
             m_Clips.Add(clip);
             return clip;
         }
-        public TimelineClip CreateClip<T>() where T : ScriptableObject, IPlayableAsset { var c = new TimelineClip { parentTrack = this, start = end, asset = ScriptableObject.CreateInstance<T>() }; m_Clips.Add(c); return c; }
         public bool DeleteClip(TimelineClip clip) { return m_Clips.Remove(clip); }
         public virtual Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount) { return Playable.Create(graph, inputCount); }
         public override Playable CreatePlayable(PlayableGraph graph, GameObject go) { return Playable.Null; }
-        public virtual void GatherProperties(PlayableDirector director, IPropertyCollector driver) { }
-        protected virtual void OnCreateClip(TimelineClip clip) { }
     }
 
     public class PlayableTrack : TrackAsset { }
     public class GroupTrack : TrackAsset { }
-    public class AnimationTrack : TrackAsset { public Vector3 position { get; set; } public Quaternion rotation { get; set; } = Quaternion.identity; public AvatarMask avatarMask { get; set; } public bool applyAvatarMask { get; set; } }
+    public class AnimationTrack : TrackAsset { public Vector3 position { get; set; } public Quaternion rotation { get; set; } = Quaternion.identity; }
     public class ActivationTrack : TrackAsset { }
     public class AudioTrack : TrackAsset { }
     public class ControlTrack : TrackAsset { }
@@ -116,16 +99,10 @@ namespace UnityEngine.Timeline
         public enum MediaType { Animation, Audio, Texture, Video, Script, Hybrid, Group }
         public enum DurationMode { BasedOnClips, FixedLength }
         readonly List<TrackAsset> m_Tracks = new List<TrackAsset>();
-        public float frameRate { get; set; } = 60f;
         public DurationMode durationMode { get; set; }
         public double fixedDuration { get; set; }
         public ClipCaps clipCaps { get { return ClipCaps.All; } }
         public override double duration { get { if (durationMode == DurationMode.FixedLength) return fixedDuration; double e = 0; foreach (var t in GetOutputTracks()) e = Math.Max(e, t.end); return e; } }
-        public int rootTrackCount { get { return m_Tracks.Count; } }
-        public int outputTrackCount { get { int n = 0; foreach (var t in GetOutputTracks()) n++; return n; } }
-        public TrackAsset GetRootTrack(int index) { return m_Tracks[index]; }
-        public IEnumerable<TrackAsset> GetRootTracks() { return m_Tracks.ToArray(); }
-        public TrackAsset GetOutputTrack(int index) { return new List<TrackAsset>(GetOutputTracks())[index]; }
         public IEnumerable<TrackAsset> GetOutputTracks()
         {
             var r = new List<TrackAsset>(); var stack = new Stack<TrackAsset>();
@@ -140,10 +117,6 @@ namespace UnityEngine.Timeline
             if (parent != null) { t.parent = parent; parent.m_Children.Add(t); } else { t.parent = this; m_Tracks.Add(t); }
             return t;
         }
-        public T CreateTrack<T>(TrackAsset parent, string trackName) where T : TrackAsset, new() { return (T)CreateTrack(typeof(T), parent, trackName); }
-        public T CreateTrack<T>(string trackName) where T : TrackAsset, new() { return (T)CreateTrack(typeof(T), null, trackName); }
-        public bool DeleteTrack(TrackAsset track) { if (track.parent is TrackAsset) return ((TrackAsset)track.parent).m_Children.Remove(track); return m_Tracks.Remove(track); }
-        public bool DeleteClip(TimelineClip clip) { return clip != null && clip.parentTrack != null && clip.parentTrack.DeleteClip(clip); }
         public override Playable CreatePlayable(PlayableGraph graph, GameObject go)
         {
             var director = go != null ? go.GetComponent<PlayableDirector>() : null;
@@ -206,7 +179,7 @@ namespace UnityEngine.Timeline
     public interface IMarker { double time { get; set; } TrackAsset parent { get; } }
     public abstract class Marker : ScriptableObject, IMarker { public double time { get; set; } public TrackAsset parent { get; internal set; } }
     public class SignalAsset : ScriptableObject { }
-    public class SignalEmitter : Marker { public SignalAsset asset { get; set; } public bool retroactive { get; set; } public bool emitOnce { get; set; } }
+    public class SignalEmitter : Marker { public SignalAsset asset { get; set; } }
 }
 
 namespace UnityEngine

@@ -11,9 +11,7 @@ namespace UnityEngine
         static readonly HashSet<string> s_GlobalKeywords = new HashSet<string>();
         internal static readonly Dictionary<int, object> s_Globals = new Dictionary<int, object>();
         public static int globalMaximumLOD { get; set; } = int.MaxValue;
-        public int maximumLOD { get; set; }
         public bool isSupported { get { return true; } }
-        public int renderQueue { get { return 2000; } }
 
         public static Shader Find(string name)
         {
@@ -32,8 +30,6 @@ namespace UnityEngine
         public static bool IsKeywordEnabled(string keyword) { return s_GlobalKeywords.Contains(keyword); }
         public static void SetGlobalFloat(string name, float value) { s_Globals[PropertyToID(name)] = value; }
         public static void SetGlobalFloat(int id, float value) { s_Globals[id] = value; }
-        public static void SetGlobalInt(string name, int value) { s_Globals[PropertyToID(name)] = (float)value; }
-        public static void SetGlobalInt(int id, int value) { s_Globals[id] = (float)value; }
         public static void SetGlobalColor(string name, Color value) { s_Globals[PropertyToID(name)] = value; }
         public static void SetGlobalColor(int id, Color value) { s_Globals[id] = value; }
         public static void SetGlobalVector(string name, Vector4 value) { s_Globals[PropertyToID(name)] = value; }
@@ -42,18 +38,9 @@ namespace UnityEngine
         public static void SetGlobalMatrix(int id, Matrix4x4 value) { s_Globals[id] = value; }
         public static void SetGlobalTexture(string name, Texture value) { s_Globals[PropertyToID(name)] = value; }
         public static void SetGlobalTexture(int id, Texture value) { s_Globals[id] = value; }
-        public static void SetGlobalVectorArray(string name, Vector4[] values) { s_Globals[PropertyToID(name)] = values; }
-        public static void SetGlobalVectorArray(int id, Vector4[] values) { s_Globals[id] = values; }
-        public static void SetGlobalFloatArray(string name, float[] values) { s_Globals[PropertyToID(name)] = values; }
-        public static void SetGlobalFloatArray(int id, float[] values) { s_Globals[id] = values; }
-        public static void SetGlobalMatrixArray(int id, Matrix4x4[] values) { s_Globals[id] = values; }
-        public static float GetGlobalFloat(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) && v is float ? (float)v : 0f; }
-        public static float GetGlobalFloat(int id) { object v; return s_Globals.TryGetValue(id, out v) && v is float ? (float)v : 0f; }
         public static Color GetGlobalColor(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) && v is Color ? (Color)v : Color.clear; }
         public static Vector4 GetGlobalVector(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
         public static Vector4 GetGlobalVector(int id) { object v; return s_Globals.TryGetValue(id, out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
-        public static Texture GetGlobalTexture(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) ? v as Texture : null; }
-        public static void WarmupAllShaders() { }
     }
 
     internal class PropertyStore
@@ -70,10 +57,7 @@ namespace UnityEngine
         public Material(Material source) { shader = source.shader; renderQueue = source.renderQueue; foreach (var kv in source.m_Props.m_Values) m_Props.m_Values[kv.Key] = kv.Value; m_Keywords.UnionWith(source.m_Keywords); name = source.name; }
         public Shader shader { get; set; }
         public int renderQueue { get; set; }
-        public int passCount { get { return 1; } }
         public bool enableInstancing { get; set; }
-        public MaterialGlobalIlluminationFlags globalIlluminationFlags { get; set; }
-        public string[] shaderKeywords { get { var a = new string[m_Keywords.Count]; m_Keywords.CopyTo(a); return a; } set { m_Keywords.Clear(); if (value != null) m_Keywords.UnionWith(value); } }
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
         public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
@@ -103,29 +87,18 @@ namespace UnityEngine
         public Vector4 GetVector(int id) { return m_Props.Get(id, Vector4.zero); }
         public void SetMatrix(string name, Matrix4x4 v) { m_Props.m_Values[Id(name)] = v; }
         public void SetMatrix(int id, Matrix4x4 v) { m_Props.m_Values[id] = v; }
-        public Matrix4x4 GetMatrix(string name) { return m_Props.Get(Id(name), Matrix4x4.identity); }
         public void SetTexture(string name, Texture v) { m_Props.m_Values[Id(name)] = v; }
         public void SetTexture(int id, Texture v) { m_Props.m_Values[id] = v; }
         public Texture GetTexture(string name) { return m_Props.Get<Texture>(Id(name), null); }
         public Texture GetTexture(int id) { return m_Props.Get<Texture>(id, null); }
         public void SetTextureOffset(string name, Vector2 v) { m_Props.m_Values[Id(name + "_ST_Offset")] = v; }
-        public void SetTextureOffset(int id, Vector2 v) { m_Props.m_Values[-id] = v; }
         public Vector2 GetTextureOffset(string name) { return m_Props.Get(Id(name + "_ST_Offset"), Vector2.zero); }
         public void SetTextureScale(string name, Vector2 v) { m_Props.m_Values[Id(name + "_ST_Scale")] = v; }
-        public void SetTextureScale(int id, Vector2 v) { m_Props.m_Values[-id - 100000] = v; }
         public Vector2 GetTextureScale(string name) { return m_Props.Get(Id(name + "_ST_Scale"), Vector2.one); }
-        public void SetFloatArray(string name, float[] v) { m_Props.m_Values[Id(name)] = v; }
-        public void SetFloatArray(int id, float[] v) { m_Props.m_Values[id] = v; }
         public void SetVectorArray(string name, Vector4[] v) { m_Props.m_Values[Id(name)] = v; }
         public void SetVectorArray(int id, Vector4[] v) { m_Props.m_Values[id] = v; }
-        public void SetColorArray(string name, Color[] v) { m_Props.m_Values[Id(name)] = v; }
-        public void SetMatrixArray(string name, Matrix4x4[] v) { m_Props.m_Values[Id(name)] = v; }
-        public void SetMatrixArray(int id, Matrix4x4[] v) { m_Props.m_Values[id] = v; }
-        public void SetOverrideTag(string tag, string val) { m_Props.m_Values[Id("tag:" + tag)] = val; }
         public string GetTag(string tag, bool searchFallbacks) { return m_Props.Get(Id("tag:" + tag), ""); }
         public string GetTag(string tag, bool searchFallbacks, string defaultValue) { return m_Props.Get(Id("tag:" + tag), defaultValue); }
-        public void SetPass(int pass) { }
-        public void SetShaderPassEnabled(string passName, bool enabled) { }
         public void CopyPropertiesFromMaterial(Material mat) { foreach (var kv in mat.m_Props.m_Values) m_Props.m_Values[kv.Key] = kv.Value; }
         public void Lerp(Material start, Material end, float t) { }
         internal override Object CloneObject(Dictionary<Object, Object> map) { return new Material(this); }
@@ -136,7 +109,6 @@ namespace UnityEngine
     public sealed class MaterialPropertyBlock
     {
         readonly PropertyStore m_Props = new PropertyStore();
-        public bool isEmpty { get { return m_Props.m_Values.Count == 0; } }
         public void Clear() { m_Props.m_Values.Clear(); }
         public void SetFloat(string name, float v) { m_Props.m_Values[Shader.PropertyToID(name)] = v; }
         public void SetFloat(int id, float v) { m_Props.m_Values[id] = v; }
@@ -150,12 +122,8 @@ namespace UnityEngine
         public void SetMatrix(int id, Matrix4x4 v) { m_Props.m_Values[id] = v; }
         public void SetTexture(string name, Texture v) { m_Props.m_Values[Shader.PropertyToID(name)] = v; }
         public void SetTexture(int id, Texture v) { m_Props.m_Values[id] = v; }
-        public void SetFloatArray(string name, float[] v) { m_Props.m_Values[Shader.PropertyToID(name)] = v; }
-        public void SetFloatArray(int id, float[] v) { m_Props.m_Values[id] = v; }
         public void SetVectorArray(string name, Vector4[] v) { m_Props.m_Values[Shader.PropertyToID(name)] = v; }
         public void SetVectorArray(int id, Vector4[] v) { m_Props.m_Values[id] = v; }
-        public void SetMatrixArray(int id, Matrix4x4[] v) { m_Props.m_Values[id] = v; }
-        public void SetMatrixArray(string name, Matrix4x4[] v) { m_Props.m_Values[Shader.PropertyToID(name)] = v; }
         public float GetFloat(string name) { return m_Props.Get(Shader.PropertyToID(name), 0f); }
         public float GetFloat(int id) { return m_Props.Get(id, 0f); }
         public Color GetColor(int id) { return m_Props.Get(id, Color.clear); }
@@ -168,9 +136,6 @@ namespace UnityEngine
 
     public sealed class ShaderVariantCollection : Object
     {
-        public int shaderCount { get { return 0; } }
-        public int variantCount { get { return 0; } }
-        public bool isWarmedUp { get { return true; } }
         public void WarmUp() { }
         public void Clear() { }
     }

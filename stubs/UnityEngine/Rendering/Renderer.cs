@@ -23,30 +23,18 @@ namespace UnityEngine
             get { for (int i = 0; i < m_Materials.Length; i++) if (m_Materials[i] != null && !m_Materials[i].name.EndsWith(" (Instance)")) { m_Materials[i] = new Material(m_Materials[i]); m_Materials[i].name += " (Instance)"; } return sharedMaterials; }
             set { sharedMaterials = value; }
         }
-        public void GetSharedMaterials(List<Material> m) { m.Clear(); m.AddRange(m_Materials); }
-        public void GetMaterials(List<Material> m) { m.Clear(); m.AddRange(materials); }
         public virtual Bounds bounds { get { return new Bounds(transform.position, Vector3.zero); } }
         public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
         public bool receiveShadows { get; set; } = true;
         public int sortingOrder { get; set; }
-        public int sortingLayerID { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
         public int lightmapIndex { get; set; } = -1;
-        public int realtimeLightmapIndex { get; set; } = -1;
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);
-        public Vector4 realtimeLightmapScaleOffset { get; set; }
         public bool allowOcclusionWhenDynamic { get; set; } = true;
-        public Transform probeAnchor { get; set; }
         public LightProbeUsage lightProbeUsage { get; set; }
         public ReflectionProbeUsage reflectionProbeUsage { get; set; }
         public MotionVectorGenerationMode motionVectorGenerationMode { get; set; }
-        public int rendererPriority { get; set; }
-        public uint renderingLayerMask { get; set; }
-        public bool forceRenderingOff { get; set; }
-        public bool isPartOfStaticBatch { get { return false; } }
         public Matrix4x4 localToWorldMatrix { get { return transform.localToWorldMatrix; } }
         public Matrix4x4 worldToLocalMatrix { get { return transform.worldToLocalMatrix; } }
-        public bool HasPropertyBlock() { return m_Block != null; }
         public void SetPropertyBlock(MaterialPropertyBlock properties) { m_Block = new MaterialPropertyBlock(); if (properties != null) properties.CopyTo(m_Block); }
         public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex) { SetPropertyBlock(properties); }
         public void GetPropertyBlock(MaterialPropertyBlock dest) { dest.Clear(); if (m_Block != null) m_Block.CopyTo(dest); }
@@ -55,7 +43,6 @@ namespace UnityEngine
 
     public class MeshRenderer : Renderer
     {
-        public Mesh additionalVertexStreams { get; set; }
         public override Bounds bounds { get { var f = GetComponent<MeshFilter>(); if (f == null || f.sharedMesh == null) return base.bounds; var b = f.sharedMesh.bounds; return new Bounds(transform.TransformPoint(b.center), Vector3.Scale(b.size, transform.lossyScale)); } }
     }
 
@@ -66,11 +53,8 @@ namespace UnityEngine
         public Transform rootBone { get; set; }
         public SkinQuality quality { get; set; }
         public bool updateWhenOffscreen { get; set; }
-        public bool skinnedMotionVectors { get; set; }
         public Bounds localBounds { get; set; }
         readonly Dictionary<int, float> m_Weights = new Dictionary<int, float>();
-        public float GetBlendShapeWeight(int index) { float w; return m_Weights.TryGetValue(index, out w) ? w : 0f; }
-        public void SetBlendShapeWeight(int index, float value) { m_Weights[index] = value; }
         public void BakeMesh(Mesh mesh) { if (sharedMesh != null) { mesh.vertices = sharedMesh.vertices; mesh.triangles = sharedMesh.triangles; } }
     }
 
@@ -78,46 +62,25 @@ namespace UnityEngine
     {
         Vector3[] m_Positions = new Vector3[0];
         public int positionCount { get { return m_Positions.Length; } set { Array.Resize(ref m_Positions, value); } }
-        public int numPositions { get { return positionCount; } set { positionCount = value; } }
-        public void SetVertexCount(int count) { positionCount = count; }
         public void SetPosition(int index, Vector3 position) { m_Positions[index] = position; }
         public Vector3 GetPosition(int index) { return m_Positions[index]; }
-        public void SetPositions(Vector3[] positions) { m_Positions = (Vector3[])positions.Clone(); }
-        public int GetPositions(Vector3[] positions) { Array.Copy(m_Positions, positions, Math.Min(positions.Length, m_Positions.Length)); return m_Positions.Length; }
         public void SetWidth(float start, float end) { startWidth = start; endWidth = end; }
         public void SetColors(Color start, Color end) { startColor = start; endColor = end; }
         public float startWidth { get; set; } = 1f;
         public float endWidth { get; set; } = 1f;
-        public float widthMultiplier { get; set; } = 1f;
-        public AnimationCurve widthCurve { get; set; }
         public Color startColor { get; set; } = Color.white;
         public Color endColor { get; set; } = Color.white;
         public Gradient colorGradient { get; set; }
-        public bool useWorldSpace { get; set; } = true;
         public bool loop { get; set; }
-        public int numCapVertices { get; set; }
-        public int numCornerVertices { get; set; }
-        public LineTextureMode textureMode { get; set; }
         public LineAlignment alignment { get; set; }
     }
 
     public sealed class TrailRenderer : Renderer
     {
         public float time { get; set; } = 5f;
-        public float startWidth { get; set; } = 1f;
-        public float endWidth { get; set; } = 1f;
-        public float widthMultiplier { get; set; } = 1f;
-        public AnimationCurve widthCurve { get; set; }
-        public Color startColor { get; set; } = Color.white;
-        public Color endColor { get; set; } = Color.white;
         public Gradient colorGradient { get; set; }
-        public bool autodestruct { get; set; }
         public bool emitting { get; set; } = true;
-        public float minVertexDistance { get; set; } = 0.1f;
-        public int numCapVertices { get; set; }
-        public int numCornerVertices { get; set; }
         public int positionCount { get { return 0; } }
-        public LineTextureMode textureMode { get; set; }
         public void Clear() { }
     }
 
@@ -125,12 +88,8 @@ namespace UnityEngine
     {
         public ParticleSystemRenderMode renderMode { get; set; }
         public Mesh mesh { get; set; }
-        public float maxParticleSize { get; set; } = 0.5f;
-        public float minParticleSize { get; set; }
-        public float sortingFudge { get; set; }
         public Material trailMaterial { get; set; }
         public ParticleSystemRenderSpace alignment { get; set; }
-        public int meshCount { get { return mesh != null ? 1 : 0; } }
     }
     public enum ParticleSystemRenderSpace { View, World, Local, Facing, Velocity }
 

@@ -43,7 +43,6 @@ namespace UnityEngine.Rendering
     {
         readonly List<string> m_Commands = new List<string>();
         public string name { get; set; }
-        public int sizeInBytes { get { return m_Commands.Count; } }
         void Add(string c) { m_Commands.Add(c); }
         public void Clear() { m_Commands.Clear(); }
         public void Dispose() { m_Commands.Clear(); }
@@ -87,18 +86,10 @@ namespace UnityEngine.Rendering
         public void SetGlobalMatrix(int nameID, Matrix4x4 value) { Add("SetGlobalMatrix"); }
         public void SetGlobalMatrix(string name, Matrix4x4 value) { Add("SetGlobalMatrix"); }
         public void SetViewProjectionMatrices(Matrix4x4 view, Matrix4x4 proj) { Add("SetViewProjectionMatrices"); }
-        public void SetViewport(Rect pixelRect) { Add("SetViewport"); }
-        public void EnableShaderKeyword(string keyword) { Add("EnableShaderKeyword"); }
-        public void DisableShaderKeyword(string keyword) { Add("DisableShaderKeyword"); }
-        public void BeginSample(string name) { }
-        public void EndSample(string name) { }
     }
 
     public static class GraphicsSettings
     {
-        public static RenderPipelineAsset renderPipelineAsset { get; set; }
-        public static bool lightsUseLinearIntensity { get; set; }
-        public static bool useScriptableRenderPipelineBatching { get; set; }
     }
     public class RenderPipelineAsset : ScriptableObject { }
 

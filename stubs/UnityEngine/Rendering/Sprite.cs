@@ -7,14 +7,11 @@ namespace UnityEngine
     {
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public Rect textureRect { get { return rect; } }
-        public Vector2 textureRectOffset { get { return Vector2.zero; } }
         public Vector2 pivot { get; private set; }
         public float pixelsPerUnit { get; private set; }
         public Vector4 border { get; private set; }
         public Bounds bounds { get { return new Bounds(Vector3.zero, new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0f)); } }
         public bool packed { get { return false; } }
-        public Texture2D associatedAlphaSplitTexture { get { return null; } }
         public Vector2[] vertices { get { return new[] { new Vector2(0, 0), new Vector2(0, rect.height), new Vector2(rect.width, rect.height), new Vector2(rect.width, 0) }; } }
         public ushort[] triangles { get { return new ushort[] { 0, 1, 2, 2, 3, 0 }; } }
         public Vector2[] uv { get { return new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 0) }; } }
@@ -33,9 +30,6 @@ namespace UnityEngine
     {
         public Sprite sprite { get; set; }
         public Color color { get; set; } = Color.white;
-        public bool flipX { get; set; }
-        public bool flipY { get; set; }
-        public SpriteDrawMode drawMode { get; set; }
         public Vector2 size { get; set; }
     }
 }
@@ -46,7 +40,5 @@ namespace UnityEngine.Sprites
     {
         public static Vector4 GetInnerUV(Sprite sprite) { return new Vector4(0, 0, 1, 1); }
         public static Vector4 GetOuterUV(Sprite sprite) { return new Vector4(0, 0, 1, 1); }
-        public static Vector4 GetPadding(Sprite sprite) { return Vector4.zero; }
-        public static Vector2 GetMinSize(Sprite sprite) { return new Vector2(sprite.border.x + sprite.border.z, sprite.border.y + sprite.border.w); }
     }
 }

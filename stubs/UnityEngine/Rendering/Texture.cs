@@ -11,16 +11,8 @@ namespace UnityEngine
         public virtual int height { get; set; }
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
         public TextureWrapMode wrapMode { get; set; }
-        public TextureWrapMode wrapModeU { get; set; }
-        public TextureWrapMode wrapModeV { get; set; }
-        public int anisoLevel { get; set; } = 1;
-        public float mipMapBias { get; set; }
         public int mipmapCount { get; protected set; } = 1;
         public Rendering.TextureDimension dimension { get; protected set; } = Rendering.TextureDimension.Tex2D;
-        public Vector2 texelSize { get { return new Vector2(width > 0 ? 1f / width : 0f, height > 0 ? 1f / height : 0f); } }
-        public IntPtr GetNativeTexturePtr() { return IntPtr.Zero; }
-        public static int masterTextureLimit { get; set; }
-        public static AnisotropicFiltering anisotropicFiltering { get; set; }
     }
 
     public class Texture2D : Texture
@@ -28,8 +20,6 @@ namespace UnityEngine
         Color32[] m_Data;
         Color32[] m_Pixels { get { if (m_Data == null || m_Data.Length != Math.Max(0, width * height)) m_Data = new Color32[Math.Max(0, width * height)]; return m_Data; } set { m_Data = value; } }
         public TextureFormat format { get; private set; }
-        public bool isReadable { get { return true; } }
-        public bool alphaIsTransparency { get; set; }
 
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true, false) { }
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height, textureFormat, mipChain, false) { }
@@ -41,30 +31,20 @@ namespace UnityEngine
         static Texture2D Solid(Color32 c) { var t = new Texture2D(4, 4); for (int i = 0; i < t.m_Pixels.Length; i++) t.m_Pixels[i] = c; return t; }
         public static Texture2D whiteTexture { get { return Solid(new Color32(255, 255, 255, 255)); } }
         public static Texture2D blackTexture { get { return Solid(new Color32(0, 0, 0, 255)); } }
-        public static Texture2D grayTexture { get { return Solid(new Color32(128, 128, 128, 255)); } }
 
         public bool Resize(int w, int h) { width = w; height = h; m_Data = null; return true; }
         public bool Resize(int w, int h, TextureFormat f, bool hasMipMap) { format = f; return Resize(w, h); }
-        public void Reinitialize(int w, int h) { Resize(w, h); }
         public Color GetPixel(int x, int y) { x = Mathf.Clamp(x, 0, width - 1); y = Mathf.Clamp(y, 0, height - 1); return m_Pixels.Length == 0 ? Color.clear : (Color)m_Pixels[y * width + x]; }
         public Color GetPixelBilinear(float u, float v) { return GetPixel((int)(u * width), (int)(v * height)); }
         public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < width && y < height) m_Pixels[y * width + x] = c; }
-        public Color[] GetPixels() { var r = new Color[m_Pixels.Length]; for (int i = 0; i < r.Length; i++) r[i] = m_Pixels[i]; return r; }
-        public Color[] GetPixels(int x, int y, int w, int h) { var r = new Color[w * h]; for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) r[j * w + i] = GetPixel(x + i, y + j); return r; }
         public void SetPixels(Color[] colors, int miplevel) { if (miplevel == 0) SetPixels(colors); }
         public void SetPixels(Color[] colors) { for (int i = 0; i < colors.Length && i < m_Pixels.Length; i++) m_Pixels[i] = colors[i]; }
         public void SetPixels(int x, int y, int w, int h, Color[] colors) { for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) SetPixel(x + i, y + j, colors[j * w + i]); }
-        public Color32[] GetPixels32() { return (Color32[])m_Pixels.Clone(); }
-        public void SetPixels32(Color32[] colors) { Array.Copy(colors, m_Pixels, Math.Min(colors.Length, m_Pixels.Length)); }
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
-        public void Compress(bool highQuality) { }
         public void ReadPixels(Rect source, int destX, int destY) { }
         public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps) { }
-        public byte[] GetRawTextureData() { var b = new byte[m_Pixels.Length * 4]; for (int i = 0; i < m_Pixels.Length; i++) { b[i * 4] = m_Pixels[i].r; b[i * 4 + 1] = m_Pixels[i].g; b[i * 4 + 2] = m_Pixels[i].b; b[i * 4 + 3] = m_Pixels[i].a; } return b; }
-        public void LoadRawTextureData(byte[] data) { for (int i = 0; i < m_Pixels.Length && i * 4 + 3 < data.Length; i++) m_Pixels[i] = new Color32(data[i * 4], data[i * 4 + 1], data[i * 4 + 2], data[i * 4 + 3]); }
-        public void LoadRawTextureData(IntPtr data, int size) { }
 
         public bool LoadImage(byte[] data, bool markNonReadable) { return LoadImage(data); }
         public bool LoadImage(byte[] data)
@@ -143,23 +123,16 @@ namespace UnityEngine
         public RenderTextureFormat format { get; set; }
         public int antiAliasing { get; set; } = 1;
         public bool useMipMap { get; set; }
-        public bool autoGenerateMips { get; set; }
-        public bool enableRandomWrite { get; set; }
         public bool sRGB { get { return false; } }
-        public bool isPowerOfTwo { get; set; }
-        public int volumeDepth { get; set; }
         public RenderTextureMemoryless memorylessMode { get; set; }
         public VRTextureUsage vrUsage { get; set; }
         public bool useDynamicScale { get; set; }
         public RenderTextureDescriptor descriptor { get { return new RenderTextureDescriptor(width, height, format, depth); } }
-        public RenderBuffer colorBuffer { get { return new RenderBuffer(); } }
         public RenderBuffer depthBuffer { get { return new RenderBuffer(); } }
         public static RenderTexture active { get; set; }
         public bool Create() { return true; }
         public void Release() { }
-        public bool IsCreated() { return true; }
         public void DiscardContents() { }
-        public void MarkRestoreExpected() { }
         public static RenderTexture GetTemporary(int width, int height) { return new RenderTexture(width, height, 0); }
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer) { return new RenderTexture(width, height, depthBuffer); }
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format) { return new RenderTexture(width, height, depthBuffer, format); }
@@ -168,7 +141,6 @@ namespace UnityEngine
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing, RenderTextureMemoryless memorylessMode, VRTextureUsage vrUsage, bool useDynamicScale) { return new RenderTexture(width, height, depthBuffer, format) { antiAliasing = antiAliasing, memorylessMode = memorylessMode, vrUsage = vrUsage, useDynamicScale = useDynamicScale }; }
         public static RenderTexture GetTemporary(RenderTextureDescriptor desc) { return new RenderTexture(desc); }
         public static void ReleaseTemporary(RenderTexture temp) { }
-        public static bool SupportsStencil(RenderTexture rt) { return true; }
     }
 
     public struct RenderBuffer { }
@@ -180,13 +152,6 @@ namespace UnityEngine
         public CustomRenderTexture(int width, int height) : base(width, height, 0) { }
         public CustomRenderTexture(int width, int height, RenderTextureFormat format) : base(width, height, 0, format) { }
         public Material material { get; set; }
-        public Material initializationMaterial { get; set; }
-        public Texture initializationTexture { get; set; }
-        public Color initializationColor { get; set; }
-        public CustomRenderTextureUpdateMode updateMode { get; set; }
-        public CustomRenderTextureUpdateMode initializationMode { get; set; }
-        public double updatePeriod { get; set; }
-        public bool doubleBuffered { get; set; }
         public void Update() { }
         public void Update(int count) { }
         public void Initialize() { }
@@ -206,8 +171,6 @@ namespace UnityEngine
         public RenderTextureFormat colorFormat { get; set; }
         public bool sRGB { get; set; }
         public bool useMipMap { get; set; }
-        public bool autoGenerateMips { get; set; }
-        public bool enableRandomWrite { get; set; }
         public Rendering.TextureDimension dimension { get; set; }
     }
 }

@@ -27,7 +27,6 @@ namespace UnityEngine.UI
         public static bool TryRegisterCanvasElementForGraphicRebuild(ICanvasElement element) { if (element == null || s_Instance.m_PerformingGraphic || s_Instance.m_Graphic.Contains(element)) return false; s_Instance.m_Graphic.Add(element); return true; }
         public static void UnRegisterCanvasElementForRebuild(ICanvasElement element) { s_Instance.m_Layout.Remove(element); s_Instance.m_Graphic.Remove(element); }
         public static bool IsRebuildingLayout() { return s_Instance.m_PerformingLayout; }
-        public static bool IsRebuildingGraphics() { return s_Instance.m_PerformingGraphic; }
         void PerformUpdate()
         {
             m_PerformingLayout = true;
@@ -66,7 +65,6 @@ namespace UnityEngine.UI
         public VertexHelper(Mesh m) { foreach (var v in m.vertices) AddVert(v, Color.white, Vector2.zero); m_Indices.AddRange(m.triangles); }
         public void Clear() { m_Positions.Clear(); m_Colors.Clear(); m_Uv0.Clear(); m_Uv1.Clear(); m_Uv2.Clear(); m_Uv3.Clear(); m_Normals.Clear(); m_Tangents.Clear(); m_Indices.Clear(); }
         public int currentVertCount { get { return m_Positions.Count; } }
-        public int currentIndexCount { get { return m_Indices.Count; } }
         public void PopulateUIVertex(ref UIVertex vertex, int i) { vertex.position = m_Positions[i]; vertex.color = m_Colors[i]; vertex.uv0 = m_Uv0[i]; vertex.uv1 = m_Uv1[i]; vertex.uv2 = m_Uv2[i]; vertex.uv3 = m_Uv3[i]; vertex.normal = m_Normals[i]; vertex.tangent = m_Tangents[i]; }
         public void SetUIVertex(UIVertex vertex, int i) { m_Positions[i] = vertex.position; m_Colors[i] = vertex.color; m_Uv0[i] = vertex.uv0; m_Uv1[i] = vertex.uv1; m_Uv2[i] = vertex.uv2; m_Uv3[i] = vertex.uv3; m_Normals[i] = vertex.normal; m_Tangents[i] = vertex.tangent; }
         public void FillMesh(Mesh mesh)
@@ -85,7 +83,6 @@ namespace UnityEngine.UI
         public void AddVert(UIVertex v) { AddVert(v.position, v.color, v.uv0, v.uv1, v.uv2, v.uv3, v.normal, v.tangent); }
         public void AddTriangle(int idx0, int idx1, int idx2) { m_Indices.Add(idx0); m_Indices.Add(idx1); m_Indices.Add(idx2); }
         public void AddUIVertexQuad(UIVertex[] verts) { int s = currentVertCount; for (int i = 0; i < 4; i++) AddVert(verts[i]); AddTriangle(s, s + 1, s + 2); AddTriangle(s + 2, s + 3, s); }
-        public void AddUIVertexStream(List<UIVertex> verts, List<int> indices) { int s = currentVertCount; foreach (var v in verts) AddVert(v); if (indices != null) foreach (var i in indices) m_Indices.Add(s + i); }
         public void AddUIVertexTriangleStream(List<UIVertex> verts) { int s = currentVertCount; foreach (var v in verts) AddVert(v); for (int i = 0; i < verts.Count; i++) m_Indices.Add(s + i); }
         public void GetUIVertexStream(List<UIVertex> stream)
         {
@@ -135,12 +132,7 @@ namespace UnityEngine.UI
         public virtual void SetLayoutDirty() { if (!IsActive()) return; LayoutRebuilder.MarkLayoutForRebuild(rectTransform); if (m_OnDirtyLayout != null) m_OnDirtyLayout(); }
         public virtual void SetVerticesDirty() { if (!IsActive()) return; CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this); if (m_OnDirtyVerts != null) m_OnDirtyVerts(); }
         public virtual void SetMaterialDirty() { if (!IsActive()) return; CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this); if (m_OnDirtyMaterial != null) m_OnDirtyMaterial(); }
-        public void RegisterDirtyLayoutCallback(UnityAction action) { m_OnDirtyLayout += action; }
-        public void UnregisterDirtyLayoutCallback(UnityAction action) { m_OnDirtyLayout -= action; }
         public void RegisterDirtyVerticesCallback(UnityAction action) { m_OnDirtyVerts += action; }
-        public void UnregisterDirtyVerticesCallback(UnityAction action) { m_OnDirtyVerts -= action; }
-        public void RegisterDirtyMaterialCallback(UnityAction action) { m_OnDirtyMaterial += action; }
-        public void UnregisterDirtyMaterialCallback(UnityAction action) { m_OnDirtyMaterial -= action; }
 
         protected override void OnRectTransformDimensionsChange() { if (gameObject.activeInHierarchy) { SetLayoutDirty(); SetVerticesDirty(); } }
         protected override void OnBeforeTransformParentChanged() { GraphicRegistry.UnregisterGraphicForCanvas(canvas, this); }
@@ -191,7 +183,6 @@ namespace UnityEngine.UI
                 }
             return true;
         }
-        public Vector2 PixelAdjustPoint(Vector2 point) { return point; }
         public Rect GetPixelAdjustedRect() { return rectTransform != null ? rectTransform.rect : new Rect(); }
         public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) { CrossFadeColor(targetColor, duration, ignoreTimeScale, useAlpha, true); }
         public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha, bool useRGB)
@@ -213,8 +204,6 @@ namespace UnityEngine.UI
         [NonSerialized] protected bool m_IncludeForMasking;
         [SerializeField] bool m_Maskable = true;
         [SerializeField] CullStateChangedEvent m_OnCullStateChanged = new CullStateChangedEvent();
-        public CullStateChangedEvent onCullStateChanged { get { return m_OnCullStateChanged; } set { m_OnCullStateChanged = value; } }
-        public bool maskable { get { return m_Maskable; } set { if (value == m_Maskable) return; m_Maskable = value; m_ShouldRecalculateStencil = true; SetMaterialDirty(); } }
         public virtual Material GetModifiedMaterial(Material baseMaterial) { return baseMaterial; }
         public virtual void Cull(Rect clipRect, bool validRect)
         {
@@ -225,7 +214,6 @@ namespace UnityEngine.UI
         public virtual void SetClipRect(Rect clipRect, bool validRect) { if (validRect) canvasRenderer.EnableRectClipping(clipRect); else canvasRenderer.DisableRectClipping(); }
         public virtual void RecalculateClipping() { }
         public virtual void RecalculateMasking() { m_ShouldRecalculateStencil = true; SetMaterialDirty(); }
-        [Obsolete("Not used anymore.", true)] public virtual void ParentMaskStateChanged() { }
         protected override void OnEnable() { base.OnEnable(); m_ShouldRecalculateStencil = true; }
         protected override void OnDisable() { base.OnDisable(); m_ShouldRecalculateStencil = true; }
         protected override void OnTransformParentChanged() { base.OnTransformParentChanged(); m_ShouldRecalculateStencil = true; }

@@ -37,17 +37,9 @@ namespace UnityEngine.UI
         Sprite activeSprite { get { return m_OverrideSprite != null ? m_OverrideSprite : sprite; } }
         public Type type { get { return m_Type; } set { if (m_Type == value) return; m_Type = value; SetVerticesDirty(); } }
         public bool preserveAspect { get { return m_PreserveAspect; } set { m_PreserveAspect = value; SetVerticesDirty(); } }
-        public bool fillCenter { get { return m_FillCenter; } set { m_FillCenter = value; SetVerticesDirty(); } }
         public FillMethod fillMethod { get { return m_FillMethod; } set { if (m_FillMethod == value) return; m_FillMethod = value; SetVerticesDirty(); m_FillOrigin = 0; } }
         public float fillAmount { get { return m_FillAmount; } set { float v = Mathf.Clamp01(value); if (m_FillAmount == v) return; m_FillAmount = v; SetVerticesDirty(); } }
-        public bool fillClockwise { get { return m_FillClockwise; } set { m_FillClockwise = value; SetVerticesDirty(); } }
-        public int fillOrigin { get { return m_FillOrigin; } set { m_FillOrigin = value; SetVerticesDirty(); } }
-        public bool useSpriteMesh { get { return m_UseSpriteMesh; } set { m_UseSpriteMesh = value; SetVerticesDirty(); } }
-        public float alphaHitTestMinimumThreshold { get { return m_AlphaHitTestMinimumThreshold; } set { m_AlphaHitTestMinimumThreshold = value; } }
-        [Obsolete] public float eventAlphaThreshold { get { return 1 - m_AlphaHitTestMinimumThreshold; } set { m_AlphaHitTestMinimumThreshold = 1 - value; } }
-        public static Material defaultETC1GraphicMaterial { get { if (s_ETC1DefaultUI == null) s_ETC1DefaultUI = Canvas.GetETC1SupportedCanvasMaterial(); return s_ETC1DefaultUI; } }
         public override Texture mainTexture { get { var s = activeSprite; if (s == null) return m_Material != null && m_Material.mainTexture != null ? m_Material.mainTexture : base.mainTexture; return s.texture; } }
-        public bool hasBorder { get { var s = activeSprite; return s != null && s.border.sqrMagnitude > 0f; } }
         public float pixelsPerUnit { get { float sp = activeSprite != null ? activeSprite.pixelsPerUnit : 100f, rp = canvas != null ? canvas.referencePixelsPerUnit : 100f; return sp / rp; } }
         public override Material material { get { return m_Material != null ? m_Material : defaultMaterial; } set { base.material = value; } }
         public virtual void OnBeforeSerialize() { }

@@ -24,11 +24,8 @@ namespace UnityEngine.UI
         protected int m_CaretPosition, m_CaretSelectPosition;
         bool m_HasFocus;
         protected InputField() { }
-
-        public bool shouldHideMobileInput { get; set; }
         public bool shouldActivateOnSelect { get; set; } = true;
         public string text { get { return m_Text; } set { SetText(value, true); } }
-        public void SetTextWithoutNotify(string input) { SetText(input, false); }
         void SetText(string value, bool sendCallback)
         {
             if (m_Text == value) return;
@@ -40,13 +37,8 @@ namespace UnityEngine.UI
             UpdateLabel();
         }
         public bool isFocused { get { return m_HasFocus; } }
-        public float caretBlinkRate { get; set; } = 0.85f;
-        public int caretWidth { get; set; } = 1;
         public Text textComponent { get { return m_TextComponent; } set { m_TextComponent = value; UpdateLabel(); } }
         public Graphic placeholder { get { return m_Placeholder; } set { m_Placeholder = value; } }
-        public Color caretColor { get; set; } = new Color(50f / 255f, 50f / 255f, 50f / 255f, 1f);
-        public bool customCaretColor { get; set; }
-        public Color selectionColor { get; set; } = new Color(168f / 255f, 206f / 255f, 255f / 255f, 192f / 255f);
         public SubmitEvent onEndEdit { get { return m_OnEndEdit; } set { m_OnEndEdit = value; } }
         [Obsolete] public OnChangeEvent onValueChange { get { return onValueChanged; } set { onValueChanged = value; } }
         public OnChangeEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
@@ -55,18 +47,12 @@ namespace UnityEngine.UI
         public ContentType contentType { get; set; }
         public LineType lineType { get; set; }
         public InputType inputType { get; set; }
-        public TouchScreenKeyboard touchScreenKeyboard { get { return null; } }
-        public TouchScreenKeyboardType keyboardType { get; set; }
         public CharacterValidation characterValidation { get; set; }
         public bool readOnly { get; set; }
-        public bool multiLine { get { return lineType != LineType.SingleLine; } }
         public char asteriskChar { get; set; } = '*';
         public bool wasCanceled { get; private set; }
-        public int caretPosition { get { return m_CaretSelectPosition; } set { selectionAnchorPosition = value; selectionFocusPosition = value; } }
         public int selectionAnchorPosition { get { return m_CaretPosition; } set { m_CaretPosition = Mathf.Clamp(value, 0, m_Text.Length); } }
         public int selectionFocusPosition { get { return m_CaretSelectPosition; } set { m_CaretSelectPosition = Mathf.Clamp(value, 0, m_Text.Length); } }
-        public void MoveTextEnd(bool shift) { m_CaretSelectPosition = m_Text.Length; if (!shift) m_CaretPosition = m_CaretSelectPosition; }
-        public void MoveTextStart(bool shift) { m_CaretSelectPosition = 0; if (!shift) m_CaretPosition = 0; }
         protected virtual void LateUpdate() { }
         public void ActivateInputField() { m_HasFocus = true; wasCanceled = false; }
         public void DeactivateInputField() { if (!m_HasFocus) return; m_HasFocus = false; SendOnSubmit(); }
@@ -101,7 +87,6 @@ namespace UnityEngine.UI
         }
         void SendOnValueChanged() { if (m_OnValueChanged != null) m_OnValueChanged.Invoke(m_Text); }
         protected void SendOnSubmit() { if (m_OnEndEdit != null) m_OnEndEdit.Invoke(m_Text); }
-        public void ForceLabelUpdate() { UpdateLabel(); }
         protected void UpdateLabel()
         {
             if (m_TextComponent == null) return;
@@ -147,14 +132,9 @@ namespace UnityEngine.UI
         protected Dropdown() { }
         public RectTransform template { get { return m_Template; } set { m_Template = value; } }
         public Text captionText { get { return m_CaptionText; } set { m_CaptionText = value; RefreshShownValue(); } }
-        public Image captionImage { get { return m_CaptionImage; } set { m_CaptionImage = value; RefreshShownValue(); } }
-        public Text itemText { get { return m_ItemText; } set { m_ItemText = value; } }
-        public Image itemImage { get { return m_ItemImage; } set { m_ItemImage = value; } }
         public List<OptionData> options { get { return m_Options.options; } set { m_Options.options = value; RefreshShownValue(); } }
         public DropdownEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
-        public float alphaFadeSpeed { get; set; } = 0.15f;
         public int value { get { return m_Value; } set { Set(value, true); } }
-        public void SetValueWithoutNotify(int input) { Set(input, false); }
         void Set(int v, bool sendCallback)
         {
             if (Application.isPlaying && (v == m_Value || options.Count == 0)) return;
@@ -178,7 +158,5 @@ namespace UnityEngine.UI
         public void Hide() { if (m_Dropdown != null) { DestroyBlocker(m_Dropdown); m_Dropdown = null; } }
         protected virtual GameObject CreateBlocker(Canvas rootCanvas) { var go = new GameObject("Blocker"); go.transform.SetParent(transform, false); return go; }
         protected virtual void DestroyBlocker(GameObject blocker) { Destroy(blocker); }
-        protected virtual GameObject CreateDropdownList(GameObject template) { return Instantiate(template); }
-        protected virtual void DestroyDropdownList(GameObject dropdownList) { Destroy(dropdownList); }
     }
 }

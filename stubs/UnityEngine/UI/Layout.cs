@@ -92,7 +92,6 @@ namespace UnityEngine.UI
         protected override void OnDisable() { LayoutRebuilder.MarkLayoutForRebuild(rectTransform); base.OnDisable(); }
         protected override void OnDidApplyAnimationProperties() { SetDirty(); }
         protected override void OnRectTransformDimensionsChange() { base.OnRectTransformDimensionsChange(); if (isRootLayoutGroup) SetDirty(); }
-        protected virtual void OnTransformChildrenChanged() { SetDirty(); }
         bool isRootLayoutGroup { get { var p = transform.parent; return p == null || p.GetComponent<ILayoutGroup>() == null; } }
         protected void SetProperty<T>(ref T currentValue, T newValue)
         {
@@ -111,8 +110,6 @@ namespace UnityEngine.UI
         public bool childForceExpandHeight { get { return m_ChildForceExpandHeight; } set { SetProperty(ref m_ChildForceExpandHeight, value); } }
         public bool childControlWidth { get { return m_ChildControlWidth; } set { SetProperty(ref m_ChildControlWidth, value); } }
         public bool childControlHeight { get { return m_ChildControlHeight; } set { SetProperty(ref m_ChildControlHeight, value); } }
-        public bool childScaleWidth { get { return m_ChildScaleWidth; } set { SetProperty(ref m_ChildScaleWidth, value); } }
-        public bool childScaleHeight { get { return m_ChildScaleHeight; } set { SetProperty(ref m_ChildScaleHeight, value); } }
         protected void CalcAlongAxis(int axis, bool isVertical)
         {
             float combinedPadding = axis == 0 ? padding.horizontal : padding.vertical;
@@ -201,8 +198,6 @@ namespace UnityEngine.UI
         [SerializeField] protected Constraint m_Constraint;
         [SerializeField] protected int m_ConstraintCount = 2;
         protected GridLayoutGroup() { }
-        public Corner startCorner { get { return m_StartCorner; } set { SetProperty(ref m_StartCorner, value); } }
-        public Axis startAxis { get { return m_StartAxis; } set { SetProperty(ref m_StartAxis, value); } }
         public Vector2 cellSize { get { return m_CellSize; } set { SetProperty(ref m_CellSize, value); } }
         public Vector2 spacing { get { return m_Spacing; } set { SetProperty(ref m_Spacing, value); } }
         public Constraint constraint { get { return m_Constraint; } set { SetProperty(ref m_Constraint, value); } }
@@ -276,8 +271,6 @@ namespace UnityEngine.UI
         [SerializeField] AspectMode m_AspectMode;
         [SerializeField] float m_AspectRatio = 1;
         protected AspectRatioFitter() { }
-        public AspectMode aspectMode { get { return m_AspectMode; } set { m_AspectMode = value; UpdateRect(); } }
-        public float aspectRatio { get { return m_AspectRatio; } set { m_AspectRatio = value; UpdateRect(); } }
         RectTransform rectTransform { get { return (RectTransform)transform; } }
         protected override void OnEnable() { base.OnEnable(); UpdateRect(); }
         protected override void OnRectTransformDimensionsChange() { UpdateRect(); }

@@ -14,10 +14,8 @@ namespace UnityEngine.UI
         Graphic m_Graphic;
         protected Mask() { }
         public RectTransform rectTransform { get { return (RectTransform)transform; } }
-        public bool showMaskGraphic { get { return m_ShowMaskGraphic; } set { if (m_ShowMaskGraphic == value) return; m_ShowMaskGraphic = value; if (graphic != null) graphic.SetMaterialDirty(); } }
         public Graphic graphic { get { return m_Graphic ?? (m_Graphic = GetComponent<Graphic>()); } }
         public virtual bool MaskEnabled() { return IsActive() && graphic != null; }
-        [Obsolete] public virtual void OnSiblingGraphicEnabledDisabled() { }
         protected override void OnEnable() { base.OnEnable(); if (graphic != null) graphic.SetMaterialDirty(); MaskUtilities.NotifyStencilStateChanged(this); }
         protected override void OnDisable() { base.OnDisable(); if (graphic != null) graphic.SetMaterialDirty(); MaskUtilities.NotifyStencilStateChanged(this); }
         public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera) { return !isActiveAndEnabled || RectTransformUtility.RectangleContainsScreenPoint(rectTransform, sp, eventCamera); }
@@ -36,8 +34,6 @@ namespace UnityEngine.UI
         protected override void OnDisable() { base.OnDisable(); m_ClipTargets.Clear(); ClipperRegistry.Unregister(this); MaskUtilities.Notify2DMaskStateChanged(this); }
         public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera) { return !isActiveAndEnabled || RectTransformUtility.RectangleContainsScreenPoint(rectTransform, sp, eventCamera); }
         public virtual void PerformClipping() { var r = canvasRect; foreach (var c in m_ClipTargets) { c.SetClipRect(r, true); c.Cull(r, true); } }
-        public void AddClippable(IClippable clippable) { if (clippable != null) m_ClipTargets.Add(clippable); }
-        public void RemoveClippable(IClippable clippable) { if (clippable != null) { clippable.SetClipRect(new Rect(), false); m_ClipTargets.Remove(clippable); } }
         protected override void OnTransformParentChanged() { base.OnTransformParentChanged(); }
         protected override void OnCanvasHierarchyChanged() { base.OnCanvasHierarchyChanged(); }
     }
@@ -54,36 +50,12 @@ namespace UnityEngine.UI
 
     public static class Clipping
     {
-        public static Rect FindCullAndClipWorldRect(List<RectMask2D> rectMaskParents, out bool validRect)
-        {
-            validRect = rectMaskParents.Count > 0;
-            if (!validRect) return new Rect();
-            var r = rectMaskParents[0].canvasRect;
-            foreach (var m in rectMaskParents) { var o = m.canvasRect; r = Rect.MinMaxRect(Mathf.Max(r.xMin, o.xMin), Mathf.Max(r.yMin, o.yMin), Mathf.Min(r.xMax, o.xMax), Mathf.Min(r.yMax, o.yMax)); }
-            validRect = r.width > 0 && r.height > 0;
-            return r;
-        }
     }
 
     public class MaskUtilities
     {
         public static void Notify2DMaskStateChanged(Component mask) { foreach (var c in mask.GetComponentsInChildren<IClippable>()) c.RecalculateClipping(); }
         public static void NotifyStencilStateChanged(Component mask) { foreach (var c in mask.GetComponentsInChildren<IMaskable>()) c.RecalculateMasking(); }
-        public static Transform FindRootSortOverrideCanvas(Transform start)
-        {
-            Canvas found = null;
-            for (var t = start; t != null; t = t.parent) { var c = t.GetComponent<Canvas>(); if (c != null) { found = c; if (c.overrideSorting) break; } }
-            return found != null ? found.transform : null;
-        }
-        public static int GetStencilDepth(Transform transform, Transform stopAfter)
-        {
-            int depth = 0; if (transform == stopAfter) return 0;
-            for (var t = transform.parent; t != null; t = t.parent) { var m = t.GetComponent<Mask>(); if (m != null && m.MaskEnabled()) depth++; if (t == stopAfter) break; }
-            return depth;
-        }
-        public static bool IsDescendantOrSelf(Transform father, Transform child) { return child != null && father != null && child.IsChildOf(father); }
-        public static RectMask2D GetRectMaskForClippable(IClippable clippable) { return clippable.rectTransform.GetComponentInParent<RectMask2D>(); }
-        public static void GetRectMasksForClip(RectMask2D clipper, List<RectMask2D> masks) { masks.Clear(); masks.AddRange(clipper.transform.GetComponentsInParent<RectMask2D>(false)); }
     }
 
     public static class StencilMaterial

@@ -38,7 +38,6 @@ namespace UnityEngine.UI
     {
         public Sprite highlightedSprite { get; set; }
         public Sprite pressedSprite { get; set; }
-        public Sprite selectedSprite { get; set; }
         public Sprite disabledSprite { get; set; }
         public bool Equals(SpriteState o) { return highlightedSprite == o.highlightedSprite && pressedSprite == o.pressedSprite && disabledSprite == o.disabledSprite; }
     }
@@ -46,11 +45,6 @@ namespace UnityEngine.UI
     [Serializable]
     public class AnimationTriggers
     {
-        public string normalTrigger { get; set; } = "Normal";
-        public string highlightedTrigger { get; set; } = "Highlighted";
-        public string pressedTrigger { get; set; } = "Pressed";
-        public string selectedTrigger { get; set; } = "Selected";
-        public string disabledTrigger { get; set; } = "Disabled";
     }
 
     [DisallowMultipleComponent]
@@ -67,14 +61,9 @@ namespace UnityEngine.UI
         [SerializeField] bool m_Interactable = true;
         [SerializeField] Graphic m_TargetGraphic;
         bool m_GroupsAllowInteraction = true, m_PointerInside, m_PointerDown, m_HasSelection;
-
-        public static List<Selectable> allSelectables { get { return s_List; } }
-        public static int allSelectableCount { get { return s_List.Count; } }
         public Navigation navigation { get { return m_Navigation; } set { m_Navigation = value; } }
         public Transition transition { get { return m_Transition; } set { m_Transition = value; OnSetProperty(); } }
         public ColorBlock colors { get { return m_Colors; } set { m_Colors = value; OnSetProperty(); } }
-        public SpriteState spriteState { get { return m_SpriteState; } set { m_SpriteState = value; OnSetProperty(); } }
-        public AnimationTriggers animationTriggers { get { return m_AnimationTriggers; } set { m_AnimationTriggers = value; OnSetProperty(); } }
         public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; OnSetProperty(); } }
         public bool interactable
         {
@@ -150,10 +139,7 @@ namespace UnityEngine.UI
             if (s != null && s.IsActive()) eventData.selectedObject = s.gameObject;
         }
         protected bool IsHighlighted() { return IsActive() && IsInteractable() && m_PointerInside && !m_PointerDown && !m_HasSelection; }
-        [Obsolete] protected bool IsHighlighted(BaseEventData eventData) { return IsHighlighted(); }
         protected bool IsPressed() { return IsActive() && IsInteractable() && m_PointerDown; }
-        [Obsolete] protected bool IsPressed(BaseEventData eventData) { return IsPressed(); }
-        protected void UpdateSelectionState(BaseEventData eventData) { DoStateTransition(currentSelectionState, false); }
         public virtual void OnPointerDown(PointerEventData eventData)
         {
             if (eventData.button != PointerEventData.InputButton.Left) return;
@@ -241,9 +227,6 @@ namespace UnityEngine.UI
         public void RegisterToggle(Toggle toggle) { if (!m_Toggles.Contains(toggle)) m_Toggles.Add(toggle); }
         public void EnsureValidState() { if (!allowSwitchOff && !AnyTogglesOn() && m_Toggles.Count != 0) m_Toggles[0].isOn = true; }
         public bool AnyTogglesOn() { return m_Toggles.Find(x => x.isOn) != null; }
-        public IEnumerable<Toggle> ActiveToggles() { return m_Toggles.FindAll(x => x.isOn); }
-        public Toggle GetFirstActiveToggle() { return m_Toggles.Find(x => x.isOn); }
-        public void SetAllTogglesOff() { SetAllTogglesOff(true); }
         public void SetAllTogglesOff(bool sendCallback)
         {
             bool old = m_AllowSwitchOff; m_AllowSwitchOff = true;

@@ -17,13 +17,11 @@ namespace UnityEngine.UI
         [SerializeField] SliderEvent m_OnValueChanged = new SliderEvent();
         protected Slider() { }
         public RectTransform fillRect { get { return m_FillRect; } set { m_FillRect = value; UpdateVisuals(); } }
-        public RectTransform handleRect { get { return m_HandleRect; } set { m_HandleRect = value; UpdateVisuals(); } }
         public Direction direction { get { return m_Direction; } set { m_Direction = value; UpdateVisuals(); } }
         public float minValue { get { return m_MinValue; } set { m_MinValue = value; Set(m_Value); UpdateVisuals(); } }
         public float maxValue { get { return m_MaxValue; } set { m_MaxValue = value; Set(m_Value); UpdateVisuals(); } }
         public bool wholeNumbers { get { return m_WholeNumbers; } set { m_WholeNumbers = value; Set(m_Value); UpdateVisuals(); } }
         public virtual float value { get { return wholeNumbers ? Mathf.Round(m_Value) : m_Value; } set { Set(value); } }
-        public virtual void SetValueWithoutNotify(float input) { Set(input, false); }
         public float normalizedValue { get { return Mathf.Approximately(minValue, maxValue) ? 0 : Mathf.InverseLerp(minValue, maxValue, value); } set { this.value = Mathf.Lerp(minValue, maxValue, value); } }
         public SliderEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
         protected float stepSize { get { return wholeNumbers ? 1 : (maxValue - minValue) * 0.1f; } }
@@ -62,7 +60,6 @@ namespace UnityEngine.UI
             }
         }
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) { eventData.useDragThreshold = false; }
-        public void SetDirection(Direction direction, bool includeRectLayouts) { this.direction = direction; }
     }
 
     public class Scrollbar : Selectable, IBeginDragHandler, IDragHandler, IInitializePotentialDragHandler, ICanvasElement
@@ -76,12 +73,9 @@ namespace UnityEngine.UI
         [Range(0, 11)] [SerializeField] int m_NumberOfSteps;
         [SerializeField] ScrollEvent m_OnValueChanged = new ScrollEvent();
         protected Scrollbar() { }
-        public RectTransform handleRect { get { return m_HandleRect; } set { m_HandleRect = value; } }
         public Direction direction { get { return m_Direction; } set { m_Direction = value; } }
         public float value { get { float v = m_Value; if (m_NumberOfSteps > 1) v = Mathf.Round(v * (m_NumberOfSteps - 1)) / (m_NumberOfSteps - 1); return v; } set { Set(value); } }
-        public virtual void SetValueWithoutNotify(float input) { Set(input, false); }
         public float size { get { return m_Size; } set { m_Size = Mathf.Clamp01(value); } }
-        public int numberOfSteps { get { return m_NumberOfSteps; } set { m_NumberOfSteps = value; Set(m_Value); } }
         public ScrollEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
         public virtual void Rebuild(CanvasUpdate executing) { }
         public virtual void LayoutComplete() { }
@@ -98,6 +92,5 @@ namespace UnityEngine.UI
         public override void OnPointerDown(PointerEventData eventData) { base.OnPointerDown(eventData); }
         public override void OnPointerUp(PointerEventData eventData) { base.OnPointerUp(eventData); }
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) { eventData.useDragThreshold = false; }
-        public void SetDirection(Direction direction, bool includeRectLayouts) { this.direction = direction; }
     }
 }

@@ -51,7 +51,6 @@ namespace UnityEngine.UI
         public int resizeTextMinSize { get { return m_FontData.minSize; } set { m_FontData.minSize = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public int resizeTextMaxSize { get { return m_FontData.maxSize; } set { m_FontData.maxSize = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public TextAnchor alignment { get { return m_FontData.alignment; } set { if (m_FontData.alignment == value) return; m_FontData.alignment = value; SetVerticesDirty(); SetLayoutDirty(); } }
-        public bool alignByGeometry { get { return m_FontData.alignByGeometry; } set { m_FontData.alignByGeometry = value; SetVerticesDirty(); } }
         public int fontSize { get { return m_FontData.fontSize; } set { if (m_FontData.fontSize == value) return; m_FontData.fontSize = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public HorizontalWrapMode horizontalOverflow { get { return m_FontData.horizontalOverflow; } set { m_FontData.horizontalOverflow = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public VerticalWrapMode verticalOverflow { get { return m_FontData.verticalOverflow; } set { m_FontData.verticalOverflow = value; SetVerticesDirty(); SetLayoutDirty(); } }
@@ -70,10 +69,6 @@ namespace UnityEngine.UI
                 richText = supportRichText, lineSpacing = lineSpacing, fontStyle = m_FontData.fontStyle, resizeTextForBestFit = m_FontData.bestFit, updateBounds = false,
                 horizontalOverflow = m_FontData.horizontalOverflow, verticalOverflow = m_FontData.verticalOverflow
             };
-        }
-        public static Vector2 GetTextAnchorPivot(TextAnchor anchor)
-        {
-            int i = (int)anchor; return new Vector2((i % 3) * 0.5f, 1f - (i / 3) * 0.5f);
         }
         protected override void OnPopulateMesh(VertexHelper toFill)
         {
