@@ -36,7 +36,6 @@ namespace UnityEngine
         public static AssetBundleCreateRequest LoadFromFileAsync(string path) { return new AssetBundleCreateRequest { m_Bundle = LoadFromFile(path) }; }
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc) { return LoadFromFileAsync(path); }
         public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset) { return LoadFromFileAsync(path); }
-        public static AssetBundle LoadFromMemory(byte[] binary) { var n = Encoding.UTF8.GetString(binary).Trim(); return Open(Resolve(n), n); }
         public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles() { return s_Loaded.ToArray(); }
 
         public bool isStreamedSceneAssetBundle { get { return false; } }
@@ -84,10 +83,6 @@ namespace UnityEngine
         internal Object[] m_Assets;
         public Object asset { get { return m_Assets != null && m_Assets.Length > 0 ? m_Assets[0] : null; } }
         public Object[] allAssets { get { return m_Assets ?? new Object[0]; } }
-    }
-
-    public class AssetBundleManifest : Object
-    {
     }
 
     public struct Hash128

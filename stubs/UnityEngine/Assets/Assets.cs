@@ -36,7 +36,6 @@ namespace UnityEngine
 
     public sealed class Font : Object
     {
-        public delegate void FontTextureRebuildCallback();
         public static event Action<Font> textureRebuilt;
         public Font() { }
         public Font(string name) { this.name = name; }

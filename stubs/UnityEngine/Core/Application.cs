@@ -56,6 +56,4 @@ namespace UnityEngine
         public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
         internal static void RaiseLowMemory() { if (lowMemory != null) lowMemory(); if (focusChanged != null) focusChanged(true); }
     }
-
-    public enum StackTraceLogType { None, ScriptOnly, Full }
 }

@@ -87,7 +87,6 @@ namespace UnityEngine
         public Component GetComponent(Type type) { foreach (var c in m_Components) if (type.IsInstanceOfType(c) && !c.m_Destroyed) return c; return null; }
         public T GetComponent<T>() { var c = GetComponent(typeof(T)); return c == null ? default(T) : (T)(object)c; }
         public Component GetComponent(string type) { foreach (var c in m_Components) if (c.GetType().Name == type) return c; return null; }
-        public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
         public Component[] GetComponents(Type type) { var r = new List<Component>(); foreach (var c in m_Components) if (type.IsInstanceOfType(c) && !c.m_Destroyed) r.Add(c); return r.ToArray(); }
         public T[] GetComponents<T>() { var r = new List<T>(); GetComponents(r); return r.ToArray(); }
         public void GetComponents<T>(List<T> results) { results.Clear(); foreach (var c in m_Components) if (c is T && !c.m_Destroyed) results.Add((T)(object)c); }
@@ -142,10 +141,6 @@ namespace UnityEngine
             SendMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
             foreach (var child in m_Transform.m_Children.ToArray()) child.gameObject.BroadcastMessage(methodName, parameter, options);
         }
-        public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { for (var t = m_Transform; t != null; t = t.parent) t.gameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver); }
 
         public static GameObject Find(string name)
         {

@@ -66,7 +66,6 @@ namespace UnityEngine
         public static float InverseLerp(float a, float b, float value) { return a != b ? Clamp01((value - a) / (b - a)) : 0f; }
         public static float DeltaAngle(float current, float target) { float d = Repeat(target - current, 360f); if (d > 180f) d -= 360f; return d; }
         public static bool Approximately(float a, float b) { return Abs(b - a) < Max(1E-06f * Max(Abs(a), Abs(b)), Epsilon * 8f); }
-        public static int NextPowerOfTwo(int value) { int p = 1; while (p < value) p <<= 1; return p; }
         public static float PerlinNoise(float x, float y) { return 0.5f; }
         public static float GammaToLinearSpace(float value) { return Pow(value, 2.2f); }
         public static float LinearToGammaSpace(float value) { return Pow(value, 1f / 2.2f); }

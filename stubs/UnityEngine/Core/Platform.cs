@@ -15,13 +15,10 @@ namespace UnityEngine
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
         public static int sleepTimeout { get; set; }
         public static Rect safeArea { get { return new Rect(0, 0, width, height); } }
-        public static Resolution currentResolution { get { return new Resolution { width = width, height = height, refreshRate = 60 }; } }
         public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; fullScreen = fullscreen; }
         public static void SetResolution(int w, int h, bool fullscreen, int preferredRefreshRate) { SetResolution(w, h, fullscreen); }
         public static void SetResolution(int w, int h, FullScreenMode mode) { SetResolution(w, h, mode != FullScreenMode.Windowed); fullScreenMode = mode; }
     }
-
-    public static class SleepTimeout { public const int NeverSleep = -1; public const int SystemSetting = -2; }
 
     public class Display
     {
@@ -41,10 +38,6 @@ namespace UnityEngine
         public TouchType type { get; set; }
     }
     public enum TouchType { Direct, Indirect, Stylus }
-    public enum IMECompositionMode { Auto, On, Off }
-    public enum DeviceOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, FaceUp, FaceDown }
-
-    public struct AccelerationEvent { public Vector3 acceleration { get; set; } public float deltaTime { get; set; } }
     public class Gyroscope { public bool enabled { get; set; } public Quaternion attitude { get { return Quaternion.identity; } } public Vector3 gravity { get { return new Vector3(0, -1, 0); } } }
     public class LocationService { public void Start() { } public void Stop() { } }
 
@@ -52,7 +45,6 @@ namespace UnityEngine
     {
         public static Vector3 mousePosition { get { return Vector3.zero; } }
         public static Vector2 mouseScrollDelta { get { return Vector2.zero; } }
-        public static bool mousePresent { get { return false; } }
         public static int touchCount { get { return 0; } }
         public static Touch[] touches { get { return new Touch[0]; } }
         public static Vector3 acceleration { get { return Vector3.zero; } }
@@ -70,7 +62,6 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button) { return false; }
         public static bool GetButtonDown(string buttonName) { return false; }
         public static float GetAxis(string axisName) { return 0f; }
-        public static float GetAxisRaw(string axisName) { return 0f; }
     }
 
     public class Cursor
@@ -78,7 +69,6 @@ namespace UnityEngine
         public static bool visible { get; set; } = true;
         public static CursorLockMode lockState { get; set; }
     }
-    public enum CursorMode { Auto, ForceSoftware }
 
     public sealed class SystemInfo
     {
@@ -91,7 +81,6 @@ namespace UnityEngine
         public static bool supportsGyroscope { get { return false; } }
         public static bool SupportsRenderTextureFormat(RenderTextureFormat format) { return false; }
     }
-    public enum NPOTSupport { None, Restricted, Full }
 
     public enum FullScreenMovieControlMode { Full, Minimal, CancelOnInput, Hidden }
     public enum FullScreenMovieScalingMode { None, AspectFit, AspectFill, Fill }

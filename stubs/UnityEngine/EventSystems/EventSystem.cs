@@ -24,7 +24,6 @@ namespace UnityEngine.EventSystems
     public interface ICancelHandler : IEventSystemHandler { void OnCancel(BaseEventData eventData); }
 
     public enum MoveDirection { Left, Up, Right, Down, None }
-    public enum EventHandle { Used, Unused }
 
     public abstract class AbstractEventData
     {
@@ -44,7 +43,6 @@ namespace UnityEngine.EventSystems
     public class AxisEventData : BaseEventData
     {
         public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
-        public Vector2 moveVector { get; set; }
         public MoveDirection moveDir { get; set; }
     }
 
@@ -69,10 +67,8 @@ namespace UnityEngine.EventSystems
     public class PointerEventData : BaseEventData
     {
         public enum InputButton { Left, Right, Middle }
-        public enum FramePressState { Pressed, Released, PressedAndReleased, NotChanged }
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { eligibleForClick = false; pointerId = -1; clickCount = 0; hovered = new List<GameObject>(); }
         public GameObject pointerEnter { get; set; }
-        public GameObject lastPress { get; private set; }
         GameObject m_Press;
         public GameObject pointerDrag { get; set; }
         public RaycastResult pointerCurrentRaycast { get; set; }
@@ -124,10 +120,8 @@ namespace UnityEngine.EventSystems
     public class PhysicsRaycaster : BaseRaycaster
     {
         public override Camera eventCamera { get { return GetComponent<Camera>(); } }
-        public int eventMask { get; set; } = -1;
         public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
     }
-    public class Physics2DRaycaster : PhysicsRaycaster { }
 
     public abstract class BaseInput : UIBehaviour
     {
@@ -150,8 +144,6 @@ namespace UnityEngine.EventSystems
         public abstract void Process();
         public virtual bool IsPointerOverGameObject(int pointerId) { return false; }
         public virtual bool ShouldActivateModule() { return enabled && gameObject.activeInHierarchy; }
-        protected static MoveDirection DetermineMoveDirection(float x, float y) { if (new Vector2(x, y).sqrMagnitude < 0.36f) return MoveDirection.None; return Mathf.Abs(x) > Mathf.Abs(y) ? (x > 0 ? MoveDirection.Right : MoveDirection.Left) : (y > 0 ? MoveDirection.Up : MoveDirection.Down); }
-        protected virtual BaseEventData GetBaseEventData() { return new BaseEventData(eventSystem); }
     }
 
     public abstract class PointerInputModule : BaseInputModule
@@ -171,7 +163,6 @@ namespace UnityEngine.EventSystems
     {
         public override void Process() { }
     }
-    public class TouchInputModule : PointerInputModule { public override void Process() { } }
 
     public class EventSystem : UIBehaviour
     {
@@ -239,17 +230,7 @@ namespace UnityEngine.EventSystems
             foreach (var h in hs) { try { functor(h, eventData); } catch (Exception e) { Debug.LogException(e); } }
             return hs.Count > 0;
         }
-        public static GameObject ExecuteHierarchy<T>(GameObject root, BaseEventData eventData, EventFunction<T> callbackFunction) where T : IEventSystemHandler
-        {
-            for (var t = root != null ? root.transform : null; t != null; t = t.parent) if (Execute(t.gameObject, eventData, callbackFunction)) return t.gameObject;
-            return null;
-        }
         public static bool CanHandleEvent<T>(GameObject go) where T : IEventSystemHandler { return Handlers<T>(go).Count > 0; }
-        public static GameObject GetEventHandler<T>(GameObject root) where T : IEventSystemHandler
-        {
-            for (var t = root != null ? root.transform : null; t != null; t = t.parent) if (CanHandleEvent<T>(t.gameObject)) return t.gameObject;
-            return null;
-        }
     }
 
     public enum EventTriggerType { PointerEnter, PointerExit, PointerDown, PointerUp, PointerClick, Drag, Drop, Scroll, UpdateSelected, Select, Deselect, Move, InitializePotentialDrag, BeginDrag, EndDrag, Submit, Cancel }

@@ -27,7 +27,6 @@ namespace UnityEngine
     public class RuntimeAnimatorController : Object
     {
         internal AnimationClip[] m_Clips = new AnimationClip[0];
-        public AnimationClip[] animationClips { get { return m_Clips; } }
     }
 
     public class AnimatorOverrideController : RuntimeAnimatorController
@@ -37,7 +36,6 @@ namespace UnityEngine
         public AnimatorOverrideController(RuntimeAnimatorController controller) { runtimeAnimatorController = controller; }
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public AnimationClip this[string name] { get { AnimationClip c; return m_Overrides.TryGetValue(name, out c) ? c : null; } set { m_Overrides[name] = value; } }
-        public AnimationClip this[AnimationClip clip] { get { return clip == null ? null : this[clip.name]; } set { if (clip != null) this[clip.name] = value; } }
     }
 
     public struct AnimatorStateInfo
@@ -50,9 +48,6 @@ namespace UnityEngine
         public bool loop { get { return m_Loop; } }
         public bool IsName(string name) { return Animator.StringToHash(name) == m_Name; }
     }
-
-    public struct AnimatorClipInfo { public AnimationClip clip { get; internal set; } public float weight { get; internal set; } }
-    public struct AnimatorTransitionInfo { public int nameHash { get { return 0; } } public float normalizedTime { get { return 0f; } } public bool IsName(string name) { return false; } }
     public enum AnimatorControllerParameterType { Float = 1, Int = 3, Bool = 4, Trigger = 9 }
     public class AnimatorControllerParameter
     {
@@ -66,8 +61,6 @@ namespace UnityEngine
         public static void DeoptimizeTransformHierarchy(GameObject go) { }
     }
     public sealed class Avatar : Object { public bool isValid { get { return true; } } public bool isHuman { get { return false; } } }
-    public enum HumanBodyBones { Hips, LeftUpperLeg, RightUpperLeg, LeftLowerLeg, RightLowerLeg, LeftFoot, RightFoot, Spine, Chest, Neck, Head, LeftShoulder, RightShoulder, LeftUpperArm, RightUpperArm, LeftLowerArm, RightLowerArm, LeftHand, RightHand, LastBone = 55 }
-    public enum AvatarIKGoal { LeftFoot, RightFoot, LeftHand, RightHand }
 
     public class Animator : Behaviour
     {
@@ -173,5 +166,4 @@ namespace UnityEngine
         public bool IsPlaying(string name) { return m_Playing != null && m_Playing.name == name; }
         public IEnumerator GetEnumerator() { return m_States.Values.GetEnumerator(); }
     }
-    public enum AnimationCullingType { AlwaysAnimate, BasedOnRenderers, BasedOnClipBounds, BasedOnUserBounds }
 }

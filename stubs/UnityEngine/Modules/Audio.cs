@@ -1,10 +1,6 @@
 // Stands in for the Unity engine (audio module): clips and sources keep their state, no sound is played.
 namespace UnityEngine
 {
-    public enum AudioType { UNKNOWN, ACC, AIFF, IT = 10, MOD = 12, MPEG, OGGVORBIS, S3M = 17, WAV = 20, XM, XMA, VAG, AUDIOQUEUE }
-    public enum AudioRolloffMode { Logarithmic, Linear, Custom }
-    public enum AudioClipLoadType { DecompressOnLoad, CompressedInMemory, Streaming }
-    public enum AudioDataLoadState { Unloaded, Loading, Loaded, Failed }
 
     public sealed class AudioClip : Object
     {

@@ -24,7 +24,6 @@ namespace UnityEngine
         public AdditionalCanvasShaderChannels additionalShaderChannels { get; set; }
         public static void ForceUpdateCanvases() { if (willRenderCanvases != null) willRenderCanvases(); }
         public static Material GetDefaultCanvasMaterial() { return new Material(Shader.Find("UI/Default")); }
-        public static Material GetETC1SupportedCanvasMaterial() { return GetDefaultCanvasMaterial(); }
     }
 
     public interface ICanvasRaycastFilter { bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera); }

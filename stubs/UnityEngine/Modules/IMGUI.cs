@@ -60,7 +60,6 @@ namespace UnityEngine
         public RectOffset padding { get; set; } = new RectOffset();
         public RectOffset margin { get; set; } = new RectOffset();
         public RectOffset border { get; set; } = new RectOffset();
-        public float lineHeight { get { return fontSize > 0 ? fontSize : 16; } }
         public static implicit operator GUIStyle(string str) { return new GUIStyle { name = str }; }
     }
 
@@ -78,7 +77,6 @@ namespace UnityEngine
 
     public class GUI
     {
-        public delegate void WindowFunction(int id);
         public static GUISkin skin { get; set; } = ScriptableObject.CreateInstance<GUISkin>();
         public static Color color { get; set; } = Color.white;
         public static Color backgroundColor { get; set; } = Color.white;

@@ -50,15 +50,6 @@ namespace UnityEngine
         public int time { get { return -1; } }
         public string ip { get; private set; }
     }
-
-    public sealed class ComputeShader : Object
-    {
-        public void SetFloat(string name, float val) { }
-        public void SetInt(string name, int val) { }
-        public void SetVector(string name, Vector4 val) { }
-        public void SetTexture(int kernelIndex, string name, Texture texture) { }
-        public void Dispatch(int kernelIndex, int threadGroupsX, int threadGroupsY, int threadGroupsZ) { }
-    }
     public sealed class ComputeBuffer : IDisposable
     {
         Array m_Data;
@@ -69,9 +60,5 @@ namespace UnityEngine
         public void GetData(Array data) { if (m_Data != null) Array.Copy(m_Data, data, Math.Min(data.Length, m_Data.Length)); }
         public void Release() { }
         public void Dispose() { }
-    }
-
-    public static class SortingLayer
-    {
     }
 }

@@ -43,7 +43,6 @@ namespace UnityEngine
         }
         public struct Burst { public Burst(float time, short count) : this() { this.time = time; minCount = count; maxCount = count; } public float time { get; set; } public short minCount { get; set; } public short maxCount { get; set; } }
         public struct Particle { public Vector3 position { get; set; } public Vector3 velocity { get; set; } public float rotation { get; set; } }
-        public struct EmitParams { public Vector3 position { get; set; } public Vector3 velocity { get; set; } }
 
         internal sealed class Settings
         {
@@ -99,7 +98,6 @@ namespace UnityEngine
             public bool enabled { get { return s.genericEnabled; } set { s.genericEnabled = value; } }
             public MinMaxGradient color { get { return s.colorOverLifetime; } set { s.colorOverLifetime = value; } }
         }
-        public struct TextureSheetAnimationModule { internal Settings s; public bool enabled { get; set; } }
 
         public MainModule main { get { return new MainModule { s = m_S }; } }
         public EmissionModule emission { get { return new EmissionModule { s = m_S }; } }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
-    public enum UnloadSceneOptions { None, UnloadAllEmbeddedSceneObjects }
 
     public struct Scene : IEquatable<Scene>
     {
@@ -31,7 +30,6 @@ namespace UnityEngine.SceneManagement
     }
 
     public struct LoadSceneParameters { public LoadSceneMode loadSceneMode; public LoadSceneParameters(LoadSceneMode mode) { loadSceneMode = mode; } }
-    public struct CreateSceneParameters { }
 
     public class SceneManager
     {
@@ -53,7 +51,6 @@ namespace UnityEngine.SceneManagement
         }
         public static Scene GetSceneAt(int index) { return new Scene(s_Scenes[index].Key); }
         public static Scene GetSceneByName(string name) { foreach (var kv in s_Scenes) if (kv.Value == name) return new Scene(kv.Key); return new Scene(0); }
-        public static Scene GetSceneByBuildIndex(int buildIndex) { return buildIndex >= 0 && buildIndex < s_Scenes.Count ? GetSceneAt(buildIndex) : new Scene(0); }
         public static Scene CreateScene(string sceneName) { var h = s_Next++; s_Scenes.Add(new KeyValuePair<int, string>(h, sceneName)); return new Scene(h); }
         public static void LoadScene(string sceneName) { LoadScene(sceneName, LoadSceneMode.Single); }
         public static void LoadScene(int sceneBuildIndex) { LoadScene("Scene" + sceneBuildIndex, LoadSceneMode.Single); }
@@ -77,7 +74,6 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode) { LoadScene(sceneBuildIndex, mode); return new AsyncOperation(); }
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) { LoadScene(sceneBuildIndex); return new AsyncOperation(); }
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneParameters parameters) { LoadScene(sceneName, parameters.loadSceneMode); return new AsyncOperation(); }
-        public static AsyncOperation UnloadSceneAsync(string sceneName) { return UnloadSceneAsync(GetSceneByName(sceneName)); }
         public static AsyncOperation UnloadSceneAsync(Scene scene)
         {
             s_Scenes.RemoveAll(kv => kv.Key == scene.m_Handle);

@@ -122,8 +122,7 @@ namespace UnityEngine.U2D
 
 namespace UnityEngine.SocialPlatforms
 {
-    public enum TimeScope { Today, Week, AllTime }
-    public enum UserState { Online, OnlineAndAway, OnlineAndBusy, Offline, Playing }
+    internal static class NamespacePresence { }
 }
 
 namespace UnityEngine.UI.Extensions

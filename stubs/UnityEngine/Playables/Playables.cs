@@ -7,7 +7,6 @@ namespace UnityEngine.Playables
     public enum PlayState { Paused, Playing, Delayed }
     public enum DirectorWrapMode { Hold, Loop, None }
     public enum DirectorUpdateMode { DSPClock, GameTime, UnscaledGameTime, Manual }
-    public enum DataStreamType { Animation, Audio, Texture, None }
 
     public interface IPlayable { PlayableHandle GetHandle(); }
     public interface IPlayableOutput { PlayableOutputHandle GetHandle(); }
@@ -133,13 +132,11 @@ namespace UnityEngine.Playables
             foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null) n.Behaviour.ProcessFrame(new Playable(n), info, n.UserData);
         }
         public void Destroy() { if (m_Nodes != null) foreach (var n in m_Nodes.ToArray()) new Playable(n).Destroy(); m_Nodes = null; }
-        public int GetPlayableCount() { return m_Nodes == null ? 0 : m_Nodes.Count; }
         public void SetResolver(IExposedPropertyTable value) { m_Resolver = value; }
     }
 
     public struct FrameData
     {
-        public enum EvaluationType { Evaluate, Playback }
         public ulong frameId { get; internal set; }
         public float deltaTime { get; internal set; }
         public float weight { get; internal set; }
@@ -231,10 +228,6 @@ namespace UnityEngine.Playables
         public static ScriptPlayableOutput Create(PlayableGraph graph, string name) { return new ScriptPlayableOutput { m_Handle = new PlayableOutputHandle { m_Target = name } }; }
         public PlayableOutputHandle GetHandle() { return m_Handle; }
         public static implicit operator PlayableOutput(ScriptPlayableOutput output) { return new PlayableOutput { m_Handle = output.m_Handle }; }
-    }
-
-    public static class PlayableOutputExtensions
-    {
     }
 
     public class PlayableDirector : Behaviour, IExposedPropertyTable

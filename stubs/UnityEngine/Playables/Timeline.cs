@@ -7,7 +7,6 @@ namespace UnityEngine.Timeline
 {
     [Flags] public enum ClipCaps { None = 0, Looping = 1, Extrapolation = 2, ClipIn = 4, SpeedMultiplier = 8, Blending = 16, All = 31 }
     public interface ITimelineClipAsset { ClipCaps clipCaps { get; } }
-    public interface IPropertyCollector { void PushActiveGameObject(GameObject gameObject); void PopActiveGameObject(); void AddFromName<T>(GameObject obj, string name) where T : Component; void AddFromName(string name); }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class TrackClipTypeAttribute : Attribute
@@ -20,12 +19,6 @@ namespace UnityEngine.Timeline
     public class TrackBindingTypeAttribute : Attribute { public readonly Type type; public TrackBindingTypeAttribute(Type type) { this.type = type; } }
     [AttributeUsage(AttributeTargets.Class)]
     public class TrackMediaTypeAttribute : Attribute { public readonly TimelineAsset.MediaType m_MediaType; public TrackMediaTypeAttribute(TimelineAsset.MediaType mt) { m_MediaType = mt; } }
-    [AttributeUsage(AttributeTargets.Class)]
-    public class TrackColorAttribute : Attribute { public TrackColorAttribute(float r, float g, float b) { } }
-    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Class)]
-    public class NotKeyableAttribute : Attribute { }
-    [AttributeUsage(AttributeTargets.Class)]
-    public class HideInMenuAttribute : Attribute { }
 
     public class TimelineClip
     {
@@ -64,7 +57,6 @@ namespace UnityEngine.Timeline
             m_Clips.Add(clip);
             return clip;
         }
-        public bool DeleteClip(TimelineClip clip) { return m_Clips.Remove(clip); }
         public virtual Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount) { return Playable.Create(graph, inputCount); }
         public override Playable CreatePlayable(PlayableGraph graph, GameObject go) { return Playable.Null; }
     }
@@ -72,9 +64,6 @@ namespace UnityEngine.Timeline
     public class PlayableTrack : TrackAsset { }
     public class GroupTrack : TrackAsset { }
     public class AnimationTrack : TrackAsset { public Vector3 position { get; set; } public Quaternion rotation { get; set; } = Quaternion.identity; }
-    public class ActivationTrack : TrackAsset { }
-    public class AudioTrack : TrackAsset { }
-    public class ControlTrack : TrackAsset { }
     public class ActivationPlayableAsset : PlayableAsset, ITimelineClipAsset { public ClipCaps clipCaps { get { return ClipCaps.None; } } public override Playable CreatePlayable(PlayableGraph graph, GameObject go) { return Playable.Create(graph); } }
     public class AnimationPlayableAsset : PlayableAsset, ITimelineClipAsset
     {
@@ -179,12 +168,10 @@ namespace UnityEngine.Timeline
     public interface IMarker { double time { get; set; } TrackAsset parent { get; } }
     public abstract class Marker : ScriptableObject, IMarker { public double time { get; set; } public TrackAsset parent { get; internal set; } }
     public class SignalAsset : ScriptableObject { }
-    public class SignalEmitter : Marker { public SignalAsset asset { get; set; } }
 }
 
 namespace UnityEngine
 {
-    public sealed class AvatarMask : Object { }
 }
 
 namespace UnityEngine.Playables

@@ -14,7 +14,6 @@ namespace UnityEngine
 
         public static Camera main { get { foreach (var c in s_Cameras) if (c.isActiveAndEnabled && c.CompareTag("MainCamera")) return c; return null; } }
         public static Camera current { get { return main; } }
-        public static Camera[] allCameras { get { return s_Cameras.FindAll(c => c && c.isActiveAndEnabled).ToArray(); } }
 
         public float fieldOfView { get; set; } = 60f;
         public float nearClipPlane { get; set; } = 0.3f;
@@ -32,7 +31,6 @@ namespace UnityEngine
         public float aspect { get { return m_Aspect > 0f ? m_Aspect : pixelHeight > 0 ? (float)pixelWidth / pixelHeight : 1f; } set { m_Aspect = value; } }
         float m_Aspect;
         public RenderTexture targetTexture { get; set; }
-        public bool allowHDR { get; set; }
         public DepthTextureMode depthTextureMode { get; set; }
         public float[] layerCullDistances { get; set; } = new float[32];
         public bool layerCullSpherical { get; set; }
@@ -71,8 +69,6 @@ namespace UnityEngine
         public Vector3 ScreenToViewportPoint(Vector3 p) { var r = pixelRect; return new Vector3(r.width > 0 ? (p.x - r.x) / r.width : 0f, r.height > 0 ? (p.y - r.y) / r.height : 0f, p.z); }
         public Ray ViewportPointToRay(Vector3 p) { var a = ViewportToWorldPoint(new Vector3(p.x, p.y, nearClipPlane)); var b = ViewportToWorldPoint(new Vector3(p.x, p.y, farClipPlane)); return new Ray(a, b - a); }
         public Ray ScreenPointToRay(Vector3 p) { return ViewportPointToRay(ScreenToViewportPoint(p)); }
-        public enum MonoOrStereoscopicEye { Left, Right, Mono }
-        public enum StereoscopicEye { Left, Right }
 
         public void Render() { }
         public void SetReplacementShader(Shader shader, string replacementTag) { }
@@ -86,8 +82,6 @@ namespace UnityEngine
         public void AddCommandBuffer(CameraEvent evt, CommandBuffer buffer) { m_Buffers.Add(new KeyValuePair<CameraEvent, CommandBuffer>(evt, buffer)); }
         public void RemoveCommandBuffer(CameraEvent evt, CommandBuffer buffer) { m_Buffers.RemoveAll(p => p.Key == evt && p.Value == buffer); }
     }
-
-    public enum TransparencySortMode { Default, Perspective, Orthographic, CustomAxis }
 
     public sealed class Light : Behaviour
     {
@@ -103,7 +97,6 @@ namespace UnityEngine
         public void RemoveCommandBuffer(LightEvent evt, CommandBuffer buffer) { }
     }
     public enum LightRenderMode { Auto, ForcePixel, ForceVertex }
-    public struct LightBakingOutput { public bool isBaked; public LightmapBakeType lightmapBakeType; }
     public enum LightmapBakeType { Realtime = 4, Baked = 2, Mixed = 1 }
 
     public sealed class Flare : Object { }
@@ -133,5 +126,4 @@ namespace UnityEngine
         public float size { get; set; } = 1f;
         public void RecalculateBounds() { }
     }
-    public enum LODFadeMode { None, CrossFade, SpeedTree }
 }

@@ -69,7 +69,6 @@ namespace UnityEngine
         public static bool streamingMipmapsActive { get; set; }
         public static int particleRaycastBudget { get; set; }
     }
-    public enum ShadowmaskMode { Shadowmask, DistanceShadowmask }
 
     public sealed class RenderSettings : Object
     {
@@ -90,9 +89,7 @@ namespace UnityEngine
     public sealed class LightmapData
     {
         public Texture2D lightmapColor { get; set; }
-        public Texture2D lightmapDir { get; set; }
     }
-    public enum LightmapsMode { NonDirectional, CombinedDirectional }
     public sealed class LightmapSettings : Object
     {
         public static LightmapData[] lightmaps { get; set; } = new LightmapData[0];
@@ -138,7 +135,6 @@ namespace UnityEngine.Rendering
     public struct SphericalHarmonicsL2
     {
         float[] m_C;
-        public float this[int rgb, int coefficient] { get { return m_C == null ? 0f : m_C[rgb * 9 + coefficient]; } set { if (m_C == null) m_C = new float[27]; m_C[rgb * 9 + coefficient] = value; } }
         public void Clear() { m_C = null; }
     }
 }

@@ -104,8 +104,6 @@ namespace UnityEngine
         internal override Object CloneObject(Dictionary<Object, Object> map) { return new Material(this); }
     }
 
-    [Flags] public enum MaterialGlobalIlluminationFlags { None = 0, RealtimeEmissive = 1, BakedEmissive = 2, EmissiveIsBlack = 4, AnyEmissive = 3 }
-
     public sealed class MaterialPropertyBlock
     {
         readonly PropertyStore m_Props = new PropertyStore();

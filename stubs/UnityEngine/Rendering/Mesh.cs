@@ -72,10 +72,6 @@ namespace UnityEngine
         public Vector4 lightmapScaleOffset { get; set; }
     }
 
-    public struct BoneWeight
-    {
-    }
-
     public sealed class MeshFilter : Component
     {
         Mesh m_Mesh;

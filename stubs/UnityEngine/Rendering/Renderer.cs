@@ -92,6 +92,4 @@ namespace UnityEngine
         public ParticleSystemRenderSpace alignment { get; set; }
     }
     public enum ParticleSystemRenderSpace { View, World, Local, Facing, Velocity }
-
-    public class BillboardRenderer : Renderer { }
 }

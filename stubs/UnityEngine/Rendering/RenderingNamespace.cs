@@ -8,7 +8,6 @@ namespace UnityEngine.Rendering
     public enum LightEvent { BeforeShadowMap, AfterShadowMap, BeforeScreenspaceMask, AfterScreenspaceMask, BeforeShadowMapPass, AfterShadowMapPass }
     public enum BlendMode { Zero, One, DstColor, SrcColor, OneMinusDstColor, SrcAlpha, OneMinusSrcColor, DstAlpha, OneMinusDstAlpha, SrcAlphaSaturate, OneMinusSrcAlpha }
     public enum CompareFunction { Disabled, Never, Less, Equal, LessEqual, Greater, NotEqual, GreaterEqual, Always }
-    public enum CullMode { Off, Front, Back }
     [Flags] public enum ColorWriteMask { Alpha = 1, Blue = 2, Green = 4, Red = 8, All = 15 }
     public enum StencilOp { Keep, Zero, Replace, IncrementSaturate, DecrementSaturate, Invert, IncrementWrap, DecrementWrap }
     public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly }
@@ -16,12 +15,7 @@ namespace UnityEngine.Rendering
     public enum ReflectionProbeUsage { Off, BlendProbes, BlendProbesAndSkybox, Simple }
     public enum AmbientMode { Skybox, Trilight, Flat = 3, Custom }
     public enum DefaultReflectionMode { Skybox, Custom }
-    public enum OpaqueSortMode { Default, FrontToBack, NoDistanceSort }
-    public enum LightShadowResolution { FromQualitySettings = -1, Low, Medium, High, VeryHigh }
     public enum TextureDimension { Unknown = -1, None, Any, Tex2D, Tex3D, Cube, Tex2DArray, CubeArray }
-    public enum IndexFormat { UInt16, UInt32 }
-    public enum RenderQueue { Background = 1000, Geometry = 2000, AlphaTest = 2450, GeometryLast = 2500, Transparent = 3000, Overlay = 4000 }
-    public enum GraphicsDeviceType { OpenGL2, Direct3D9, Direct3D11, PlayStation3, Null, Xbox360 = 6, OpenGLES2 = 8, OpenGLES3 = 11, PlayStationVita, PlayStation4, XboxOne, PlayStationMobile, Metal, OpenGLCore, Direct3D12, N3DS, Vulkan = 21 }
     public enum BuiltinRenderTextureType { PropertyName = -4, BufferPtr, RenderTexture, BindableTexture, None, CurrentActive, CameraTarget, Depth, DepthNormals, ResolvedDepth, PrepassNormalsSpec = 7, PrepassLight, PrepassLightSpec, GBuffer0, GBuffer1, GBuffer2, GBuffer3, Reflections, MotionVectors }
     public enum RenderBufferLoadAction { Load, Clear, DontCare }
     public enum RenderBufferStoreAction { Store, Resolve, StoreAndResolve, DontCare }
@@ -87,10 +81,5 @@ namespace UnityEngine.Rendering
         public void SetGlobalMatrix(string name, Matrix4x4 value) { Add("SetGlobalMatrix"); }
         public void SetViewProjectionMatrices(Matrix4x4 view, Matrix4x4 proj) { Add("SetViewProjectionMatrices"); }
     }
-
-    public static class GraphicsSettings
-    {
-    }
-    public class RenderPipelineAsset : ScriptableObject { }
 
 }

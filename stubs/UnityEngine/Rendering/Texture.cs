@@ -156,7 +156,6 @@ namespace UnityEngine
         public void Update(int count) { }
         public void Initialize() { }
     }
-    public enum CustomRenderTextureUpdateMode { OnLoad, Realtime, OnDemand }
 
     public struct RenderTextureDescriptor
     {

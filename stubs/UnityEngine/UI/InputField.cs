@@ -51,8 +51,6 @@ namespace UnityEngine.UI
         public bool readOnly { get; set; }
         public char asteriskChar { get; set; } = '*';
         public bool wasCanceled { get; private set; }
-        public int selectionAnchorPosition { get { return m_CaretPosition; } set { m_CaretPosition = Mathf.Clamp(value, 0, m_Text.Length); } }
-        public int selectionFocusPosition { get { return m_CaretSelectPosition; } set { m_CaretSelectPosition = Mathf.Clamp(value, 0, m_Text.Length); } }
         protected virtual void LateUpdate() { }
         public void ActivateInputField() { m_HasFocus = true; wasCanceled = false; }
         public void DeactivateInputField() { if (!m_HasFocus) return; m_HasFocus = false; SendOnSubmit(); }

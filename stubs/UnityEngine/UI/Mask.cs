@@ -15,7 +15,6 @@ namespace UnityEngine.UI
         protected Mask() { }
         public RectTransform rectTransform { get { return (RectTransform)transform; } }
         public Graphic graphic { get { return m_Graphic ?? (m_Graphic = GetComponent<Graphic>()); } }
-        public virtual bool MaskEnabled() { return IsActive() && graphic != null; }
         protected override void OnEnable() { base.OnEnable(); if (graphic != null) graphic.SetMaterialDirty(); MaskUtilities.NotifyStencilStateChanged(this); }
         protected override void OnDisable() { base.OnDisable(); if (graphic != null) graphic.SetMaterialDirty(); MaskUtilities.NotifyStencilStateChanged(this); }
         public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera) { return !isActiveAndEnabled || RectTransformUtility.RectangleContainsScreenPoint(rectTransform, sp, eventCamera); }
@@ -46,10 +45,6 @@ namespace UnityEngine.UI
         public void Cull() { foreach (var c in m_Clippers.ToArray()) c.PerformClipping(); }
         public static void Register(IClipper c) { if (c != null && !s_Instance.m_Clippers.Contains(c)) s_Instance.m_Clippers.Add(c); }
         public static void Unregister(IClipper c) { s_Instance.m_Clippers.Remove(c); }
-    }
-
-    public static class Clipping
-    {
     }
 
     public class MaskUtilities

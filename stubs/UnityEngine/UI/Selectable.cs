@@ -138,8 +138,6 @@ namespace UnityEngine.UI
             switch (eventData.moveDir) { case MoveDirection.Right: s = FindSelectableOnRight(); break; case MoveDirection.Up: s = FindSelectableOnUp(); break; case MoveDirection.Left: s = FindSelectableOnLeft(); break; case MoveDirection.Down: s = FindSelectableOnDown(); break; }
             if (s != null && s.IsActive()) eventData.selectedObject = s.gameObject;
         }
-        protected bool IsHighlighted() { return IsActive() && IsInteractable() && m_PointerInside && !m_PointerDown && !m_HasSelection; }
-        protected bool IsPressed() { return IsActive() && IsInteractable() && m_PointerDown; }
         public virtual void OnPointerDown(PointerEventData eventData)
         {
             if (eventData.button != PointerEventData.InputButton.Left) return;
@@ -227,11 +225,5 @@ namespace UnityEngine.UI
         public void RegisterToggle(Toggle toggle) { if (!m_Toggles.Contains(toggle)) m_Toggles.Add(toggle); }
         public void EnsureValidState() { if (!allowSwitchOff && !AnyTogglesOn() && m_Toggles.Count != 0) m_Toggles[0].isOn = true; }
         public bool AnyTogglesOn() { return m_Toggles.Find(x => x.isOn) != null; }
-        public void SetAllTogglesOff(bool sendCallback)
-        {
-            bool old = m_AllowSwitchOff; m_AllowSwitchOff = true;
-            foreach (var t in m_Toggles.ToArray()) { if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false); }
-            m_AllowSwitchOff = old;
-        }
     }
 }
