@@ -10,17 +10,10 @@ namespace UnityEngine.Events
     public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
     public delegate void UnityAction<T0, T1, T2, T3>(T0 arg0, T1 arg1, T2 arg2, T3 arg3);
 
-    public enum PersistentListenerMode { EventDefined, Void, Object, Int, Float, String, Bool }
-    public enum UnityEventCallState { Off, EditorAndRuntime, RuntimeOnly }
-
     [Serializable]
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> m_Calls = new List<Delegate>();
-        public int GetPersistentEventCount() { return 0; }
-        public string GetPersistentMethodName(int index) { return ""; }
-        public Object GetPersistentTarget(int index) { return null; }
-        public void SetPersistentListenerState(int index, UnityEventCallState state) { }
         public void RemoveAllListeners() { m_Calls.Clear(); }
         internal void AddCall(Delegate d) { if (d != null) m_Calls.Add(d); }
         internal void RemoveCall(Delegate d) { m_Calls.Remove(d); }
