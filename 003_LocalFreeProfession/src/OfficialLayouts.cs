@@ -1,5 +1,5 @@
 using System;
-using OfficialView;
+using static LocalFreeProfession.OfficialView;
 
 namespace LocalFreeProfession
 {

@@ -57,7 +57,7 @@ public class RawImagePreview : MonoBehaviour
         SceneManager.activeSceneChanged += OnSceneChanged;
     }
 
-    private void OnSceneChanged(Scene arg0, Scene arg1)
+    private void OnSceneChanged(UnityEngine.SceneManagement.Scene arg0, UnityEngine.SceneManagement.Scene arg1)
     {
         OnDestroy();
     }
