@@ -97,7 +97,7 @@ public class TestHudWord : MonoBehaviour
         // The word direction is the UI-space vector from the entity to the target.
         targetToEntity = targetToWorldPosition - entityToUIPosition;
 
-        var data = MActionObjectPool<MBattleHudWord.AddDrawData>.Get();
+        var data = MActionObjectPool<ZalnoRel.MBattleHudWord.AddDrawData>.Get();
         data.type = hudWordType;
         data.curvePosID = curvePosID;
         data.originWorldPos = worldPosition;
@@ -139,7 +139,7 @@ public class TestHudWord : MonoBehaviour
         }
         // data is returned to the pool right after AddDraw, so the manager must not keep this
         // instance.
-        MActionObjectPool<MBattleHudWord.AddDrawData>.Release(data);
+        MActionObjectPool<ZalnoRel.MBattleHudWord.AddDrawData>.Release(data);
     }
 
     /// <summary>

@@ -138,7 +138,7 @@ namespace MEditor
             {
                 // The data and the editor extra data are cloned so the copy does not share state
                 // with the source. The copy is also given a fresh GameObject.
-                MSceneTriggerObjectData objData = MSceneDataPbTool.Clone<MSceneTriggerObjectData>(srcScript.data);
+                MSceneTriggerObjectData objData = MSceneDataPbTool.Clone(srcScript.data);
                 objData.id = ++uniqueId;
                 MSceneTriggerObjectDataEx objDataEx = EditorResources.Clone<MSceneTriggerObjectDataEx>(srcScript.dataEx);
 
