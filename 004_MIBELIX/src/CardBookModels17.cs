@@ -20,19 +20,20 @@ namespace MIBELIX
         /// </summary>
         public long cooldownEnd;
         public int experience, collectionLevel, nextExperience, activeCount;
+        public string[] activeAttributes, collectionAttributes;
     }
     [Serializable]
     public class Plan24
     {
         public string name;
-        public int id;
+        public int id, plan;
         public bool saved;
         public int[] suits;
     }
     [Serializable]
     public class Card17
     {
-        public int id, quality, band, sort;
+        public int id, quality, band, sort, sortGroup, sorting;
         public string positionAtlas, positionIcon; public string name, atlas, icon, texture, frameAtlas, frameIcon, cellFrameAtlas, cellFrameIcon, baseText, awakeText, collectText;
         public bool collected, showDetail, canDeposit;
         /// <summary>
@@ -43,20 +44,20 @@ namespace MIBELIX
         public int[] positions;
     }
     [Serializable]
-    public class Level17 { public int id, experience; public string attributes; }
+    public class Level17 { public int id, experience, level; public Attribute17[] attributes; public string[] collection, install; }
     [Serializable]
     public class BagCard17 { public string uid; public int slot, star, level; public bool awakened; }
     [Serializable]
     public class Suit17
     {
-        public int id, quality, star, history, qualityCollected, qualityRequired;
+        public int id, quality, star, history, qualityCollected, qualityRequired, box, index;
         public string name, color;
         public int[] cards;
         /// <summary>
         /// Parallel per-level arrays; experience and claimed are expected to share one index per
         /// step.
         /// </summary>
-        public string[] install, collection;
+        public string[] install, collection, activeAttributes, installedAttributes;
         public int[] experience;
         public bool[] claimed;
         public bool active, qualityOpen;

@@ -37,7 +37,7 @@ public sealed partial class OfficialCardBookView17 : MonoBehaviour {
 
     private void OpenAttributePreview() {
         GameObject g = Modal("CardSuitAttrPreview"); Text(g, "Title_Text", "組合屬性預覽");
-        RectTransform content = ScrollContent(g, "Scroll_LoopScrollRect");
+        RectTransform content = (RectTransform)ScrollContent(g, "Scroll_LoopScrollRect");
         bool active = true;
         Action render = null;
         // The closure reads the captured flag at call time, so the toggle handlers only need to
@@ -52,7 +52,7 @@ public sealed partial class OfficialCardBookView17 : MonoBehaviour {
     private void OpenStarPreview() {
         Suit17 suit = Suit(); if (suit == null) return;
         GameObject g = Modal("CardSuitAttrPreview"); Text(g, "Title_Text", suit.name + "　星級屬性");
-        RectTransform content = ScrollContent(g, "Scroll_LoopScrollRect");
+        RectTransform content = (RectTransform)ScrollContent(g, "Scroll_LoopScrollRect");
         bool installed = true;
         Action render = null;
         render = delegate { Clear(content); Lines(content, installed ? suit.installedAttributes : suit.activeAttributes); };

@@ -60,7 +60,7 @@ namespace MIBELIX
                 for(int i=0;i<choices.Count;i++){
                     string item=(string)choices[i].GetComponent<MLuaUIEventHandler>().arg;
                     // Entries 0 and 6 are the "all" options; each is lit when its set is empty.
-                    bool on = i<=5 ? (i==0?detailQualities20.Count==0:detailQualities20.Contains(i-5)) : (i==6?detailPositions20.Count==0:detailPositions20.Contains((int)Enum.Parse(typeof(EquipPosType),item)));
+                    bool on = i<=5 ? (i==0?detailQualities20.Count==0:detailQualities20.Contains(i-5)) : (i==6?detailPositions20.Count==0:detailPositions20.Contains((int)Enum.Parse(typeof(TALNEVEX.EquipPos),item)));
                     Image image=Go(choices[i],"Image").GetComponent<Image>(); Text label=Go(choices[i],"Text").GetComponent<Text>();
                     image.overrideSprite = on ? selectedFilter20 : null; image.type = on ? Image.Type.Sliced : Image.Type.Simple;
                     image.color = on ? new Color(1f,.62f,0f) : new Color(.72f,.72f,.72f); label.color=on?Color.black:new Color(.45f,.45f,.45f);
@@ -72,7 +72,7 @@ namespace MIBELIX
                 // Items form two columns at x = ±102, with rows 44 px apart; for example, item 5
                 // is in the right column at y = -88.
                 Top(item.GetComponent<RectTransform>(),190,40,i%2==0?-102:102,-(i/2)*44); Caption(item,plan[i]); choices.Add(item);
-                Bind(item,()=>Dictionary20(ReferenceEquals(choices[index].GetComponent<MLuaUIEventHandler>().transform,choices[0].transform),index<=6?null:(object)(EquipPosType)Enum.Parse(typeof(EquipPosType),(string)choices[index].GetComponent<MLuaUIEventHandler>().arg),draftQualities20,draftPositions20,repaint));
+                Bind(item,()=>Dictionary20(ReferenceEquals(choices[index].GetComponent<MLuaUIEventHandler>().transform,choices[0].transform),index<=6?null:(object)(TALNEVEX.EquipPos)Enum.Parse(typeof(TALNEVEX.EquipPos),(string)choices[index].GetComponent<MLuaUIEventHandler>().arg),draftQualities20,draftPositions20,repaint));
             }
             ((RectTransform)scroll).sizeDelta=new Vector2(((RectTransform)scroll).sizeDelta.x,414);
             Bind(popup,"CardCleanupButton",()=>{Dictionary20(true,null,draftQualities20,draftPositions20,repaint);});
