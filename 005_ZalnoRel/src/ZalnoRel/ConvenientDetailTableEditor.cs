@@ -1,3 +1,4 @@
+using ROGameLibs;
 namespace ZalnoRel
 {
     /// <summary>

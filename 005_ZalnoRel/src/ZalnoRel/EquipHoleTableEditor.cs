@@ -178,7 +178,7 @@ namespace ZalnoRel
                     // column is read again on each access.
                     if(PropertyPointer == null)
                     {
-                        PropertyPointer = Ptr2Value.VectorVectorToVectorList(new StringVectorVector((IntPtr)RowDataProxy.GetValueStringVectorVector(this.RowDataPtr, 2)));
+                        PropertyPointer = Ptr2Value.VectorVectorToVectorList(new StringVectorVector(RowDataProxy.GetValueStringVectorVector(this.RowDataPtr, 2)));
                     }
                     return PropertyPointer;
                 }
@@ -214,7 +214,7 @@ namespace ZalnoRel
                 {
                     if(ActivitionPointer == null)
                     {
-                        ActivitionPointer = Ptr2Value.SequenceToMSeq(new IntSequence((IntPtr)RowDataProxy.GetValueIntSequence(this.RowDataPtr, 5)));
+                        ActivitionPointer = Ptr2Value.SequenceToMSeq(new IntSequence(RowDataProxy.GetValueIntSequence(this.RowDataPtr, 5)));
                     }
                     return ActivitionPointer;
                 }
@@ -226,7 +226,7 @@ namespace ZalnoRel
                 {
                     if(ProPointer == null)
                     {
-                        ProPointer = Ptr2Value.SequenceToMSeq(new IntSequence((IntPtr)RowDataProxy.GetValueIntSequence(this.RowDataPtr, 6)));
+                        ProPointer = Ptr2Value.SequenceToMSeq(new IntSequence(RowDataProxy.GetValueIntSequence(this.RowDataPtr, 6)));
                     }
                     return ProPointer;
                 }
@@ -238,7 +238,7 @@ namespace ZalnoRel
                 {
                     if(RandomTypePointer == null)
                     {
-                        RandomTypePointer = Ptr2Value.SequenceVectorToMSeqList(new DoubleSequenceVector((IntPtr)RowDataProxy.GetValueDoubleSequenceVector(this.RowDataPtr, 7)));
+                        RandomTypePointer = Ptr2Value.SequenceVectorToMSeqList(new DoubleSequenceVector(RowDataProxy.GetValueDoubleSequenceVector(this.RowDataPtr, 7)));
                     }
                     return RandomTypePointer;
                 }
@@ -250,7 +250,7 @@ namespace ZalnoRel
                 {
                     if(ColourProPointer == null)
                     {
-                        ColourProPointer = Ptr2Value.SequenceToMSeq(new UIntSequence((IntPtr)RowDataProxy.GetValueUIntSequence(this.RowDataPtr, 8)));
+                        ColourProPointer = Ptr2Value.SequenceToMSeq(new UIntSequence(RowDataProxy.GetValueUIntSequence(this.RowDataPtr, 8)));
                     }
                     return ColourProPointer;
                 }

@@ -146,7 +146,7 @@ namespace ZalnoRel
                 {
                     if(LevelPointer == null)
                     {
-                        LevelPointer = Ptr2Value.SequenceToMSeq(new IntSequence((IntPtr)RowDataProxy.GetValueIntSequence(this.RowDataPtr, 1)));
+                        LevelPointer = Ptr2Value.SequenceToMSeq(new IntSequence(RowDataProxy.GetValueIntSequence(this.RowDataPtr, 1)));
                     }
                     return LevelPointer;
                 }
@@ -170,7 +170,7 @@ namespace ZalnoRel
                 {
                     if(QualityPointer == null)
                     {
-                        QualityPointer = Ptr2Value.SequenceToMSeq(new IntSequence((IntPtr)RowDataProxy.GetValueIntSequence(this.RowDataPtr, 3)));
+                        QualityPointer = Ptr2Value.SequenceToMSeq(new IntSequence(RowDataProxy.GetValueIntSequence(this.RowDataPtr, 3)));
                     }
                     return QualityPointer;
                 }

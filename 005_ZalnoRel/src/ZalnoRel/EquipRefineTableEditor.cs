@@ -221,7 +221,7 @@ namespace ZalnoRel
                 {
                     if(RefineConsumePointer == null)
                     {
-                        RefineConsumePointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector((IntPtr)RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 3)));
+                        RefineConsumePointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector(RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 3)));
                     }
                     return RefineConsumePointer;
                 }
@@ -233,7 +233,7 @@ namespace ZalnoRel
                 {
                     if(RestoreConsumePointer == null)
                     {
-                        RestoreConsumePointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector((IntPtr)RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 4)));
+                        RestoreConsumePointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector(RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 4)));
                     }
                     return RestoreConsumePointer;
                 }
@@ -245,7 +245,7 @@ namespace ZalnoRel
                 {
                     if(RollBackPointer == null)
                     {
-                        RollBackPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector((IntPtr)RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 5)));
+                        RollBackPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector(RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 5)));
                     }
                     return RollBackPointer;
                 }
@@ -257,7 +257,7 @@ namespace ZalnoRel
                 {
                     if(BeechamPointer == null)
                     {
-                        BeechamPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector((IntPtr)RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 6)));
+                        BeechamPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector(RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 6)));
                     }
                     return BeechamPointer;
                 }
@@ -297,7 +297,7 @@ namespace ZalnoRel
                 {
                     if(FailureResultRatePointer == null)
                     {
-                        FailureResultRatePointer = Ptr2Value.VectorToArray(new IntVector((IntPtr)RowDataProxy.GetValueIntVector(this.RowDataPtr, 9)));
+                        FailureResultRatePointer = Ptr2Value.VectorToArray(new IntVector(RowDataProxy.GetValueIntVector(this.RowDataPtr, 9)));
                     }
                     return FailureResultRatePointer;
                 }
@@ -309,7 +309,7 @@ namespace ZalnoRel
                 {
                     if(RefineAttrPointer == null)
                     {
-                        RefineAttrPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector((IntPtr)RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 10)));
+                        RefineAttrPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector(RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 10)));
                     }
                     return RefineAttrPointer;
                 }
@@ -333,7 +333,7 @@ namespace ZalnoRel
                 {
                     if(LuckyProPointer == null)
                     {
-                        LuckyProPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector((IntPtr)RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 12)));
+                        LuckyProPointer = Ptr2Value.SequenceVectorToMSeqList(new IntSequenceVector(RowDataProxy.GetValueIntSequenceVector(this.RowDataPtr, 12)));
                     }
                     return LuckyProPointer;
                 }
@@ -359,7 +359,7 @@ namespace ZalnoRel
                     {
                         // Column 14 holds string pool ids, not text; each is resolved through
                         // StringPoolManager so the result array keeps the same order and length.
-                        var p_idx = Ptr2Value.VectorToArray(new UIntVector((IntPtr)RowDataProxy.GetValueUIntVector(this.RowDataPtr, 14)));
+                        var p_idx = Ptr2Value.VectorToArray(new UIntVector(RowDataProxy.GetValueUIntVector(this.RowDataPtr, 14)));
                         AttrTipsPointer = new string[p_idx.Length];
                         // An empty id vector yields an empty array, which is cached since it is
                         // not null.
@@ -379,7 +379,7 @@ namespace ZalnoRel
                 {
                     if(ExtraAttrPointer == null)
                     {
-                        ExtraAttrPointer = Ptr2Value.SequenceToMSeq(new IntSequence((IntPtr)RowDataProxy.GetValueIntSequence(this.RowDataPtr, 15)));
+                        ExtraAttrPointer = Ptr2Value.SequenceToMSeq(new IntSequence(RowDataProxy.GetValueIntSequence(this.RowDataPtr, 15)));
                     }
                     return ExtraAttrPointer;
                 }

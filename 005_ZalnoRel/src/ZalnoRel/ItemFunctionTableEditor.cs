@@ -233,7 +233,7 @@ public class ItemFunctionTableEditor : IMCppEditorTable
 				{
 					// A float sequence is converted to MSeq once and then returned by reference on
 					// every later call.
-					ROGameLibs.FloatSequence _resultValue = ROGameLibs.RowDataProxy.GetValueFloatSequence(this.RowDataPtr, 9);
+					ROGameLibs.FloatSequence _resultValue = new ROGameLibs.FloatSequence(ROGameLibs.RowDataProxy.GetValueFloatSequence(this.RowDataPtr, 9));
                     this.EffectPosPointer = ROGameLibs.Ptr2Value.SequenceToMSeq(_resultValue);
 			    }
 
@@ -304,7 +304,7 @@ public class ItemFunctionTableEditor : IMCppEditorTable
 	        {
 				if (this.PromptPointer == null)
 				{
-					ROGameLibs.IntSequence _resultValue = ROGameLibs.RowDataProxy.GetValueIntSequence(this.RowDataPtr, 14);
+					ROGameLibs.IntSequence _resultValue = new ROGameLibs.IntSequence(ROGameLibs.RowDataProxy.GetValueIntSequence(this.RowDataPtr, 14));
                     this.PromptPointer = ROGameLibs.Ptr2Value.SequenceToMSeq(_resultValue);
 			    }
 
