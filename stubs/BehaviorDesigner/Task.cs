@@ -32,10 +32,10 @@ namespace BehaviorDesigner.Runtime.Tasks
 
     public abstract class ParentTask : Task
     {
-        public List<Task> Children = new List<Task>();
+        public List<Task> Children { get; set; } = new List<Task>();
         internal int current;
 
-        public void AddChild(Task child) { Children.Add(child); }
+        public virtual void AddChild(Task child, int index) { Children.Insert(index, child); }
 
         // Runs the children from the one left running: a Sequence stops at the first child that is
         // not Success, a Selector at the first that is not Failure.
