@@ -1,4 +1,4 @@
-// Stand-in for the maker's BehaviorDesigner.Runtime.SharedVector3: a shared variable that the native AI nodes read through swigValue (compiled into Game.csproj).
+// The maker's BehaviorDesigner.Runtime.SharedVector3: a shared variable that the native AI nodes read through swigValue (compiled into Game.csproj).
 using ROGameLibs;
 
 namespace BehaviorDesigner.Runtime

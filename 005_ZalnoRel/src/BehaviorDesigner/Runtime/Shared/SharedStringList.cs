@@ -1,4 +1,4 @@
-// Stand-in for the maker's BehaviorDesigner.Runtime.SharedStringList: a shared variable that the native AI nodes read through swigValue (compiled into Game.csproj).
+// The maker's BehaviorDesigner.Runtime.SharedStringList: a shared variable that the native AI nodes read through swigValue (compiled into Game.csproj).
 using System.Collections.Generic;
 using ROGameLibs;
 
