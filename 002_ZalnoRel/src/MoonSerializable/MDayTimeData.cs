@@ -1,0 +1,9 @@
+using System;
+using UnityEngine;
+
+namespace MoonSerializable
+{
+    public class MDayTimeData : ScriptableObject
+    {
+    }
+}
