@@ -18,12 +18,12 @@ namespace MoonCommonLib
             get { return ++_lastId; }
         }
 
-        public static bool IsEqual(float a, float b) { return Math.Abs(a - b) < Epsilon; }
-        public static bool IsEqualZero(float a) { return Math.Abs(a) < Epsilon; }
-        public static bool IsGreater(float a, float b) { return a - b >= Epsilon; }
-        public static bool IsLess(float a, float b) { return b - a >= Epsilon; }
-        public static bool IsEqualGreater(float a, float b) { return a - b > -Epsilon; }
-        public static bool IsEqualLess(float a, float b) { return b - a > -Epsilon; }
+        public static bool IsEqual(this float a, float b) { return Math.Abs(a - b) < Epsilon; }
+        public static bool IsEqualZero(this float a) { return Math.Abs(a) < Epsilon; }
+        public static bool IsGreater(this float a, float b) { return a - b >= Epsilon; }
+        public static bool IsLess(this float a, float b) { return b - a >= Epsilon; }
+        public static bool IsEqualGreater(this float a, float b) { return a - b > -Epsilon; }
+        public static bool IsEqualLess(this float a, float b) { return b - a > -Epsilon; }
 
         /// <summary>FNV-1a hash of the string's characters.</summary>
         public static uint GetHash(string str)
@@ -71,7 +71,7 @@ namespace MoonCommonLib
             return addresses.Length > 0 ? addresses[0] : null;
         }
 
-        public static Vector3 Horizontal(Vector3 v)
+        public static Vector3 Horizontal(this Vector3 v)
         {
             return new Vector3(v.x, 0f, v.z);
         }

@@ -52,7 +52,7 @@ namespace MoonCommonLib
         }
 
         /// <summary>"x,y,z" into vec; false, and vec unchanged, when the text is not three numbers.</summary>
-        public static bool ParseVector3(string str, ref Vector3 vec, char separator)
+        public static bool ParseVector3(this string str, ref Vector3 vec, char separator = ',')
         {
             var parts = SplitAndTrim(str, separator);
             float x, y, z;
@@ -67,17 +67,21 @@ namespace MoonCommonLib
             return float.TryParse(str, NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
 
-        /// <summary>The text read as a T: numbers, bool, enums, strings and vectors ("x,y,z").</summary>
-        public static T GetValue<T>(string str)
+        /// <summary>The text read as a T: numbers, bool, enums, strings, vectors ("x,y,z") and lists or arrays ("a,b,c").</summary>
+        public static T GetValue<T>(this string str)
         {
-            var type = typeof(T);
+            return (T)GetValue(str, typeof(T));
+        }
+
+        private static object GetValue(string str, Type type)
+        {
             if (type == typeof(string))
-                return (T)(object)str;
+                return str;
             if (type == typeof(Vector3))
             {
                 var v = Vector3.zero;
                 ParseVector3(str, ref v, ',');
-                return (T)(object)v;
+                return v;
             }
             if (type == typeof(Vector2))
             {
@@ -88,16 +92,25 @@ namespace MoonCommonLib
                     ParseFloat(parts[0], out x);
                     ParseFloat(parts[1], out y);
                 }
-                return (T)(object)new Vector2(x, y);
+                return new Vector2(x, y);
+            }
+            if (type.IsArray || (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)))
+            {
+                var itemType = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];
+                var parts = SplitAndTrim(str, ',');
+                var items = Array.CreateInstance(itemType, parts.Length);
+                for (int i = 0; i < parts.Length; i++)
+                    items.SetValue(GetValue(parts[i], itemType), i);
+                return type.IsArray ? items : Activator.CreateInstance(type, items);
             }
             if (type.IsEnum)
-                return (T)Enum.Parse(type, str.Trim(), true);
+                return Enum.Parse(type, str.Trim(), true);
             if (type == typeof(bool))
             {
                 var s = str.Trim();
-                return (T)(object)(s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase));
+                return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase);
             }
-            return (T)Convert.ChangeType(str.Trim(), type, CultureInfo.InvariantCulture);
+            return Convert.ChangeType(str.Trim(), type, CultureInfo.InvariantCulture);
         }
 
         /// <summary>Rich text with colour names (color=red) written as their hex codes.</summary>
