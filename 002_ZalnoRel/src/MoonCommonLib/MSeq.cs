@@ -12,6 +12,11 @@ namespace MoonCommonLib
             _items = new T[count];
         }
 
+        public int Capacity
+        {
+            get { return _items.Length; }
+        }
+
         public int Count
         {
             get { return _items.Length; }

@@ -12,6 +12,11 @@ namespace MoonCommonLib
             _items = new T[count, dim];
         }
 
+        public int Capacity
+        {
+            get { return _items.GetLength(0); }
+        }
+
         public int Count
         {
             get { return _items.GetLength(0); }

@@ -1,0 +1,10 @@
+namespace MoonCommonLib
+{
+    /// <summary>
+    /// A media player's error; None when it played.
+    /// </summary>
+    public enum EErrorCode
+    {
+        None,
+    }
+}
