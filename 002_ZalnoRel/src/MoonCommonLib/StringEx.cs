@@ -73,6 +73,23 @@ namespace MoonCommonLib
             return (T)GetValue(str, typeof(T));
         }
 
+        /// <summary>The text read as type (as GetValue does); false, and value def, when it does not parse.</summary>
+        public static bool TryGetValue(this string str, Type type, out object value, object def = null)
+        {
+            value = def;
+            if (str == null)
+                return false;
+            try
+            {
+                value = GetValue(str, type);
+                return true;
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
+            {
+                return false;
+            }
+        }
+
         private static object GetValue(string str, Type type)
         {
             if (type == typeof(string))
