@@ -14,35 +14,38 @@ namespace TALNEVEX {
     public static pbr::FileDescriptor Descriptor { get { return descriptor; } }
     static PbcGuildDinnerReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(string.Concat(
-          "ChZwYmNfZ3VpbGRfZGlubmVyLnByb3RvEgRLS1NHGhZwYmNfdW5jbGFzc2lmaWVkLnByb3RvGhBwYmNfY29tbW9uLnByb3RvIhcK",
-          "FUd1aWxkRGlubmVyRWF0RGlzaEFyZyIXChVHdWlsZERpbm5lckVhdERpc2hSZXMiIgogR3VpbGREaW5uZXJHZXRDb29raW5nTlBD",
-          "U3RhdGVBcmciIgogR3VpbGREaW5uZXJHZXRDb29raW5nTlBDU3RhdGVSZXMiHwodR3VpbGREaW5uZXJHZXREaXNoTlBDU3RhdGVB",
-          "cmciHwodR3VpbGREaW5uZXJHZXREaXNoTlBDU3RhdGVSZXMijgIKJkd1aWxkRGlubmVyQ29va0R1bmdlb25SZXN1bHROb3RpZnlJ",
-          "bmZvEg8KB2d1aWxkSWQYASABKAMSEAoIcm9sZUxpc3QYAiADKAQSEQoJZGlzaENvdW50GAMgASgFEhAKCGNvc3RUaW1lGAQgASgD",
-          "Eg0KBXNjb3JlGAUgASgFEhwKFHRpbWVCdWZmVHJpZ2dlckNvdW50GAYgASgFEhcKD2ltbWVhZGlhdGVDb3VudBgHIAEoBRIeChZ1",
-          "cmdlbnRNZW51VHJpZ2dlckNvdW50GAggASgFEh0KFXVyZ2VudE1lbnVGaW5pc2hDb3VudBgJIAEoBRIXCg9wZXJmZWN0UG90Q291",
-          "bnQYCiABKAUizgEKHEd1aWxkRGlubmVyRWF0RGlzaE5vdGlmeUluZm8SDwoHZ3VpbGRJZBgBIAEoAxIRCglzY2VuZVV1aWQYAiAB",
-          "KA0SEQoJc3RhcnRUaW1lGAMgASgDEg8KB2VuZFRpbWUYBCABKAMSDwoHZWF0VGltZRgFIAEoAxIQCghlYXRJbmRleBgGIAEoBRIR",
-          "CglkaXNoQ291bnQYByABKAUSHgoGbWFrZXJzGAggAygLMg4uS0tTRy5OYW1lUGFpchIQCghjb3N0VGltZRgJIAEoAyIaChhHdWls",
-          "ZERpbm5lclRhc2tBY2NlcHRBcmciGgoYR3VpbGREaW5uZXJUYXNrQWNjZXB0UmVzIhgKFkd1aWxkRGlubmVyVmlld01lbnVBcmci",
-          "GAoWR3VpbGREaW5uZXJWaWV3TWVudVJlcyIKCghVbnVzZWQxMiIKCghVbnVzZWQxMyIKCghVbnVzZWQxNCIKCghVbnVzZWQxNSIK",
-          "CghVbnVzZWQxNiLCAQogR3VpbGREaW5uZXJBY3RpdmVTdGFydE5vdGlmeUluZm8SEgoKc2NlbmVfdXVpZBgBIAEoDRISCgpzdGFy",
-          "dF90aW1lGAIgASgDEhAKCGVuZF90aW1lGAMgASgDEhgKEG1lbGVlX3N0YXJ0X3RpbWUYBCABKAMSHQoVbWVsZWVfcmVhbF9zdGFy",
-          "dF90aW1lGAUgASgDEhYKDm1lbGVlX2VuZF90aW1lGAYgASgDEhMKC2Rpbm5lcl90eXBlGAcgASgFIl0KIUd1aWxkRGlubmVyQ29v",
-          "a2luZ1N0YXJ0Tm90aWZ5SW5mbxISCgpzY2VuZV91dWlkGAEgASgNEhIKCnN0YXJ0X3RpbWUYAiABKAMSEAoIZW5kX3RpbWUYAyAB",
-          "KAMiLAoXR3VpbGREaW5uZXJTaGFyZURpc2hBcmcSEQoJZGlzaF91dWlkGAEgASgEIjkKF0d1aWxkRGlubmVyU2hhcmVEaXNoUmVz",
-          "Eh4KBUVycm9yGAEgASgLMg8uS0tTRy5FcnJvckluZm8iiQEKG0d1aWxkRGlubmVyU2hhcmVEaXNoTnRmRGF0YRINCgVuYW1lcxgB",
-          "IAEoCRIPCgdyb2xlX2lkGAIgASgEEhIKCmRpc2hfY291bnQYAyABKAUSIwoLc2Vzc2lvbl9pZHMYBCADKAsyDi5LS1NHLlBCdWlu",
-          "dDY0EhEKCWRpc2hfdXVpZBgFIAEoBEICSANiBnByb3RvMw=="));
+          "ChZwYmNfZ3VpbGRfZGlubmVyLnByb3RvEgRLS1NHGhhlbnVtY191bmNsYXNzaWZpZWQucHJvdG8aFnBiY191bmNsYXNzaWZpZWQu",
+          "cHJvdG8aEHBiY19jb21tb24ucHJvdG8iKAoVR3VpbGREaW5uZXJFYXREaXNoQXJnEg8KB3JvbGVfaWQYASABKAQiPAoVR3VpbGRE",
+          "aW5uZXJFYXREaXNoUmVzEiMKCmVycm9yX2NvZGUYASABKA4yDy5LS1NHLkVycm9yQ29kZSIzCiBHdWlsZERpbm5lckdldENvb2tp",
+          "bmdOUENTdGF0ZUFyZxIPCgdyb2xlX2lkGAEgASgEImEKIEd1aWxkRGlubmVyR2V0Q29va2luZ05QQ1N0YXRlUmVzEhIKCnN0YXJ0",
+          "X3RpbWUYASABKAMSEAoIZW5kX3RpbWUYAiABKAMSFwoPaXNfZGlzaF9wcmVwYXJlGAMgASgIIjAKHUd1aWxkRGlubmVyR2V0RGlz",
+          "aE5QQ1N0YXRlQXJnEg8KB3JvbGVfaWQYASABKAQiaAodR3VpbGREaW5uZXJHZXREaXNoTlBDU3RhdGVSZXMSEgoKc3RhcnRfdGlt",
+          "ZRgBIAEoAxIQCghlYXRfdGltZRgCIAEoAxIQCghlbmRfdGltZRgDIAEoAxIPCgdjYW5fZWF0GAQgASgIIo4CCiZHdWlsZERpbm5l",
+          "ckNvb2tEdW5nZW9uUmVzdWx0Tm90aWZ5SW5mbxIPCgdndWlsZElkGAEgASgDEhAKCHJvbGVMaXN0GAIgAygEEhEKCWRpc2hDb3Vu",
+          "dBgDIAEoBRIQCghjb3N0VGltZRgEIAEoAxINCgVzY29yZRgFIAEoBRIcChR0aW1lQnVmZlRyaWdnZXJDb3VudBgGIAEoBRIXCg9p",
+          "bW1lYWRpYXRlQ291bnQYByABKAUSHgoWdXJnZW50TWVudVRyaWdnZXJDb3VudBgIIAEoBRIdChV1cmdlbnRNZW51RmluaXNoQ291",
+          "bnQYCSABKAUSFwoPcGVyZmVjdFBvdENvdW50GAogASgFIs4BChxHdWlsZERpbm5lckVhdERpc2hOb3RpZnlJbmZvEg8KB2d1aWxk",
+          "SWQYASABKAMSEQoJc2NlbmVVdWlkGAIgASgNEhEKCXN0YXJ0VGltZRgDIAEoAxIPCgdlbmRUaW1lGAQgASgDEg8KB2VhdFRpbWUY",
+          "BSABKAMSEAoIZWF0SW5kZXgYBiABKAUSEQoJZGlzaENvdW50GAcgASgFEh4KBm1ha2VycxgIIAMoCzIOLktLU0cuTmFtZVBhaXIS",
+          "EAoIY29zdFRpbWUYCSABKAMiGgoYR3VpbGREaW5uZXJUYXNrQWNjZXB0QXJnIhoKGEd1aWxkRGlubmVyVGFza0FjY2VwdFJlcyIY",
+          "ChZHdWlsZERpbm5lclZpZXdNZW51QXJnIhgKFkd1aWxkRGlubmVyVmlld01lbnVSZXMiCgoIVW51c2VkMTIiCgoIVW51c2VkMTMi",
+          "CgoIVW51c2VkMTQiCgoIVW51c2VkMTUiCgoIVW51c2VkMTYiwgEKIEd1aWxkRGlubmVyQWN0aXZlU3RhcnROb3RpZnlJbmZvEhIK",
+          "CnNjZW5lX3V1aWQYASABKA0SEgoKc3RhcnRfdGltZRgCIAEoAxIQCghlbmRfdGltZRgDIAEoAxIYChBtZWxlZV9zdGFydF90aW1l",
+          "GAQgASgDEh0KFW1lbGVlX3JlYWxfc3RhcnRfdGltZRgFIAEoAxIWCg5tZWxlZV9lbmRfdGltZRgGIAEoAxITCgtkaW5uZXJfdHlw",
+          "ZRgHIAEoBSJdCiFHdWlsZERpbm5lckNvb2tpbmdTdGFydE5vdGlmeUluZm8SEgoKc2NlbmVfdXVpZBgBIAEoDRISCgpzdGFydF90",
+          "aW1lGAIgASgDEhAKCGVuZF90aW1lGAMgASgDIiwKF0d1aWxkRGlubmVyU2hhcmVEaXNoQXJnEhEKCWRpc2hfdXVpZBgBIAEoBCI5",
+          "ChdHdWlsZERpbm5lclNoYXJlRGlzaFJlcxIeCgVFcnJvchgBIAEoCzIPLktLU0cuRXJyb3JJbmZvIokBChtHdWlsZERpbm5lclNo",
+          "YXJlRGlzaE50ZkRhdGESDQoFbmFtZXMYASABKAkSDwoHcm9sZV9pZBgCIAEoBBISCgpkaXNoX2NvdW50GAMgASgFEiMKC3Nlc3Np",
+          "b25faWRzGAQgAygLMg4uS0tTRy5QQnVpbnQ2NBIRCglkaXNoX3V1aWQYBSABKARCAkgDYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::TALNEVEX.PbcUnclassifiedReflection.Descriptor, global::TALNEVEX.PbcCommonReflection.Descriptor },
+          new pbr::FileDescriptor[] { global::TALNEVEX.EnumcUnclassifiedReflection.Descriptor, global::TALNEVEX.PbcUnclassifiedReflection.Descriptor, global::TALNEVEX.PbcCommonReflection.Descriptor },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishArg), global::TALNEVEX.GuildDinnerEatDishArg.Parser, new string[] {  }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishRes), global::TALNEVEX.GuildDinnerEatDishRes.Parser, new string[] {  }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetCookingNPCStateArg), global::TALNEVEX.GuildDinnerGetCookingNPCStateArg.Parser, new string[] {  }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetCookingNPCStateRes), global::TALNEVEX.GuildDinnerGetCookingNPCStateRes.Parser, new string[] {  }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetDishNPCStateArg), global::TALNEVEX.GuildDinnerGetDishNPCStateArg.Parser, new string[] {  }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetDishNPCStateRes), global::TALNEVEX.GuildDinnerGetDishNPCStateRes.Parser, new string[] {  }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishArg), global::TALNEVEX.GuildDinnerEatDishArg.Parser, new string[] { "RoleId" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishRes), global::TALNEVEX.GuildDinnerEatDishRes.Parser, new string[] { "ErrorCode" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetCookingNPCStateArg), global::TALNEVEX.GuildDinnerGetCookingNPCStateArg.Parser, new string[] { "RoleId" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetCookingNPCStateRes), global::TALNEVEX.GuildDinnerGetCookingNPCStateRes.Parser, new string[] { "StartTime", "EndTime", "IsDishPrepare" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetDishNPCStateArg), global::TALNEVEX.GuildDinnerGetDishNPCStateArg.Parser, new string[] { "RoleId" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerGetDishNPCStateRes), global::TALNEVEX.GuildDinnerGetDishNPCStateRes.Parser, new string[] { "StartTime", "EatTime", "EndTime", "CanEat" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo), global::TALNEVEX.GuildDinnerCookDungeonResultNotifyInfo.Parser, new string[] { "GuildId", "RoleList", "DishCount", "CostTime", "Score", "TimeBuffTriggerCount", "ImmeadiateCount", "UrgentMenuTriggerCount", "UrgentMenuFinishCount", "PerfectPotCount" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerEatDishNotifyInfo), global::TALNEVEX.GuildDinnerEatDishNotifyInfo.Parser, new string[] { "GuildId", "SceneUuid", "StartTime", "EndTime", "EatTime", "EatIndex", "DishCount", "Makers", "CostTime" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::TALNEVEX.GuildDinnerTaskAcceptArg), global::TALNEVEX.GuildDinnerTaskAcceptArg.Parser, new string[] {  }, null, null, null),
@@ -72,33 +75,43 @@ namespace TALNEVEX {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GuildDinnerEatDishArg() { }
     public GuildDinnerEatDishArg(GuildDinnerEatDishArg other) : this() {
+      roleId_ = other.roleId_;
     }
     public GuildDinnerEatDishArg Clone() { return new GuildDinnerEatDishArg(this); }
+    public const int RoleIdFieldNumber = 1;
+    private ulong roleId_;
+    public ulong RoleId { get { return roleId_; } set { roleId_ = value; } }
     public override bool Equals(object other) { return Equals(other as GuildDinnerEatDishArg); }
     public bool Equals(GuildDinnerEatDishArg other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
+      if (RoleId != other.RoleId) return false;
       return true;
     }
     public override int GetHashCode() {
       int hash = 1;
+      if (RoleId != 0UL) hash ^= RoleId.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
+      if (RoleId != 0UL) { output.WriteRawTag(8); output.WriteUInt64(RoleId); }
     }
     public int CalculateSize() {
       int size = 0;
+      if (RoleId != 0UL) size += 1 + pb::CodedOutputStream.ComputeUInt64Size(RoleId);
       return size;
     }
     public void MergeFrom(GuildDinnerEatDishArg other) {
       if (other == null) return;
+      if (other.RoleId != 0UL) RoleId = other.RoleId;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
+          case 8: { RoleId = input.ReadUInt64(); break; }
         }
       }
     }
@@ -113,33 +126,43 @@ namespace TALNEVEX {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GuildDinnerEatDishRes() { }
     public GuildDinnerEatDishRes(GuildDinnerEatDishRes other) : this() {
+      errorCode_ = other.errorCode_;
     }
     public GuildDinnerEatDishRes Clone() { return new GuildDinnerEatDishRes(this); }
+    public const int ErrorCodeFieldNumber = 1;
+    private global::TALNEVEX.ErrorCode errorCode_ = (global::TALNEVEX.ErrorCode) 0;
+    public global::TALNEVEX.ErrorCode ErrorCode { get { return errorCode_; } set { errorCode_ = value; } }
     public override bool Equals(object other) { return Equals(other as GuildDinnerEatDishRes); }
     public bool Equals(GuildDinnerEatDishRes other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
+      if (ErrorCode != other.ErrorCode) return false;
       return true;
     }
     public override int GetHashCode() {
       int hash = 1;
+      if (ErrorCode != 0) hash ^= ErrorCode.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
+      if (ErrorCode != 0) { output.WriteRawTag(8); output.WriteEnum((int) ErrorCode); }
     }
     public int CalculateSize() {
       int size = 0;
+      if (ErrorCode != 0) size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ErrorCode);
       return size;
     }
     public void MergeFrom(GuildDinnerEatDishRes other) {
       if (other == null) return;
+      if (other.ErrorCode != 0) ErrorCode = other.ErrorCode;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
+          case 8: { errorCode_ = (global::TALNEVEX.ErrorCode) input.ReadEnum(); break; }
         }
       }
     }
@@ -154,33 +177,43 @@ namespace TALNEVEX {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GuildDinnerGetCookingNPCStateArg() { }
     public GuildDinnerGetCookingNPCStateArg(GuildDinnerGetCookingNPCStateArg other) : this() {
+      roleId_ = other.roleId_;
     }
     public GuildDinnerGetCookingNPCStateArg Clone() { return new GuildDinnerGetCookingNPCStateArg(this); }
+    public const int RoleIdFieldNumber = 1;
+    private ulong roleId_;
+    public ulong RoleId { get { return roleId_; } set { roleId_ = value; } }
     public override bool Equals(object other) { return Equals(other as GuildDinnerGetCookingNPCStateArg); }
     public bool Equals(GuildDinnerGetCookingNPCStateArg other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
+      if (RoleId != other.RoleId) return false;
       return true;
     }
     public override int GetHashCode() {
       int hash = 1;
+      if (RoleId != 0UL) hash ^= RoleId.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
+      if (RoleId != 0UL) { output.WriteRawTag(8); output.WriteUInt64(RoleId); }
     }
     public int CalculateSize() {
       int size = 0;
+      if (RoleId != 0UL) size += 1 + pb::CodedOutputStream.ComputeUInt64Size(RoleId);
       return size;
     }
     public void MergeFrom(GuildDinnerGetCookingNPCStateArg other) {
       if (other == null) return;
+      if (other.RoleId != 0UL) RoleId = other.RoleId;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
+          case 8: { RoleId = input.ReadUInt64(); break; }
         }
       }
     }
@@ -195,33 +228,63 @@ namespace TALNEVEX {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GuildDinnerGetCookingNPCStateRes() { }
     public GuildDinnerGetCookingNPCStateRes(GuildDinnerGetCookingNPCStateRes other) : this() {
+      startTime_ = other.startTime_;
+      endTime_ = other.endTime_;
+      isDishPrepare_ = other.isDishPrepare_;
     }
     public GuildDinnerGetCookingNPCStateRes Clone() { return new GuildDinnerGetCookingNPCStateRes(this); }
+    public const int StartTimeFieldNumber = 1;
+    private long startTime_;
+    public long StartTime { get { return startTime_; } set { startTime_ = value; } }
+    public const int EndTimeFieldNumber = 2;
+    private long endTime_;
+    public long EndTime { get { return endTime_; } set { endTime_ = value; } }
+    public const int IsDishPrepareFieldNumber = 3;
+    private bool isDishPrepare_;
+    public bool IsDishPrepare { get { return isDishPrepare_; } set { isDishPrepare_ = value; } }
     public override bool Equals(object other) { return Equals(other as GuildDinnerGetCookingNPCStateRes); }
     public bool Equals(GuildDinnerGetCookingNPCStateRes other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
+      if (StartTime != other.StartTime) return false;
+      if (EndTime != other.EndTime) return false;
+      if (IsDishPrepare != other.IsDishPrepare) return false;
       return true;
     }
     public override int GetHashCode() {
       int hash = 1;
+      if (StartTime != 0L) hash ^= StartTime.GetHashCode();
+      if (EndTime != 0L) hash ^= EndTime.GetHashCode();
+      if (IsDishPrepare != false) hash ^= IsDishPrepare.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
+      if (StartTime != 0L) { output.WriteRawTag(8); output.WriteInt64(StartTime); }
+      if (EndTime != 0L) { output.WriteRawTag(16); output.WriteInt64(EndTime); }
+      if (IsDishPrepare != false) { output.WriteRawTag(24); output.WriteBool(IsDishPrepare); }
     }
     public int CalculateSize() {
       int size = 0;
+      if (StartTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(StartTime);
+      if (EndTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(EndTime);
+      if (IsDishPrepare != false) size += 1 + 1;
       return size;
     }
     public void MergeFrom(GuildDinnerGetCookingNPCStateRes other) {
       if (other == null) return;
+      if (other.StartTime != 0L) StartTime = other.StartTime;
+      if (other.EndTime != 0L) EndTime = other.EndTime;
+      if (other.IsDishPrepare != false) IsDishPrepare = other.IsDishPrepare;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
+          case 8: { StartTime = input.ReadInt64(); break; }
+          case 16: { EndTime = input.ReadInt64(); break; }
+          case 24: { IsDishPrepare = input.ReadBool(); break; }
         }
       }
     }
@@ -236,33 +299,43 @@ namespace TALNEVEX {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GuildDinnerGetDishNPCStateArg() { }
     public GuildDinnerGetDishNPCStateArg(GuildDinnerGetDishNPCStateArg other) : this() {
+      roleId_ = other.roleId_;
     }
     public GuildDinnerGetDishNPCStateArg Clone() { return new GuildDinnerGetDishNPCStateArg(this); }
+    public const int RoleIdFieldNumber = 1;
+    private ulong roleId_;
+    public ulong RoleId { get { return roleId_; } set { roleId_ = value; } }
     public override bool Equals(object other) { return Equals(other as GuildDinnerGetDishNPCStateArg); }
     public bool Equals(GuildDinnerGetDishNPCStateArg other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
+      if (RoleId != other.RoleId) return false;
       return true;
     }
     public override int GetHashCode() {
       int hash = 1;
+      if (RoleId != 0UL) hash ^= RoleId.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
+      if (RoleId != 0UL) { output.WriteRawTag(8); output.WriteUInt64(RoleId); }
     }
     public int CalculateSize() {
       int size = 0;
+      if (RoleId != 0UL) size += 1 + pb::CodedOutputStream.ComputeUInt64Size(RoleId);
       return size;
     }
     public void MergeFrom(GuildDinnerGetDishNPCStateArg other) {
       if (other == null) return;
+      if (other.RoleId != 0UL) RoleId = other.RoleId;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
+          case 8: { RoleId = input.ReadUInt64(); break; }
         }
       }
     }
@@ -277,33 +350,73 @@ namespace TALNEVEX {
     pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
     public GuildDinnerGetDishNPCStateRes() { }
     public GuildDinnerGetDishNPCStateRes(GuildDinnerGetDishNPCStateRes other) : this() {
+      startTime_ = other.startTime_;
+      eatTime_ = other.eatTime_;
+      endTime_ = other.endTime_;
+      canEat_ = other.canEat_;
     }
     public GuildDinnerGetDishNPCStateRes Clone() { return new GuildDinnerGetDishNPCStateRes(this); }
+    public const int StartTimeFieldNumber = 1;
+    private long startTime_;
+    public long StartTime { get { return startTime_; } set { startTime_ = value; } }
+    public const int EatTimeFieldNumber = 2;
+    private long eatTime_;
+    public long EatTime { get { return eatTime_; } set { eatTime_ = value; } }
+    public const int EndTimeFieldNumber = 3;
+    private long endTime_;
+    public long EndTime { get { return endTime_; } set { endTime_ = value; } }
+    public const int CanEatFieldNumber = 4;
+    private bool canEat_;
+    public bool CanEat { get { return canEat_; } set { canEat_ = value; } }
     public override bool Equals(object other) { return Equals(other as GuildDinnerGetDishNPCStateRes); }
     public bool Equals(GuildDinnerGetDishNPCStateRes other) {
       if (ReferenceEquals(other, null)) return false;
       if (ReferenceEquals(other, this)) return true;
+      if (StartTime != other.StartTime) return false;
+      if (EatTime != other.EatTime) return false;
+      if (EndTime != other.EndTime) return false;
+      if (CanEat != other.CanEat) return false;
       return true;
     }
     public override int GetHashCode() {
       int hash = 1;
+      if (StartTime != 0L) hash ^= StartTime.GetHashCode();
+      if (EatTime != 0L) hash ^= EatTime.GetHashCode();
+      if (EndTime != 0L) hash ^= EndTime.GetHashCode();
+      if (CanEat != false) hash ^= CanEat.GetHashCode();
       return hash;
     }
     public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
     public void WriteTo(pb::CodedOutputStream output) {
+      if (StartTime != 0L) { output.WriteRawTag(8); output.WriteInt64(StartTime); }
+      if (EatTime != 0L) { output.WriteRawTag(16); output.WriteInt64(EatTime); }
+      if (EndTime != 0L) { output.WriteRawTag(24); output.WriteInt64(EndTime); }
+      if (CanEat != false) { output.WriteRawTag(32); output.WriteBool(CanEat); }
     }
     public int CalculateSize() {
       int size = 0;
+      if (StartTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(StartTime);
+      if (EatTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(EatTime);
+      if (EndTime != 0L) size += 1 + pb::CodedOutputStream.ComputeInt64Size(EndTime);
+      if (CanEat != false) size += 1 + 1;
       return size;
     }
     public void MergeFrom(GuildDinnerGetDishNPCStateRes other) {
       if (other == null) return;
+      if (other.StartTime != 0L) StartTime = other.StartTime;
+      if (other.EatTime != 0L) EatTime = other.EatTime;
+      if (other.EndTime != 0L) EndTime = other.EndTime;
+      if (other.CanEat != false) CanEat = other.CanEat;
     }
     public void MergeFrom(pb::CodedInputStream input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
         switch(tag) {
           default: input.SkipLastField(); break;
+          case 8: { StartTime = input.ReadInt64(); break; }
+          case 16: { EatTime = input.ReadInt64(); break; }
+          case 24: { EndTime = input.ReadInt64(); break; }
+          case 32: { CanEat = input.ReadBool(); break; }
         }
       }
     }
