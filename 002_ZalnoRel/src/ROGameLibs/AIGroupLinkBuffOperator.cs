@@ -1,0 +1,270 @@
+namespace ROGameLibs { 
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps the native AIGroupLinkBuffOperator node.
+/// </summary>
+public class AIGroupLinkBuffOperator : AINodeAction {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Deletes the native node if owned, then pools the wrapper; calling this twice enqueues the same
+  /// instance twice.
+  /// </summary>
+  public void ReturnPool() {
+    if(swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        rogamelibsPINVOKE.delete_AIGroupLinkBuffOperator(swigCPtr);
+      }
+      swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+    }
+    objPool.Enqueue(this);
+  }
+
+  private static readonly System.Collections.Generic.Queue<AIGroupLinkBuffOperator> objPool = new System.Collections.Generic.Queue<AIGroupLinkBuffOperator>();
+
+  /// <summary>
+  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
+  /// upcast pointer.
+  /// </summary>
+  public static AIGroupLinkBuffOperator GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
+    if (objPool.Count > 0) {
+      AIGroupLinkBuffOperator ret = objPool.Dequeue();
+      ret.swigCPtr = swigCPtr;
+      ret.swigCMemOwn = cMemoryOwn;
+      return ret;
+    }
+    return new AIGroupLinkBuffOperator(swigCPtr.Handle, cMemoryOwn);
+  }
+
+  public static void ClearPool() {
+    while (objPool.Count > 0) {
+      objPool.Dequeue().Dispose();
+    }
+  }
+
+  /// <summary>
+  /// The base class gets the address produced by the upcast, not the raw pointer.
+  /// </summary>
+  public AIGroupLinkBuffOperator(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.AIGroupLinkBuffOperator_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  /// <summary>
+  /// Passing true for ownership while this wrapper still owns the node would lead to two deletes of
+  /// the same memory.
+  /// </summary>
+  public T ConvertTo<T>(bool cMemoryOwn) {
+    IntPtr cPtr = getCPtr(this).Handle;
+    return  (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+  }
+
+  internal static HandleRef getCPtr(AIGroupLinkBuffOperator obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~AIGroupLinkBuffOperator() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// The lock and clearing the flag before the delete ensure the native node is freed at most once,
+  /// whether Dispose or the finalizer runs.
+  /// </summary>
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          rogamelibsPINVOKE.delete_AIGroupLinkBuffOperator(swigCPtr);
+        }
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      System.GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  /// <summary>
+  /// Arguments block; each field is stored natively.
+  /// </summary>
+  public class NodeArgs : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    internal NodeArgs(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    public HandleRef getPtr() {
+      return getCPtr(this);
+    }
+
+    public T ConvertTo<T>(bool cMemoryOwn = false) {
+      IntPtr cPtr = getCPtr(this).Handle;
+      return  (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+    }
+
+    internal static HandleRef getCPtr(NodeArgs obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~NodeArgs() {
+      Dispose();
+    }
+
+    /// <summary>
+    /// Frees the native args only when owned; later property access then passes a null handle to
+    /// native code.
+    /// </summary>
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            rogamelibsPINVOKE.delete_AIGroupLinkBuffOperator_NodeArgs(swigCPtr);
+          }
+          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+        }
+        System.GC.SuppressFinalize(this);
+      }
+    }
+
+    public int buff_id {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_buff_id_set(swigCPtr, value);
+      } 
+      get {
+        int ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_buff_id_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string buff_id_NAME {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_buff_id_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_buff_id_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public string entity_uuids_NAME {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_entity_uuids_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_entity_uuids_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public int operator_id {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_operator_id_set(swigCPtr, value);
+      } 
+      get {
+        int ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_operator_id_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string operator_id_NAME {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_operator_id_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_operator_id_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public string firer_uuid_NAME {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_firer_uuid_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_firer_uuid_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public int link_type {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_link_type_set(swigCPtr, value);
+      } 
+      get {
+        int ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_link_type_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string link_type_NAME {
+      set {
+        rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_link_type_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_NodeArgs_link_type_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    /// <summary>
+    /// A block made with this constructor owns its native memory.
+    /// </summary>
+    public NodeArgs() : this(rogamelibsPINVOKE.new_AIGroupLinkBuffOperator_NodeArgs(), true) {
+    }
+
+  }
+
+  public AIGroupLinkBuffOperator() : this(rogamelibsPINVOKE.new_AIGroupLinkBuffOperator(), true) {
+  }
+
+  public override bool Update(ROObject unit) {
+    bool ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_Update(swigCPtr, ROObject.getCPtr(unit));
+    return ret;
+  }
+
+  public override bool SetNodeArgs(SWIGTYPE_p_void node_args) {
+    bool ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_SetNodeArgs(swigCPtr, SWIGTYPE_p_void.getCPtr(node_args));
+    return ret;
+  }
+
+  public void ReadArgsFromXml(SWIGTYPE_p_tinyxml2__XMLElement elem, NodeArgs node) {
+    rogamelibsPINVOKE.AIGroupLinkBuffOperator_ReadArgsFromXml(swigCPtr, SWIGTYPE_p_tinyxml2__XMLElement.getCPtr(elem), NodeArgs.getCPtr(node));
+  }
+
+  public override bool CopyFrom(AINodeBase node) {
+    bool ret = rogamelibsPINVOKE.AIGroupLinkBuffOperator_CopyFrom(swigCPtr, AINodeBase.getCPtr(node));
+    return ret;
+  }
+
+  public override AINodeBase Clone() {
+    IntPtr cPtr = rogamelibsPINVOKE.AIGroupLinkBuffOperator_Clone(swigCPtr);
+    // The clone is returned unowned and as AINodeBase; a zero pointer from native code becomes
+    // null.
+    AINodeBase ret = (cPtr == IntPtr.Zero) ? null : new AINodeBase(cPtr, false);
+    return ret;
+  }
+
+}
+
+}

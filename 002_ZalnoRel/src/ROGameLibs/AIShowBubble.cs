@@ -1,0 +1,304 @@
+namespace ROGameLibs { 
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps the native AIShowBubble node.
+/// </summary>
+public class AIShowBubble : AINodeAction {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Deletes the native node if owned, then pools the wrapper; calling this twice enqueues the same
+  /// instance twice.
+  /// </summary>
+  public void ReturnPool() {
+    if(swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        rogamelibsPINVOKE.delete_AIShowBubble(swigCPtr);
+      }
+      swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+    }
+    objPool.Enqueue(this);
+  }
+
+  private static readonly System.Collections.Generic.Queue<AIShowBubble> objPool = new System.Collections.Generic.Queue<AIShowBubble>();
+
+  /// <summary>
+  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
+  /// upcast pointer.
+  /// </summary>
+  public static AIShowBubble GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
+    if (objPool.Count > 0) {
+      AIShowBubble ret = objPool.Dequeue();
+      ret.swigCPtr = swigCPtr;
+      ret.swigCMemOwn = cMemoryOwn;
+      return ret;
+    }
+    return new AIShowBubble(swigCPtr.Handle, cMemoryOwn);
+  }
+
+  public static void ClearPool() {
+    while (objPool.Count > 0) {
+      objPool.Dequeue().Dispose();
+    }
+  }
+
+  /// <summary>
+  /// The base class gets the address produced by the upcast, not the raw pointer.
+  /// </summary>
+  public AIShowBubble(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.AIShowBubble_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  /// <summary>
+  /// Passing true for ownership while this wrapper still owns the node would lead to two deletes of
+  /// the same memory.
+  /// </summary>
+  public T ConvertTo<T>(bool cMemoryOwn) {
+    IntPtr cPtr = getCPtr(this).Handle;
+    return  (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+  }
+
+  internal static HandleRef getCPtr(AIShowBubble obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~AIShowBubble() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// The lock and clearing the flag before the delete ensure the native node is freed at most once,
+  /// whether Dispose or the finalizer runs.
+  /// </summary>
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          rogamelibsPINVOKE.delete_AIShowBubble(swigCPtr);
+        }
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      System.GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  /// <summary>
+  /// Arguments block; each field is stored natively.
+  /// </summary>
+  public class NodeArgs : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    internal NodeArgs(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    public HandleRef getPtr() {
+      return getCPtr(this);
+    }
+
+    public T ConvertTo<T>(bool cMemoryOwn = false) {
+      IntPtr cPtr = getCPtr(this).Handle;
+      return  (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+    }
+
+    internal static HandleRef getCPtr(NodeArgs obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~NodeArgs() {
+      Dispose();
+    }
+
+    /// <summary>
+    /// Frees the native args only when owned; later property access then passes a null handle to
+    /// native code.
+    /// </summary>
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            rogamelibsPINVOKE.delete_AIShowBubble_NodeArgs(swigCPtr);
+          }
+          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+        }
+        System.GC.SuppressFinalize(this);
+      }
+    }
+
+    public bool is_self {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_self_set(swigCPtr, value);
+      } 
+      get {
+        bool ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_self_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string is_self_NAME {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_self_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_self_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public string target_NAME {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_target_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_target_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public AINodeAction.SendTargetType who_can_see {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_who_can_see_set(swigCPtr, value);
+      } 
+      get {
+        AINodeAction.SendTargetType ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_who_can_see_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string send_target_NAME {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_send_target_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_send_target_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public string content_key {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_content_key_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_content_key_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public string content_key_NAME {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_content_key_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_content_key_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public bool is_show_in_chat {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_show_in_chat_set(swigCPtr, value);
+      } 
+      get {
+        bool ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_show_in_chat_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string is_show_in_chat_NAME {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_show_in_chat_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_is_show_in_chat_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public int show_time {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_show_time_set(swigCPtr, value);
+      } 
+      get {
+        int ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_show_time_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string show_time_NAME {
+      set {
+        rogamelibsPINVOKE.AIShowBubble_NodeArgs_show_time_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIShowBubble_NodeArgs_show_time_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    /// <summary>
+    /// A block made with this constructor owns its native memory.
+    /// </summary>
+    public NodeArgs() : this(rogamelibsPINVOKE.new_AIShowBubble_NodeArgs(), true) {
+    }
+
+  }
+
+  public AIShowBubble() : this(rogamelibsPINVOKE.new_AIShowBubble(), true) {
+  }
+
+  public override bool Update(ROObject unit) {
+    bool ret = rogamelibsPINVOKE.AIShowBubble_Update(swigCPtr, ROObject.getCPtr(unit));
+    return ret;
+  }
+
+  public override bool SetNodeArgs(SWIGTYPE_p_void node_args) {
+    bool ret = rogamelibsPINVOKE.AIShowBubble_SetNodeArgs(swigCPtr, SWIGTYPE_p_void.getCPtr(node_args));
+    return ret;
+  }
+
+  public void ReadArgsFromXml(SWIGTYPE_p_tinyxml2__XMLElement elem, NodeArgs node) {
+    rogamelibsPINVOKE.AIShowBubble_ReadArgsFromXml(swigCPtr, SWIGTYPE_p_tinyxml2__XMLElement.getCPtr(elem), NodeArgs.getCPtr(node));
+  }
+
+  public override bool CopyFrom(AINodeBase node) {
+    bool ret = rogamelibsPINVOKE.AIShowBubble_CopyFrom(swigCPtr, AINodeBase.getCPtr(node));
+    return ret;
+  }
+
+  public override AINodeBase Clone() {
+    IntPtr cPtr = rogamelibsPINVOKE.AIShowBubble_Clone(swigCPtr);
+    // The clone is returned unowned and as AINodeBase; a zero pointer from native code becomes
+    // null.
+    AINodeBase ret = (cPtr == IntPtr.Zero) ? null : new AINodeBase(cPtr, false);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,324 @@
+namespace ROGameLibs { 
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Wraps the native AIWatchEnemy node.
+/// </summary>
+public class AIWatchEnemy : AINodeAction {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Deletes the native node if owned, then pools the wrapper; calling this twice enqueues the same
+  /// instance twice.
+  /// </summary>
+  public void ReturnPool() {
+    if(swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        rogamelibsPINVOKE.delete_AIWatchEnemy(swigCPtr);
+      }
+      swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+    }
+    objPool.Enqueue(this);
+  }
+
+  private static readonly System.Collections.Generic.Queue<AIWatchEnemy> objPool = new System.Collections.Generic.Queue<AIWatchEnemy>();
+
+  /// <summary>
+  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
+  /// upcast pointer.
+  /// </summary>
+  public static AIWatchEnemy GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
+    if (objPool.Count > 0) {
+      AIWatchEnemy ret = objPool.Dequeue();
+      ret.swigCPtr = swigCPtr;
+      ret.swigCMemOwn = cMemoryOwn;
+      return ret;
+    }
+    return new AIWatchEnemy(swigCPtr.Handle, cMemoryOwn);
+  }
+
+  public static void ClearPool() {
+    while (objPool.Count > 0) {
+      objPool.Dequeue().Dispose();
+    }
+  }
+
+  /// <summary>
+  /// The base class gets the address produced by the upcast, not the raw pointer.
+  /// </summary>
+  public AIWatchEnemy(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.AIWatchEnemy_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  /// <summary>
+  /// Passing true for ownership while this wrapper still owns the node would lead to two deletes of
+  /// the same memory.
+  /// </summary>
+  public T ConvertTo<T>(bool cMemoryOwn) {
+    IntPtr cPtr = getCPtr(this).Handle;
+    return  (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+  }
+
+  internal static HandleRef getCPtr(AIWatchEnemy obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~AIWatchEnemy() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// The lock and clearing the flag before the delete ensure the native node is freed at most once,
+  /// whether Dispose or the finalizer runs.
+  /// </summary>
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          rogamelibsPINVOKE.delete_AIWatchEnemy(swigCPtr);
+        }
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      System.GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  /// <summary>
+  /// Arguments block; each field is stored natively.
+  /// </summary>
+  public class NodeArgs : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    internal NodeArgs(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    public HandleRef getPtr() {
+      return getCPtr(this);
+    }
+
+    public T ConvertTo<T>(bool cMemoryOwn = false) {
+      IntPtr cPtr = getCPtr(this).Handle;
+      return  (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+    }
+
+    internal static HandleRef getCPtr(NodeArgs obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~NodeArgs() {
+      Dispose();
+    }
+
+    /// <summary>
+    /// Frees the native args only when owned; later property access then passes a null handle to
+    /// native code.
+    /// </summary>
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            rogamelibsPINVOKE.delete_AIWatchEnemy_NodeArgs(swigCPtr);
+          }
+          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+        }
+        System.GC.SuppressFinalize(this);
+      }
+    }
+
+    public float angle {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_angle_set(swigCPtr, value);
+      } 
+      get {
+        float ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_angle_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string angle_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_angle_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_angle_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public float far_range {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_far_range_set(swigCPtr, value);
+      } 
+      get {
+        float ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_far_range_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string far_range_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_far_range_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_far_range_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public bool check_obstacle {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_check_obstacle_set(swigCPtr, value);
+      } 
+      get {
+        bool ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_check_obstacle_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string check_obstacle_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_check_obstacle_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_check_obstacle_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public float low_range {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_low_range_set(swigCPtr, value);
+      } 
+      get {
+        float ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_low_range_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string low_range_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_low_range_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_low_range_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public string target_list_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_list_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_list_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public int target_type {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_type_set(swigCPtr, value);
+      } 
+      get {
+        int ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_type_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string target_type_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_type_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_type_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    public int target_camp {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_camp_set(swigCPtr, value);
+      } 
+      get {
+        int ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_camp_get(swigCPtr);
+        return ret;
+      } 
+    }
+
+    public string target_camp_NAME {
+      set {
+        rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_camp_NAME_set(swigCPtr, value);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+      } 
+      get {
+        string ret = rogamelibsPINVOKE.AIWatchEnemy_NodeArgs_target_camp_NAME_get(swigCPtr);
+        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+        return ret;
+      } 
+    }
+
+    /// <summary>
+    /// A block made with this constructor owns its native memory.
+    /// </summary>
+    public NodeArgs() : this(rogamelibsPINVOKE.new_AIWatchEnemy_NodeArgs(), true) {
+    }
+
+  }
+
+  public AIWatchEnemy() : this(rogamelibsPINVOKE.new_AIWatchEnemy(), true) {
+  }
+
+  public override bool Update(ROObject unit) {
+    bool ret = rogamelibsPINVOKE.AIWatchEnemy_Update(swigCPtr, ROObject.getCPtr(unit));
+    return ret;
+  }
+
+  public override bool SetNodeArgs(SWIGTYPE_p_void node_args) {
+    bool ret = rogamelibsPINVOKE.AIWatchEnemy_SetNodeArgs(swigCPtr, SWIGTYPE_p_void.getCPtr(node_args));
+    return ret;
+  }
+
+  public void ReadArgsFromXml(SWIGTYPE_p_tinyxml2__XMLElement elem, NodeArgs node) {
+    rogamelibsPINVOKE.AIWatchEnemy_ReadArgsFromXml(swigCPtr, SWIGTYPE_p_tinyxml2__XMLElement.getCPtr(elem), NodeArgs.getCPtr(node));
+  }
+
+  public override bool CopyFrom(AINodeBase node) {
+    bool ret = rogamelibsPINVOKE.AIWatchEnemy_CopyFrom(swigCPtr, AINodeBase.getCPtr(node));
+    return ret;
+  }
+
+  public override AINodeBase Clone() {
+    IntPtr cPtr = rogamelibsPINVOKE.AIWatchEnemy_Clone(swigCPtr);
+    // The clone is returned unowned and as AINodeBase; a zero pointer from native code becomes
+    // null.
+    AINodeBase ret = (cPtr == IntPtr.Zero) ? null : new AINodeBase(cPtr, false);
+    return ret;
+  }
+
+}
+
+}
