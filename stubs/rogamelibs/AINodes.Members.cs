@@ -5,6 +5,7 @@ using P = System.IntPtr;
 namespace ROGameLibs {
 
 partial class rogamelibsPINVOKE {
+  public static void AINodeBase_SetShareData(H a, H b) { S(a, "shared_data", b.Handle); }
   public static UnityEngine.Vector3 AIActionMove_NodeArgs_move_dest_get(H a) { return G<UnityEngine.Vector3>(a, "move_dest"); }
   public static void AIActionMove_NodeArgs_move_dest_set(H a, UnityEngine.Vector3 b) { S(a, "move_dest", b); }
   public static string AIActionMove_NodeArgs_move_dest_NAME_get(H a) { return G<string>(a, "move_dest_NAME"); }

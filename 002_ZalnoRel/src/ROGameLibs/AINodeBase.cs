@@ -78,6 +78,10 @@ public class AINodeBase : IDisposable {
     return ret;
   }
 
+  public void SetShareData(SharedData shared_data) {
+    rogamelibsPINVOKE.AINodeBase_SetShareData(swigCPtr, SharedData.getCPtr(shared_data));
+  }
+
   public virtual bool SetNodeArgs(SWIGTYPE_p_void node_args) {
     bool ret = rogamelibsPINVOKE.AINodeBase_SetNodeArgs(swigCPtr, SWIGTYPE_p_void.getCPtr(node_args));
     return ret;
