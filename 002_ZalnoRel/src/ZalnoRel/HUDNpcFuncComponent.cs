@@ -4,6 +4,7 @@ using MoonCommonLib;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using Vector3 = UnityEngine.Vector3;
 namespace ZalnoRel
 {
     /// <summary>

@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using ROProtobuf;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

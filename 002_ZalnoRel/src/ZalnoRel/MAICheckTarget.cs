@@ -3,6 +3,7 @@ using Google.Protobuf;
 using MoonCommonLib;
 using TALNEVEX;
 using ROGameLibs;
+using AttrType = TALNEVEX.AttrType;
 
 namespace ZalnoRel
 {

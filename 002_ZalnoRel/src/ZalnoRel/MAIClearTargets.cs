@@ -32,7 +32,7 @@ namespace ZalnoRel
         {
             // Skill target is reset before the waiting data is cleared, so nothing queued can act
             // on the old target.
-            MSingleton<MSkillTargetMgr>.singleton.ResetTarget();
+            MSingleton<MSkillTargetMgr>.singleton.ResetTarget(null);
             MSingleton<MWaitingDataMgr>.singleton.ClearAll();
             MSingleton<MWaitingDataMgr>.singleton.ClearWaitingCommonAttack();
             return true;

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
+using NodeType = PbLocal.NodeType;
 
 namespace ZalnoRel
 {

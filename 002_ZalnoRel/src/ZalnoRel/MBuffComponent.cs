@@ -6,6 +6,7 @@ using TALNEVEX;
 using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
+using AttrType = TALNEVEX.AttrType;
 
 namespace ZalnoRel
 {

@@ -1,6 +1,7 @@
 using UnityEngine;
 using MoonCommonLib;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

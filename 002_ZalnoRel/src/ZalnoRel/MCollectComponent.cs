@@ -2,6 +2,7 @@ using System.Text;
 using UnityEngine;
 using MoonCommonLib;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

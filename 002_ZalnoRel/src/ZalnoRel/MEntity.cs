@@ -4,6 +4,7 @@ using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
+using AttrType = TALNEVEX.AttrType;
 namespace ZalnoRel
 {
     public class MEntity : MSceneObject
@@ -605,6 +606,8 @@ namespace ZalnoRel
                 _isMovable = value;
             }
         }
+
+        public MPlayer ToPlayer { get { return this as MPlayer; } }
 
         public int GetAttr(AttrType type)
         {

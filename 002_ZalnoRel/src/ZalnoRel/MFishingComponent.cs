@@ -2,6 +2,7 @@ using UnityEngine;
 using MoonCommonLib;
 using System;
 using ROGameLibs;
+using Vector3 = UnityEngine.Vector3;
 namespace ZalnoRel
 {
     /// <summary>

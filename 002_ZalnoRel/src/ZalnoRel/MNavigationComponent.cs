@@ -4,6 +4,7 @@ using UnityEngine;
 using MoonCommonLib;
 using TALNEVEX;
 using Vector3 = UnityEngine.Vector3;
+using AttrType = TALNEVEX.AttrType;
 
 namespace ZalnoRel
 {

@@ -1,6 +1,7 @@
 using UnityEngine;
 using ROGameLibs;
 using MoonCommonLib;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -1,6 +1,7 @@
 using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

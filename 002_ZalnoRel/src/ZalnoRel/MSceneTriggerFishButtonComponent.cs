@@ -2,6 +2,7 @@ using MoonCommonLib;
 using PbCrdt;
 using ROGameLibs;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -9,6 +9,7 @@ using ROGameLibs;
 using ROGameLibs.LuaEngine;
 using ROGameLibs.Utility;
 using TALNEVEX;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

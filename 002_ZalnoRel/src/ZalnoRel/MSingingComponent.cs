@@ -22,6 +22,7 @@ using System.Linq;
 using System.Text;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
+using AttrType = TALNEVEX.AttrType;
 
 namespace ZalnoRel
 {

@@ -4,8 +4,6 @@ using MoonCommonLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using ZalnoRel.Character2;
-using ZalnoRel.Character2.CrossPVP;
 
 namespace ZalnoRel
 {

@@ -10,6 +10,7 @@ using MoonCommonLib;
 using TALNEVEX;
 using System.Linq;
 using Vector3 = UnityEngine.Vector3;
+using AttrType = TALNEVEX.AttrType;
 
 namespace ZalnoRel
 {
@@ -236,7 +237,7 @@ namespace ZalnoRel
 
         public bool CheckScene()
         {
-            return _skill_table.LimitScene.Contains(MSingleton<MScene>.singleton.SceneID) || _skill_table.LimitSceneType.Contains(MSingleton<MScene>.singleton.SceneData.SceneType);
+            return _skill_table.LimitScene.Contains((int)MSingleton<MScene>.singleton.SceneID) || _skill_table.LimitSceneType.Contains((int)MSingleton<MScene>.singleton.SceneData.SceneType);
         }
 
         public float CalcCoolTime(float timeScale)

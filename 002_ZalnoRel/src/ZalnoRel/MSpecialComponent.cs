@@ -3,6 +3,7 @@ using ROGameLibs;
 using UnityEngine;
 using MoonCommonLib;
 using TALNEVEX;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -2,6 +2,7 @@ using System;
 using UnityEngine;
 using ROGameLibs;
 using MoonCommonLib;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

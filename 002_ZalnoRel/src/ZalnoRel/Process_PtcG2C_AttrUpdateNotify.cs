@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using TALNEVEX;
 using MoonCommonLib;
 using ROGameLibs;
+using AttrType = TALNEVEX.AttrType;
 
 namespace ZalnoRel
 {

@@ -5,6 +5,8 @@ using PbLocal;
 using ROGameLibs;
 using System.Collections.Generic;
 using UnityEngine;
+using JumpWordType = PbLocal.JumpWordType;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using MoonCommonLib;
 using ROGameLibs;
+using AttrType = TALNEVEX.AttrType;
+using Vector3 = UnityEngine.Vector3;
 namespace ZalnoRel
 {
     /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using MoonCommonLib;
