@@ -33,7 +33,7 @@ namespace ZalnoRel
         private MEventHandler _initShakeInfo;
         public MCameraShakeComponent()
         {
-            _initShakeInfo = initShakeInfo;
+            _initShakeInfo = new MEventHandler(initShakeInfo);
         }
 
 		protected override void EventSubscribe()

@@ -44,7 +44,7 @@ namespace ZalnoRel
         private MTimerMgr.TimerEventHandler _onBeginCamereContrail;
         public MCameraThemeDungeon()
         {
-            _onCamRotate = onCamRotate;
+            _onCamRotate = new MEventHandler(onCamRotate);
             _onBeginCamereContrail = onBeginCamereContrail;
         }
 		public override uint ID { get { return MUUID<MCameraThemeDungeon>.UUID; } }

@@ -110,7 +110,7 @@ namespace ZalnoRel
                 originData.rotation = Quaternion.identity;
                 // Effects on the root bone go on the vehicle or model as returned by
                 // VehicleOrModel, other bones always on the character model.
-                MModel effectBindTarget = eBone == EModelBone.Root ? _entity.VehicleOrModel : _entity.Model;
+                MModel effectBindTarget = eBone == EModelBone.ERoot ? _entity.VehicleOrModel : _entity.Model;
                 _fxId = effectBindTarget.CreateFx(_collectionData.RoleEffect, eBone, originData);
                 MSingleton<MFxMgr>.singleton.ReturnDataToPool(originData);
             }

@@ -396,7 +396,7 @@ namespace ZalnoRel
             data.position = new UnityEngine.Vector3(offset[0], offset[1], offset[2]);
             data.playTime = time;
             data.destroyHandler = callback;
-            _actionFx = Collection.VehicleOrModel.CreateFx(fxTableId, EModelBone.Root, data);
+            _actionFx = Collection.VehicleOrModel.CreateFx(fxTableId, EModelBone.ERoot, data);
             MFxMgr.singleton.ReturnDataToPool(data);
         }
     }

@@ -7,6 +7,14 @@ namespace ZalnoRel
 
         public bool Deprecated { get; set; }
 
+        /// <summary>Takes a pooled argument holding value.</summary>
+        public static MCommonEventArgs<T> Get(T value)
+        {
+            var o = MEventPool<MCommonEventArgs<T>>.GetEvent();
+            o.arg1 = value;
+            return o;
+        }
+
         public IEventArg Clone()
         {
             var o = MEventPool<MCommonEventArgs<T>>.GetEvent();

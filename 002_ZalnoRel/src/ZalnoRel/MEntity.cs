@@ -1116,7 +1116,7 @@ namespace ZalnoRel
                 if (TeleportFx > 0 && reason == PositionSyncReason.KSyncPositionTeleport)
                 {
                     MFxMgr.OriginData question = MFxMgr.singleton.GetDataFromPool();
-                    VehicleOrModel.CreateFx(TeleportFx, EModelBone.Root, question);
+                    VehicleOrModel.CreateFx(TeleportFx, EModelBone.ERoot, question);
                     MFxMgr.singleton.ReturnDataToPool(question);
                     TeleportFx = -1;
                 }

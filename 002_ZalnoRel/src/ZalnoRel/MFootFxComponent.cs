@@ -65,7 +65,7 @@ namespace ZalnoRel
 
                     var originData = MSingleton<MFxMgr>.singleton.GetDataFromPool();
                     originData.speed = _lastFxSpeed;
-                    _moveFxId = Entity.VehicleOrModel.CreateFx(currentWeatherFxId, EModelBone.ENMB_Root, originData);
+                    _moveFxId = Entity.VehicleOrModel.CreateFx(currentWeatherFxId, EModelBone.ERoot, originData);
                     // The pooled origin data goes back only after CreateFx, which reads it during
                     // the call.
                     MSingleton<MFxMgr>.singleton.ReturnDataToPool(originData);

@@ -319,7 +319,7 @@ namespace ZalnoRel
                 LoadGoCallback = null;
             }
         }
-        public virtual void Load(string location,bool usePool)
+        public virtual void Load(string location,bool usePool = false)
         {
             // Only one load per lifetime; Reset must run before loading another location.
             if (_valid)

@@ -523,7 +523,7 @@ namespace ZalnoRel
             data.rotation = Entity.Rotation;
             data.destroyHandler += destroyCallback;
             data.speed = Entity.AtorSpeed;
-            _fxFishingIures = Entity.VehicleOrModel.CreateFx(fxId, EModelBone.NONE, data);
+            _fxFishingIures = Entity.VehicleOrModel.CreateFx(fxId, EModelBone.ENone, data);
             // The data object goes back to the pool right after CreateFx. The destroy handler it
             // carried has already been attached to the created effect.
             MSingleton<MFxMgr>.singleton.ReturnDataToPool(data);

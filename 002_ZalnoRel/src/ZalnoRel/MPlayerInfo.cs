@@ -1228,7 +1228,7 @@ namespace ZalnoRel
                     {
                         MAudioMgr.singleton.Play(12);
                         MFxMgr.OriginData data = MFxMgr.singleton.GetDataFromPool();
-                        player.VehicleOrModel.CreateFx(4, EModelBone.Root, data);
+                        player.VehicleOrModel.CreateFx(4, EModelBone.ERoot, data);
                         MFxMgr.singleton.ReturnDataToPool(data);
                     }
                 }
@@ -1260,7 +1260,7 @@ namespace ZalnoRel
                     {
                         MAudioMgr.singleton.Play(22);
                         MFxMgr.OriginData data = MFxMgr.singleton.GetDataFromPool();
-                        player.VehicleOrModel.CreateFx(5, EModelBone.Root, data);
+                        player.VehicleOrModel.CreateFx(5, EModelBone.ERoot, data);
                         MFxMgr.singleton.ReturnDataToPool(data);
                     }
                 }

@@ -643,7 +643,7 @@ namespace ZalnoRel
             return createAssetFromPool<GameObject>(location, ".prefab");
         }
 
-        public uint CreateObjAsync(string location, LoadCallBack callback, object cbObj, bool usePool = true)
+        public uint CreateObjAsync(string location, LoadCallBack callback, object cbObj = null, bool usePool = true)
         {
             if (MIBELIX.CardBookResources17.TryCreateObject(location, callback, cbObj, usePool)) return 0;
             MIBELIX.GuchengCandidate20261014.PrepareContentPrefab(location);
@@ -850,7 +850,7 @@ namespace ZalnoRel
             return getOrCreateAsyncTask(type, hash, location, suffix, callback, cbObj, false, true);
         }
 
-        public uint GetSharedAssetAsync<T>(string location, string suffix, LoadCallBack callback, object cbObj) where T : UnityEngine.Object
+        public uint GetSharedAssetAsync<T>(string location, string suffix, LoadCallBack callback, object cbObj = null) where T : UnityEngine.Object
         {
             return GetSharedAssetAsync(typeof(T), location, suffix, callback, cbObj);
         }

@@ -476,7 +476,7 @@ namespace ZalnoRel
         /// scene config (current scene) or the NPC table (other scenes). Returns (-1,-1,-1) if none
         /// match.
         /// </summary>
-        public UnityEngine.Vector3 GetNpcPos(uint npcId, uint sceneId, uint taskId)
+        public UnityEngine.Vector3 GetNpcPos(uint npcId, uint sceneId, uint taskId = 0)
         {
             if (sceneId == MScene.singleton.SceneID)
             {

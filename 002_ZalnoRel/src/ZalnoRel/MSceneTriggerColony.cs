@@ -4,8 +4,10 @@ using ROGameLibs;
 
 namespace ZalnoRel
 {
-	public class MSceneTriggerColony : IMSceneTrigger
+	public abstract class MSceneTriggerColony : IMSceneTrigger
 	{
+		public abstract PbLocal.SceneWallType ClassType { get; }
+
 		/// <summary>
 		/// The backing trigger is set by Init and cleared by Uninit.
 		/// </summary>

@@ -231,7 +231,7 @@ namespace ZalnoRel
             }
             dispatcher.RemoveEventListener(eventType, handler);
         }
-        public void FireEvent(int triggerObjectId, MEventType eventType, IEventArg args)
+        public void FireEvent(int triggerObjectId, MEventType eventType, IEventArg args = null)
         {
             MEventDispatcher dispatcher;
             if (!_eventDispatcher.TryGetValue(triggerObjectId, out dispatcher))

@@ -324,7 +324,7 @@ namespace ZalnoRel
                     var boneName = ModelBoneName.GetBoneEnum(data.Bone);
                     // Root-bone effects attach to the vehicle when riding, and the others attach
                     // to the character model.
-                    MModel mModel = boneName == EModelBone.ROOT ? mTarget.VehicleOrModel : mTarget.Model;
+                    MModel mModel = boneName == EModelBone.ERoot ? mTarget.VehicleOrModel : mTarget.Model;
                     fxId = mModel.CreateFx(data.Fx, boneName, originData);
                 }
                 else
@@ -549,7 +549,7 @@ namespace ZalnoRel
             {
                 var originData = MSingleton<MFxMgr>.singleton.GetDataFromPool();
                 originData.position = new Vector3(dataView.SingingFxOffsetX, dataView.SingingFxOffsetY, dataView.SingingFxOffsetZ);
-                _fxId = Entity.VehicleOrModel.CreateFx(dataView.SingingFx, EModelBone.ROOT, originData);
+                _fxId = Entity.VehicleOrModel.CreateFx(dataView.SingingFx, EModelBone.ERoot, originData);
                 MSingleton<MFxMgr>.singleton.ReturnDataToPool(originData);
             }
 

@@ -241,7 +241,7 @@ namespace ZalnoRel
             {
                 // Middle quality and above turns on the high-quality sky variant; lower grades
                 // turn it off.
-                if (MQualityGradeSetting.IsGreaterOrEqual<QualityGradeType>(QualityGradeType.QualityGrade_Middle))
+                if (MQualityGradeSetting.IsGreaterOrEqual(QualityGradeType.QualityGrade_Middle))
                 {
                     SkyboxMaterial.EnableKeyword("SKY_HQ");
                 }

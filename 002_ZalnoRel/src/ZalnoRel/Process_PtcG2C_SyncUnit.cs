@@ -241,11 +241,11 @@ namespace ZalnoRel
                 // Every part starts at 0, so a part missing from the list is cleared rather than
                 // keeping its old ornament.
                 Dictionary<ECombineMountPart, int> ornaments = MDictionaryPool<ECombineMountPart, int>.Get();
-                ornaments[ECombineMountPart.Head] = 0;
-                ornaments[ECombineMountPart.Face] = 0;
-                ornaments[ECombineMountPart.Mouth] = 0;
-                ornaments[ECombineMountPart.Back] = 0;
-                ornaments[ECombineMountPart.Tail] = 0;
+                ornaments[ECombineMountPart.EHead] = 0;
+                ornaments[ECombineMountPart.EFace] = 0;
+                ornaments[ECombineMountPart.EMouth] = 0;
+                ornaments[ECombineMountPart.EBack] = 0;
+                ornaments[ECombineMountPart.ETail] = 0;
                 RepeatedField<Item> wearOrnaments = outlook.WearOrnament;
                 if (wearOrnaments != null)
                 {
@@ -265,29 +265,29 @@ namespace ZalnoRel
                     }
                     if (role.IsPlayer)
                     {
-                        if (playerInfo.OrnamentHead != ornaments[ECombineMountPart.Head])
+                        if (playerInfo.OrnamentHead != ornaments[ECombineMountPart.EHead])
                         {
-                            playerInfo.OrnamentHead = ornaments[ECombineMountPart.Head];
+                            playerInfo.OrnamentHead = ornaments[ECombineMountPart.EHead];
                             changed = true;
                         }
-                        if (playerInfo.OrnamentFace != ornaments[ECombineMountPart.Face])
+                        if (playerInfo.OrnamentFace != ornaments[ECombineMountPart.EFace])
                         {
-                            playerInfo.OrnamentFace = ornaments[ECombineMountPart.Face];
+                            playerInfo.OrnamentFace = ornaments[ECombineMountPart.EFace];
                             changed = true;
                         }
-                        if (playerInfo.OrnamentMouth != ornaments[ECombineMountPart.Mouth])
+                        if (playerInfo.OrnamentMouth != ornaments[ECombineMountPart.EMouth])
                         {
-                            playerInfo.OrnamentMouth = ornaments[ECombineMountPart.Mouth];
+                            playerInfo.OrnamentMouth = ornaments[ECombineMountPart.EMouth];
                             changed = true;
                         }
-                        if (playerInfo.OrnamentBack != ornaments[ECombineMountPart.Back])
+                        if (playerInfo.OrnamentBack != ornaments[ECombineMountPart.EBack])
                         {
-                            playerInfo.OrnamentBack = ornaments[ECombineMountPart.Back];
+                            playerInfo.OrnamentBack = ornaments[ECombineMountPart.EBack];
                             changed = true;
                         }
-                        if (playerInfo.OrnamentTail != ornaments[ECombineMountPart.Tail])
+                        if (playerInfo.OrnamentTail != ornaments[ECombineMountPart.ETail])
                         {
-                            playerInfo.OrnamentTail = ornaments[ECombineMountPart.Tail];
+                            playerInfo.OrnamentTail = ornaments[ECombineMountPart.ETail];
                             changed = true;
                         }
                     }
@@ -313,11 +313,11 @@ namespace ZalnoRel
             bool changed = false;
             MPlayerInfo playerInfo = MSingleton<MPlayerInfo>.singleton;
             Dictionary<ECombineMountPart, int> ornaments = MDictionaryPool<ECombineMountPart, int>.Get();
-            ornaments[ECombineMountPart.Head] = 0;
-            ornaments[ECombineMountPart.Face] = 0;
-            ornaments[ECombineMountPart.Mouth] = 0;
-            ornaments[ECombineMountPart.Back] = 0;
-            ornaments[ECombineMountPart.Tail] = 0;
+            ornaments[ECombineMountPart.EHead] = 0;
+            ornaments[ECombineMountPart.EFace] = 0;
+            ornaments[ECombineMountPart.EMouth] = 0;
+            ornaments[ECombineMountPart.EBack] = 0;
+            ornaments[ECombineMountPart.ETail] = 0;
             RepeatedField<PBuint32> equips = equipData.Equips;
             int weaponId = 0;
             int weaponExId = 0;
@@ -359,29 +359,29 @@ namespace ZalnoRel
             }
             if (role.IsPlayer)
             {
-                if (playerInfo.OrnamentHeadFromBag != ornaments[ECombineMountPart.Head])
+                if (playerInfo.OrnamentHeadFromBag != ornaments[ECombineMountPart.EHead])
                 {
-                    playerInfo.OrnamentHeadFromBag = ornaments[ECombineMountPart.Head];
+                    playerInfo.OrnamentHeadFromBag = ornaments[ECombineMountPart.EHead];
                     changed = true;
                 }
-                if (playerInfo.OrnamentFaceFromBag != ornaments[ECombineMountPart.Face])
+                if (playerInfo.OrnamentFaceFromBag != ornaments[ECombineMountPart.EFace])
                 {
-                    playerInfo.OrnamentFaceFromBag = ornaments[ECombineMountPart.Face];
+                    playerInfo.OrnamentFaceFromBag = ornaments[ECombineMountPart.EFace];
                     changed = true;
                 }
-                if (playerInfo.OrnamentMouthFromBag != ornaments[ECombineMountPart.Mouth])
+                if (playerInfo.OrnamentMouthFromBag != ornaments[ECombineMountPart.EMouth])
                 {
-                    playerInfo.OrnamentMouthFromBag = ornaments[ECombineMountPart.Mouth];
+                    playerInfo.OrnamentMouthFromBag = ornaments[ECombineMountPart.EMouth];
                     changed = true;
                 }
-                if (playerInfo.OrnamentBackFromBag != ornaments[ECombineMountPart.Back])
+                if (playerInfo.OrnamentBackFromBag != ornaments[ECombineMountPart.EBack])
                 {
-                    playerInfo.OrnamentBackFromBag = ornaments[ECombineMountPart.Back];
+                    playerInfo.OrnamentBackFromBag = ornaments[ECombineMountPart.EBack];
                     changed = true;
                 }
-                if (playerInfo.OrnamentTailFromBag != ornaments[ECombineMountPart.Tail])
+                if (playerInfo.OrnamentTailFromBag != ornaments[ECombineMountPart.ETail])
                 {
-                    playerInfo.OrnamentTailFromBag = ornaments[ECombineMountPart.Tail];
+                    playerInfo.OrnamentTailFromBag = ornaments[ECombineMountPart.ETail];
                     changed = true;
                 }
             }

@@ -3,6 +3,7 @@ namespace ZalnoRel
 
 using System;
 using System.IO;
+using Google.Protobuf;
 using TALNEVEX;
 /// <summary>
 /// Outgoing-only message; the private constructor forces callers through GetInstance so pooled

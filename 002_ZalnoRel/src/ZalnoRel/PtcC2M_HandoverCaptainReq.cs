@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Google.Protobuf;
 using TALNEVEX;
 namespace ZalnoRel
 {

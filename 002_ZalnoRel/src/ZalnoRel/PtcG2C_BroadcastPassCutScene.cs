@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using Google.Protobuf;
 using UnityEngine;
 using TALNEVEX;
 using Common;

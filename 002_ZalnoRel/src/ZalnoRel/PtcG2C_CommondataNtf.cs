@@ -1,6 +1,7 @@
 namespace ZalnoRel
 {
 using System.IO;
+using Google.Protobuf;
 using TALNEVEX;
 /// <summary>
 /// Incoming notification; Data is replaced by each decode rather than merged into.

@@ -1,4 +1,5 @@
 using System.IO;
+using Google.Protobuf;
 using TALNEVEX;
 namespace ZalnoRel
 {

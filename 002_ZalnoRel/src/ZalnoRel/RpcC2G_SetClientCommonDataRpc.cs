@@ -1,6 +1,7 @@
 namespace ZalnoRel
 {
 using System.IO;
+using Google.Protobuf;
 using TALNEVEX;
 /// <summary>
 /// Generated request wrapper: oArg is what is sent, oRes is filled only when the reply is decoded.

@@ -26,9 +26,12 @@ namespace ZalnoRel.CommandSystem
         /// </summary>
         public bool NeedTranslate { get; }
 
-        public CommandArgsAttribute( string argName, Type argType, int argIndex, bool optional = false,
-            string argDescription = null, bool needTranslate = false )
+        public string ShowName { get; }
+
+        public CommandArgsAttribute( string argName, Type argType, int argIndex = 0, bool optional = false,
+            string argDescription = null, bool needTranslate = false, string showName = null )
         {
+            ShowName = showName;
             ArgName = argName;
             ArgType = argType;
             ArgIndex = argIndex;
