@@ -51,6 +51,15 @@ namespace ZalnoRel
 
         public bool Deprecated { get; set; }
 
+        /// <summary>Takes a pooled argument holding value1 and value2.</summary>
+        public static MCommonEventArgs<T1, T2> Get(T1 value1, T2 value2)
+        {
+            var o = MEventPool<MCommonEventArgs<T1, T2>>.GetEvent();
+            o.arg1 = value1;
+            o.arg2 = value2;
+            return o;
+        }
+
         public IEventArg Clone()
         {
             var o = MEventPool<MCommonEventArgs<T1, T2>>.GetEvent();
