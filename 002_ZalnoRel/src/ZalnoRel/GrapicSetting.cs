@@ -8,7 +8,7 @@ namespace ZalnoRel
     {
         public enum GrapicsType
         {
-            QUALITY = MQualityGradeSetting.GRADE_DATA_SPECIASCENE,
+            QUALITY = 2, // MQualityGradeSetting.GRADE_DATA_SPECIASCENE
         }
     }
 }
