@@ -4,6 +4,7 @@ using MoonCommonLib;
 using ROGameLibs;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
+using AttrType = TALNEVEX.AttrType;
 namespace ZalnoRel
 {
     public class MEntity : MSceneObject
@@ -606,6 +607,8 @@ namespace ZalnoRel
             }
         }
 
+        public MPlayer ToPlayer { get { return this as MPlayer; } }
+
         public int GetAttr(AttrType type)
         {
             return AttrComp.GetAttr(type);
@@ -1113,7 +1116,7 @@ namespace ZalnoRel
                 if (TeleportFx > 0 && reason == PositionSyncReason.KSyncPositionTeleport)
                 {
                     MFxMgr.OriginData question = MFxMgr.singleton.GetDataFromPool();
-                    VehicleOrModel.CreateFx(TeleportFx, EModelBone.Root, question);
+                    VehicleOrModel.CreateFx(TeleportFx, EModelBone.ERoot, question);
                     MFxMgr.singleton.ReturnDataToPool(question);
                     TeleportFx = -1;
                 }

@@ -9,6 +9,7 @@ using ROGameLibs;
 using ROGameLibs.LuaEngine;
 using ROGameLibs.Utility;
 using TALNEVEX;
+using Vector3 = UnityEngine.Vector3;
 
 namespace ZalnoRel
 {
@@ -230,7 +231,7 @@ namespace ZalnoRel
             }
             dispatcher.RemoveEventListener(eventType, handler);
         }
-        public void FireEvent(int triggerObjectId, MEventType eventType, IEventArg args)
+        public void FireEvent(int triggerObjectId, MEventType eventType, IEventArg args = null)
         {
             MEventDispatcher dispatcher;
             if (!_eventDispatcher.TryGetValue(triggerObjectId, out dispatcher))
