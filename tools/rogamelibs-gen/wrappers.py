@@ -1,0 +1,222 @@
+#!/usr/bin/env python3
+"""Writes the plain SWIG wrapper classes that ROGameLibs uses but no file declares (owning wrapper with pool)."""
+import sys, os
+dest = sys.argv[1]
+ROOT = '''using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace ROGameLibs {
+
+/// <summary>
+/// DOC
+/// </summary>
+public class NAME : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public void ReturnPool() {
+    if (swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        rogamelibsPINVOKE.delete_NAME(swigCPtr);
+      }
+      swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+    }
+    objPool.Enqueue(this);
+  }
+
+  private static readonly Queue<NAME> objPool = new Queue<NAME>();
+  public static NAME GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
+    if (objPool.Count > 0) {
+      NAME obj = objPool.Dequeue();
+      obj.swigCPtr = swigCPtr;
+      obj.swigCMemOwn = cMemoryOwn;
+      return obj;
+    }
+    return new NAME(swigCPtr.Handle, cMemoryOwn);
+  }
+
+  public static void ClearPool() {
+    while (objPool.Count > 0)
+      objPool.Dequeue().Dispose();
+  }
+
+  public NAME(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  public T ConvertTo<T>(bool cMemoryOwn) {
+    IntPtr cPtr = getCPtr(this).Handle;
+    return (T)Activator.CreateInstance(typeof(T), new object[] { cPtr, cMemoryOwn });
+  }
+
+  internal static HandleRef getCPtr(NAME obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~NAME() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          rogamelibsPINVOKE.delete_NAME(swigCPtr);
+        }
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+BODY
+  public NAME() : this(rogamelibsPINVOKE.new_NAME(), true) {
+  }
+
+}
+
+}
+'''
+DERIVED = '''using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace ROGameLibs {
+
+/// <summary>
+/// DOC
+/// </summary>
+public class NAME : BASE {
+  private HandleRef swigCPtr;
+
+  public new void ReturnPool() {
+    if (swigCPtr.Handle != IntPtr.Zero) {
+      if (swigCMemOwn) {
+        swigCMemOwn = false;
+        rogamelibsPINVOKE.delete_NAME(swigCPtr);
+      }
+      swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+    }
+    objPool.Enqueue(this);
+  }
+
+  private static readonly Queue<NAME> objPool = new Queue<NAME>();
+  public new static NAME GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
+    if (objPool.Count > 0) {
+      NAME obj = objPool.Dequeue();
+      obj.swigCPtr = swigCPtr;
+      obj.swigCMemOwn = cMemoryOwn;
+      return obj;
+    }
+    return new NAME(swigCPtr.Handle, cMemoryOwn);
+  }
+
+  public new static void ClearPool() {
+    while (objPool.Count > 0)
+      objPool.Dequeue().Dispose();
+  }
+
+  public NAME(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.NAME_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public new HandleRef getPtr() {
+    return getCPtr(this);
+  }
+
+  internal static HandleRef getCPtr(NAME obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~NAME() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          rogamelibsPINVOKE.delete_NAME(swigCPtr);
+        }
+        swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+BODY
+  public NAME() : this(rogamelibsPINVOKE.new_NAME(), true) {
+  }
+
+}
+
+}
+'''
+NODE = '''
+  public virtual bool Update(ROObject unit) {
+    bool ret = rogamelibsPINVOKE.NAME_Update(swigCPtr, ROObject.getCPtr(unit));
+    return ret;
+  }
+
+  public virtual bool SetNodeArgs(SWIGTYPE_p_void node_args) {
+    bool ret = rogamelibsPINVOKE.NAME_SetNodeArgs(swigCPtr, SWIGTYPE_p_void.getCPtr(node_args));
+    return ret;
+  }
+
+  public virtual bool CopyFrom(AINodeBase node) {
+    bool ret = rogamelibsPINVOKE.NAME_CopyFrom(swigCPtr, AINodeBase.getCPtr(node));
+    return ret;
+  }
+
+  public virtual AINodeBase Clone() {
+    IntPtr cPtr = rogamelibsPINVOKE.NAME_Clone(swigCPtr);
+    AINodeBase ret = (cPtr == IntPtr.Zero) ? null : new AINodeBase(cPtr, false);
+    return ret;
+  }
+'''
+SEND = '''
+  public enum SendTargetType {
+    OneRole = 0,
+    Team = 1,
+    RolesInView = 2,
+    AllRoleInScene = 3,
+    DynamicFriend = 4,
+    DynamicEnemy = 5
+  }
+'''
+UUID = '''
+  public ulong uuid {
+    set {
+      rogamelibsPINVOKE.NAME_uuid_set(swigCPtr, value);
+    }
+    get {
+      ulong ret = rogamelibsPINVOKE.NAME_uuid_get(swigCPtr);
+      return ret;
+    }
+  }
+'''
+C = [
+  ('AINodeBase', None, NODE, 'Wraps a native behaviour-tree node; the node classes override its update, argument and copy entry points.'),
+  ('AINodeAction', 'AINodeBase', SEND, 'Wraps a native action node, the base of the AI action nodes.'),
+  ('AIDecorationNode', 'AINodeBase', '', 'Wraps a native decoration node, a node that wraps the result of others.'),
+  ('AIRootNode', 'AINodeBase', '', 'Wraps the native root node of a behaviour tree.'),
+  ('AIBehaviorTree', None, '', 'Wraps a native behaviour tree owned by its AI component.'),
+  ('AIInitDataArgs', None, '', 'Wraps the native arguments an AI component starts its tree with.'),
+  ('AfterCheckTriggerParam', None, '', 'Wraps the native result of a trigger collision check.'),
+  ('RONavigationManager', None, '', 'Wraps the native navigation manager of the game proxy.'),
+  ('NetEventRoleInfo', None, UUID, 'Wraps one native role entry of a view event.'),
+  ('SkillInfoMap', None, '', 'Wraps a native map of skill infos held by an attribute component.'),
+]
+for name, base, body, doc in C:
+    s = (DERIVED.replace('BASE', base) if base else ROOT).replace('BODY', body).replace('DOC', doc).replace('NAME', name)
+    p = os.path.join(dest, name + '.cs')
+    if name == "AINodeAction": p = os.path.join(dest, "AINodeAction.Base.cs")
+    if not os.path.exists(p): open(p, "w").write(s)
