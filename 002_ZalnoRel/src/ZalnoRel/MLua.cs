@@ -63,6 +63,14 @@ namespace ZalnoRel
             return func;
         }
 
+        private static object[] Prepend(object first, object[] rest)
+        {
+            object[] all = new object[rest.Length + 1];
+            all[0] = first;
+            rest.CopyTo(all, 1);
+            return all;
+        }
+
         public void CallFunc(string funcName, params object[] args)
         {
             LuaFunction func = GetFunction(funcName);
@@ -78,27 +86,18 @@ namespace ZalnoRel
             LuaFunction func = GetTableFunction(tableName, funcName, out table);
             if (func != null)
             {
-                object[] callArgs = new object[args.Length + 1];
-                callArgs[0] = table;
-                args.CopyTo(callArgs, 1);
-                func.Call(callArgs);
+                func.Call(Prepend(table, args));
             }
         }
 
         public void SendMessageToLua(string message, params object[] args)
         {
-            object[] callArgs = new object[args.Length + 1];
-            callArgs[0] = message;
-            args.CopyTo(callArgs, 1);
-            CallTableFunc("MessageRouter", "OnMessage", callArgs);
+            CallTableFunc("MessageRouter", "OnMessage", Prepend(message, args));
         }
 
         public void SendEventToLua(string eventName, params object[] args)
         {
-            object[] callArgs = new object[args.Length + 1];
-            callArgs[0] = eventName;
-            args.CopyTo(callArgs, 1);
-            CallTableFunc("GlobalEventBus", "Dispatch", callArgs);
+            CallTableFunc("GlobalEventBus", "Dispatch", Prepend(eventName, args));
         }
 
         public void CallFunc<T1>(string funcName, T1 a1) { CallFunc(funcName, new object[] { a1 }); }
