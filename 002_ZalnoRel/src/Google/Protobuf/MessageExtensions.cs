@@ -20,14 +20,5 @@ namespace Google.Protobuf
         {
             return parser.ParseFrom(input);
         }
-
-        public static byte[] ToByteArray(this IMessage message)
-        {
-            var result = new byte[message.CalculateSize()];
-            var codedOutput = new CodedOutputStream(result);
-            message.WriteTo(codedOutput);
-            codedOutput.CheckNoSpaceLeft();
-            return result;
-        }
     }
 }
