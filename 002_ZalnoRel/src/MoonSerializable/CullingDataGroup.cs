@@ -6,6 +6,7 @@ namespace MoonSerializable
     [Serializable]
     public class CullingDataGroup
     {
+        public int idx; // the camera layer
         public float originDistance;
         public float farDistance;
         public float nearDistance;

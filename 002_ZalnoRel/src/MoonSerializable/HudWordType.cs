@@ -31,5 +31,6 @@ namespace MoonSerializable
         AttrReduce50,
         AttrReduce75,
         AttrReduce100,
+        LINEAR,
     }
 }

@@ -12,6 +12,11 @@ namespace MoonSerializable
         ENum,
         MCPT_NONE = None,
         MCPT_BLOOM_ONLY = Bloom,
-        UseOutline = Outline,
+        Normal = Outline,
+        DetailGrade = ColorGrading, // from here on colour grading is drawn
+        FullGrade = Bloom,
+        UseOutline = OutlineAndBloom,
+        MCPT_SNAPSHOT = OutlineAndBloom,
+        magic_book_home = OutlineAndBloom,
     }
 }

@@ -13,5 +13,6 @@ namespace MoonSerializable
         Off = None,
         PLANE_SHADOW = Plane,
         DEPTH_BUFFER = DepthMap,
+        ShadowReceive = Plane, // the highest grade without GPU instancing
     }
 }

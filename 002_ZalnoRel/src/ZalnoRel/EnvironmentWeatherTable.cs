@@ -14,6 +14,7 @@ namespace ZalnoRel
         {
             ROGameLibs.TableDataRowValue RowDataPtr { get; set; }
             uint _rowNum = 0;
+            public const int MODE_PARAM_INT_MODE_ID = 0, MODE_PARAM_INT_PROB = 1; // a period entry is a (mode id, probability) pair
             private uint? SceneIDPointer = null;
             private MoonCommonLib.MSeqList<int> MorningPointer = null;
             private MoonCommonLib.MSeqList<int> AfternoonPointer = null;

@@ -92,7 +92,7 @@ namespace ZalnoRel
 					eventArgs.barTotalTime = this._data.SkillStateTime;
 					eventArgs.skillName = MAlchemistLifeFormCompat.ResolveSkillDisplayName(_skillTable.Id, _skillTable.Name);
 					eventArgs.playingTime = 0.0f;
-					eventArgs.eSpriteName = HUDMesh.ESpriteName.SKILL;
+					eventArgs.eSpriteName = MoonSerializable.HUDMesh.ESpriteName.SKILL;
 					eventArgs.eOperate = BarOperationType.Decrease;
 					eventArgs.needShowTimeText = false;
 					MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_Skill_PlayName_PlayBar, Firer, eventArgs);

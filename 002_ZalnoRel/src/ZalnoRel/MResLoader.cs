@@ -5,6 +5,7 @@ using System.IO;
 using System.Text;
 using UnityEngine;
 using MoonCommonLib;
+using MoonSerializable;
 
 namespace ZalnoRel
 {

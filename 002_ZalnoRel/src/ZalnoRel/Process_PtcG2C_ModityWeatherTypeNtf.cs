@@ -23,7 +23,7 @@ namespace ZalnoRel
 			}
 			// Applies at once only when an environment period is active; otherwise the stored data
 			// waits.
-			if (MSingleton<MScene>.singleton.EnvironmentMgr != null && MSingleton<MScene>.singleton.EnvironmentMgr.CurPeriodType != MEnvironmentSystem.EnvironPeriodType.EnvironNone)
+			if (MSingleton<MScene>.singleton.EnvironmentMgr != null && MSingleton<MScene>.singleton.EnvironmentMgr.CurPeriodType != MSceneEnvoriment.MPeriodType.None)
 			{
 				MEnvironWeatherGM.UpdateWeatherData();
 			}

@@ -61,5 +61,8 @@ namespace MoonSerializable.HUDMesh
         pvpSelfLifeBg1,
         pvpSelfLifeBg2,
         pvpSelfLifeBg3,
+        Group_ZhenYing1,
+        Group_ZhenYing2,
+        none = None,
     }
 }

@@ -11,5 +11,6 @@ namespace ZalnoRel.MSceneEnvoriment
         Evening,     // 夕
         LateNight,   // 夜
         ENum,        // 枚举总数
+        MOriginal = None, // 原始: the scene keeps its own period
     }
 }

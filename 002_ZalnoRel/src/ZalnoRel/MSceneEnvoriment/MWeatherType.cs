@@ -17,5 +17,6 @@ namespace ZalnoRel.MSceneEnvoriment
         Sandstorm,   // 沙尘暴
         AfterRain,   // 雨
         AfterSnow,   // 雪
+        MOriginal = None, // 原始: the scene keeps its own weather
     }
 }

@@ -1,0 +1,8 @@
+namespace MoonSerializable.HUDMesh
+{
+    /// <summary>The fonts of the HUD text meshes.</summary>
+    public enum EFontName
+    {
+        NFontName_microsoftYaHei,
+    }
+}
