@@ -39,7 +39,7 @@ namespace MoonSerializable.HUDMesh
         public void Load(string atlasName, string spriteName)
         {
             _isLoading = true;
-            uint task = ZalnoRel.MResLoader.singleton.GetSpriteAsync(atlasName, spriteName, OnLoaded, null);
+            uint task = ZalnoRel.MResLoader.singleton.GetSpriteAsync(atlasName, spriteName, OnLoaded, spriteName);
             // The callback may already have run inside the call.
             if (_isLoading)
                 _loadTask = task;
