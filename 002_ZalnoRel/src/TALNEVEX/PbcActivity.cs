@@ -81,11 +81,11 @@ namespace TALNEVEX {
     /// Tag 26 is field 3 with wire type 2, because (3 &lt;&lt; 3) | 2 = 26. Each item is written as
     /// its own length-delimited PBuint64 message, not as a packed scalar run.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBuint64> _repeated_itemList_codec
-        = pb::FieldCodec.ForMessage(26, global::PBuint64.Parser);
-    private readonly pbc::RepeatedField<global::PBuint64> itemList_ = new pbc::RepeatedField<global::PBuint64>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBuint64> _repeated_itemList_codec
+        = pb::FieldCodec.ForMessage(26, global::TALNEVEX.PBuint64.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBuint64> itemList_ = new pbc::RepeatedField<global::TALNEVEX.PBuint64>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBuint64> ItemList {
+    public pbc::RepeatedField<global::TALNEVEX.PBuint64> ItemList {
       get { return itemList_; }
     }
 
@@ -95,11 +95,11 @@ namespace TALNEVEX {
     /// Tag 34 is field 4 with wire type 2, because (4 &lt;&lt; 3) | 2 = 34. Each count is written
     /// as its own length-delimited PBint32 message.
     /// </summary>
-    private static readonly pb::FieldCodec<global::PBint32> _repeated_itemCountList_codec
-        = pb::FieldCodec.ForMessage(34, global::PBint32.Parser);
-    private readonly pbc::RepeatedField<global::PBint32> itemCountList_ = new pbc::RepeatedField<global::PBint32>();
+    private static readonly pb::FieldCodec<global::TALNEVEX.PBint32> _repeated_itemCountList_codec
+        = pb::FieldCodec.ForMessage(34, global::TALNEVEX.PBint32.Parser);
+    private readonly pbc::RepeatedField<global::TALNEVEX.PBint32> itemCountList_ = new pbc::RepeatedField<global::TALNEVEX.PBint32>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::PBint32> ItemCountList {
+    public pbc::RepeatedField<global::TALNEVEX.PBint32> ItemCountList {
       get { return itemCountList_; }
     }
 

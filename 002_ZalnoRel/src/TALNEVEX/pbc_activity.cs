@@ -688,6 +688,7 @@ public sealed partial class GetBlessInfoArg : pb::IMessage<GetBlessInfoArg> {
   }
 }
 
+#if false // these messages are built from Message_Bless.cs
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class GetBlessInfoRes : pb::IMessage<GetBlessInfoRes> {
 
@@ -920,6 +921,7 @@ public sealed partial class BattlefieldDailyInfo : pb::IMessage<BattlefieldDaily
     }
   }
 }
+#endif
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class CatTradeActivityGetInfoArg : pb::IMessage<CatTradeActivityGetInfoArg> {
@@ -1100,6 +1102,7 @@ public sealed partial class CatTradeActivityGetRewardRes : pb::IMessage<CatTrade
   }
 }
 
+#if false // these messages are built from PbcActivity.cs and pbc_activity.2.cs
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class CatTradeActivitySellGoodsArg : pb::IMessage<CatTradeActivitySellGoodsArg> {
 
@@ -1449,6 +1452,7 @@ public sealed partial class ReceiveLevelGiftRes : pb::IMessage<ReceiveLevelGiftR
     }
   }
 }
+#endif
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class DelegateData : pb::IMessage<DelegateData> {
@@ -1552,6 +1556,7 @@ public sealed partial class BackstageActData : pb::IMessage<BackstageActData> {
   }
 }
 
+#if false // these messages are built from BackstageActClientData.cs, ActivityData.cs, ST_Activity.cs, Backstage.cs and PbcActivity.2.cs
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class BackstageActClientData : pb::IMessage<BackstageActClientData> {
 
@@ -2416,6 +2421,7 @@ public sealed partial class ChooseSpecilSupplyAwardsRes : pb::IMessage<ChooseSpe
     }
   }
 }
+#endif
 
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class SetSpecialSupplyDiceArg : pb::IMessage<SetSpecialSupplyDiceArg> {
@@ -2815,6 +2821,7 @@ public sealed partial class GetBingoAwardRes : pb::IMessage<GetBingoAwardRes> {
   }
 }
 
+#if false // these messages are built from ActivityTimeInfo.cs and NtfActivityTimeInfoList.cs
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class BackstageActTimeData : pb::IMessage<BackstageActTimeData> {
 
@@ -3017,6 +3024,7 @@ public sealed partial class NtfActivityTimeInfoList : pb::IMessage<NtfActivityTi
     get { return Descriptor; }
   }
 }
+#endif
 
 #endregion
 
