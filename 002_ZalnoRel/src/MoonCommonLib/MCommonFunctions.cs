@@ -82,10 +82,16 @@ namespace MoonCommonLib
         }
 
         /// <summary>The horizontal direction that a yaw of degree faces.</summary>
-        public static Vector3 FloatToAngle(float degree)
+        public static Vector3 FloatToAngle(this float degree)
         {
             float rad = degree * Mathf.Deg2Rad;
             return new Vector3(Mathf.Sin(rad), 0f, Mathf.Cos(rad));
+        }
+
+        /// <summary>The yaw in degrees, in (-180, 180], that faces the horizontal direction dir; FloatToAngle turned back.</summary>
+        public static float AngleToFloat(Vector3 dir)
+        {
+            return Mathf.Atan2(dir.x, dir.z) * Mathf.Rad2Deg;
         }
 
         public static Quaternion FloatToQuaternion(float degree)
@@ -150,6 +156,16 @@ namespace MoonCommonLib
         {
             Vector3 local = ToLocal(pos, center, rotation);
             return Math.Abs(local.x) < halfSize.x && Math.Abs(local.z) < halfSize.z;
+        }
+
+        /// <summary>
+        /// Whether pos lies inside the box at center: halfSize.x across, halfSize.y along the
+        /// box's forward and halfSize.z up and down, edges inside.
+        /// </summary>
+        public static bool IsInRect3D(Vector3 pos, Vector3 center, Vector3 halfSize, Quaternion rotation)
+        {
+            Vector3 local = ToLocal(pos, center, rotation);
+            return Math.Abs(local.x) <= halfSize.x && Math.Abs(local.z) <= halfSize.y && Math.Abs(local.y) <= halfSize.z;
         }
 
         /// <summary>Like IsInRect with the rectangle's y read along local z, its edges inside.</summary>

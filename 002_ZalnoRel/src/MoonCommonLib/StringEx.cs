@@ -68,7 +68,7 @@ namespace MoonCommonLib
         }
 
         /// <summary>The text read as a T: numbers, bool, enums, strings, vectors ("x,y,z") and lists or arrays ("a,b,c").</summary>
-        public static T GetValue<T>(this string str)
+        public static T GetValue<T>(string str)
         {
             return (T)GetValue(str, typeof(T));
         }

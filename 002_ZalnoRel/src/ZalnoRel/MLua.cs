@@ -107,6 +107,7 @@ namespace ZalnoRel
         public void CallFunc<T1, T2, T3, T4, T5>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { CallFunc(funcName, new object[] { a1, a2, a3, a4, a5 }); }
         public void CallFunc<T1, T2, T3, T4, T5, T6, T7, T8>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6, T7 a7, T8 a8) { CallFunc(funcName, new object[] { a1, a2, a3, a4, a5, a6, a7, a8 }); }
         public void SendMessageToLua<T1>(string message, T1 a1) { SendMessageToLua(message, new object[] { a1 }); }
+        public R SendMessageToLua<R, T1>(string message, T1 a1) { LuaTable table; LuaFunction func = GetTableFunction("MessageRouter", "OnMessage", out table); return func == null ? default(R) : func.Invoke<LuaTable, string, T1, R>(table, message, a1); }
         public void SendMessageToLua<T1, T2>(string message, T1 a1, T2 a2) { SendMessageToLua(message, new object[] { a1, a2 }); }
         public void SendMessageToLua<T1, T2, T3>(string message, T1 a1, T2 a2, T3 a3) { SendMessageToLua(message, new object[] { a1, a2, a3 }); }
         public void SendMessageToLua<T1, T2, T3, T4>(string message, T1 a1, T2 a2, T3 a3, T4 a4) { SendMessageToLua(message, new object[] { a1, a2, a3, a4 }); }

@@ -1,4 +1,0 @@
-// Named only in using lines: the files take nothing from it.
-namespace SDMisc
-{
-}
