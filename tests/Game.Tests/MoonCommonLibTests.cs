@@ -124,5 +124,17 @@ namespace Game.Tests
             Assert.Equal(new[] { 2, 3 }, retired);
             Assert.Equal(2, lru.Count);
         }
+
+        [Fact]
+        public void EditedBufferIsSeenByItsHoldersAfterCollectionAndKeepsToItsCapacity()
+        {
+            string buffer = EditableStringExtender.AllocateString(8);
+            string path = buffer.UnsafeClear().UnsafeAppend("ab").UnsafeAppend(12L).UnsafeAppend('/');
+            System.GC.Collect();
+            Assert.Equal("ab12/", path);
+            buffer.UnsafeClear().UnsafeAppend(1.5f, 2);
+            Assert.Equal("1.50", path);
+            Assert.Throws<System.ArgumentOutOfRangeException>(() => buffer.UnsafeAppend("12345"));
+        }
     }
 }

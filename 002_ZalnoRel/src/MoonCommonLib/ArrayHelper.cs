@@ -4,7 +4,7 @@ namespace MoonCommonLib
     public static class ArrayHelper
     {
         /// <summary>Whether array (which may be null) holds value.</summary>
-        public static bool IsArrayContain(int[] array, int value)
+        public static bool IsArrayContain(this int[] array, int value)
         {
             if (array == null)
                 return false;

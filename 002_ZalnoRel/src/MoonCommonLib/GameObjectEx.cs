@@ -6,7 +6,7 @@ namespace MoonCommonLib
     public static class GameObjectEx
     {
         /// <summary>The first child of parent named name, searching depth first below the children when recursive; null when none.</summary>
-        public static GameObject FindObjectInChild(GameObject parent, string name, bool recursive)
+        public static GameObject FindObjectInChild(this GameObject parent, string name, bool recursive = true)
         {
             if (parent == null)
                 return null;
@@ -24,6 +24,27 @@ namespace MoonCommonLib
                 }
             }
             return null;
+        }
+
+        /// <summary>Whether go is missing or destroyed.</summary>
+        public static bool IsNull(this GameObject go)
+        {
+            return go == null;
+        }
+
+        public static void SetLocalPosZero(this GameObject go)
+        {
+            go.transform.localPosition = Vector3.zero;
+        }
+
+        public static void SetLocalRotEulerZero(this GameObject go)
+        {
+            go.transform.localRotation = Quaternion.identity;
+        }
+
+        public static void SetLocalScaleOne(this GameObject go)
+        {
+            go.transform.localScale = Vector3.one;
         }
     }
 }

@@ -24,5 +24,7 @@ namespace MoonCommonLib
         bool GetCinemachinePathValue(Component path, float time, out Vector3 position, out Quaternion rotation);
         void AddPostProcessVolume(GameObject root);
         void SetCamPos(GameObject cameraObject, Vector3 position);
+        /// <summary>Hands the image track's shot parameters to the shot under go: a type, a number and a vector each.</summary>
+        void InitImageTrackInitParams(GameObject go, int[] types, float[] floats, Vector3[] vectors);
     }
 }

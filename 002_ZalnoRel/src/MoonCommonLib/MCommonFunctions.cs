@@ -24,6 +24,7 @@ namespace MoonCommonLib
         public static bool IsLess(this float a, float b) { return b - a >= Epsilon; }
         public static bool IsEqualGreater(this float a, float b) { return a - b > -Epsilon; }
         public static bool IsEqualLess(this float a, float b) { return b - a > -Epsilon; }
+        public static bool IsApproximately(this float a, float b, float deviation) { return Math.Abs(a - b) <= deviation; }
 
         /// <summary>FNV-1a hash of the string's characters.</summary>
         public static uint GetHash(string str)

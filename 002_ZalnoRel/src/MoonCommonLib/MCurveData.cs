@@ -9,6 +9,12 @@ namespace MoonCommonLib
     {
         public AnimationCurve Curve = new AnimationCurve();
 
+        /// <summary>The time of the curve's last key: when it ends.</summary>
+        public float MaxTime
+        {
+            get { return Curve.length > 0 ? Curve[Curve.length - 1].time : 0f; }
+        }
+
         public AnimationCurve GetCurve()
         {
             return Curve;

@@ -27,6 +27,12 @@ namespace MoonCommonLib
             get { return _items.GetLength(1); }
         }
 
+        /// <summary>The first column of row index.</summary>
+        public T this[int index]
+        {
+            get { return _items[index, 0]; }
+        }
+
         public T this[int index, int dim]
         {
             get { return _items[index, dim]; }

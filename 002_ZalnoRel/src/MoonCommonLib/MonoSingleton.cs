@@ -8,23 +8,23 @@ namespace MoonCommonLib
     /// </summary>
     public class MonoSingleton<T> : MonoBehaviour where T : MonoSingleton<T>
     {
-        private static T _instance;
+        protected static T _Instance;
 
         public static T Instance
         {
             get
             {
-                if (_instance == null)
+                if (_Instance == null)
                 {
-                    _instance = Object.FindObjectOfType<T>();
-                    if (_instance == null)
+                    _Instance = Object.FindObjectOfType<T>();
+                    if (_Instance == null)
                     {
                         var go = new GameObject(typeof(T).Name);
                         Object.DontDestroyOnLoad(go);
-                        _instance = go.AddComponent<T>();
+                        _Instance = go.AddComponent<T>();
                     }
                 }
-                return _instance;
+                return _Instance;
             }
         }
 

@@ -18,5 +18,38 @@ namespace MoonCommonLib
                 angle += 360f;
             return angle;
         }
+
+        /// <summary>Puts trans under parent keeping its local position, rotation and scale; nothing when trans is missing.</summary>
+        public static void SafeSetParent(this Transform trans, Transform parent)
+        {
+            if (trans != null)
+                trans.SetParent(parent, false);
+        }
+
+        public static void SetLocalScaleOne(this Transform trans)
+        {
+            trans.localScale = Vector3.one;
+        }
+
+        public static void SetLayerRecursive(this Transform trans, int layer)
+        {
+            MCommonFunctions.SetLayerRecursive(trans, layer);
+        }
+
+        /// <summary>Destroys every child of trans.</summary>
+        public static void DeleteAllChild(this Transform trans)
+        {
+            for (int i = trans.childCount - 1; i >= 0; i--)
+                Object.Destroy(trans.GetChild(i).gameObject);
+        }
+
+        /// <summary>Calls action on each direct child of trans, and first on trans itself when includeSelf.</summary>
+        public static void DoToAllChildren(this Transform trans, System.Action<Transform> action, bool includeSelf)
+        {
+            if (includeSelf)
+                action(trans);
+            for (int i = 0; i < trans.childCount; i++)
+                action(trans.GetChild(i));
+        }
     }
 }
