@@ -5,7 +5,6 @@ using System.IO;
 using System.Text;
 using UnityEngine;
 using MoonCommonLib;
-using MoonSerializable;
 
 namespace ZalnoRel
 {
