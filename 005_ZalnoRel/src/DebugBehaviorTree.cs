@@ -56,7 +56,7 @@ public class DebugBehaviorTree : BehaviorTree {
         // Auto start and restart are off so the tree runs only when the native callback ticks it.
         this.RestartWhenComplete = false;
         this.StartWhenEnabled = false;
-        ai_comp = CppEntity?.GetComp<ROAIComponent>();
+        ai_comp = CppEntity?.GetComp<ROAIComponent>(ROAIComponent.UUID);
 
         //强制tick
         if (_forceFireHandler == null) {
@@ -80,7 +80,7 @@ public class DebugBehaviorTree : BehaviorTree {
         entity = MEntityMgr.singleton.GetEntity(UInt64.Parse(this.gameObject.name), true);
         _onDisappearEvent =
             new MEventHandler(new EventCallbackHandler(this.OnDisappear));
-        entity.AddEventListener(MEventType.MET_ShowProcessEnd, _onDisappearEvent);
+        entity.AddEventListener(MEventType.MEvent_Entity_Disappear, _onDisappearEvent);
         RefreshData();
 
     }
@@ -88,7 +88,7 @@ public class DebugBehaviorTree : BehaviorTree {
     void OnDisappear(IEventArg e) {
         // Unhooks the native callback before the script is destroyed.
         ai_comp?.SetEditorTickCallback(null);
-        entity?.RemoveEventListener(MEventType.MET_ShowProcessEnd, this._onDisappearEvent);
+        entity?.RemoveEventListener(MEventType.MEvent_Entity_Disappear, this._onDisappearEvent);
         GameObject.Destroy(this);
     }
 
@@ -165,33 +165,33 @@ public class DebugBehaviorTree : BehaviorTree {
         }
 
         if (valueType == typeof(bool)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Bool);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataBool);
             return sharedData.GetBoolByIndex(index);
         }
 
         if (valueType == typeof(int)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Int);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataInt);
             return sharedData.GetIntByIndex(index);
         }
 
         if (valueType == typeof(float)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Float);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataFloat);
             return sharedData.GetFloatByIndex(index);
         }
 
         if (valueType == typeof(UnityEngine.Vector3)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Vector3);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataVector);
             var pos = sharedData.GetVector3ByIndex(index);
             return new UnityEngine.Vector3(pos.x(), pos.y(), pos.z());
         }
 
         if (valueType == typeof(string)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.String);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataString);
             return sharedData.GetStringByIndex(index);
         }
 
         if (valueType == typeof(Transform)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Pointer);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataTransform);
             var ptr = sharedData.GetTransformByIndex(index);
             if (ptr == null) {
                 return null;
@@ -205,7 +205,7 @@ public class DebugBehaviorTree : BehaviorTree {
 
         // Native vectors are copied element by element into a new managed list on every tick.
         if (valueType == typeof(List<long>)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Pointer);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataVectorInt64);
             LongVector vec = sharedData.GetVectorInt64ByIndex(index);
             if (vec == null) {
                 return null;
@@ -220,7 +220,7 @@ public class DebugBehaviorTree : BehaviorTree {
         }
 
         if (valueType == typeof(List<string>)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Pointer);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataVectorString);
             StringVector vec = sharedData.GetVectorStringByIndex(index);
             if (vec == null) {
                 return null;
@@ -235,7 +235,7 @@ public class DebugBehaviorTree : BehaviorTree {
         }
 
         if (valueType == typeof(List<float>)) {
-            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.Pointer);
+            var index = sharedData.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataVectorFloat);
             FloatVector vec = sharedData.GetVectorFloatByIndex(index);
             if (vec == null) {
                 return null;

@@ -6,8 +6,8 @@ namespace ROGameLibs {
 
 partial class rogamelibsPINVOKE {
   public static void AINodeBase_SetShareData(H a, H b) { S(a, "shared_data", b.Handle); }
-  public static UnityEngine.Vector3 AIActionMove_NodeArgs_move_dest_get(H a) { return G<UnityEngine.Vector3>(a, "move_dest"); }
-  public static void AIActionMove_NodeArgs_move_dest_set(H a, UnityEngine.Vector3 b) { S(a, "move_dest", b); }
+  public static P AIActionMove_NodeArgs_move_dest_get(H a) { return GV(a, "move_dest", "Vector3"); }
+  public static void AIActionMove_NodeArgs_move_dest_set(H a, H b) { SV(a, "move_dest", b); }
   public static string AIActionMove_NodeArgs_move_dest_NAME_get(H a) { return G<string>(a, "move_dest_NAME"); }
   public static void AIActionMove_NodeArgs_move_dest_NAME_set(H a, string b) { S(a, "move_dest_NAME", b); }
   public static P AIActionMove_Clone(H a) { return Copy(a, null); }
@@ -702,8 +702,8 @@ partial class rogamelibsPINVOKE {
   public static void delete_AIGetAttrInt_NodeArgs(H a) { Free(a); }
   public static P new_AIGetAttrInt() { return Alloc("AIGetAttrInt"); }
   public static P new_AIGetAttrInt_NodeArgs() { return Alloc("AIGetAttrInt_NodeArgs"); }
-  public static UnityEngine.Vector3 AIGetBirthPosInDungeon_NodeArgs_birth_pos_get(H a) { return G<UnityEngine.Vector3>(a, "birth_pos"); }
-  public static void AIGetBirthPosInDungeon_NodeArgs_birth_pos_set(H a, UnityEngine.Vector3 b) { S(a, "birth_pos", b); }
+  public static P AIGetBirthPosInDungeon_NodeArgs_birth_pos_get(H a) { return GV(a, "birth_pos", "Vector3"); }
+  public static void AIGetBirthPosInDungeon_NodeArgs_birth_pos_set(H a, H b) { SV(a, "birth_pos", b); }
   public static string AIGetBirthPosInDungeon_NodeArgs_birth_pos_NAME_get(H a) { return G<string>(a, "birth_pos_NAME"); }
   public static void AIGetBirthPosInDungeon_NodeArgs_birth_pos_NAME_set(H a, string b) { S(a, "birth_pos_NAME", b); }
   public static P AIGetBirthPosInDungeon_Clone(H a) { return Copy(a, null); }
@@ -844,8 +844,8 @@ partial class rogamelibsPINVOKE {
   public static void AIGetOwnerRadiusPos_NodeArgs_angle_set(H a, float b) { S(a, "angle", b); }
   public static string AIGetOwnerRadiusPos_NodeArgs_angle_NAME_get(H a) { return G<string>(a, "angle_NAME"); }
   public static void AIGetOwnerRadiusPos_NodeArgs_angle_NAME_set(H a, string b) { S(a, "angle_NAME", b); }
-  public static UnityEngine.Vector3 AIGetOwnerRadiusPos_NodeArgs_store_postion_get(H a) { return G<UnityEngine.Vector3>(a, "store_postion"); }
-  public static void AIGetOwnerRadiusPos_NodeArgs_store_postion_set(H a, UnityEngine.Vector3 b) { S(a, "store_postion", b); }
+  public static P AIGetOwnerRadiusPos_NodeArgs_store_postion_get(H a) { return GV(a, "store_postion", "Vector3"); }
+  public static void AIGetOwnerRadiusPos_NodeArgs_store_postion_set(H a, H b) { SV(a, "store_postion", b); }
   public static string AIGetOwnerRadiusPos_NodeArgs_store_postion_NAME_get(H a) { return G<string>(a, "store_postion_NAME"); }
   public static void AIGetOwnerRadiusPos_NodeArgs_store_postion_NAME_set(H a, string b) { S(a, "store_postion_NAME", b); }
   public static P AIGetOwnerRadiusPos_Clone(H a) { return Copy(a, null); }
@@ -878,8 +878,8 @@ partial class rogamelibsPINVOKE {
   public static void AIGetPostion_NodeArgs_is_self_NAME_set(H a, string b) { S(a, "is_self_NAME", b); }
   public static string AIGetPostion_NodeArgs_target_NAME_get(H a) { return G<string>(a, "target_NAME"); }
   public static void AIGetPostion_NodeArgs_target_NAME_set(H a, string b) { S(a, "target_NAME", b); }
-  public static UnityEngine.Vector3 AIGetPostion_NodeArgs_store_postion_get(H a) { return G<UnityEngine.Vector3>(a, "store_postion"); }
-  public static void AIGetPostion_NodeArgs_store_postion_set(H a, UnityEngine.Vector3 b) { S(a, "store_postion", b); }
+  public static P AIGetPostion_NodeArgs_store_postion_get(H a) { return GV(a, "store_postion", "Vector3"); }
+  public static void AIGetPostion_NodeArgs_store_postion_set(H a, H b) { SV(a, "store_postion", b); }
   public static string AIGetPostion_NodeArgs_store_postion_NAME_get(H a) { return G<string>(a, "store_postion_NAME"); }
   public static void AIGetPostion_NodeArgs_store_postion_NAME_set(H a, string b) { S(a, "store_postion_NAME", b); }
   public static P AIGetPostion_Clone(H a) { return Copy(a, null); }
@@ -910,8 +910,8 @@ partial class rogamelibsPINVOKE {
   public static void AIGetRadiusPos_NodeArgs_radius_set(H a, float b) { S(a, "radius", b); }
   public static string AIGetRadiusPos_NodeArgs_radius_NAME_get(H a) { return G<string>(a, "radius_NAME"); }
   public static void AIGetRadiusPos_NodeArgs_radius_NAME_set(H a, string b) { S(a, "radius_NAME", b); }
-  public static UnityEngine.Vector3 AIGetRadiusPos_NodeArgs_store_postion_get(H a) { return G<UnityEngine.Vector3>(a, "store_postion"); }
-  public static void AIGetRadiusPos_NodeArgs_store_postion_set(H a, UnityEngine.Vector3 b) { S(a, "store_postion", b); }
+  public static P AIGetRadiusPos_NodeArgs_store_postion_get(H a) { return GV(a, "store_postion", "Vector3"); }
+  public static void AIGetRadiusPos_NodeArgs_store_postion_set(H a, H b) { SV(a, "store_postion", b); }
   public static string AIGetRadiusPos_NodeArgs_store_postion_NAME_get(H a) { return G<string>(a, "store_postion_NAME"); }
   public static void AIGetRadiusPos_NodeArgs_store_postion_NAME_set(H a, string b) { S(a, "store_postion_NAME", b); }
   public static P AIGetRadiusPos_Clone(H a) { return Copy(a, null); }
@@ -960,8 +960,8 @@ partial class rogamelibsPINVOKE {
   public static void AIGetTargetFightPosition_NodeArgs_distance_NAME_set(H a, string b) { S(a, "distance_NAME", b); }
   public static string AIGetTargetFightPosition_NodeArgs_fight_target_NAME_get(H a) { return G<string>(a, "fight_target_NAME"); }
   public static void AIGetTargetFightPosition_NodeArgs_fight_target_NAME_set(H a, string b) { S(a, "fight_target_NAME", b); }
-  public static UnityEngine.Vector3 AIGetTargetFightPosition_NodeArgs_store_pos_get(H a) { return G<UnityEngine.Vector3>(a, "store_pos"); }
-  public static void AIGetTargetFightPosition_NodeArgs_store_pos_set(H a, UnityEngine.Vector3 b) { S(a, "store_pos", b); }
+  public static P AIGetTargetFightPosition_NodeArgs_store_pos_get(H a) { return GV(a, "store_pos", "Vector3"); }
+  public static void AIGetTargetFightPosition_NodeArgs_store_pos_set(H a, H b) { SV(a, "store_pos", b); }
   public static string AIGetTargetFightPosition_NodeArgs_store_pos_NAME_get(H a) { return G<string>(a, "store_pos_NAME"); }
   public static void AIGetTargetFightPosition_NodeArgs_store_pos_NAME_set(H a, string b) { S(a, "store_pos_NAME", b); }
   public static P AIGetTargetFightPosition_Clone(H a) { return Copy(a, null); }
@@ -1072,8 +1072,8 @@ partial class rogamelibsPINVOKE {
   public static void AIGuide_NodeArgs_disable_set(H a, bool b) { S(a, "disable", b); }
   public static string AIGuide_NodeArgs_disable_NAME_get(H a) { return G<string>(a, "disable_NAME"); }
   public static void AIGuide_NodeArgs_disable_NAME_set(H a, string b) { S(a, "disable_NAME", b); }
-  public static UnityEngine.Vector3 AIGuide_NodeArgs_face_get(H a) { return G<UnityEngine.Vector3>(a, "face"); }
-  public static void AIGuide_NodeArgs_face_set(H a, UnityEngine.Vector3 b) { S(a, "face", b); }
+  public static P AIGuide_NodeArgs_face_get(H a) { return GV(a, "face", "Vector3"); }
+  public static void AIGuide_NodeArgs_face_set(H a, H b) { SV(a, "face", b); }
   public static string AIGuide_NodeArgs_face_NAME_get(H a) { return G<string>(a, "face_NAME"); }
   public static void AIGuide_NodeArgs_face_NAME_set(H a, string b) { S(a, "face_NAME", b); }
   public static string AIGuide_NodeArgs_send_target_NAME_get(H a) { return G<string>(a, "send_target_NAME"); }
@@ -1096,22 +1096,22 @@ partial class rogamelibsPINVOKE {
   public static P new_AIGuide_NodeArgs() { return Alloc("AIGuide_NodeArgs"); }
   public static string AIGuidePosition_NodeArgs_targetA_NAME_get(H a) { return G<string>(a, "targetA_NAME"); }
   public static void AIGuidePosition_NodeArgs_targetA_NAME_set(H a, string b) { S(a, "targetA_NAME", b); }
-  public static UnityEngine.Vector3 AIGuidePosition_NodeArgs_destA_get(H a) { return G<UnityEngine.Vector3>(a, "destA"); }
-  public static void AIGuidePosition_NodeArgs_destA_set(H a, UnityEngine.Vector3 b) { S(a, "destA", b); }
+  public static P AIGuidePosition_NodeArgs_destA_get(H a) { return GV(a, "destA", "Vector3"); }
+  public static void AIGuidePosition_NodeArgs_destA_set(H a, H b) { SV(a, "destA", b); }
   public static string AIGuidePosition_NodeArgs_destA_NAME_get(H a) { return G<string>(a, "destA_NAME"); }
   public static void AIGuidePosition_NodeArgs_destA_NAME_set(H a, string b) { S(a, "destA_NAME", b); }
   public static string AIGuidePosition_NodeArgs_targetB_NAME_get(H a) { return G<string>(a, "targetB_NAME"); }
   public static void AIGuidePosition_NodeArgs_targetB_NAME_set(H a, string b) { S(a, "targetB_NAME", b); }
-  public static UnityEngine.Vector3 AIGuidePosition_NodeArgs_destB_get(H a) { return G<UnityEngine.Vector3>(a, "destB"); }
-  public static void AIGuidePosition_NodeArgs_destB_set(H a, UnityEngine.Vector3 b) { S(a, "destB", b); }
+  public static P AIGuidePosition_NodeArgs_destB_get(H a) { return GV(a, "destB", "Vector3"); }
+  public static void AIGuidePosition_NodeArgs_destB_set(H a, H b) { SV(a, "destB", b); }
   public static string AIGuidePosition_NodeArgs_destB_NAME_get(H a) { return G<string>(a, "destB_NAME"); }
   public static void AIGuidePosition_NodeArgs_destB_NAME_set(H a, string b) { S(a, "destB_NAME", b); }
   public static float AIGuidePosition_NodeArgs_distance_to_b_get(H a) { return G<float>(a, "distance_to_b"); }
   public static void AIGuidePosition_NodeArgs_distance_to_b_set(H a, float b) { S(a, "distance_to_b", b); }
   public static string AIGuidePosition_NodeArgs_distance_to_b_NAME_get(H a) { return G<string>(a, "distance_to_b_NAME"); }
   public static void AIGuidePosition_NodeArgs_distance_to_b_NAME_set(H a, string b) { S(a, "distance_to_b_NAME", b); }
-  public static UnityEngine.Vector3 AIGuidePosition_NodeArgs_store_position_get(H a) { return G<UnityEngine.Vector3>(a, "store_position"); }
-  public static void AIGuidePosition_NodeArgs_store_position_set(H a, UnityEngine.Vector3 b) { S(a, "store_position", b); }
+  public static P AIGuidePosition_NodeArgs_store_position_get(H a) { return GV(a, "store_position", "Vector3"); }
+  public static void AIGuidePosition_NodeArgs_store_position_set(H a, H b) { SV(a, "store_position", b); }
   public static string AIGuidePosition_NodeArgs_store_position_NAME_get(H a) { return G<string>(a, "store_position_NAME"); }
   public static void AIGuidePosition_NodeArgs_store_position_NAME_set(H a, string b) { S(a, "store_position_NAME", b); }
   public static P AIGuidePosition_Clone(H a) { return Copy(a, null); }
@@ -1550,8 +1550,8 @@ partial class rogamelibsPINVOKE {
   public static void AIReceiveEvent_NodeArgs_store_event_set(H a, string b) { S(a, "store_event", b); }
   public static string AIReceiveEvent_NodeArgs_store_event_NAME_get(H a) { return G<string>(a, "store_event_NAME"); }
   public static void AIReceiveEvent_NodeArgs_store_event_NAME_set(H a, string b) { S(a, "store_event_NAME", b); }
-  public static UnityEngine.Vector3 AIReceiveEvent_NodeArgs_store_position_get(H a) { return G<UnityEngine.Vector3>(a, "store_position"); }
-  public static void AIReceiveEvent_NodeArgs_store_position_set(H a, UnityEngine.Vector3 b) { S(a, "store_position", b); }
+  public static P AIReceiveEvent_NodeArgs_store_position_get(H a) { return GV(a, "store_position", "Vector3"); }
+  public static void AIReceiveEvent_NodeArgs_store_position_set(H a, H b) { SV(a, "store_position", b); }
   public static string AIReceiveEvent_NodeArgs_store_position_NAME_get(H a) { return G<string>(a, "store_position_NAME"); }
   public static void AIReceiveEvent_NodeArgs_store_position_NAME_set(H a, string b) { S(a, "store_position_NAME", b); }
   public static float AIReceiveEvent_NodeArgs_store_face_degree_get(H a) { return G<float>(a, "store_face_degree"); }
@@ -1636,8 +1636,8 @@ partial class rogamelibsPINVOKE {
   public static void delete_AIResumePatrol_NodeArgs(H a) { Free(a); }
   public static P new_AIResumePatrol() { return Alloc("AIResumePatrol"); }
   public static P new_AIResumePatrol_NodeArgs() { return Alloc("AIResumePatrol_NodeArgs"); }
-  public static UnityEngine.Vector3 AIReturnBackMove_NodeArgs_move_dest_get(H a) { return G<UnityEngine.Vector3>(a, "move_dest"); }
-  public static void AIReturnBackMove_NodeArgs_move_dest_set(H a, UnityEngine.Vector3 b) { S(a, "move_dest", b); }
+  public static P AIReturnBackMove_NodeArgs_move_dest_get(H a) { return GV(a, "move_dest", "Vector3"); }
+  public static void AIReturnBackMove_NodeArgs_move_dest_set(H a, H b) { SV(a, "move_dest", b); }
   public static string AIReturnBackMove_NodeArgs_move_dest_NAME_get(H a) { return G<string>(a, "move_dest_NAME"); }
   public static void AIReturnBackMove_NodeArgs_move_dest_NAME_set(H a, string b) { S(a, "move_dest_NAME", b); }
   public static P AIReturnBackMove_Clone(H a) { return Copy(a, null); }
@@ -2010,8 +2010,8 @@ partial class rogamelibsPINVOKE {
   public static void delete_AISwitchAxis_NodeArgs(H a) { Free(a); }
   public static P new_AISwitchAxis() { return Alloc("AISwitchAxis"); }
   public static P new_AISwitchAxis_NodeArgs() { return Alloc("AISwitchAxis_NodeArgs"); }
-  public static UnityEngine.Vector3 AITeleport_NodeArgs_move_dest_get(H a) { return G<UnityEngine.Vector3>(a, "move_dest"); }
-  public static void AITeleport_NodeArgs_move_dest_set(H a, UnityEngine.Vector3 b) { S(a, "move_dest", b); }
+  public static P AITeleport_NodeArgs_move_dest_get(H a) { return GV(a, "move_dest", "Vector3"); }
+  public static void AITeleport_NodeArgs_move_dest_set(H a, H b) { SV(a, "move_dest", b); }
   public static string AITeleport_NodeArgs_move_dest_NAME_get(H a) { return G<string>(a, "move_dest_NAME"); }
   public static void AITeleport_NodeArgs_move_dest_NAME_set(H a, string b) { S(a, "move_dest_NAME", b); }
   public static P AITeleport_Clone(H a) { return Copy(a, null); }
@@ -2028,8 +2028,8 @@ partial class rogamelibsPINVOKE {
   public static void AITeleportInSameScene_NodeArgs_is_self_set(H a, bool b) { S(a, "is_self", b); }
   public static string AITeleportInSameScene_NodeArgs_is_self_NAME_get(H a) { return G<string>(a, "is_self_NAME"); }
   public static void AITeleportInSameScene_NodeArgs_is_self_NAME_set(H a, string b) { S(a, "is_self_NAME", b); }
-  public static UnityEngine.Vector3 AITeleportInSameScene_NodeArgs_store_pos_get(H a) { return G<UnityEngine.Vector3>(a, "store_pos"); }
-  public static void AITeleportInSameScene_NodeArgs_store_pos_set(H a, UnityEngine.Vector3 b) { S(a, "store_pos", b); }
+  public static P AITeleportInSameScene_NodeArgs_store_pos_get(H a) { return GV(a, "store_pos", "Vector3"); }
+  public static void AITeleportInSameScene_NodeArgs_store_pos_set(H a, H b) { SV(a, "store_pos", b); }
   public static string AITeleportInSameScene_NodeArgs_store_pos_NAME_get(H a) { return G<string>(a, "store_pos_NAME"); }
   public static void AITeleportInSameScene_NodeArgs_store_pos_NAME_set(H a, string b) { S(a, "store_pos_NAME", b); }
   public static string AITeleportInSameScene_NodeArgs_uuids_NAME_get(H a) { return G<string>(a, "uuids_NAME"); }
@@ -2088,8 +2088,8 @@ partial class rogamelibsPINVOKE {
   public static void AITransPosition_NodeArgs_scene_id_set(H a, int b) { S(a, "scene_id", b); }
   public static string AITransPosition_NodeArgs_scene_id_NAME_get(H a) { return G<string>(a, "scene_id_NAME"); }
   public static void AITransPosition_NodeArgs_scene_id_NAME_set(H a, string b) { S(a, "scene_id_NAME", b); }
-  public static UnityEngine.Vector3 AITransPosition_NodeArgs_position_get(H a) { return G<UnityEngine.Vector3>(a, "position"); }
-  public static void AITransPosition_NodeArgs_position_set(H a, UnityEngine.Vector3 b) { S(a, "position", b); }
+  public static P AITransPosition_NodeArgs_position_get(H a) { return GV(a, "position", "Vector3"); }
+  public static void AITransPosition_NodeArgs_position_set(H a, H b) { SV(a, "position", b); }
   public static string AITransPosition_NodeArgs_position_NAME_get(H a) { return G<string>(a, "position_NAME"); }
   public static void AITransPosition_NodeArgs_position_NAME_set(H a, string b) { S(a, "position_NAME", b); }
   public static float AITransPosition_NodeArgs_face_get(H a) { return G<float>(a, "face"); }

@@ -1755,6 +1755,9 @@ partial class rogamelibsPINVOKE {
   public static void AddShieldBuffParam_is_absorb__set(H a, bool b) { S(a, "is_absorb_", b); }
   public static bool AddShieldBuffParam_valid__get(H a) { return G<bool>(a, "valid_"); }
   public static void AddShieldBuffParam_valid__set(H a, bool b) { S(a, "valid_", b); }
+  public static P AttackEventArgs_SWIGUpcast(P a) { return a; }
+  public static P AttackerBeHealArgs_SWIGUpcast(P a) { return a; }
+  public static P AttackerBeReviveArgs_SWIGUpcast(P a) { return a; }
   public static int AttrCompareInfo_cur_value_get(H a) { return G<int>(a, "cur_value"); }
   public static void AttrCompareInfo_cur_value_set(H a, int b) { S(a, "cur_value", b); }
   public static int AttrCompareInfo_incr_value_get(H a) { return G<int>(a, "incr_value"); }
@@ -7131,6 +7134,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_AIStringCompare_NodeArgs(H a) { Free(a); }
   public static void delete_AIStringEqual(H a) { Free(a); }
   public static void delete_AIStringEqual_NodeArgs(H a) { Free(a); }
+  public static void delete_AITreeManager(H a) { Free(a); }
   public static void delete_AITriggerQteGuide(H a) { Free(a); }
   public static void delete_AITriggerQteGuide_NodeArgs(H a) { Free(a); }
   public static void delete_AITriggerWeakQteGuide(H a) { Free(a); }
@@ -7140,6 +7144,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_AddHaloBuff(H a) { Free(a); }
   public static void delete_AddShieldBuffParam(H a) { Free(a); }
   public static void delete_AfterCheckTriggerParam(H a) { Free(a); }
+  public static void delete_AttackEventArgs(H a) { Free(a); }
+  public static void delete_AttackerBeHealArgs(H a) { Free(a); }
+  public static void delete_AttackerBeReviveArgs(H a) { Free(a); }
   public static void delete_AttrCompareInfo(H a) { Free(a); }
   public static void delete_AttrKeyValueInfoVector(H a) { Free(a); }
   public static void delete_AttrTypeBoolMap(H a) { Free(a); }
@@ -7369,6 +7376,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_ROList(H a) { Free(a); }
   public static void delete_ROLocalName(H a) { Free(a); }
   public static void delete_ROLocationUtility(H a) { Free(a); }
+  public static void delete_ROLogCallback(H a) { Free(a); }
   public static void delete_ROMazeEventCreatorCallback(H a) { Free(a); }
   public static void delete_ROMazeProcessToRoom(H a) { Free(a); }
   public static void delete_ROMercenaryTeleportArgs(H a) { Free(a); }
@@ -7480,6 +7488,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_RONetEventPlayFx(H a) { Free(a); }
   public static void delete_RONetEventPlayerDead(H a) { Free(a); }
   public static void delete_RONetEventPointer(H a) { Free(a); }
+  public static void delete_RONetEventPointerVector(H a) { Free(a); }
   public static void delete_RONetEventPrintLogArgs(H a) { Free(a); }
   public static void delete_RONetEventPushNewOrder(H a) { Free(a); }
   public static void delete_RONetEventPvPEntityDead(H a) { Free(a); }
@@ -7679,6 +7688,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_SkillInfo(H a) { Free(a); }
   public static void delete_SkillInfoMap(H a) { Free(a); }
   public static void delete_SkillInfoVector(H a) { Free(a); }
+  public static void delete_SkillReader(H a) { Free(a); }
   public static void delete_SpecialMonsterInfo(H a) { Free(a); }
   public static void delete_SpecialState(H a) { Free(a); }
   public static void delete_StPair(H a) { Free(a); }
@@ -7871,6 +7881,7 @@ partial class rogamelibsPINVOKE {
   public static P new_AIStringCompare_NodeArgs() { return Alloc("AIStringCompare_NodeArgs"); }
   public static P new_AIStringEqual() { return Alloc("AIStringEqual"); }
   public static P new_AIStringEqual_NodeArgs() { return Alloc("AIStringEqual_NodeArgs"); }
+  public static P new_AITreeManager() { return Alloc("AITreeManager"); }
   public static P new_AITriggerQteGuide() { return Alloc("AITriggerQteGuide"); }
   public static P new_AITriggerQteGuide_NodeArgs() { return Alloc("AITriggerQteGuide_NodeArgs"); }
   public static P new_AITriggerWeakQteGuide() { return Alloc("AITriggerWeakQteGuide"); }
@@ -7880,6 +7891,9 @@ partial class rogamelibsPINVOKE {
   public static P new_AddHaloBuff() { return Alloc("AddHaloBuff"); }
   public static P new_AddShieldBuffParam() { return Alloc("AddShieldBuffParam"); }
   public static P new_AfterCheckTriggerParam() { return Alloc("AfterCheckTriggerParam"); }
+  public static P new_AttackEventArgs() { return Alloc("AttackEventArgs"); }
+  public static P new_AttackerBeHealArgs() { return Alloc("AttackerBeHealArgs"); }
+  public static P new_AttackerBeReviveArgs() { return Alloc("AttackerBeReviveArgs"); }
   public static P new_AttrCompareInfo__SWIG_0() { return Alloc("AttrCompareInfo"); }
   public static P new_AttrCompareInfo__SWIG_1(int a, int b) { return Alloc("AttrCompareInfo", "cur", a, "incr", b); }
   public static P new_AttrKeyValueInfoVector__SWIG_0() { return Alloc("AttrKeyValueInfoVector"); }
@@ -8191,6 +8205,7 @@ partial class rogamelibsPINVOKE {
   public static P new_ROLocalName__SWIG_6(int a, uint b, ulong c) { return Alloc("ROLocalName", "t", a, "i", b, "u", c); }
   public static P new_ROLocalName__SWIG_7(int a, H b, ulong c) { return Alloc("ROLocalName", "t", a, "arg1", b.Handle, "u", c); }
   public static P new_ROLocationUtility() { return Alloc("ROLocationUtility"); }
+  public static P new_ROLogCallback() { return Alloc("ROLogCallback"); }
   public static P new_ROMazeEventCreatorCallback() { return Alloc("ROMazeEventCreatorCallback"); }
   public static P new_ROMazeProcessToRoom() { return Alloc("ROMazeProcessToRoom"); }
   public static P new_ROMercenaryTeleportArgs() { return Alloc("ROMercenaryTeleportArgs"); }
@@ -8302,6 +8317,7 @@ partial class rogamelibsPINVOKE {
   public static P new_RONetEventPlayFx() { return Alloc("RONetEventPlayFx"); }
   public static P new_RONetEventPlayerDead() { return Alloc("RONetEventPlayerDead"); }
   public static P new_RONetEventPointer() { return Alloc("RONetEventPointer"); }
+  public static P new_RONetEventPointerVector() { return Alloc("RONetEventPointerVector"); }
   public static P new_RONetEventPrintLogArgs() { return Alloc("RONetEventPrintLogArgs"); }
   public static P new_RONetEventPushNewOrder() { return Alloc("RONetEventPushNewOrder"); }
   public static P new_RONetEventPvPEntityDead(ulong a, ulong b, int c, H d) { return Alloc("RONetEventPvPEntityDead", "dead", a, "killer", b, "scene_id", c, "arg3", d.Handle); }
@@ -8512,6 +8528,7 @@ partial class rogamelibsPINVOKE {
   public static P new_SkillInfoVector__SWIG_2(int a) { return Alloc("SkillInfoVector", "capacity", a); }
   public static P new_SkillInfo__SWIG_0() { return Alloc("SkillInfo"); }
   public static P new_SkillInfo__SWIG_1(uint a, uint b) { return Alloc("SkillInfo", "init_skill_id", a, "init_skill_level", b); }
+  public static P new_SkillReader() { return Alloc("SkillReader"); }
   public static P new_SpecialMonsterInfo() { return Alloc("SpecialMonsterInfo"); }
   public static P new_SpecialState() { return Alloc("SpecialState"); }
   public static P new_StPair() { return Alloc("StPair"); }

@@ -30,7 +30,7 @@ for f in glob.glob(R + '/005_ZalnoRel/src/BehaviorDesigner/Runtime/Custom/*.cs')
           elif re.match(r'\((int|float|bool|long|uint|string)\)', ex2): ty = re.match(r'\((\w+)\)', ex2).group(1)
           else:
               mm = re.match(r'(\w+)\.swigValue$', ex2)
-              if mm: ft = fields.get(mm.group(1), '').split('.')[-1]; ty = SH.get(ft, 'UnityEngine.Vector3' if ft == 'SharedVector3' else None)
+              if mm: ft = fields.get(mm.group(1), '').split('.')[-1]; ty = SH.get(ft, 'Vector3' if ft == 'SharedVector3' else None)
               elif re.match(r'\w+$', ex2): ty = fields.get(ex2)
               else: ty = None
               if ty and ty.startswith('ROGameLibs.'): ty = ty[len('ROGameLibs.'):]
@@ -46,6 +46,12 @@ tail = tmpl[tmpl.index('  public AIRandomInt() :'):]
 tail_args = tmpl[mid_end:tmpl.index('  public static string node_comment_')]
 pinv = ['  public static void AINodeBase_SetShareData(H a, H b) { S(a, "shared_data", b.Handle); }']
 def prop(n, mem, ty):
+    if ty == 'Vector3':  # held by value natively: the getter is a view of it, as in AIDistanceTo.cs
+        pinv.append(f'  public static P {n}_NodeArgs_{mem}_get(H a) {{ return GV(a, "{mem}", "Vector3"); }}')
+        pinv.append(f'  public static void {n}_NodeArgs_{mem}_set(H a, H b) {{ SV(a, "{mem}", b); }}')
+        return (f'    public Vector3 {mem} {{\n      set {{\n        rogamelibsPINVOKE.{n}_NodeArgs_{mem}_set(swigCPtr, Vector3.getCPtr(value));\n      }} \n'
+                f'      get {{\n        IntPtr cPtr = rogamelibsPINVOKE.{n}_NodeArgs_{mem}_get(swigCPtr);\n'
+                f'        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);\n        return ret;\n      }} \n    }}\n\n')
     s = f'    public {ty} {mem} {{\n      set {{\n        rogamelibsPINVOKE.{n}_NodeArgs_{mem}_set(swigCPtr, value);\n'
     if ty == 'string': s += '        if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();\n'
     s += f'      }} \n      get {{\n        {ty} ret = rogamelibsPINVOKE.{n}_NodeArgs_{mem}_get(swigCPtr);\n'

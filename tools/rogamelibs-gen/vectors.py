@@ -20,7 +20,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of ELEM; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class NAME : IDisposable, System.Collections.IEnumerable, IEnumerable<ELEM> {
+public class NAME : IDisposable, System.Collections.IEnumerable, IFACE<ELEM> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -81,7 +81,7 @@ public class NAME : IDisposable, System.Collections.IEnumerable, IEnumerable<ELE
     }
   }
 
-  public NAME(IEnumerable<ELEM> c) : this() {
+  public NAME(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (ELEM element in c) {
@@ -352,7 +352,7 @@ PEND    return ret;
 '''
 P = '    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();\n'
 for name, (elem, cls) in V.items():
-    s = T.replace('CMP', '' if cls else CMP)
+    s = T.replace('CMP', '' if cls else CMP).replace("IFACE", "IEnumerable" if cls else "IList")
     if cls:
         s = s.replace('INX', 'ELEM.getCPtr(x)').replace('INVALUE', 'ELEM.getCPtr(value)').replace('INVAL', 'ELEM.getCPtr(val)')
         s = s.replace('GETCOPY', '    IntPtr cPtr = rogamelibsPINVOKE.NAME_getitemcopy(swigCPtr, index);\n    ELEM ret = new ELEM(cPtr, true);\n')

@@ -203,6 +203,38 @@ UUID = '''
     }
   }
 '''
+NAV = '''
+  public MNavigation CreateNavigation(uint unique_id, uint scene_id, uint scene_public_id, string unity_name) {
+    IntPtr cPtr = rogamelibsPINVOKE.RONavigationManager_CreateNavigation(swigCPtr, unique_id, scene_id, scene_public_id, unity_name);
+    MNavigation ret = (cPtr == IntPtr.Zero) ? null : new MNavigation(cPtr, false);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public MNavigation InitNavigationC(uint scene_id, uint scene_public_id, string unity_name) {
+    IntPtr cPtr = rogamelibsPINVOKE.RONavigationManager_InitNavigationC(swigCPtr, scene_id, scene_public_id, unity_name);
+    MNavigation ret = (cPtr == IntPtr.Zero) ? null : new MNavigation(cPtr, false);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void DelClientNavigation(uint unique_id, uint scene_public_id) {
+    rogamelibsPINVOKE.RONavigationManager_DelClientNavigation(swigCPtr, unique_id, scene_public_id);
+  }
+'''
+LOG = '''
+  public static void SetLogDebug(SWIGTYPE_p_f_p_q_const__char__void func) {
+    rogamelibsPINVOKE.ROLogCallback_SetLogDebug(SWIGTYPE_p_f_p_q_const__char__void.getCPtr(func));
+  }
+
+  public static void SetLogWarning(SWIGTYPE_p_f_p_q_const__char__void func) {
+    rogamelibsPINVOKE.ROLogCallback_SetLogWarning(SWIGTYPE_p_f_p_q_const__char__void.getCPtr(func));
+  }
+
+  public static void SetLogError(SWIGTYPE_p_f_p_q_const__char__void func) {
+    rogamelibsPINVOKE.ROLogCallback_SetLogError(SWIGTYPE_p_f_p_q_const__char__void.getCPtr(func));
+  }
+'''
 C = [
   ('AINodeBase', None, NODE, 'Wraps a native behaviour-tree node; the node classes override its update, argument and copy entry points.'),
   ('AINodeAction', 'AINodeBase', SEND, 'Wraps a native action node, the base of the AI action nodes.'),
@@ -211,9 +243,16 @@ C = [
   ('AIBehaviorTree', None, '', 'Wraps a native behaviour tree owned by its AI component.'),
   ('AIInitDataArgs', None, '', 'Wraps the native arguments an AI component starts its tree with.'),
   ('AfterCheckTriggerParam', None, '', 'Wraps the native result of a trigger collision check.'),
-  ('RONavigationManager', None, '', 'Wraps the native navigation manager of the game proxy.'),
+  ('RONavigationManager', None, NAV, 'Wraps the native navigation manager of the game proxy: it keeps the navigations of the scenes by id.'),
   ('NetEventRoleInfo', None, UUID, 'Wraps one native role entry of a view event.'),
   ('SkillInfoMap', None, '', 'Wraps a native map of skill infos held by an attribute component.'),
+  ('ROLogCallback', None, LOG, 'Wraps the native log hooks: the library writes its debug, warning and error lines through the functions set here.'),
+  ('AITreeManager', None, '', 'Wraps the native manager of the loaded behaviour trees.'),
+  ('SkillReader', None, '', 'Wraps the native reader of skill data files.'),
+  ('RONetEventPointerVector', None, '', 'Wraps a native std::vector of net event pointers.'),
+  ('AttackEventArgs', 'ROEvent', '', 'Wraps a native attack event.'),
+  ('AttackerBeHealArgs', 'ROEvent', '', 'Wraps the native event sent to an attacker whose target is healed.'),
+  ('AttackerBeReviveArgs', 'ROEvent', '', 'Wraps the native event sent to an attacker whose target is revived.'),
 ]
 for name, base, body, doc in C:
     s = (DERIVED.replace('BASE', base) if base else ROOT).replace('BODY', body).replace('DOC', doc).replace('NAME', name)

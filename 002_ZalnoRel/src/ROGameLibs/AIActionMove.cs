@@ -137,12 +137,13 @@ public class AIActionMove : AINodeAction {
       }
     }
 
-    public UnityEngine.Vector3 move_dest {
+    public Vector3 move_dest {
       set {
-        rogamelibsPINVOKE.AIActionMove_NodeArgs_move_dest_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIActionMove_NodeArgs_move_dest_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIActionMove_NodeArgs_move_dest_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIActionMove_NodeArgs_move_dest_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -137,12 +137,13 @@ public class AIGetBirthPosInDungeon : AINodeAction {
       }
     }
 
-    public UnityEngine.Vector3 birth_pos {
+    public Vector3 birth_pos {
       set {
-        rogamelibsPINVOKE.AIGetBirthPosInDungeon_NodeArgs_birth_pos_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGetBirthPosInDungeon_NodeArgs_birth_pos_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGetBirthPosInDungeon_NodeArgs_birth_pos_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGetBirthPosInDungeon_NodeArgs_birth_pos_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

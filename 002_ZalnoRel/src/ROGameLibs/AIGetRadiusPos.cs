@@ -159,12 +159,13 @@ public class AIGetRadiusPos : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 store_postion {
+    public Vector3 store_postion {
       set {
-        rogamelibsPINVOKE.AIGetRadiusPos_NodeArgs_store_postion_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGetRadiusPos_NodeArgs_store_postion_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGetRadiusPos_NodeArgs_store_postion_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGetRadiusPos_NodeArgs_store_postion_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -171,12 +171,13 @@ public class AIGetTargetFightPosition : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 store_pos {
+    public Vector3 store_pos {
       set {
-        rogamelibsPINVOKE.AIGetTargetFightPosition_NodeArgs_store_pos_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGetTargetFightPosition_NodeArgs_store_pos_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGetTargetFightPosition_NodeArgs_store_pos_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGetTargetFightPosition_NodeArgs_store_pos_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -159,12 +159,13 @@ public class AIGuide : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 face {
+    public Vector3 face {
       set {
-        rogamelibsPINVOKE.AIGuide_NodeArgs_face_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGuide_NodeArgs_face_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGuide_NodeArgs_face_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGuide_NodeArgs_face_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -149,12 +149,13 @@ public class AIGuidePosition : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 destA {
+    public Vector3 destA {
       set {
-        rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destA_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destA_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destA_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destA_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }
@@ -183,12 +184,13 @@ public class AIGuidePosition : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 destB {
+    public Vector3 destB {
       set {
-        rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destB_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destB_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destB_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGuidePosition_NodeArgs_destB_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }
@@ -227,12 +229,13 @@ public class AIGuidePosition : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 store_position {
+    public Vector3 store_position {
       set {
-        rogamelibsPINVOKE.AIGuidePosition_NodeArgs_store_position_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIGuidePosition_NodeArgs_store_position_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIGuidePosition_NodeArgs_store_position_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIGuidePosition_NodeArgs_store_position_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -161,12 +161,13 @@ public class AIReceiveEvent : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 store_position {
+    public Vector3 store_position {
       set {
-        rogamelibsPINVOKE.AIReceiveEvent_NodeArgs_store_position_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIReceiveEvent_NodeArgs_store_position_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIReceiveEvent_NodeArgs_store_position_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIReceiveEvent_NodeArgs_store_position_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

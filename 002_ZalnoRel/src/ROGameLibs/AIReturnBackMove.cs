@@ -137,12 +137,13 @@ public class AIReturnBackMove : AINodeAction {
       }
     }
 
-    public UnityEngine.Vector3 move_dest {
+    public Vector3 move_dest {
       set {
-        rogamelibsPINVOKE.AIReturnBackMove_NodeArgs_move_dest_set(swigCPtr, value);
+        rogamelibsPINVOKE.AIReturnBackMove_NodeArgs_move_dest_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AIReturnBackMove_NodeArgs_move_dest_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AIReturnBackMove_NodeArgs_move_dest_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -159,12 +159,13 @@ public class AITeleportInSameScene : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 store_pos {
+    public Vector3 store_pos {
       set {
-        rogamelibsPINVOKE.AITeleportInSameScene_NodeArgs_store_pos_set(swigCPtr, value);
+        rogamelibsPINVOKE.AITeleportInSameScene_NodeArgs_store_pos_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AITeleportInSameScene_NodeArgs_store_pos_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AITeleportInSameScene_NodeArgs_store_pos_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -171,12 +171,13 @@ public class AITransPosition : AINodeAction {
       } 
     }
 
-    public UnityEngine.Vector3 position {
+    public Vector3 position {
       set {
-        rogamelibsPINVOKE.AITransPosition_NodeArgs_position_set(swigCPtr, value);
+        rogamelibsPINVOKE.AITransPosition_NodeArgs_position_set(swigCPtr, Vector3.getCPtr(value));
       } 
       get {
-        UnityEngine.Vector3 ret = rogamelibsPINVOKE.AITransPosition_NodeArgs_position_get(swigCPtr);
+        IntPtr cPtr = rogamelibsPINVOKE.AITransPosition_NodeArgs_position_get(swigCPtr);
+        Vector3 ret = (cPtr == IntPtr.Zero) ? null : new Vector3(cPtr, false);
         return ret;
       } 
     }

@@ -68,7 +68,7 @@ public class AttrKeyValueInfoVector : IDisposable, System.Collections.IEnumerabl
     }
   }
 
-  public AttrKeyValueInfoVector(IEnumerable<AttributeKeyValueInfo> c) : this() {
+  public AttrKeyValueInfoVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (AttributeKeyValueInfo element in c) {

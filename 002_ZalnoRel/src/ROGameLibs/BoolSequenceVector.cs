@@ -68,7 +68,7 @@ public class BoolSequenceVector : IDisposable, System.Collections.IEnumerable, I
     }
   }
 
-  public BoolSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_bool_t> c) : this() {
+  public BoolSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_bool_t element in c) {

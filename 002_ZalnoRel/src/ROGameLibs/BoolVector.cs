@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of bool; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class BoolVector : IDisposable, System.Collections.IEnumerable, IEnumerable<bool> {
+public class BoolVector : IDisposable, System.Collections.IEnumerable, IList<bool> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class BoolVector : IDisposable, System.Collections.IEnumerable, IEnumerab
     }
   }
 
-  public BoolVector(IEnumerable<bool> c) : this() {
+  public BoolVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (bool element in c) {

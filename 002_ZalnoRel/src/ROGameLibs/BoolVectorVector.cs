@@ -68,7 +68,7 @@ public class BoolVectorVector : IDisposable, System.Collections.IEnumerable, IEn
     }
   }
 
-  public BoolVectorVector(IEnumerable<BoolVector> c) : this() {
+  public BoolVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (BoolVector element in c) {

@@ -68,7 +68,7 @@ public class CharSequenceVector : IDisposable, System.Collections.IEnumerable, I
     }
   }
 
-  public CharSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_char_t> c) : this() {
+  public CharSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_char_t element in c) {

@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of char; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class CharVector : IDisposable, System.Collections.IEnumerable, IEnumerable<char> {
+public class CharVector : IDisposable, System.Collections.IEnumerable, IList<char> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class CharVector : IDisposable, System.Collections.IEnumerable, IEnumerab
     }
   }
 
-  public CharVector(IEnumerable<char> c) : this() {
+  public CharVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (char element in c) {

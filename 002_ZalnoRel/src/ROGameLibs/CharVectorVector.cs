@@ -68,7 +68,7 @@ public class CharVectorVector : IDisposable, System.Collections.IEnumerable, IEn
     }
   }
 
-  public CharVectorVector(IEnumerable<CharVector> c) : this() {
+  public CharVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (CharVector element in c) {

@@ -68,7 +68,7 @@ public class DoubleSequenceVector : IDisposable, System.Collections.IEnumerable,
     }
   }
 
-  public DoubleSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_double_t> c) : this() {
+  public DoubleSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_double_t element in c) {

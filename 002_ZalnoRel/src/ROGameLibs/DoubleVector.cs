@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of double; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class DoubleVector : IDisposable, System.Collections.IEnumerable, IEnumerable<double> {
+public class DoubleVector : IDisposable, System.Collections.IEnumerable, IList<double> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class DoubleVector : IDisposable, System.Collections.IEnumerable, IEnumer
     }
   }
 
-  public DoubleVector(IEnumerable<double> c) : this() {
+  public DoubleVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (double element in c) {

@@ -68,7 +68,7 @@ public class DoubleVectorVector : IDisposable, System.Collections.IEnumerable, I
     }
   }
 
-  public DoubleVectorVector(IEnumerable<DoubleVector> c) : this() {
+  public DoubleVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (DoubleVector element in c) {

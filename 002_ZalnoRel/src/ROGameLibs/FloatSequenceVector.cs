@@ -68,7 +68,7 @@ public class FloatSequenceVector : IDisposable, System.Collections.IEnumerable, 
     }
   }
 
-  public FloatSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_float_t> c) : this() {
+  public FloatSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_float_t element in c) {

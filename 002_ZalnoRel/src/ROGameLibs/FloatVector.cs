@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of float; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class FloatVector : IDisposable, System.Collections.IEnumerable, IEnumerable<float> {
+public class FloatVector : IDisposable, System.Collections.IEnumerable, IList<float> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class FloatVector : IDisposable, System.Collections.IEnumerable, IEnumera
     }
   }
 
-  public FloatVector(IEnumerable<float> c) : this() {
+  public FloatVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (float element in c) {

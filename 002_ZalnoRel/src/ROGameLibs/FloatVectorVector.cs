@@ -68,7 +68,7 @@ public class FloatVectorVector : IDisposable, System.Collections.IEnumerable, IE
     }
   }
 
-  public FloatVectorVector(IEnumerable<FloatVector> c) : this() {
+  public FloatVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (FloatVector element in c) {

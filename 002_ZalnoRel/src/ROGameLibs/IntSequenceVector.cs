@@ -68,7 +68,7 @@ public class IntSequenceVector : IDisposable, System.Collections.IEnumerable, IE
     }
   }
 
-  public IntSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_int_t> c) : this() {
+  public IntSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_int_t element in c) {

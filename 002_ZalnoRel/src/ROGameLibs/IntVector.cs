@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of int; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class IntVector : IDisposable, System.Collections.IEnumerable, IEnumerable<int> {
+public class IntVector : IDisposable, System.Collections.IEnumerable, IList<int> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class IntVector : IDisposable, System.Collections.IEnumerable, IEnumerabl
     }
   }
 
-  public IntVector(IEnumerable<int> c) : this() {
+  public IntVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (int element in c) {

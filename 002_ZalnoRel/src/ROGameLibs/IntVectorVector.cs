@@ -68,7 +68,7 @@ public class IntVectorVector : IDisposable, System.Collections.IEnumerable, IEnu
     }
   }
 
-  public IntVectorVector(IEnumerable<IntVector> c) : this() {
+  public IntVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (IntVector element in c) {

@@ -68,7 +68,7 @@ public class LongSequenceVector : IDisposable, System.Collections.IEnumerable, I
     }
   }
 
-  public LongSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_long_long_t> c) : this() {
+  public LongSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_long_long_t element in c) {

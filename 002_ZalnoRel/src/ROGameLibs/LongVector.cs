@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of long; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class LongVector : IDisposable, System.Collections.IEnumerable, IEnumerable<long> {
+public class LongVector : IDisposable, System.Collections.IEnumerable, IList<long> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class LongVector : IDisposable, System.Collections.IEnumerable, IEnumerab
     }
   }
 
-  public LongVector(IEnumerable<long> c) : this() {
+  public LongVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (long element in c) {

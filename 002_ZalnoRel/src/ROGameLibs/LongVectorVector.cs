@@ -68,7 +68,7 @@ public class LongVectorVector : IDisposable, System.Collections.IEnumerable, IEn
     }
   }
 
-  public LongVectorVector(IEnumerable<LongVector> c) : this() {
+  public LongVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (LongVector element in c) {

@@ -68,7 +68,7 @@ public class MemberVector : IDisposable, System.Collections.IEnumerable, IEnumer
     }
   }
 
-  public MemberVector(IEnumerable<Member> c) : this() {
+  public MemberVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (Member element in c) {

@@ -68,7 +68,7 @@ public class NetEventRoleInfoVector : IDisposable, System.Collections.IEnumerabl
     }
   }
 
-  public NetEventRoleInfoVector(IEnumerable<NetEventRoleInfo> c) : this() {
+  public NetEventRoleInfoVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (NetEventRoleInfo element in c) {

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace ROGameLibs {
 
 /// <summary>
-/// Wraps the native navigation manager of the game proxy.
+/// Wraps the native navigation manager of the game proxy: it keeps the navigations of the scenes by id.
 /// </summary>
 public class RONavigationManager : IDisposable {
   private HandleRef swigCPtr;
@@ -71,6 +71,24 @@ public class RONavigationManager : IDisposable {
       }
       GC.SuppressFinalize(this);
     }
+  }
+
+  public MNavigation CreateNavigation(uint unique_id, uint scene_id, uint scene_public_id, string unity_name) {
+    IntPtr cPtr = rogamelibsPINVOKE.RONavigationManager_CreateNavigation(swigCPtr, unique_id, scene_id, scene_public_id, unity_name);
+    MNavigation ret = (cPtr == IntPtr.Zero) ? null : new MNavigation(cPtr, false);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public MNavigation InitNavigationC(uint scene_id, uint scene_public_id, string unity_name) {
+    IntPtr cPtr = rogamelibsPINVOKE.RONavigationManager_InitNavigationC(swigCPtr, scene_id, scene_public_id, unity_name);
+    MNavigation ret = (cPtr == IntPtr.Zero) ? null : new MNavigation(cPtr, false);
+    if (rogamelibsPINVOKE.SWIGPendingException.Pending) throw rogamelibsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void DelClientNavigation(uint unique_id, uint scene_public_id) {
+    rogamelibsPINVOKE.RONavigationManager_DelClientNavigation(swigCPtr, unique_id, scene_public_id);
   }
 
   public RONavigationManager() : this(rogamelibsPINVOKE.new_RONavigationManager(), true) {

@@ -68,7 +68,7 @@ public class RemoveBuffInfoVector : IDisposable, System.Collections.IEnumerable,
     }
   }
 
-  public RemoveBuffInfoVector(IEnumerable<RemoveBuffInfo> c) : this() {
+  public RemoveBuffInfoVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (RemoveBuffInfo element in c) {

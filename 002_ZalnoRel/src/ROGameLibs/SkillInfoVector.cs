@@ -68,7 +68,7 @@ public class SkillInfoVector : IDisposable, System.Collections.IEnumerable, IEnu
     }
   }
 
-  public SkillInfoVector(IEnumerable<SkillInfo> c) : this() {
+  public SkillInfoVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SkillInfo element in c) {

@@ -68,7 +68,7 @@ public class StringSequenceVector : IDisposable, System.Collections.IEnumerable,
     }
   }
 
-  public StringSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_std__string_t> c) : this() {
+  public StringSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_std__string_t element in c) {

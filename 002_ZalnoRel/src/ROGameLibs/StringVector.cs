@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of string; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class StringVector : IDisposable, System.Collections.IEnumerable, IEnumerable<string> {
+public class StringVector : IDisposable, System.Collections.IEnumerable, IList<string> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class StringVector : IDisposable, System.Collections.IEnumerable, IEnumer
     }
   }
 
-  public StringVector(IEnumerable<string> c) : this() {
+  public StringVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (string element in c) {

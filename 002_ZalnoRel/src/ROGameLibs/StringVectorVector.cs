@@ -68,7 +68,7 @@ public class StringVectorVector : IDisposable, System.Collections.IEnumerable, I
     }
   }
 
-  public StringVectorVector(IEnumerable<StringVector> c) : this() {
+  public StringVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (StringVector element in c) {

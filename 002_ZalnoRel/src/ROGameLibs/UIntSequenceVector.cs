@@ -68,7 +68,7 @@ public class UIntSequenceVector : IDisposable, System.Collections.IEnumerable, I
     }
   }
 
-  public UIntSequenceVector(IEnumerable<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t> c) : this() {
+  public UIntSequenceVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t element in c) {

@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of uint; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class UIntVector : IDisposable, System.Collections.IEnumerable, IEnumerable<uint> {
+public class UIntVector : IDisposable, System.Collections.IEnumerable, IList<uint> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class UIntVector : IDisposable, System.Collections.IEnumerable, IEnumerab
     }
   }
 
-  public UIntVector(IEnumerable<uint> c) : this() {
+  public UIntVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (uint element in c) {

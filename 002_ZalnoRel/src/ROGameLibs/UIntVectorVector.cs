@@ -68,7 +68,7 @@ public class UIntVectorVector : IDisposable, System.Collections.IEnumerable, IEn
     }
   }
 
-  public UIntVectorVector(IEnumerable<UIntVector> c) : this() {
+  public UIntVectorVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (UIntVector element in c) {

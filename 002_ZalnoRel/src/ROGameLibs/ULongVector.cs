@@ -7,7 +7,7 @@ namespace ROGameLibs {
 /// <summary>
 /// Wraps a native std::vector of ulong; like the other wrappers it frees the vector only when it owns it.
 /// </summary>
-public class ULongVector : IDisposable, System.Collections.IEnumerable, IEnumerable<ulong> {
+public class ULongVector : IDisposable, System.Collections.IEnumerable, IList<ulong> {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
@@ -68,7 +68,7 @@ public class ULongVector : IDisposable, System.Collections.IEnumerable, IEnumera
     }
   }
 
-  public ULongVector(IEnumerable<ulong> c) : this() {
+  public ULongVector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (ulong element in c) {

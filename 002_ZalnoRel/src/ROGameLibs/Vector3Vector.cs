@@ -68,7 +68,7 @@ public class Vector3Vector : IDisposable, System.Collections.IEnumerable, IEnume
     }
   }
 
-  public Vector3Vector(IEnumerable<Vector3> c) : this() {
+  public Vector3Vector(System.Collections.ICollection c) : this() {
     if (c == null)
       throw new ArgumentNullException("c");
     foreach (Vector3 element in c) {
