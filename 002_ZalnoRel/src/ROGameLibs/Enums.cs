@@ -472,6 +472,8 @@ kDungeonsTypeThemeStory, // 主题故事副本
 /// before it.
 /// </summary>
 kDungeonsCount,
+THEME = kDungeonsTypeTheme,				// the names some callers use
+Dungeons_Hero = kDungeonsTypeHeroChallenge,
 }
 
 public enum ESkillBattleVehicleType
