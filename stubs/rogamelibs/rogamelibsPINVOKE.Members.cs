@@ -6501,48 +6501,12 @@ partial class rogamelibsPINVOKE {
   public static void Scene_SyncDungeon(H a, ulong b, H c, bool d) { }
   public static void Scene_Uninit(H a) { }
   public static void Scene_Update(H a, int b) { }
-  public static void SharedData_ClearTransform(H a) { }
-  public static void SharedData_CopyFrom(H a, H b) { }
-  public static P SharedData_CreateIndexByName(H a, string b, int c) { return default(P); }
-  public static bool SharedData_GetBoolByIndex__SWIG_0(H a, H b, bool c) { return default(bool); }
-  public static bool SharedData_GetBoolByIndex__SWIG_1(H a, H b) { return default(bool); }
-  public static float SharedData_GetFloatByIndex__SWIG_0(H a, H b, float c) { return default(float); }
-  public static float SharedData_GetFloatByIndex__SWIG_1(H a, H b) { return default(float); }
-  public static long SharedData_GetInt64ByIndex__SWIG_0(H a, H b, long c) { return default(long); }
-  public static long SharedData_GetInt64ByIndex__SWIG_1(H a, H b) { return default(long); }
-  public static int SharedData_GetIntByIndex__SWIG_0(H a, H b, int c) { return default(int); }
-  public static int SharedData_GetIntByIndex__SWIG_1(H a, H b) { return default(int); }
-  public static string SharedData_GetStringByIndex__SWIG_0(H a, H b, string c) { return ""; }
-  public static string SharedData_GetStringByIndex__SWIG_1(H a, H b) { return ""; }
-  public static P SharedData_GetTransformByIndex(H a, H b) { return default(P); }
-  public static P SharedData_GetVector3ByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVector3ByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorFloatByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorFloatByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorInt64ByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorInt64ByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorIntByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorIntByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorStringByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorStringByIndex__SWIG_1(H a, H b) { return default(P); }
   public static void SharedData_ParseInt64FromString(string a, H b) { }
   public static void SharedData_ParseIntListFromString(string a, H b) { }
   public static void SharedData_ParseLongListFromString(string a, H b) { }
   public static void SharedData_ParseStringListFromString(string a, H b) { }
   public static void SharedData_ParseVector3FromString(string a, H b) { }
-  public static void SharedData_Print(H a) { }
   public static void SharedData_PrintInfoByName(string a, H b, H c) { }
-  public static void SharedData_SetBoolByIndex(H a, H b, bool c) { }
-  public static void SharedData_SetFloatByIndex(H a, H b, float c) { }
-  public static void SharedData_SetInt64ByIndex(H a, H b, long c) { }
-  public static void SharedData_SetIntByIndex(H a, H b, int c) { }
-  public static void SharedData_SetStringByIndex(H a, H b, string c) { }
-  public static void SharedData_SetTransformByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVector3ByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorFloatByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorInt64ByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorIntByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorStringByIndex(H a, H b, H c) { }
   public static uint SharedData_ai_current_state_string_index__get(H a) { return G<uint>(a, "ai_current_state_string_index_"); }
   public static void SharedData_ai_current_state_string_index__set(H a, uint b) { S(a, "ai_current_state_string_index_", b); }
   public static uint SharedData_ai_previous_state_string_index__get(H a) { return G<uint>(a, "ai_previous_state_string_index_"); }
