@@ -166,6 +166,10 @@ NODE = '''
     return ret;
   }
 
+  public void SetShareData(SharedData shared_data) {
+    rogamelibsPINVOKE.AINodeBase_SetShareData(swigCPtr, SharedData.getCPtr(shared_data));
+  }
+
   public virtual bool SetNodeArgs(SWIGTYPE_p_void node_args) {
     bool ret = rogamelibsPINVOKE.NAME_SetNodeArgs(swigCPtr, SWIGTYPE_p_void.getCPtr(node_args));
     return ret;
