@@ -1755,6 +1755,9 @@ partial class rogamelibsPINVOKE {
   public static void AddShieldBuffParam_is_absorb__set(H a, bool b) { S(a, "is_absorb_", b); }
   public static bool AddShieldBuffParam_valid__get(H a) { return G<bool>(a, "valid_"); }
   public static void AddShieldBuffParam_valid__set(H a, bool b) { S(a, "valid_", b); }
+  public static P AttackEventArgs_SWIGUpcast(P a) { return a; }
+  public static P AttackerBeHealArgs_SWIGUpcast(P a) { return a; }
+  public static P AttackerBeReviveArgs_SWIGUpcast(P a) { return a; }
   public static int AttrCompareInfo_cur_value_get(H a) { return G<int>(a, "cur_value"); }
   public static void AttrCompareInfo_cur_value_set(H a, int b) { S(a, "cur_value", b); }
   public static int AttrCompareInfo_incr_value_get(H a) { return G<int>(a, "incr_value"); }
@@ -6498,48 +6501,12 @@ partial class rogamelibsPINVOKE {
   public static void Scene_SyncDungeon(H a, ulong b, H c, bool d) { }
   public static void Scene_Uninit(H a) { }
   public static void Scene_Update(H a, int b) { }
-  public static void SharedData_ClearTransform(H a) { }
-  public static void SharedData_CopyFrom(H a, H b) { }
-  public static P SharedData_CreateIndexByName(H a, string b, int c) { return default(P); }
-  public static bool SharedData_GetBoolByIndex__SWIG_0(H a, H b, bool c) { return default(bool); }
-  public static bool SharedData_GetBoolByIndex__SWIG_1(H a, H b) { return default(bool); }
-  public static float SharedData_GetFloatByIndex__SWIG_0(H a, H b, float c) { return default(float); }
-  public static float SharedData_GetFloatByIndex__SWIG_1(H a, H b) { return default(float); }
-  public static long SharedData_GetInt64ByIndex__SWIG_0(H a, H b, long c) { return default(long); }
-  public static long SharedData_GetInt64ByIndex__SWIG_1(H a, H b) { return default(long); }
-  public static int SharedData_GetIntByIndex__SWIG_0(H a, H b, int c) { return default(int); }
-  public static int SharedData_GetIntByIndex__SWIG_1(H a, H b) { return default(int); }
-  public static string SharedData_GetStringByIndex__SWIG_0(H a, H b, string c) { return ""; }
-  public static string SharedData_GetStringByIndex__SWIG_1(H a, H b) { return ""; }
-  public static P SharedData_GetTransformByIndex(H a, H b) { return default(P); }
-  public static P SharedData_GetVector3ByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVector3ByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorFloatByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorFloatByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorInt64ByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorInt64ByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorIntByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorIntByIndex__SWIG_1(H a, H b) { return default(P); }
-  public static P SharedData_GetVectorStringByIndex__SWIG_0(H a, H b, H c) { return default(P); }
-  public static P SharedData_GetVectorStringByIndex__SWIG_1(H a, H b) { return default(P); }
   public static void SharedData_ParseInt64FromString(string a, H b) { }
   public static void SharedData_ParseIntListFromString(string a, H b) { }
   public static void SharedData_ParseLongListFromString(string a, H b) { }
   public static void SharedData_ParseStringListFromString(string a, H b) { }
   public static void SharedData_ParseVector3FromString(string a, H b) { }
-  public static void SharedData_Print(H a) { }
   public static void SharedData_PrintInfoByName(string a, H b, H c) { }
-  public static void SharedData_SetBoolByIndex(H a, H b, bool c) { }
-  public static void SharedData_SetFloatByIndex(H a, H b, float c) { }
-  public static void SharedData_SetInt64ByIndex(H a, H b, long c) { }
-  public static void SharedData_SetIntByIndex(H a, H b, int c) { }
-  public static void SharedData_SetStringByIndex(H a, H b, string c) { }
-  public static void SharedData_SetTransformByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVector3ByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorFloatByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorInt64ByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorIntByIndex(H a, H b, H c) { }
-  public static void SharedData_SetVectorStringByIndex(H a, H b, H c) { }
   public static uint SharedData_ai_current_state_string_index__get(H a) { return G<uint>(a, "ai_current_state_string_index_"); }
   public static void SharedData_ai_current_state_string_index__set(H a, uint b) { S(a, "ai_current_state_string_index_", b); }
   public static uint SharedData_ai_previous_state_string_index__get(H a) { return G<uint>(a, "ai_previous_state_string_index_"); }
@@ -7131,6 +7098,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_AIStringCompare_NodeArgs(H a) { Free(a); }
   public static void delete_AIStringEqual(H a) { Free(a); }
   public static void delete_AIStringEqual_NodeArgs(H a) { Free(a); }
+  public static void delete_AITreeManager(H a) { Free(a); }
   public static void delete_AITriggerQteGuide(H a) { Free(a); }
   public static void delete_AITriggerQteGuide_NodeArgs(H a) { Free(a); }
   public static void delete_AITriggerWeakQteGuide(H a) { Free(a); }
@@ -7140,6 +7108,9 @@ partial class rogamelibsPINVOKE {
   public static void delete_AddHaloBuff(H a) { Free(a); }
   public static void delete_AddShieldBuffParam(H a) { Free(a); }
   public static void delete_AfterCheckTriggerParam(H a) { Free(a); }
+  public static void delete_AttackEventArgs(H a) { Free(a); }
+  public static void delete_AttackerBeHealArgs(H a) { Free(a); }
+  public static void delete_AttackerBeReviveArgs(H a) { Free(a); }
   public static void delete_AttrCompareInfo(H a) { Free(a); }
   public static void delete_AttrKeyValueInfoVector(H a) { Free(a); }
   public static void delete_AttrTypeBoolMap(H a) { Free(a); }
@@ -7369,6 +7340,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_ROList(H a) { Free(a); }
   public static void delete_ROLocalName(H a) { Free(a); }
   public static void delete_ROLocationUtility(H a) { Free(a); }
+  public static void delete_ROLogCallback(H a) { Free(a); }
   public static void delete_ROMazeEventCreatorCallback(H a) { Free(a); }
   public static void delete_ROMazeProcessToRoom(H a) { Free(a); }
   public static void delete_ROMercenaryTeleportArgs(H a) { Free(a); }
@@ -7480,6 +7452,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_RONetEventPlayFx(H a) { Free(a); }
   public static void delete_RONetEventPlayerDead(H a) { Free(a); }
   public static void delete_RONetEventPointer(H a) { Free(a); }
+  public static void delete_RONetEventPointerVector(H a) { Free(a); }
   public static void delete_RONetEventPrintLogArgs(H a) { Free(a); }
   public static void delete_RONetEventPushNewOrder(H a) { Free(a); }
   public static void delete_RONetEventPvPEntityDead(H a) { Free(a); }
@@ -7679,6 +7652,7 @@ partial class rogamelibsPINVOKE {
   public static void delete_SkillInfo(H a) { Free(a); }
   public static void delete_SkillInfoMap(H a) { Free(a); }
   public static void delete_SkillInfoVector(H a) { Free(a); }
+  public static void delete_SkillReader(H a) { Free(a); }
   public static void delete_SpecialMonsterInfo(H a) { Free(a); }
   public static void delete_SpecialState(H a) { Free(a); }
   public static void delete_StPair(H a) { Free(a); }
@@ -7871,6 +7845,7 @@ partial class rogamelibsPINVOKE {
   public static P new_AIStringCompare_NodeArgs() { return Alloc("AIStringCompare_NodeArgs"); }
   public static P new_AIStringEqual() { return Alloc("AIStringEqual"); }
   public static P new_AIStringEqual_NodeArgs() { return Alloc("AIStringEqual_NodeArgs"); }
+  public static P new_AITreeManager() { return Alloc("AITreeManager"); }
   public static P new_AITriggerQteGuide() { return Alloc("AITriggerQteGuide"); }
   public static P new_AITriggerQteGuide_NodeArgs() { return Alloc("AITriggerQteGuide_NodeArgs"); }
   public static P new_AITriggerWeakQteGuide() { return Alloc("AITriggerWeakQteGuide"); }
@@ -7880,6 +7855,9 @@ partial class rogamelibsPINVOKE {
   public static P new_AddHaloBuff() { return Alloc("AddHaloBuff"); }
   public static P new_AddShieldBuffParam() { return Alloc("AddShieldBuffParam"); }
   public static P new_AfterCheckTriggerParam() { return Alloc("AfterCheckTriggerParam"); }
+  public static P new_AttackEventArgs() { return Alloc("AttackEventArgs"); }
+  public static P new_AttackerBeHealArgs() { return Alloc("AttackerBeHealArgs"); }
+  public static P new_AttackerBeReviveArgs() { return Alloc("AttackerBeReviveArgs"); }
   public static P new_AttrCompareInfo__SWIG_0() { return Alloc("AttrCompareInfo"); }
   public static P new_AttrCompareInfo__SWIG_1(int a, int b) { return Alloc("AttrCompareInfo", "cur", a, "incr", b); }
   public static P new_AttrKeyValueInfoVector__SWIG_0() { return Alloc("AttrKeyValueInfoVector"); }
@@ -8191,6 +8169,7 @@ partial class rogamelibsPINVOKE {
   public static P new_ROLocalName__SWIG_6(int a, uint b, ulong c) { return Alloc("ROLocalName", "t", a, "i", b, "u", c); }
   public static P new_ROLocalName__SWIG_7(int a, H b, ulong c) { return Alloc("ROLocalName", "t", a, "arg1", b.Handle, "u", c); }
   public static P new_ROLocationUtility() { return Alloc("ROLocationUtility"); }
+  public static P new_ROLogCallback() { return Alloc("ROLogCallback"); }
   public static P new_ROMazeEventCreatorCallback() { return Alloc("ROMazeEventCreatorCallback"); }
   public static P new_ROMazeProcessToRoom() { return Alloc("ROMazeProcessToRoom"); }
   public static P new_ROMercenaryTeleportArgs() { return Alloc("ROMercenaryTeleportArgs"); }
@@ -8302,6 +8281,7 @@ partial class rogamelibsPINVOKE {
   public static P new_RONetEventPlayFx() { return Alloc("RONetEventPlayFx"); }
   public static P new_RONetEventPlayerDead() { return Alloc("RONetEventPlayerDead"); }
   public static P new_RONetEventPointer() { return Alloc("RONetEventPointer"); }
+  public static P new_RONetEventPointerVector() { return Alloc("RONetEventPointerVector"); }
   public static P new_RONetEventPrintLogArgs() { return Alloc("RONetEventPrintLogArgs"); }
   public static P new_RONetEventPushNewOrder() { return Alloc("RONetEventPushNewOrder"); }
   public static P new_RONetEventPvPEntityDead(ulong a, ulong b, int c, H d) { return Alloc("RONetEventPvPEntityDead", "dead", a, "killer", b, "scene_id", c, "arg3", d.Handle); }
@@ -8512,6 +8492,7 @@ partial class rogamelibsPINVOKE {
   public static P new_SkillInfoVector__SWIG_2(int a) { return Alloc("SkillInfoVector", "capacity", a); }
   public static P new_SkillInfo__SWIG_0() { return Alloc("SkillInfo"); }
   public static P new_SkillInfo__SWIG_1(uint a, uint b) { return Alloc("SkillInfo", "init_skill_id", a, "init_skill_level", b); }
+  public static P new_SkillReader() { return Alloc("SkillReader"); }
   public static P new_SpecialMonsterInfo() { return Alloc("SpecialMonsterInfo"); }
   public static P new_SpecialState() { return Alloc("SpecialState"); }
   public static P new_StPair() { return Alloc("StPair"); }
