@@ -671,8 +671,9 @@ public partial class DelegateFactoryOfZalnoRel
     {
         if (func == null)
         {
-            ZalnoRel.MEntity.AttackCollisionHandler ret = (param0) =>
+            ZalnoRel.MEntity.AttackCollisionHandler ret = (ref UnityEngine.Vector3 param0, float param1) =>
             {
+                return false;
             }
 
             ;

@@ -1,6 +1,7 @@
 using System;
 using LuaInterface;
 using ZalnoRel;
+using MSceneEnvoriment = ZalnoRel.MSceneEnvoriment;
 
 /// <summary>
 /// Binds the static members of MEnvironWeatherGM into a Lua library table. Each callback returns

@@ -19,6 +19,8 @@ namespace ZalnoRel
         protected UIActiveType _activeType = UIActiveType.Normal;
         protected UITweenType _uiTweenType = UITweenType.None;
         protected bool _autoUnload = true;
+        protected int _mobjLayer = MLayer.ID_UI;
+        protected float _tweenDelta = 100f;
         protected HashSet<string> _ignoreHideUINames = null;
         protected HashSet<string> _forceHideUINames = null;
 
@@ -35,13 +37,12 @@ namespace ZalnoRel
             _uiName = uiName;
             _layerType = layerType;
             TweenTime = 0.2f;
-            TweenDelta = 100f;
         }
 
         public bool AutoUnload { get { return _autoUnload; } }
         public float TweenTime { get; set; }
         /// <summary>How far a sliding tween starts from the window's place.</summary>
-        public float TweenDelta { get; set; }
+        public float TweenDelta { get { return _tweenDelta; } set { _tweenDelta = value; } }
         public UILayerType LayerType { get { return _layerType; } }
         public HashSet<string> IgnoreHideUINames { get { return _ignoreHideUINames; } }
         public HashSet<string> ForceHideUINames { get { return _forceHideUINames; } }
@@ -72,7 +73,7 @@ namespace ZalnoRel
             if (_isInited) return;
             _isInited = true;
             _mObj = MActionObjectPool<MUIGameObject>.Get();
-            _mObj.VisibleLayerID = MLayer.ID_UI;
+            _mObj.VisibleLayerID = _mobjLayer;
             _mObj.IsActive = IsShowing;
             _mObj.LoadGoCallback = onUIObjLoaded;
             _mObj.Load(PREFAB_DIR + _uiName, false);

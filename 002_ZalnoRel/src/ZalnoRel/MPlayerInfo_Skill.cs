@@ -830,7 +830,7 @@ namespace ZalnoRel
         /// For a known skill going from 2 to 4 it attaches 2, 3 and 4, so the old level is attached
         /// again.
         /// </summary>
-        public void AddSkillPoint(int skillId, int addPoint)
+        public void AddSkillPoint(int skillId, int addPoint = 1)
         {
             if (skillId == 0 || addPoint == 0)
                 return;

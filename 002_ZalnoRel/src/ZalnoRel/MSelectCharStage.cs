@@ -80,7 +80,7 @@ namespace ZalnoRel
 
         public override void OnLeaveStage(bool transfer=false)
         {
-            MPostEffectMgr.UberInstance.SetVignette(0f, Color.black, 0, 0);
+            MPostEffectMgr.UberInstance.SetVignette(0f, Color.black, 0, 0, false, new Vector2(0.5f, 0.5f));
 
             // Cleanup is keyed on the buffer, so a low quality visit that never built one skips
             // the material release and DofFlag reset.

@@ -19,6 +19,10 @@ namespace ZalnoRel
             LONG = 5,
             AUTOBATTLERANGE = 6,
             AUTOBATTLEFLASH = 7,
+            LECTOR_RING = 8,
+            CIRCLE = RING,
+            EFanShape = SECTOR,
+            ERectShape = RECT,
         }
 
         public override uint ID

@@ -212,7 +212,7 @@ namespace ZalnoRel
                     }
                 });
                 SetIndexTogEx(childIndex, childTog);
-                SetChildParentIndex(childIndex, parentIndex);
+                SetChildParentIndex(childIndex, indexes[0]);
             }
         }
 

@@ -178,7 +178,7 @@ namespace ZalnoRel
         }
 
         //骑乘
-        public void DriverRide(int itemId, int ornamentId, int dyeId)
+        public void DriverRide(int itemId, int ornamentId = 0, int dyeId = 0)
         {
             if (Entity == null)
             {

@@ -37,16 +37,16 @@ namespace ZalnoRel
                 }
                 switch (unit.Category)
                 {
-                    case EntityCategory.CategoryItem:
+                    case TALNEVEX.EntityCategory.CategoryItem:
                         MEntityMgr.singleton.OnItemDrop(unit.UID, unit.DropItem, new Vector3(unit.Position.X, unit.Position.Y, unit.Position.Z));
                         break;
-                    case EntityCategory.CategoryDropBuff:
+                    case TALNEVEX.EntityCategory.CategoryDropBuff:
                         MEntityMgr.singleton.OnBuffDrop(unit.UID, unit.DropBuff, new Vector3(unit.Position.X, unit.Position.Y, unit.Position.Z));
                         break;
-                    case EntityCategory.CategoryAirWall:
+                    case TALNEVEX.EntityCategory.CategoryAirWall:
                         MAirWallMgr.singleton.OnCreateWall(unit.UID, unit.WallData, new Vector3(unit.Position.X, unit.Position.Y, unit.Position.Z), unit.Direction);
                         break;
-                    case EntityCategory.CategoryCollection:
+                    case TALNEVEX.EntityCategory.CategoryCollection:
                         // Any object already held under this UID is deleted first, so a repeated
                         // notice rebuilds the collection instead of adding a second one.
                         MEntityMgr.singleton.DeleteObject(unit.UID);
@@ -62,16 +62,16 @@ namespace ZalnoRel
                             unit.CollectionData, new Vector3(unit.Position.X, unit.Position.Y, unit.Position.Z), unit.Direction, unit.FightGroup, unitname);
 
                         break;
-                    case EntityCategory.CategoryWallTrigger:
+                    case TALNEVEX.EntityCategory.CategoryWallTrigger:
                         UnitAppearWallTrigger(unit);
                         break;
-                    case EntityCategory.CategoryVehicle:
+                    case TALNEVEX.EntityCategory.CategoryVehicle:
                         CreatePubVehicle(unit);
                         break;
-                    case EntityCategory.CategorySceneTriggerObject:
+                    case TALNEVEX.EntityCategory.CategorySceneTriggerObject:
                         CreateSceneTriggerObject(unit);
                         break;
-                    case EntityCategory.CategoryInvalid:
+                    case TALNEVEX.EntityCategory.CategoryInvalid:
                         break;
                     default:
                         // Only the index is stored. The unit is read back from the same field in
@@ -236,7 +236,7 @@ namespace ZalnoRel
             SexType sex = unit.UnitSex;
             int unitType = (int)unit.UnitType;
             var attrs = unit.AttrList;
-            EntityCategory category = unit.Category;
+            TALNEVEX.EntityCategory category = unit.Category;
             Quaternion rotation = Quaternion.Euler(0, unit.Direction, 0);
             MEntity entity = MEntityMgr.singleton.GetEntity(unitID, true);
             // The position is taken before any delete. A rebuilt entity resumes step sync from
@@ -253,9 +253,9 @@ namespace ZalnoRel
             {
                 try
                 {
-                    if (category == EntityCategory.CategoryEnemy || category == EntityCategory.CategoryDummyMob
-                        || category == EntityCategory.CategoryMobMonster || category == EntityCategory.CategoryEagle
-                        || category == EntityCategory.CategoryTrap)
+                    if (category == TALNEVEX.EntityCategory.CategoryEnemy || category == TALNEVEX.EntityCategory.CategoryDummyMob
+                        || category == TALNEVEX.EntityCategory.CategoryMobMonster || category == TALNEVEX.EntityCategory.CategoryEagle
+                        || category == TALNEVEX.EntityCategory.CategoryTrap)
                     {
                         #region Monster
 
@@ -267,11 +267,11 @@ namespace ZalnoRel
                             monsterAttr.OwnerUID = unit.OwnerUID;
                             monsterAttr.FightGroup = unit.FightGroup;
 
-                            if (category == EntityCategory.CategoryDummyMob)
+                            if (category == TALNEVEX.EntityCategory.CategoryDummyMob)
                                 monsterAttr.SetEntitySpecies(EntitySpecies.Entity_Dummy);
-                            else if (category == EntityCategory.CategoryEagle)
+                            else if (category == TALNEVEX.EntityCategory.CategoryEagle)
                                 monsterAttr.SetEntitySpecies(EntitySpecies.Entity_Eagle);
-                            else if (category == EntityCategory.CategoryTrap)
+                            else if (category == TALNEVEX.EntityCategory.CategoryTrap)
                                 monsterAttr.SetEntitySpecies(EntitySpecies.Entity_Trap);
                             else
                                 monsterAttr.SetEntitySpecies(EntitySpecies.Entity_Monster);
@@ -291,7 +291,7 @@ namespace ZalnoRel
                                 // Only CategoryEnemy counts toward monster totals and fires the
                                 // appear event. Dummies, eagles and traps do not.
                                 entity.IsMonsterCount = false;
-                                if (category == EntityCategory.CategoryEnemy)
+                                if (category == TALNEVEX.EntityCategory.CategoryEnemy)
                                 {
                                     entity.IsMonsterCount = true;
                                     MEventMgr.singleton.FireGlobalEvent(MEventType.MGlobalEvent_Monster_Appear, null);
@@ -304,7 +304,7 @@ namespace ZalnoRel
 
                         #endregion
                     }
-                    else if (category == EntityCategory.CategoryRole)
+                    else if (category == TALNEVEX.EntityCategory.CategoryRole)
                     {
                         #region Role
 
@@ -367,7 +367,7 @@ namespace ZalnoRel
 
                         #endregion
                     }
-                    else if (category == EntityCategory.CategoryNpc)
+                    else if (category == TALNEVEX.EntityCategory.CategoryNpc)
                     {
                         #region NPC
 
@@ -380,7 +380,7 @@ namespace ZalnoRel
 
                         #endregion
                     }
-                    else if (category == EntityCategory.CategoryMirrorRole)
+                    else if (category == TALNEVEX.EntityCategory.CategoryMirrorRole)
                     {
                         #region Mirror
 
@@ -414,7 +414,7 @@ namespace ZalnoRel
                         }
                         #endregion
                     }
-                    else if (category == EntityCategory.CategoryMercenary)
+                    else if (category == TALNEVEX.EntityCategory.CategoryMercenary)
                     {
                         #region Mercenary
                         string UnitName = "";
@@ -486,7 +486,7 @@ namespace ZalnoRel
                 if (unit.StepSyncInfo != null)
                 {
                     entity.Position = posCur;
-                    Process_PtcG2C_SyncStepNotify.SyncStep(entity, unit.StepSyncInfo);
+                    Process_PtcG2C_SyncStepNotify.SyncStep(entity, unit.StepSyncInfo, null, true);
                 }
                 if (unit.InBattle == true)
                 {

@@ -458,7 +458,7 @@ namespace ZalnoRel
             return _mediaProxy?.ExtractFrame(target, timeSeconds, accurateSeek, timeoutMs, timeThresholdMs);
         }
 
-        public bool BindMediaPlayer(GameObject go, bool bind)
+        public bool BindMediaPlayer(GameObject go, bool bind = true)
         {
             // Unlike the other members this does not check _mediaProxy, so it must be called after
             // Init.

@@ -106,7 +106,7 @@ namespace Ro.Timeline
         {
             _cntTime = 0;
 
-            _mainCam = MCutSceneHelper.GetParent(root, CSobjType.MainCamera);
+            _mainCam = MCutSceneHelper.GetParent(root, CSobjType.MainCamera, 0);
             // Reuses a cached setting if pause never released it, so a second play does not take
             // another one from the pool.
             if (_cacheBloomSetting == null)
@@ -125,7 +125,7 @@ namespace Ro.Timeline
 
             var profileName = MCutSceneHelper.GetPostProfile(postProfile);
 
-            _pv = MCutSceneHelper.GetParent(root, CSobjType.PostVolume);
+            _pv = MCutSceneHelper.GetParent(root, CSobjType.PostVolume, 0);
 
             _focusModel = MCutSceneHelper.GetParent(root, CSobjType.Model, focusModelIndex);
         }

@@ -1,4 +1,5 @@
 using ZalnoRel;
+using MSceneEnvoriment = ZalnoRel.MSceneEnvoriment;
 using UnityEngine;
 using UnityEngine.Timeline;
 using UnityEngine.Playables;

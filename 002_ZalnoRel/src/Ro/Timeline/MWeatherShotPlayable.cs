@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.Playables;
 using ZalnoRel;
+using MSceneEnvoriment = ZalnoRel.MSceneEnvoriment;
 
 namespace Ro.Timeline
 {

@@ -308,7 +308,7 @@ namespace ZalnoRel.GM
                     }
                 }
                 protocol.DeSerialize(ms);
-                MSingleton<NetEventMgr>.singleton.PushReceiveEvent(MSingleton<MNetClient>.singleton.ConnectionObj.SocketObj.SocketID, 0, protocol, (object)luaProtocol);
+                MSingleton<NetEventMgr>.singleton.PushReceiveEvent(MSingleton<MNetClient>.singleton.ConnectionObj.SocketObj.SocketID, 0, protocol, luaProtocol);
             }
 
             if (protocol.IsRpc)

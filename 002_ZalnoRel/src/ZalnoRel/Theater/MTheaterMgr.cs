@@ -162,7 +162,7 @@ namespace ZalnoRel.Theater
                 MSingleton<MGame>.singleton.LuaEngine?.CallFunc<int>("ModuleMgr.SceneEnterMgr.ResetSceneUIWithId", _originalMainId);
             MSingleton<MPlayerInfo>.singleton.CustomLockTouch = false;
             _originalMainId = 0;
-            MSingleton<MUIManager>.singleton.DeActiveUI("CutSceneCvController", isAnim: false);
+            MSingleton<MUIManager>.singleton.DeActiveUI("CutSceneCvController", ignoreTween: true);
             _inFade = false;
 
             // The callback is cleared before it is invoked, so a callback that starts another
@@ -258,7 +258,7 @@ namespace ZalnoRel.Theater
             // it later.
             _originalMainId = MSingleton<MGame>.singleton.LuaEngine.InvokeFunc<int>("ModuleMgr.SceneEnterMgr.GetCurrentMainId");
             MSingleton<MPlayerInfo>.singleton.CustomLockTouch = false;
-            MSingleton<MUIManager>.singleton.ActiveUI("CutSceneCvController", isAnim: false);
+            MSingleton<MUIManager>.singleton.ActiveUI("CutSceneCvController", ignoreTween: true);
         }
 
         //******************************外部接口******************************
