@@ -495,7 +495,7 @@ using Vector3 = UnityEngine.Vector3;
         /// For example, with accuracy 3, x 12.34567 becomes 12.345 or 12.346. If none is valid, the
         /// untouched input is restored. accuracy is clamped to 0..3.
         /// </summary>
-        public static void CorrectSyncPos(ref Vector3 sysnOldPos,int accuracy)
+        public static void CorrectSyncPos(ref Vector3 sysnOldPos,int accuracy = 3)
         {
             if(POWER_OF_10.Count == 0)
             {

@@ -1899,12 +1899,12 @@ namespace ZalnoRel
         public bool FocusOpenBookView()
         {
             MPlayer player = MEntityMgr.singleton.PlayerEntity;
-            if (player == null || player.Machine.Current.SelfState != PlayerStateType.IDLE)
+            if (player == null || player.Machine.Current.SelfState != ROGameLibs.StateDefine.kStateDefault)
             {
                 return false;
             }
 
-            if (player.SpecialComp == null || player.SpecialComp.SpecialType != SpecialType.NONE)
+            if (player.SpecialComp == null || player.SpecialComp.SpecialType != ROGameLibs.EntitySpecialType.kEntitySpecialType_Unknown)
             {
                 return false;
             }
@@ -1965,7 +1965,7 @@ namespace ZalnoRel
                 }
 
                 CameraOffSetEnum offsetType = (CameraOffSetEnum)value;
-                if (pEntity != null && offsetType != CameraOffSetEnum.OffSet_Reset)
+                if (pEntity != null && offsetType != CameraOffSetEnum.Non)
                 {
                     MCamera gameCamera = MScene.singleton.GameCamera;
                     // 切换摄像机状态

@@ -10,6 +10,7 @@ namespace ZalnoRel
         SingleCook,//主动/特质点交互
         DoubleCool,//双人交互
         CanNotClickJustLight,//不可被点击，只进行光效增删
+        Npc = 5,
         SurpriseBox = 6,
         Climb,
         ClimbJump,

@@ -14,6 +14,8 @@ namespace ZalnoRel
     /// </summary>
     public class ZalnoRelBridge : IZalnoRelBridge
     {
+        /// <summary>The bridge attached to the interface manager, or null before one is attached.</summary>
+        public static IZalnoRelBridge Bridge { get { return MSingleton<MInterfaceMgr>.singleton.GetInterface<IZalnoRelBridge>("ZalnoRelBridge"); } }
         public bool Deprecated { get; set; }
         public Camera GameCamera
         {
