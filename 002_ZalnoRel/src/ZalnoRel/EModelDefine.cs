@@ -3,9 +3,9 @@ using UnityEngine;
 namespace ZalnoRel
 {
     /// <summary>
-    /// Flags from bit 0 upward in a byte; all six fit below 128.
+    /// Flags from bit 0 upward; one bit for each part or behaviour of a model.
     /// </summary>
-    public enum EModelType : byte
+    public enum EModelType : int
     {
         ENone = 0,
         EShadow = 1,
@@ -13,7 +13,23 @@ namespace ZalnoRel
         ECombineMesh = 1 << 2,
         ESimpleMesh = 1 << 3,
         ECombineMeshEx = 1 << 4,
-        EChangeTexture = 1 << 5
+        EChangeTexture = 1 << 5,
+        ECombineEquip = 1 << 6,
+        ECombineAction = 1 << 7,
+        ECombineWeaponEx = 1 << 8,
+        ECastHalo = 1 << 9,
+        EMirrorRole = 1 << 10,
+        EChangeEmotion = 1 << 11,
+        ERigging = 1 << 12,
+        EStaticMesh = 1 << 13,
+        ECombinedMesh = 1 << 14,
+        EEquipment = 1 << 15,
+        EWeapon = 1 << 16,
+        EFashion = 1 << 17,
+        ShareLight = 1 << 18,
+        UseLODManager = 1 << 19,
+        Vehicle = 1 << 20,
+        BattleVehicle = 1 << 21
     }
 
     /// <summary>

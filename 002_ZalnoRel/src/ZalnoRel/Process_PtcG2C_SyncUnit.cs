@@ -110,7 +110,7 @@ namespace ZalnoRel
                     // Floor is zero-based on the wire and shown one-based, e.g. Floor 0 is shown
                     // as "1F".
                     string floorText = SharedStringBuilder.Get().AppendFormat("{0}F", (roPtc.Data.Platform.Floor + 1).ToString()).ToString();
-                    MDungeonLifeChangeArgs lifeArgs = MEventArgsFactory.Get(MEventType.MEvent_DungeonLife_Change, floorText, false) as MDungeonLifeChangeArgs;
+                    MDungeonLifeChangeArgs lifeArgs = MEventArgsFactory.Get(MEventType.MEvent_DungeonLife_Change, new object[] { floorText, false }) as MDungeonLifeChangeArgs;
                     MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_DungeonLife_Change, entity, lifeArgs);
                 }
             }
