@@ -138,7 +138,7 @@ namespace ZalnoRel
                 }
             }
 
-            var mplayer = MSingleton<MEntityMgr>.singleton.PlayerEntity;
+            MEntity mplayer = MSingleton<MEntityMgr>.singleton.PlayerEntity;
             if (MSingleton<MPlayerInfo>.singleton.IsWatchWar)
             {
                 // While watching a battle, distance is measured from the watched player rather

@@ -631,7 +631,7 @@ namespace ZalnoRel
             _skillEffectConfInfo = skillEffectConfInfo;
             _firer = firer;
             _skill_table = skill_table;
-            _id = (uint)(skillEffectConfInfo.RowData != null ? skillEffectConfInfo.RowData.Id : MCommonFunctions.NewId);
+            _id = (uint)(skillEffectConfInfo.RowData != null ? skillEffectConfInfo.RowData.Id : (int)MCommonFunctions.NewId);
 
             //主角所用技能的性别用文件夹区分
             if (firer.IsRole && !string.IsNullOrEmpty(_skill_table.SkillDataPath))
