@@ -751,7 +751,7 @@ namespace ZalnoRel
                 for (uint i = 0; i < numTable; ++i)
                 {
                     var item = dungeonTable[i];
-                    if (item.SceneID == toSceneId && item.DungeonsType == (int)DungeonsType.THEME)
+                    if (item.SceneID == toSceneId && item.DungeonsType == (int)DungeonsType.kDungeonsTypeTheme)
                         return item.DungeonsID;
                 }
                 return 0;
