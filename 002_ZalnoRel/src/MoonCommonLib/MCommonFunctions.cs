@@ -152,6 +152,9 @@ namespace MoonCommonLib
             return Math.Abs(local.x) < halfSize.x && Math.Abs(local.z) < halfSize.z;
         }
 
+        /// <summary>Whether pos lies inside the box of halfSize at center, height included.</summary>
+        public static bool IsInRect3D(Vector3 pos, Vector3 center, Vector3 halfSize, Quaternion rotation) { Vector3 l = ToLocal(pos, center, rotation); return Math.Abs(l.x) < halfSize.x && Math.Abs(l.y) < halfSize.y && Math.Abs(l.z) < halfSize.z; }
+
         /// <summary>Like IsInRect with the rectangle's y read along local z, its edges inside.</summary>
         public static bool IsInRectIncludeBorder(Vector3 pos, Rect rect, Vector3 offset, Quaternion rotation)
         {

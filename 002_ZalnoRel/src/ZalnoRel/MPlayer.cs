@@ -67,7 +67,7 @@ using Vector3 = UnityEngine.Vector3;
 
                 if (MEntity.ValideEntityIncludeDead(this.Target))
                 {
-                    if (MEntityMgr.GetRelationWithPlayer(this.Target) == EPlayerRelation.enemy)
+                    if (MEntityMgr.GetRelationWithPlayer(this.Target) == EPlayerRelation.Enemy)
                     {
                         this.Target.Model.OutlineType = EOutlineColorType.Red;
                         MPostEffectMgr.OutlineInstance.ForceGeometryOutline = true;
