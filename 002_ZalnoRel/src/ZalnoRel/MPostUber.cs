@@ -1081,7 +1081,7 @@ namespace ZalnoRel
             conflictKeywordToggle();
         }
 
-        public void HeatDistort(float duration, float strength, Texture heatTex, float frequency = .025f, float force = .01f, float tiling = .25f)
+        public void HeatDistort(float duration, float strength = 0f, Texture heatTex = null, float frequency = .025f, float force = .01f, float tiling = .25f)
         {
             if (!_isUberReady) return;
 
@@ -1234,7 +1234,7 @@ namespace ZalnoRel
             conflictKeywordToggle();
         }
 
-        public void RainDrop(float strength, Texture mask, float tiling)
+        public void RainDrop(float strength, Texture mask = null, float tiling = 0f)
         {
             if (_isUberReady)
             {

@@ -855,6 +855,8 @@ namespace ZalnoRel
             return GetSharedAssetAsync(typeof(T), location, suffix, callback, cbObj);
         }
 
+        public void ReleaseSharedAsset<T>(T obj) where T : UnityEngine.Object { ReleaseSharedAsset((UnityEngine.Object)obj); }
+
         public void ReleaseSharedAsset(UnityEngine.Object obj)
         {
             if (!obj) return;
