@@ -113,17 +113,20 @@ namespace PbLocal {
             "TW9iQXR0clR5cGVfQnVmZkhvc3RlclNuYXBTaG90EAQqigEKFkVTa2lsbFRh",
             "cmdldFNlbGVjdFR5cGUSIgoeRVNraWxsVGFyZ2V0U2VsZWN0VHlwZV9EZWZh",
             "dWx0EAASKQolRVNraWxsVGFyZ2V0U2VsZWN0VHlwZV9Tb3J0QnlEaXN0YW5j",
-            "ZRABEiEKHUVTa2lsbFRhcmdldFNlbGVjdFR5cGVfUmFuZG9tEAIqyAEKElVu",
+            "ZRABEiEKHUVTa2lsbFRhcmdldFNlbGVjdFR5cGVfUmFuZG9tEAIqrwIKElVu",
             "aXRBdHRyVHlwZVNvdXJjZRIbChdVbml0QXR0clR5cGVTb3VyY2VfTm9uZRAA",
             "EhwKGFVuaXRBdHRyVHlwZVNvdXJjZV9Ta2lsbBABEhsKF1VuaXRBdHRyVHlw",
             "ZVNvdXJjZV9CdWZmEAISHAoYVW5pdEF0dHJUeXBlU291cmNlX0Fycm93EAMS",
             "HAoYVW5pdEF0dHJUeXBlU291cmNlX0VxdWlwEAQSHgoaVW5pdEF0dHJUeXBl",
-            "U291cmNlX0F0dHJBdGsQBSpvCg1Mb2NhbE5hbWVUeXBlEhYKEmtMb2NhbE5h",
-            "bWVUeXBlTm9uZRAAEhQKEGtMb2NhbE5hbWVUeXBlSUQQARIVChFrTG9jYWxO",
-            "YW1lVHlwZUtleRACEhkKFWtMb2NhbE5hbWVUeXBlQ3VzbVN0chADKn0KEkVT",
-            "a2lsbEZ4U2hvd1RvVHlwZRIUChBTaG93VG9Ta2lsbEZpcmVyEAASFQoRU2hv",
-            "d1RvU2tpbGxUYXJnZXQQARIZChVTaG93VG9FdmVyeW9uZUluU2lnaHQQAhIf",
-            "ChtTaG93VG9Ta2lsbFRhcmdldFRlYW1tZXJiZXIQA0ICSANiBnByb3RvMw=="));
+            "U291cmNlX0F0dHJBdGsQBRIgChxVTklUX0FUVFJfVFlQRV9TT1VSQ0VfTEFO",
+            "UUlVEAYSIQodVU5JVF9BVFRSX1RZUEVfU09VUkNFX1hJQU9ZQU8QBxIgChxV",
+            "TklUX0FUVFJfVFlQRV9TT1VSQ0VfQ0hBTkdFEAgqbwoNTG9jYWxOYW1lVHlw",
+            "ZRIWChJrTG9jYWxOYW1lVHlwZU5vbmUQABIUChBrTG9jYWxOYW1lVHlwZUlE",
+            "EAESFQoRa0xvY2FsTmFtZVR5cGVLZXkQAhIZChVrTG9jYWxOYW1lVHlwZUN1",
+            "c21TdHIQAyp9ChJFU2tpbGxGeFNob3dUb1R5cGUSFAoQU2hvd1RvU2tpbGxG",
+            "aXJlchAAEhUKEVNob3dUb1NraWxsVGFyZ2V0EAESGQoVU2hvd1RvRXZlcnlv",
+            "bmVJblNpZ2h0EAISHwobU2hvd1RvU2tpbGxUYXJnZXRUZWFtbWVyYmVyEANC",
+            "AkgDYgZwcm90bzM="));
       // The empty array means this description depends on no other file descriptions, so none of
       // them has to be built first.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

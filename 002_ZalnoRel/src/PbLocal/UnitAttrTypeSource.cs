@@ -36,6 +36,9 @@ namespace PbLocal {
     /// 基础属性变化
     /// </summary>
     [pbr::OriginalName("UnitAttrTypeSource_AttrAtk")] AttrAtk = 5,
+    [pbr::OriginalName("UNIT_ATTR_TYPE_SOURCE_LANQIU")] UNIT_ATTR_TYPE_SOURCE_LANQIU = 6,
+    [pbr::OriginalName("UNIT_ATTR_TYPE_SOURCE_XIAOYAO")] UNIT_ATTR_TYPE_SOURCE_XIAOYAO = 7,
+    [pbr::OriginalName("UNIT_ATTR_TYPE_SOURCE_CHANGE")] UNIT_ATTR_TYPE_SOURCE_CHANGE = 8,
   }
 
 }

@@ -7,6 +7,9 @@ namespace ZalnoRel
     {
         Distort,
         HpWorn,
-        HpMostWorn
+        HpMostWorn,
+        FullScreen,
+        RadialFrontblur,
+        RadialBlur,
     }
 }

@@ -131,7 +131,7 @@ namespace ZalnoRel
                 {
                     // A single timing entry is only accepted as a moving-over type. Its second
                     // column is the duration in seconds.
-                    if ((int)buffCfg.DestroyTiming[0, 0] != (int)PbLocal.BuffDestroyTiming.BuffDestroyTimeMovingOver)
+                    if ((int)buffCfg.DestroyTiming[0, 0] != (int)ROGameLibs.BuffDestroyTimingType.kBuffDTT_Time)
                     {
                         MDebug.singleton.AddErrorLog(
                             string.Format("Local NPC Buff [DestroyTiming] type[{0}] is INVALID, @DesignerA", buffCfg.DestroyTiming[0, 0]));

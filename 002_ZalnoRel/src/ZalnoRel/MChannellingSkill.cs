@@ -22,7 +22,7 @@ namespace ZalnoRel
 
 		public override int SkillType
 		{
-			get { return (int)EMSkillType.Channelling; }
+			get { return (int)ESkillType.SkillType_Channelling; }
 		}
 
 		public override void Recycle()

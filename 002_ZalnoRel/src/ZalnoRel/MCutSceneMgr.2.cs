@@ -885,9 +885,9 @@ namespace ZalnoRel
         {
             // After a video the timeline plays with no fade, because the video covered the screen.
             // If no timeline remains, the whole cut scene ends.
-            if ((_playMask & ECutSceneType.Pa) > 0)
+            if ((_playMask & ECutSceneType.Normal) > 0)
             {
-                _playMask &= ~ECutSceneType.Pa;
+                _playMask &= ~ECutSceneType.Normal;
                 this.DesignatedFadeTime = 0f;
                 mulShotPreAll(this._nowCsRow);
             }
@@ -1125,7 +1125,7 @@ namespace ZalnoRel
             }
 
             var checkVal = (ECutSceneType) tableRow.CutSceneType;
-            if ((checkVal & ECutSceneType.Pa) > 0 && tableRow.CutScenePath.Length == 0)
+            if ((checkVal & ECutSceneType.Normal) > 0 && tableRow.CutScenePath.Length == 0)
             {
                 MSingleton<MDebug>.singleton.AddErrorLogF("CutScene table id:{0} path is null", id);
                 return null;
@@ -1191,9 +1191,9 @@ namespace ZalnoRel
                     _playMask &= ~ECutSceneType.Video;
                     preVideo(tableRow.VideoLocation, endCallback, startCallback);
                 }
-                else if ((_playMask & ECutSceneType.Pa) > 0)
+                else if ((_playMask & ECutSceneType.Normal) > 0)
                 {
-                    _playMask &= ~ECutSceneType.Pa;
+                    _playMask &= ~ECutSceneType.Normal;
                     mulShotPreAll(tableRow, mode, endCallback, startCallback);
                 }
                 // CanShare is reset on every play and set only when the row has a ShareID and Lua
@@ -2362,13 +2362,13 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// One flag is set for each PreloadType from PlayableAsset up to End. Each flag is removed
+        /// One flag is set for each PreloadType from PlayableAsset up to Count. Each flag is removed
         /// once by addScenePreloadFinishCountRef, and playback needs the dictionary to be empty.
         /// </summary>
         private void initPreloadTotalCountRef()
         {
             this._preloadFlag.Clear();
-            for (var p = PreloadType.PlayableAsset; p < PreloadType.End; p++)
+            for (var p = PreloadType.PlayableAsset; p < PreloadType.Count; p++)
             {
                 this._preloadFlag.Add(p, true);
             }

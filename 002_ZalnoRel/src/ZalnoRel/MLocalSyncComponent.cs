@@ -399,7 +399,7 @@ namespace ZalnoRel
                         {
                             ROGameLibs.SpecialState data_ = stateMachine.GetCurrent().GetStateDate().PtrToStateData<ROGameLibs.SpecialState>();
                             var e = MEventPool<MSpecialEventArgs>.GetEvent();
-                            e.speicalType = (ROGameLibs.SpecialType)data_.special_type_;
+                            e.speicalType = (ROGameLibs.EntitySpecialType)data_.special_type_;
                             e.wallUuid = data_.wall_uuid_;
                             e.index = data_.index_;
                             e.carryItemId = data_.carray_item_id_;

@@ -37,7 +37,7 @@ namespace ZalnoRel
                 if (_model.ModelPrepareData != null && _model.ModelPrepareData.IgnoreShadow)
                     return false;
                 return _model.Visible && !_model.IsOffScreen && _model.MainSkin &&
-                       _model.DisplayType != ModelDispType.ALL_HIDE &&
+                       _model.DisplayType != EModelDisplayType.ENone &&
                        MCommonFunctions.IsEqual(_model.RenderAlpha, 1)
                        && (MSingleton<MScene>.singleton.GameCamera.CullingMask & 1 << _model.Layer) > 0;
             }

@@ -949,7 +949,7 @@ namespace ZalnoRel
                 return;
             }
             //说明我们有动作要做,可以更多的使用一个状态机模拟动作！
-            if (_entity.IsMovable && _entity.Machine.State != EntityStatus.NORMAL)
+            if (_entity.IsMovable && _entity.Machine.State != StateDefine.kStateDefault)
             {
                 _entity.Machine.Current.Move();
             }

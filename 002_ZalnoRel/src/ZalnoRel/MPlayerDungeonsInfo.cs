@@ -405,7 +405,7 @@ namespace ZalnoRel
         {
             // Only hero dungeons spawn visible drops; dungeonData must be set while this handler
             // is registered.
-            if (dungeonData.DungeonsType != (int)ROGameLibs.DungeonsType.Dungeons_Hero)//英雄本特有效果
+            if (dungeonData.DungeonsType != (int)ROGameLibs.DungeonsType.kDungeonsTypeHeroChallenge)//英雄本特有效果
             {
                 return;
             }

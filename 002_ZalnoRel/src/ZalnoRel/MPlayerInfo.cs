@@ -1899,12 +1899,12 @@ namespace ZalnoRel
         public bool FocusOpenBookView()
         {
             MPlayer player = MEntityMgr.singleton.PlayerEntity;
-            if (player == null || player.Machine.Current.SelfState != PlayerStateType.IDLE)
+            if (player == null || player.Machine.Current.SelfState != ROGameLibs.StateDefine.kStateDefault)
             {
                 return false;
             }
 
-            if (player.SpecialComp == null || player.SpecialComp.SpecialType != SpecialType.NONE)
+            if (player.SpecialComp == null || player.SpecialComp.SpecialType != ROGameLibs.EntitySpecialType.kEntitySpecialType_Unknown)
             {
                 return false;
             }

@@ -6,6 +6,7 @@ using MoonCommonLib;
 using MoonSerializable;
 using TALNEVEX;
 using ROGameLibs;
+using SceneType = ROGameLibs.SceneType;
 using ZalnoRel.MSceneEnvoriment;
 using ZalnoRel.Theater;
 
@@ -60,10 +61,10 @@ namespace ZalnoRel
         public bool SceneServerReady { get; set; } = false;
 
         public bool IsPvp { get { return SceneData != null ? CommonSceneTypeTool.IsScenePVP((SceneType)SceneData.SceneType) : false; } }
-        public bool IsPvpPre { get { return SceneData != null ? SceneData.SceneType == (uint)SceneType.PUBLIC_PVP : false; } }
+        public bool IsPvpPre { get { return SceneData != null ? SceneData.SceneType == (uint)SceneType.kSceneTypeAreaPrepare : false; } }
 
         // 是否是野外大世界场景
-        public bool IsWild { get { return SceneData != null ? SceneData.SceneType == (uint)SceneType.PUBLIC_WILD : false; } }
+        public bool IsWild { get { return SceneData != null ? SceneData.SceneType == (uint)SceneType.kSceneTypeWild : false; } }
 
         private bool _openShakeFunc = false;
         public bool OpenShakeFunc
@@ -744,14 +745,14 @@ namespace ZalnoRel
             // The dungeon table is scanned only for pocket-dungeon scenes, and the first matching
             // row wins.
             SceneTable.RowData sceneRowData = SceneTable.singleton.GetByID(toSceneId);
-            if (sceneRowData != null && sceneRowData.SceneType == (uint)SceneType.PUBLIC_POCKET_DUNGEON)
+            if (sceneRowData != null && sceneRowData.SceneType == (uint)SceneType.kSceneTypeCopy)
             {
                 DungeonsTable dungeonTable = DungeonsTable.singleton;
                 uint numTable = dungeonTable.Size;
                 for (uint i = 0; i < numTable; ++i)
                 {
                     var item = dungeonTable[i];
-                    if (item.SceneID == toSceneId && item.DungeonsType == (int)DungeonsType.THEME)
+                    if (item.SceneID == toSceneId && item.DungeonsType == (int)DungeonsType.kDungeonsTypeTheme)
                         return item.DungeonsID;
                 }
                 return 0;

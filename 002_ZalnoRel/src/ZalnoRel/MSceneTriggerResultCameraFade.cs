@@ -30,7 +30,7 @@ namespace ZalnoRel
             arg.inTime = fadeInOutData.InTime;
             arg.outTime = fadeInOutData.OutTime;
             // Any fade type other than Black is treated as a white fade.
-            arg.isWhite = fadeInOutData.FadeType == PbLocal.FadeType.Black ? false : true;
+            arg.isWhite = fadeInOutData.FadeType == PbLocal.CameraFadeType.Black ? false : true;
             MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_CameraFadeInOut, MSingleton<MScene>.singleton.GameCamera, arg);
 
             return true;

@@ -99,7 +99,7 @@ namespace ZalnoRel
             if (!MNetClient.singleton.IsConnected())
                 return;
             // Pings are sent only after the login step reaches entering the map.
-            if (MNetClient.singleton.NetLoginStep < NetLoginStep.Login_EnterMap)
+            if (MNetClient.singleton.NetLoginStep < ENetLoginStep.GameEntered)
                 return;
 
             // ping 服务器

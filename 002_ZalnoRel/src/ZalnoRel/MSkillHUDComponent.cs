@@ -71,7 +71,7 @@ namespace ZalnoRel
             {
                 // Shown only while the name or the bar is playing; once both run out in Update the
                 // component drops out of rendering without needing an event.
-                return base.IsVisible && _sceneObj.Model.DisplayType != EModelDisplayType.None &&
+                return base.IsVisible && _sceneObj.Model.DisplayType != EModelDisplayType.ENone &&
                        (_barPlayData.isPlaying || _namePlayData.isPlaying);
             }
         }

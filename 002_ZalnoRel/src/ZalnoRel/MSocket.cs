@@ -168,7 +168,7 @@ namespace ZalnoRel
 
         public void Send(MProtocolBase protocol)
         {
-            if (protocol.GetProtocolType() != EProtocolType.NORMAL)
+            if (protocol.GetProtocolType() != EProtocolType.CSharp)
             {
                 MonoSingleton<MDebugAsync>.Instance.AddErrorLogF("[MSocket]Function(Send) can only process csharp protocol");
                 return;

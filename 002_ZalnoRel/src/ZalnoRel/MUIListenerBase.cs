@@ -552,9 +552,9 @@ namespace ZalnoRel
 
         public void _clearMap()
         {
-            // The loop walks the whole enum range from none up to, but not including, undefine. It
+            // The loop walks the whole enum range from none up to, but not including, max. It
             // skips values that have no key and slots that are already empty.
-            for (var type = E_MOUSE_ACTION_TYPE.none; type < E_MOUSE_ACTION_TYPE.undefine; type++)
+            for (var type = E_MOUSE_ACTION_TYPE.none; type < E_MOUSE_ACTION_TYPE.max; type++)
             {
                 if (!_actionMap.ContainsKey(type))
                     continue;
@@ -569,7 +569,7 @@ namespace ZalnoRel
             #region -- old data ---
             // Legacy delegates are only set to null, because there is nothing to release to a
             // pool.
-            for (var type = E_MOUSE_ACTION_TYPE.none; type < E_MOUSE_ACTION_TYPE.undefine; type++)
+            for (var type = E_MOUSE_ACTION_TYPE.none; type < E_MOUSE_ACTION_TYPE.max; type++)
             {
                 if (!_oldActionMap.ContainsKey(type))
                     continue;

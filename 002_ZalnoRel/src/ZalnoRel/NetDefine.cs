@@ -78,5 +78,6 @@ namespace ZalnoRel
         State_Closed,
         State_Connecting,
         State_Connected,
+        State_Uninited,
     }
 }

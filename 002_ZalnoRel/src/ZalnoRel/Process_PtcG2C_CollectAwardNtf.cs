@@ -13,7 +13,7 @@ class Process_PtcG2C_CollectAwardNtf
         {
             // Mining and Cooking are listed only for clarity; they behave exactly like default.
             case TALNEVEX.LifeSkillType.Mining:
-            case TALNEVEX.LifeSkillType.Cooking:
+            case TALNEVEX.LifeSkillType.Food:
             default:
                 {
                     var u = roPtc.Data.CollectionUid;

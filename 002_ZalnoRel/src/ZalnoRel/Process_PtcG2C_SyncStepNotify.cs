@@ -1003,7 +1003,7 @@ namespace ZalnoRel
                             var deadInfo = data.DeadInfo;
                             MDeadEventArgs deadArg = MEventPool<MDeadEventArgs>.GetEvent();
                             deadArg.killerUID = deadInfo.Firer;
-                            deadArg.deadType = isAppear ? DeadType.Appear : DeadType.Normal;
+                            deadArg.deadType = isAppear ? DeadType.AlreadyDead : DeadType.Normal;
                             deadArg.duration = deadInfo.RemindTime;
                             deadArg.hatorId = deadInfo.Hater;
                             deadArg.needPlayDeadAnim = deadInfo.NeedPlayDeadAnim;
@@ -1036,7 +1036,7 @@ namespace ZalnoRel
                                     if ( wallTrigger && wallTrigger.SceneWallData != null && wallTrigger.trigger is MSceneTriggerHUD )
                                     {
                                         MSceneTriggerHUD hudTrigger = wallTrigger.trigger as MSceneTriggerHUD;
-                                        if (hudTrigger.TableRow.ObjType == (int)ObjType.ClimbWall)
+                                        if (hudTrigger.TableRow.ObjType == (int)SceneObjTableType.Climb)
                                         {
                                             //攀爬
                                             if (en.IsPlayer)

@@ -1237,7 +1237,7 @@ namespace ZalnoRel
 					if (skill != null && skill._data != null && skill._data.ResultList.Count > trigger_times)
 					{
 						PbLocal.MSkillResultData resultData = skill._data.ResultList[trigger_times];
-						if (resultData.ResultJumpWordType != PbLocal.JumpWordType.JumpWordNone && damageType != ROGameLibs.DAMAGE_TYPE.DAMAGE_TYPE_CRI)
+						if (resultData.ResultJumpWordType != PbLocal.JumpWordType.None && damageType != ROGameLibs.DAMAGE_TYPE.DAMAGE_TYPE_CRI)
 						{
 							jumpWordArgs.eJumpWordType = resultData.ResultJumpWordType;
 						}
@@ -1290,7 +1290,7 @@ namespace ZalnoRel
 					if (skill != null && skill._data != null && skill._data.ResultList.Count > trigger_times)
 					{
 						PbLocal.MSkillResultData resultData = skill._data.ResultList[trigger_times];
-						if (resultData.ResultJumpWordType != PbLocal.JumpWordType.JumpWordNone && damageType != ROGameLibs.DAMAGE_TYPE.DAMAGE_TYPE_CRI)
+						if (resultData.ResultJumpWordType != PbLocal.JumpWordType.None && damageType != ROGameLibs.DAMAGE_TYPE.DAMAGE_TYPE_CRI)
 						{
 							jumpWordArgs.eJumpWordType = resultData.ResultJumpWordType;
 						}
