@@ -338,7 +338,7 @@ namespace MIBELIX
         void Apply()
         {
             if (root == null) return;
-            Transform o = ZalnoRel.MCutSceneHelper.GetParent(root, CSobjType.Player, modelIndex);
+            Transform o = ZalnoRel.MCutSceneHelper.GetParent(root, CSobjType.Model, modelIndex);
             if (o != null) o.localScale = Vector3.one * scale;
         }
         public override void OnBehaviourPlay(Playable playable, FrameData info) { Apply(); }

@@ -365,8 +365,8 @@ namespace ZalnoRel
                 // snapped onto the navmesh even for untargeted casts.
                 switch (shape)
                 {
-                    case MSkillRangeComponent.EShapeEnum.EFanShape:
-                    case MSkillRangeComponent.EShapeEnum.ERectShape:
+                    case MSkillRangeComponent.EShapeEnum.SECTOR:
+                    case MSkillRangeComponent.EShapeEnum.RECT:
                         if (!MSingleton<MNavigationMgr>.singleton.TryGetClosetValidPt(ref oArgs.CastPoint))
                         {
                             MSingleton<MDebug>.singleton.AddRedLog(oArgs.CastPoint.ToString() + " can't find colset valid pt");

@@ -203,7 +203,7 @@ namespace ZalnoRel
                 }
                 // Idle actions play only when the NPC stands idle and is not fighting,
                 // transformed, riding or in selfie mode.
-                return _entity.Machine.State == StateDefine.kStateIdle
+                return _entity.Machine.State == StateDefine.kStateDefault
                     && !_entity.IsMoving
                     && !_entity.InBattle
                     && !_entity.IsTransfigured

@@ -29,7 +29,7 @@ namespace ZalnoRel
                 // Any non-null return goes through Convert.ToBoolean, so a Lua value that cannot
                 // convert throws and lands in the catch as Invalid.
                 bool result = Convert.ToBoolean(ret);
-                return result ? ConditonResultType.Suceed : ConditonResultType.Fail;
+                return result ? ConditonResultType.Success : ConditonResultType.Failed;
             }
             catch (Exception e)
             {

@@ -483,7 +483,7 @@ namespace ZalnoRel
                 }
                 else
                 {
-                    if (_skill.EffectRowData.EffectShape == (int)MSkillRangeComponent.EShapeEnum.CIRCLE)
+                    if (_skill.EffectRowData.EffectShape == (int)MSkillRangeComponent.EShapeEnum.RING)
                     {
                         var originData = MSingleton<MFxMgr>.singleton.GetDataFromPool();
                         originData.position = _castPoint;

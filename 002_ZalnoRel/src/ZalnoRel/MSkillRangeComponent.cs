@@ -19,6 +19,7 @@ namespace ZalnoRel
             LONG = 5,
             AUTOBATTLERANGE = 6,
             AUTOBATTLEFLASH = 7,
+            LECTOR_RING = 8,
         }
 
         public override uint ID

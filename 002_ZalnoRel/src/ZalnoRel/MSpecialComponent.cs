@@ -609,7 +609,7 @@ namespace ZalnoRel
             // or in any state other than idle or special.
             if(!arg.force)
                 if (!(!Entity.IsDead && !Entity.IsRideVehicle && !Entity.IsClimb) ||
-                (Entity.CurrentState != StateDefine.kStateIdle && Entity.CurrentState != StateDefine.kStateSpecial))
+                (Entity.CurrentState != StateDefine.kStateDefault && Entity.CurrentState != StateDefine.kStateSpecial))
                 {
                     return;
                 }

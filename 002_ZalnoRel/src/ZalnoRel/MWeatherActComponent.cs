@@ -496,7 +496,7 @@ namespace ZalnoRel
                 return false;
             }
             // Only idle entities may start a new weather action.
-            if (entity.Machine.State != StateDefine.kStateIdle)
+            if (entity.Machine.State != StateDefine.kStateDefault)
             {
                 return false;
             }

@@ -1015,7 +1015,7 @@ namespace ZalnoRel
 
                             // Finishing or stopping the machine is skipped when there is no state,
                             // or when the current state is a preperformance.
-                            if (en.CurrentState != StateDefine.kStateNull)
+                            if (en.CurrentState != StateDefine.kStateDefault)
                             {
                                 if (!en.Machine.Current.IsPreperformance)
                                 {
@@ -1257,7 +1257,7 @@ namespace ZalnoRel
 
             // An idle unit out of battle takes the server facing directly, because no state will
             // rotate it.
-            if (en.CurrentState == StateDefine.kStateNull && !en.InBattle)
+            if (en.CurrentState == StateDefine.kStateDefault && !en.InBattle)
             {
                 en.Rotation = MCommonFunctions.FloatToQuaternion(Ptr2TALNEVEX.GetFaceAngle(data));
             }

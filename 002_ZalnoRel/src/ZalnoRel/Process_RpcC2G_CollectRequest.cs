@@ -18,7 +18,7 @@ namespace ZalnoRel
 			{
 				MSingleton<MGame>.singleton.LuaEngine.SendMessageToLua<int, int>("COLLECT_COUNT_OVER", (int)oRes.Result, (entity as MCollection).Data.Id);
 			}
-			if (oRes.Result != ErrorCode.ERR_SUCCESS)
+			if (oRes.Result != ErrorCode.ErrSuccess)
 			{
 				// These two codes show no tip here, but the selection is still cancelled below.
 				if (oRes.Result != ErrorCode.ErrLifeSkillNoLeftTime && oRes.Result != ErrorCode.ErrCollectionSystemNotOpen)

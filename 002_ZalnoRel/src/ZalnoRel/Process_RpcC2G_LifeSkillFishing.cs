@@ -9,7 +9,7 @@ namespace ZalnoRel
 		// Token: 0x0600498D RID: 18829 RVA: 0x0020E48C File Offset: 0x0020C68C
 		public static void OnReply(LifeSkillFishingArg oArg, LifeSkillFishingRes oRes)
 		{
-			if (oRes.Result != ErrorCode.ERR_SUCCESS)
+			if (oRes.Result != ErrorCode.ErrSuccess)
 			{
 				// Running out of attempts shows no tip; every other failure does.
 				if (oRes.Result != ErrorCode.ErrLifeSkillNoLeftTime)

@@ -37,7 +37,7 @@ namespace Ro.Timeline.Trans
 
             
             var  p = root;
-            if (Mount != CSMountPoint.MP_NONE)
+            if (Mount != CSMountPoint.Null)
             {
                 // The mount point is looked up as a direct child named after the enum value.
                 p = root.Find(Mount.ToString());
