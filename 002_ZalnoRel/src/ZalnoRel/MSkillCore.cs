@@ -63,7 +63,7 @@ namespace ZalnoRel
         {
             get
             {
-                return _skill_table.SkillType == SkillTable.RowData.SKILLTYPE.SKILLTYPE_MOVE;
+                return _skill_table.SkillType == (int)SkillType.eSkill_Movement;
             }
         }
 

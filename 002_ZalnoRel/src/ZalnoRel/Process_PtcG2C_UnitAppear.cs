@@ -8,7 +8,6 @@ using AttrType = TALNEVEX.AttrType;
 using Vector3 = UnityEngine.Vector3;
 namespace ZalnoRel
 {
-    using EntityCategory = TALNEVEX.EntityCategory;
     /// <summary>
     /// Turns one unit-appear notice into client objects: world objects are built in a first pass,
     /// units that become entities in a second.
