@@ -20,9 +20,6 @@ namespace ZalnoRel
             AUTOBATTLERANGE = 6,
             AUTOBATTLEFLASH = 7,
             LECTOR_RING = 8,
-            CIRCLE = RING,
-            EFanShape = SECTOR,
-            ERectShape = RECT,
         }
 
         public override uint ID

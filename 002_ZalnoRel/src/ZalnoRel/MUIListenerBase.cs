@@ -552,7 +552,7 @@ namespace ZalnoRel
 
         public void _clearMap()
         {
-            // The loop walks the whole enum range from none up to, but not including, undefine. It
+            // The loop walks the whole enum range from none up to, but not including, max. It
             // skips values that have no key and slots that are already empty.
             for (var type = E_MOUSE_ACTION_TYPE.none; type < E_MOUSE_ACTION_TYPE.max; type++)
             {

@@ -1036,7 +1036,7 @@ namespace ZalnoRel
                                     if ( wallTrigger && wallTrigger.SceneWallData != null && wallTrigger.trigger is MSceneTriggerHUD )
                                     {
                                         MSceneTriggerHUD hudTrigger = wallTrigger.trigger as MSceneTriggerHUD;
-                                        if (hudTrigger.TableRow.ObjType == (int)ObjType.ClimbWall)
+                                        if (hudTrigger.TableRow.ObjType == (int)SceneObjTableType.Climb)
                                         {
                                             //攀爬
                                             if (en.IsPlayer)
