@@ -472,8 +472,6 @@ kDungeonsTypeThemeStory, // 主题故事副本
 /// before it.
 /// </summary>
 kDungeonsCount,
-THEME = kDungeonsTypeTheme,				// the names some callers use
-Dungeons_Hero = kDungeonsTypeHeroChallenge,
 }
 
 public enum ESkillBattleVehicleType

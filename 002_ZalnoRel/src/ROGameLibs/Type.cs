@@ -804,8 +804,6 @@ namespace ROGameLibs
         /// Number of states, 15, while the list stays implicit from 0.
         /// </summary>
         kStateCount,
-        kStateIdle = kStateDefault,     // the default action is the idle state
-        kStateNull = kStateDefault,     // what an entity without a state machine reports
     }
 
 
