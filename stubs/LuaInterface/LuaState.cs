@@ -139,6 +139,10 @@ return h
             lua.Call(1, 0);
         }
 
+        // tolua's Start runs its Lua-side library (tolua.lua); here the value types are plain tables and the
+        // libraries and the file loader are opened by the constructor, so nothing is left to start.
+        public void Start() { }
+
         int Field(string name)
         {
             PushField(name);

@@ -71,6 +71,7 @@ namespace UnityEngine
         }
         public AssetBundleRequest LoadAllAssetsAsync() { return new AssetBundleRequest { m_Assets = LoadAllAssets() }; }
         public AssetBundleRequest LoadAllAssetsAsync(Type type) { return new AssetBundleRequest { m_Assets = LoadAllAssets(type) }; }
+        public AssetBundleRequest LoadAllAssetsAsync<T>() { return LoadAllAssetsAsync(typeof(T)); }
         public T[] LoadAssetWithSubAssets<T>(string name) where T : Object { var a = LoadAssetWithSubAssets(name, typeof(T)); var r = new T[a.Length]; Array.Copy(a, r, a.Length); return r; }
         public Object[] LoadAssetWithSubAssets(string name) { var a = LoadAsset(name); return a == null ? new Object[0] : new[] { a }; }
         public Object[] LoadAssetWithSubAssets(string name, Type type) { return AssetFiles.LoadWithSubAssets(FindByName(name), type); }

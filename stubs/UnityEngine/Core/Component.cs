@@ -41,6 +41,11 @@ namespace UnityEngine
         public void SendMessage(string methodName, object value) { m_GameObject.SendMessage(methodName, value); }
         public void SendMessage(string methodName) { m_GameObject.SendMessage(methodName); }
         public void SendMessage(string methodName, SendMessageOptions options) { m_GameObject.SendMessage(methodName, options); }
+        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { m_GameObject.BroadcastMessage(methodName, parameter, options); }
+        public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
+        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
+        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
+        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { for (var t = transform; t != null; t = t.parent) t.gameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver); }
 
         internal override Object CloneObject(Dictionary<Object, Object> map) { var c = (Component)base.CloneObject(map); c.m_GameObject = null; return c; }
         internal override void OnDestroyNow()

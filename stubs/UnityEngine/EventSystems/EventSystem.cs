@@ -37,6 +37,7 @@ namespace UnityEngine.EventSystems
     {
         readonly EventSystem m_EventSystem;
         public BaseEventData(EventSystem eventSystem) { m_EventSystem = eventSystem; }
+        public BaseInputModule currentInputModule { get { return m_EventSystem != null ? m_EventSystem.currentInputModule : null; } }
         public GameObject selectedObject { get { return m_EventSystem != null ? m_EventSystem.currentSelectedGameObject : null; } set { if (m_EventSystem != null) m_EventSystem.SetSelectedGameObject(value, this); } }
     }
 
@@ -70,6 +71,16 @@ namespace UnityEngine.EventSystems
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { eligibleForClick = false; pointerId = -1; clickCount = 0; hovered = new List<GameObject>(); }
         public GameObject pointerEnter { get; set; }
         GameObject m_Press;
+        public GameObject lastPress { get; private set; }
+        public GameObject rawPointerPress { get; set; }
+        public GameObject pointerPress { get { return m_Press; } set { if (m_Press == value) return; lastPress = m_Press; m_Press = value; } }
+        public GameObject pointerClick { get; set; }
+        public Vector2 pressPosition { get; set; }
+        public Vector3 worldNormal { get; set; }
+        public float clickTime { get; set; }
+        public bool IsPointerMoving() { return delta.sqrMagnitude > 0f; }
+        public bool IsScrolling() { return scrollDelta.sqrMagnitude > 0f; }
+        public Camera enterEventCamera { get { return pointerCurrentRaycast.module != null ? pointerCurrentRaycast.module.eventCamera : null; } }
         public GameObject pointerDrag { get; set; }
         public RaycastResult pointerCurrentRaycast { get; set; }
         public RaycastResult pointerPressRaycast { get; set; }
@@ -113,6 +124,7 @@ namespace UnityEngine.EventSystems
         public abstract Camera eventCamera { get; }
         public virtual int sortOrderPriority { get { return int.MinValue; } }
         public virtual int renderOrderPriority { get { return int.MinValue; } }
+        public BaseRaycaster rootRaycaster { get { var r = GetComponentsInParent<BaseRaycaster>(); return r.Length > 0 ? r[r.Length - 1] : null; } }
         protected override void OnEnable() { EventSystem.s_Raycasters.Add(this); }
         protected override void OnDisable() { EventSystem.s_Raycasters.Remove(this); }
     }

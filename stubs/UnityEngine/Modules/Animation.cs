@@ -117,6 +117,7 @@ namespace UnityEngine
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration) { Play(stateName); }
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer) { Play(stateName, layer); }
         public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration, int layer) { Play(stateHashName, layer); }
+        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) { Play(stateName, layer); }
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { int s; m_States.TryGetValue(layerIndex, out s); return new AnimatorStateInfo { m_Name = s, m_Length = 1f }; }
         public bool IsInTransition(int layerIndex) { return false; }
         public void Update(float deltaTime) { }

@@ -24,6 +24,7 @@ namespace UnityEngine
         public AdditionalCanvasShaderChannels additionalShaderChannels { get; set; }
         public static void ForceUpdateCanvases() { if (willRenderCanvases != null) willRenderCanvases(); }
         public static Material GetDefaultCanvasMaterial() { return new Material(Shader.Find("UI/Default")); }
+        public static Material GetETC1SupportedCanvasMaterial() { return new Material(Shader.Find("UI/DefaultETC1")); }
     }
 
     public interface ICanvasRaycastFilter { bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera); }
@@ -85,6 +86,24 @@ namespace UnityEngine
 
     public sealed class RectTransformUtility
     {
+        public static void FlipLayoutOnAxis(RectTransform rect, int axis, bool keepPositioning, bool recursive)
+        {
+            if (rect == null) return;
+            if (recursive) for (int i = 0; i < rect.childCount; i++) FlipLayoutOnAxis(rect.GetChild(i) as RectTransform, axis, false, true);
+            var p = rect.pivot; p[axis] = 1f - p[axis]; rect.pivot = p;
+            if (keepPositioning) return;
+            var ap = rect.anchoredPosition; ap[axis] = -ap[axis]; rect.anchoredPosition = ap;
+            Vector2 mn = rect.anchorMin, mx = rect.anchorMax; float t = mn[axis]; mn[axis] = 1f - mx[axis]; mx[axis] = 1f - t; rect.anchorMin = mn; rect.anchorMax = mx;
+        }
+        public static void FlipLayoutAxes(RectTransform rect, bool keepPositioning, bool recursive)
+        {
+            if (rect == null) return;
+            if (recursive) for (int i = 0; i < rect.childCount; i++) FlipLayoutAxes(rect.GetChild(i) as RectTransform, false, true);
+            rect.pivot = Swap(rect.pivot); rect.sizeDelta = Swap(rect.sizeDelta);
+            if (keepPositioning) return;
+            rect.anchoredPosition = Swap(rect.anchoredPosition); rect.anchorMin = Swap(rect.anchorMin); rect.anchorMax = Swap(rect.anchorMax);
+        }
+        static Vector2 Swap(Vector2 v) { return new Vector2(v.y, v.x); }
         public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
         {
             Vector2 local;
@@ -129,7 +148,7 @@ namespace UnityEngine
         public Font font; public Color color; public int fontSize; public float lineSpacing; public bool richText; public float scaleFactor; public FontStyle fontStyle; public TextAnchor textAnchor; public bool alignByGeometry; public bool resizeTextForBestFit; public int resizeTextMinSize; public int resizeTextMaxSize; public bool updateBounds; public VerticalWrapMode verticalOverflow; public HorizontalWrapMode horizontalOverflow; public Vector2 generationExtents; public Vector2 pivot; public bool generateOutOfBounds;
     }
 
-    public sealed class TextGenerator
+    public sealed class TextGenerator : IDisposable
     {
         readonly List<UIVertex> m_Verts = new List<UIVertex>();
         readonly List<UICharInfo> m_Chars = new List<UICharInfo>();
@@ -145,6 +164,7 @@ namespace UnityEngine
         public int fontSizeUsedForBestFit { get; private set; }
         public Rect rectExtents { get; private set; }
         public void Invalidate() { m_Verts.Clear(); m_Chars.Clear(); m_Lines.Clear(); }
+        public void Dispose() { Invalidate(); }
         static float Advance(char c, int size) { return c < 128 ? size * 0.5f : size; }
         public float GetPreferredWidth(string str, TextGenerationSettings settings)
         {

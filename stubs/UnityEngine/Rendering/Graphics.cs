@@ -125,8 +125,8 @@ namespace UnityEngine
 
     public sealed class StaticBatchingUtility
     {
-        public static void Combine(GameObject staticBatchRoot) { }
-        public static void Combine(GameObject[] gos, GameObject staticBatchRoot) { }
+        public static void Combine(GameObject staticBatchRoot) { foreach (var r in staticBatchRoot.GetComponentsInChildren<MeshRenderer>(true)) r.m_StaticBatched = true; }
+        public static void Combine(GameObject[] gos, GameObject staticBatchRoot) { foreach (var go in gos) { var r = go != null ? go.GetComponent<MeshRenderer>() : null; if (r != null) r.m_StaticBatched = true; } }
     }
 }
 

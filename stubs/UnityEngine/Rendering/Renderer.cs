@@ -27,6 +27,16 @@ namespace UnityEngine
         public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
         public bool receiveShadows { get; set; } = true;
         public int sortingOrder { get; set; }
+        public int sortingLayerID { get; set; }
+        public string sortingLayerName { get; set; } = "Default";
+        public int rendererPriority { get; set; }
+        public uint renderingLayerMask { get; set; } = 1;
+        public bool forceRenderingOff { get; set; }
+        internal bool m_StaticBatched;
+        public bool isPartOfStaticBatch { get { return m_StaticBatched; } }
+        public Transform probeAnchor { get; set; }
+        public int realtimeLightmapIndex { get; set; } = -1;
+        public Vector4 realtimeLightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);
         public int lightmapIndex { get; set; } = -1;
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1, 1, 0, 0);
         public bool allowOcclusionWhenDynamic { get; set; } = true;
@@ -35,6 +45,9 @@ namespace UnityEngine
         public MotionVectorGenerationMode motionVectorGenerationMode { get; set; }
         public Matrix4x4 localToWorldMatrix { get { return transform.localToWorldMatrix; } }
         public Matrix4x4 worldToLocalMatrix { get { return transform.worldToLocalMatrix; } }
+        public void GetMaterials(List<Material> m) { m.Clear(); m.AddRange(materials); }
+        public void GetSharedMaterials(List<Material> m) { m.Clear(); m.AddRange(m_Materials); }
+        public bool HasPropertyBlock() { return m_Block != null; }
         public void SetPropertyBlock(MaterialPropertyBlock properties) { m_Block = new MaterialPropertyBlock(); if (properties != null) properties.CopyTo(m_Block); }
         public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex) { SetPropertyBlock(properties); }
         public void GetPropertyBlock(MaterialPropertyBlock dest) { dest.Clear(); if (m_Block != null) m_Block.CopyTo(dest); }
@@ -73,6 +86,7 @@ namespace UnityEngine
         public Gradient colorGradient { get; set; }
         public bool loop { get; set; }
         public LineAlignment alignment { get; set; }
+        public bool useWorldSpace { get; set; } = true;
     }
 
     public sealed class TrailRenderer : Renderer
@@ -80,6 +94,17 @@ namespace UnityEngine
         public float time { get; set; } = 5f;
         public Gradient colorGradient { get; set; }
         public bool emitting { get; set; } = true;
+        public float startWidth { get; set; } = 1f;
+        public float endWidth { get; set; } = 1f;
+        public float widthMultiplier { get; set; } = 1f;
+        public AnimationCurve widthCurve { get; set; } = AnimationCurve.Linear(0f, 1f, 1f, 1f);
+        public Color startColor { get; set; } = Color.white;
+        public Color endColor { get; set; } = Color.white;
+        public bool autodestruct { get; set; }
+        public float minVertexDistance { get; set; } = 0.1f;
+        public int numCapVertices { get; set; }
+        public int numCornerVertices { get; set; }
+        public LineTextureMode textureMode { get; set; }
         public int positionCount { get { return 0; } }
         public void Clear() { }
     }

@@ -68,6 +68,7 @@ namespace UnityEngine.UI
         protected GraphicRaycaster() { }
         public override int sortOrderPriority { get { return canvas.renderMode == RenderMode.ScreenSpaceOverlay ? canvas.sortingOrder : base.sortOrderPriority; } }
         public override int renderOrderPriority { get { return canvas.renderMode == RenderMode.ScreenSpaceOverlay ? canvas.rootCanvas.renderOrder : base.renderOrderPriority; } }
+        public bool ignoreReversedGraphics { get { return m_IgnoreReversedGraphics; } set { m_IgnoreReversedGraphics = value; } }
         public BlockingObjects blockingObjects { get { return m_BlockingObjects; } set { m_BlockingObjects = value; } }
         Canvas canvas { get { return m_Canvas ?? (m_Canvas = GetComponent<Canvas>()); } }
         public override Camera eventCamera { get { return canvas.renderMode == RenderMode.ScreenSpaceOverlay || canvas.renderMode == RenderMode.ScreenSpaceCamera && canvas.worldCamera == null ? null : canvas.worldCamera ?? Camera.main; } }

@@ -33,6 +33,13 @@ namespace UnityEngine.UI
         public Type type { get { return m_Type; } set { if (m_Type == value) return; m_Type = value; SetVerticesDirty(); } }
         public bool preserveAspect { get { return m_PreserveAspect; } set { m_PreserveAspect = value; SetVerticesDirty(); } }
         public FillMethod fillMethod { get { return m_FillMethod; } set { if (m_FillMethod == value) return; m_FillMethod = value; SetVerticesDirty(); m_FillOrigin = 0; } }
+        public bool fillCenter { get { return m_FillCenter; } set { if (m_FillCenter == value) return; m_FillCenter = value; SetVerticesDirty(); } }
+        public bool fillClockwise { get { return m_FillClockwise; } set { if (m_FillClockwise == value) return; m_FillClockwise = value; SetVerticesDirty(); } }
+        public int fillOrigin { get { return m_FillOrigin; } set { if (m_FillOrigin == value) return; m_FillOrigin = value; SetVerticesDirty(); } }
+        public bool useSpriteMesh { get { return m_UseSpriteMesh; } set { if (m_UseSpriteMesh == value) return; m_UseSpriteMesh = value; SetVerticesDirty(); } }
+        public float alphaHitTestMinimumThreshold { get { return m_AlphaHitTestMinimumThreshold; } set { m_AlphaHitTestMinimumThreshold = value; } }
+        public bool hasBorder { get { return activeSprite != null && activeSprite.border.sqrMagnitude > 0f; } }
+        public static Material defaultETC1GraphicMaterial { get { if (s_ETC1DefaultUI == null) s_ETC1DefaultUI = Canvas.GetETC1SupportedCanvasMaterial(); return s_ETC1DefaultUI; } }
         public float fillAmount { get { return m_FillAmount; } set { float v = Mathf.Clamp01(value); if (m_FillAmount == v) return; m_FillAmount = v; SetVerticesDirty(); } }
         public override Texture mainTexture { get { var s = activeSprite; if (s == null) return m_Material != null && m_Material.mainTexture != null ? m_Material.mainTexture : base.mainTexture; return s.texture; } }
         public float pixelsPerUnit { get { float sp = activeSprite != null ? activeSprite.pixelsPerUnit : 100f, rp = canvas != null ? canvas.referencePixelsPerUnit : 100f; return sp / rp; } }

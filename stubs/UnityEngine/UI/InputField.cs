@@ -36,7 +36,23 @@ namespace UnityEngine.UI
             if (sendCallback) SendOnValueChanged();
             UpdateLabel();
         }
+        public void SetTextWithoutNotify(string input) { SetText(input, false); }
         public bool isFocused { get { return m_HasFocus; } }
+        public int caretPosition { get { return m_CaretSelectPosition; } set { selectionAnchorPosition = value; selectionFocusPosition = value; } }
+        public int selectionAnchorPosition { get { return m_CaretPosition; } set { m_CaretPosition = Mathf.Clamp(value, 0, m_Text.Length); } }
+        public int selectionFocusPosition { get { return m_CaretSelectPosition; } set { m_CaretSelectPosition = Mathf.Clamp(value, 0, m_Text.Length); } }
+        public void MoveTextEnd(bool shift) { if (!shift) selectionAnchorPosition = m_Text.Length; selectionFocusPosition = m_Text.Length; UpdateLabel(); }
+        public void MoveTextStart(bool shift) { if (!shift) selectionAnchorPosition = 0; selectionFocusPosition = 0; UpdateLabel(); }
+        public void ForceLabelUpdate() { UpdateLabel(); }
+        public bool multiLine { get { return lineType == LineType.MultiLineNewline || lineType == LineType.MultiLineSubmit; } }
+        public bool shouldHideMobileInput { get; set; }
+        public TouchScreenKeyboard touchScreenKeyboard { get; private set; }
+        public TouchScreenKeyboardType keyboardType { get; set; }
+        public float caretBlinkRate { get; set; } = 0.85f;
+        public int caretWidth { get; set; } = 1;
+        public Color caretColor { get; set; } = new Color(50f / 255f, 50f / 255f, 50f / 255f, 1f);
+        public bool customCaretColor { get; set; }
+        public Color selectionColor { get; set; } = new Color(168f / 255f, 206f / 255f, 1f, 192f / 255f);
         public Text textComponent { get { return m_TextComponent; } set { m_TextComponent = value; UpdateLabel(); } }
         public Graphic placeholder { get { return m_Placeholder; } set { m_Placeholder = value; } }
         public SubmitEvent onEndEdit { get { return m_OnEndEdit; } set { m_OnEndEdit = value; } }

@@ -17,6 +17,7 @@ namespace UnityEngine.UI
         [SerializeField] SliderEvent m_OnValueChanged = new SliderEvent();
         protected Slider() { }
         public RectTransform fillRect { get { return m_FillRect; } set { m_FillRect = value; UpdateVisuals(); } }
+        public RectTransform handleRect { get { return m_HandleRect; } set { m_HandleRect = value; UpdateVisuals(); } }
         public Direction direction { get { return m_Direction; } set { m_Direction = value; UpdateVisuals(); } }
         public float minValue { get { return m_MinValue; } set { m_MinValue = value; Set(m_Value); UpdateVisuals(); } }
         public float maxValue { get { return m_MaxValue; } set { m_MaxValue = value; Set(m_Value); UpdateVisuals(); } }
@@ -32,6 +33,15 @@ namespace UnityEngine.UI
         protected override void OnDidApplyAnimationProperties() { base.OnDidApplyAnimationProperties(); }
         float ClampValue(float input) { float v = Mathf.Clamp(input, minValue, maxValue); return wholeNumbers ? Mathf.Round(v) : v; }
         void Set(float input) { Set(input, true); }
+        public virtual void SetValueWithoutNotify(float input) { Set(input, false); }
+        public void SetDirection(Direction direction, bool includeRectLayouts)
+        {
+            bool oldAxis = m_Direction > Direction.RightToLeft, oldReverse = m_Direction == Direction.RightToLeft || m_Direction == Direction.TopToBottom;
+            this.direction = direction;
+            if (!includeRectLayouts) return;
+            if (oldAxis != m_Direction > Direction.RightToLeft) RectTransformUtility.FlipLayoutAxes(transform as RectTransform, true, true);
+            if (oldReverse != (m_Direction == Direction.RightToLeft || m_Direction == Direction.TopToBottom)) RectTransformUtility.FlipLayoutOnAxis(transform as RectTransform, m_Direction > Direction.RightToLeft ? 1 : 0, true, true);
+        }
         protected virtual void Set(float input, bool sendCallback)
         {
             float v = ClampValue(input);

@@ -50,6 +50,8 @@ namespace UnityEngine.UI
         public bool resizeTextForBestFit { get { return m_FontData.bestFit; } set { m_FontData.bestFit = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public int resizeTextMinSize { get { return m_FontData.minSize; } set { m_FontData.minSize = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public int resizeTextMaxSize { get { return m_FontData.maxSize; } set { m_FontData.maxSize = value; SetVerticesDirty(); SetLayoutDirty(); } }
+        public bool alignByGeometry { get { return m_FontData.alignByGeometry; } set { if (m_FontData.alignByGeometry == value) return; m_FontData.alignByGeometry = value; SetVerticesDirty(); } }
+        public static Vector2 GetTextAnchorPivot(TextAnchor anchor) { int a = (int)anchor; return new Vector2((a % 3) * 0.5f, 1f - (a / 3) * 0.5f); }
         public TextAnchor alignment { get { return m_FontData.alignment; } set { if (m_FontData.alignment == value) return; m_FontData.alignment = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public int fontSize { get { return m_FontData.fontSize; } set { if (m_FontData.fontSize == value) return; m_FontData.fontSize = value; SetVerticesDirty(); SetLayoutDirty(); } }
         public HorizontalWrapMode horizontalOverflow { get { return m_FontData.horizontalOverflow; } set { m_FontData.horizontalOverflow = value; SetVerticesDirty(); SetLayoutDirty(); } }
