@@ -508,7 +508,7 @@ namespace ZalnoRel
                 // whose ABInfo is back in the pool.
                 this.RemoveUnloadBundle( abId );
 
-                abInfo.Uninit( uninitBundle:true );
+                abInfo.Uninit( isDependsReleasable:true );
 
                 MCommonObjectPool<ABInfo>.Release( abInfo );
 

@@ -82,7 +82,8 @@ namespace ZalnoRel
         BarberShop,
         BeautyShop,
         GuildCook,
-        LetsDressUp
+        LetsDressUp,
+        OffSet_Reset = Non
     }
 
 }

@@ -7,6 +7,10 @@ namespace ZalnoRel
     {
         Distort,
         HpWorn,
-        HpMostWorn
+        HpMostWorn,
+        RadialBlur,
+        // The red-eye names the fade component switches on.
+        FullScreen = HpWorn,
+        RadialFrontblur = HpMostWorn
     }
 }

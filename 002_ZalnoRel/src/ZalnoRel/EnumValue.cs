@@ -32,6 +32,7 @@ namespace ZalnoRel
         Normal,       //正常结束
         AlreadyDead,  //死亡状态
         AdvanceDead,  //提前结束
+        Appear = AlreadyDead, //出现时已死亡
     }
 
     #region CutScene
@@ -44,7 +45,9 @@ namespace ZalnoRel
         None = 0,
         Normal = 1 << 0,
         Video = 1 << 1,
-        VideoMixTimeline = Normal | Video
+        VideoMixTimeline = Normal | Video,
+        // The timeline (CutScenePath) bit, as the cut scene manager names it.
+        Pa = Normal
     }
 
     /// <summary>

@@ -12,6 +12,9 @@ namespace ZalnoRel
         /// </summary>
         public class RowData
         {
+            // The two ints of each period entry: mode id, then its weight.
+            public const int MODE_PARAM_INT_MODE_ID = 0;
+            public const int MODE_PARAM_INT_PROB = 1;
             ROGameLibs.TableDataRowValue RowDataPtr { get; set; }
             uint _rowNum = 0;
             private uint? SceneIDPointer = null;

@@ -330,12 +330,12 @@ namespace ZalnoRel
                 return;
             }
             // The special-hiding filter applies only while the host entity is actually invisible.
-            // It keeps only types strictly between HurtByOthers and JumpWordTypeOthers, and drops
+            // It keeps only types strictly between HurtTypeBegin and HurtTypeEnd, and drops
             // those for Other relations.
             if (Entity.GetAttr(TALNEVEX.AttrType.AttrSpecialHiding) > 0 && !Entity.IsVisible)
             {
                 //特殊隐身
-                if (jumpWordType <= PbLocal.JumpWordType.HurtByOthers || jumpWordType >= PbLocal.JumpWordType.JumpWordTypeOthers) return;
+                if (jumpWordType <= PbLocal.JumpWordType.HurtTypeBegin || jumpWordType >= PbLocal.JumpWordType.HurtTypeEnd) return;
                 if (jumpWordArgs.entityWithPlayerRelation == EPlayerRelation.Other) return;
             }
 

@@ -32,7 +32,7 @@ namespace ZalnoRel
             _img.enabled = enabled;
         }
 
-        public void SetLoadParam(string atlas, string sprite, LoadSpriteCallback onLoaded, object loadParam)
+        public void SetLoadParam(string atlas, string sprite, LoadSpriteCallback onLoaded, object loadParam = null)
         {
             _on_loaded_cb = onLoaded;
             // Cancel before starting the new load so a slower earlier request cannot call back

@@ -388,7 +388,7 @@ namespace ZalnoRel
             {
                 // Plays the range ring only when preview is off, since preview already shows the
                 // range while moving.
-                MSingleton<MPlayerInfo>.singleton.AutoBattleRangeFx(AutoBattleCenter, 2, MSingleton<MPlayerInfo>.singleton.AutoFightRange);
+                MSingleton<MPlayerInfo>.singleton.AutoBattleRangeFx(AutoBattleCenter, 2, MSingleton<MPlayerInfo>.singleton.AutoFightRange, true);
             }
         }
 

@@ -164,7 +164,7 @@ namespace ZalnoRel
 						if (info != null)
 						{
 							var skillComp = player.Skill;
-							var caster = skillComp?.GetSkill((uint) info.currentSkillEffectId).Resolve(); 	// 获取释放指向技能
+							var caster = MIBELIX.BookAttack20260922.Resolve(skillComp?.GetSkill((uint) info.currentSkillEffectId)); 	// 获取释放指向技能
 							if (caster == null)
 							{
 								return false;

@@ -728,7 +728,7 @@ namespace ZalnoRel
 		{
 			foreach (KeyValuePair<int, MBuffEffect> kvp in _effects)
 			{
-				if (kvp.Value != null && kvp.Value.Data != null && kvp.Value.Data.RowData != null && kvp.Value.Data.RowData.EffectType == (int)MBuffEffectType.kBuffEffectType_ReleaseSkillInAbnormalState)
+				if (kvp.Value != null && kvp.Value.Data != null && kvp.Value.Data.RowData != null && kvp.Value.Data.RowData.EffectType == (int)BuffEffectType.kBuffEffectType_ReleaseSkillInAbnormalState)
 				{
 					//同类技能不作处理
 					MBuffEffectReleaseSkillInAbnormalStateParam p = (MBuffEffectReleaseSkillInAbnormalStateParam)kvp.Value.Data.BuffEffectParam;

@@ -207,6 +207,11 @@ namespace ZalnoRel
             get { return _camera; }
         }
 
+        public Camera UnityCamera
+        {
+            get { return _camera; }
+        }
+
         Transform _transCam = null;
         public Transform TransCam
         {

@@ -22,7 +22,7 @@ namespace ZalnoRel
 
 		public override int SkillType
 		{
-			get { return (int)EMSkillType.Channelling; }
+			get { return (int)ESkillType.SkillType_Channelling; }
 		}
 
 		public override void Recycle()
@@ -92,7 +92,7 @@ namespace ZalnoRel
 					eventArgs.barTotalTime = this._data.SkillStateTime;
 					eventArgs.skillName = MAlchemistLifeFormCompat.ResolveSkillDisplayName(_skillTable.Id, _skillTable.Name);
 					eventArgs.playingTime = 0.0f;
-					eventArgs.eSpriteName = HUDMesh.ESpriteName.SKILL;
+					eventArgs.eSpriteName = MoonSerializable.HUDMesh.ESpriteName.SKILL;
 					eventArgs.eOperate = BarOperationType.Decrease;
 					eventArgs.needShowTimeText = false;
 					MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_Skill_PlayName_PlayBar, Firer, eventArgs);

@@ -27,14 +27,14 @@ namespace ZalnoRel
     {
       if (!_entity.IsCutScene)
       {
-        if (_entity.CurrentState != EntityState.None)
+        if (_entity.CurrentState != ROGameLibs.StateDefine.kStateDefault)
         {
           // Any non-idle state restarts the wait, so a blink comes only after 3 s of unbroken
           // idle.
           _lastCloseEyesTime = Time.realtimeSinceStartup;
         }
 
-        if (_entity.CurrentState == EntityState.None &&
+        if (_entity.CurrentState == ROGameLibs.StateDefine.kStateDefault &&
           !_entity.IsMoving &&
           Time.realtimeSinceStartup - _lastCloseEyesTime > CLOSE_EYES_INTERVAL)
         {

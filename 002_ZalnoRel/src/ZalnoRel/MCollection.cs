@@ -153,7 +153,7 @@ namespace ZalnoRel
             }
 
             //角色状态检查
-            if (player.CurrentState != ECombatStateType.EStateNature &&
+            if (player.CurrentState != StateDefine.kStateDefault &&
                 player.CurrentState != StateDefine.kStateSpecial)
             {
                 if(needTips)

@@ -18,7 +18,7 @@ namespace ZalnoRel
 
 		public override int SkillType
 		{
-			get { return (int)EMSkillType.Combine; }
+			get { return (int)ESkillType.SkillType_Combine; }
 		}
 
 		public override void Recycle()

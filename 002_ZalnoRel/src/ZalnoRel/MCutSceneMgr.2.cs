@@ -2368,7 +2368,7 @@ namespace ZalnoRel
         private void initPreloadTotalCountRef()
         {
             this._preloadFlag.Clear();
-            for (var p = PreloadType.PlayableAsset; p < PreloadType.End; p++)
+            for (var p = PreloadType.PlayableAsset; p < PreloadType.Count; p++)
             {
                 this._preloadFlag.Add(p, true);
             }

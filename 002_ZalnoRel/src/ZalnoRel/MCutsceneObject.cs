@@ -41,7 +41,7 @@ namespace ZalnoRel
             _cbInfos = null;
         }
 
-        public void AddCallBack(LoadCallBack callback, object cbObj)
+        public void AddCallBack(LoadCallBack callback, object cbObj = null)
         {
             // Once loaded the callback runs at once and nothing is queued; before that it waits
             // for OnUObjLoaded.

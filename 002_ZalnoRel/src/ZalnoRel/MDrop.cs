@@ -131,7 +131,7 @@ namespace ZalnoRel
                 return;
             }
             // Team flag for a buff comes from its buff type, not from a direct flag as items have.
-            _isTeam = info.Bufftype == BuffTeamType.BUFF_TEAM ? true : false;
+            _isTeam = info.Bufftype == DropBuffType.EnumDropbuffTeam ? true : false;
             _hostUID = info.Hoster;
             // A buff drop always counts as one.
             _count = 1;

@@ -483,7 +483,7 @@ namespace ZalnoRel
             return (uuid & UUID_MASK) == UUID_MASK;
         }
 
-        public MPlayer CreatePlayer(MAttrPlayer playerAttr, Vector3 pos, Quaternion rot, bool autoAdd)
+        public MPlayer CreatePlayer(MAttrPlayer playerAttr, Vector3 pos, Quaternion rot, bool autoAdd = true)
         {
             MPlayer ret = prepareEntity<MPlayer>(playerAttr, pos, rot, autoAdd);
             return ret;
@@ -598,7 +598,7 @@ namespace ZalnoRel
         /// Species without a case here, and attributes that fail to initialize, give null. Only
         /// monsters and dummies raise onEntityCreate.
         /// </summary>
-        public MEntity CreateEntity(MAttrComponent attr, Vector3 pos, Quaternion rot, bool autoAdd, bool forCutScene = false)
+        public MEntity CreateEntity(MAttrComponent attr, Vector3 pos, Quaternion rot, bool autoAdd = true, bool forCutScene = false)
         {
             MEntity ret = null;
             if (attr == null)

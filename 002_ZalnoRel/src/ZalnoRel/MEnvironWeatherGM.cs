@@ -441,7 +441,7 @@ namespace ZalnoRel
             // later valid one.
             for (int i = 0; i < modeIDs.Count; i++)
             {
-                int modeID = modeIDs[i];
+                int modeID = modeIDs[i, EnvironmentWeatherTable.RowData.MODE_PARAM_INT_MODE_ID];
                 var modeData = EnvironmentWeatherModeTable.singleton.GetByModeID(modeID);
                 if (modeData == null)
                 {

@@ -2,20 +2,7 @@ namespace ZalnoRel
 {
     /// <summary>
     /// A listener kept by a dispatcher: the callback it runs when its event is fired.
+    /// Made from a method (group or EventCallbackHandler); listeners compare by target and method.
     /// </summary>
-    public class MEventHandler
-    {
-        private readonly EventCallbackHandler _callback;
-
-        public MEventHandler(EventCallbackHandler callback)
-        {
-            _callback = callback;
-        }
-
-        public void Invoke(IEventArg args)
-        {
-            if (_callback != null)
-                _callback(args);
-        }
-    }
+    public delegate void MEventHandler(IEventArg e);
 }

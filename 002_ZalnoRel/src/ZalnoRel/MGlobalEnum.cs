@@ -84,6 +84,7 @@ namespace ZalnoRel
     public enum EOutlineColorType
     {
         None = -1,
+        Unknow = None,
         Black,
         Red,
         Max
@@ -112,7 +113,8 @@ namespace ZalnoRel
         onFocusIn,
         onShortPress,
         onLongPress,
-        max
+        max,
+        undefine = max
     }
 
     public enum LeaveStateEnum

@@ -7,5 +7,6 @@ namespace ZalnoRel
 {
     public partial class MGraphicRaycaster : GraphicRaycaster
     {
+        public LayerMask BlockingMask { get { return m_BlockingMask; } set { m_BlockingMask = value; } }
     }
 }

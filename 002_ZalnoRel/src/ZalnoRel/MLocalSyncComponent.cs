@@ -195,7 +195,7 @@ namespace ZalnoRel
             var e = MEventPool<MBuffVisibbleListEventArgs>.GetEvent();
             // This passes the native visible list itself, not a copy, so listeners should read it
             // during FireEvent only.
-            e.uids = buff_event_data.visible_entity_list_;
+            e.uids = Ptr2Value.PtrToList(buff_event_data.visible_entity_list_);
             MEventMgr.singleton.FireEvent(MEventType.MEvent_Buff_VisibleHiding, Host, e);
         }
 
@@ -399,7 +399,7 @@ namespace ZalnoRel
                         {
                             ROGameLibs.SpecialState data_ = stateMachine.GetCurrent().GetStateDate().PtrToStateData<ROGameLibs.SpecialState>();
                             var e = MEventPool<MSpecialEventArgs>.GetEvent();
-                            e.speicalType = (ROGameLibs.SpecialType)data_.special_type_;
+                            e.speicalType = (ROGameLibs.EntitySpecialType)data_.special_type_;
                             e.wallUuid = data_.wall_uuid_;
                             e.index = data_.index_;
                             e.carryItemId = data_.carray_item_id_;
