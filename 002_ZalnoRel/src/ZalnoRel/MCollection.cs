@@ -202,7 +202,7 @@ namespace ZalnoRel
             }
 
             //物品检查
-            uint count = tableData.ItemLimit.Count;
+            int count = tableData.ItemLimit.Count;
             for (int i = 0; i < count; i++)
             {
                 long num = player.GetItemNum((uint)tableData.ItemLimit[i, 0]);

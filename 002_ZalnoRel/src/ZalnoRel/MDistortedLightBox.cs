@@ -122,7 +122,7 @@ namespace ZalnoRel
 
 			switch (_sceneWallData.Light.DistortedLight[_boxId].BoxType)
 			{
-				// A light source always shows its active effect. Corners and splitters show it
+				// A light source always shows its active effect. Mirrors (the corners) show it
 				// only while they are active.
 				case PbLocal.SceneDistortedLightType.LightSource:
 					{
@@ -136,8 +136,7 @@ namespace ZalnoRel
 						}
 					}
 					break;
-				case PbLocal.SceneDistortedLightType.LightCorner:
-				case PbLocal.SceneDistortedLightType.LightSpliter:
+				case PbLocal.SceneDistortedLightType.Mirror:
 					if (isActive && _activeFxToken == -1)
 					{
 						var fxOriginData = MSingleton<MFxMgr>.singleton.GetDataFromPool();

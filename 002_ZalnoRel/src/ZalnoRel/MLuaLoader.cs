@@ -78,7 +78,7 @@ namespace ZalnoRel
         public static int ReadFileFromCpp(string fileName)
         {
             int length;
-            byte[] buffer = LuaFileUtils.instance.ReadFile(fileName, out length);
+            byte[] buffer = LuaInterface.LuaFileUtils.instance.ReadFile(fileName, out length);
             using (ROGameLibs.UnManagedByteArray bArray = new ROGameLibs.UnManagedByteArray(buffer))
             {
                 // The native load result is returned to the native caller as is.
