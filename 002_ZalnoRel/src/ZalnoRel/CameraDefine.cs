@@ -82,8 +82,7 @@ namespace ZalnoRel
         BarberShop,
         BeautyShop,
         GuildCook,
-        LetsDressUp,
-        OffSet_Reset = Non
+        LetsDressUp
     }
 
 }

@@ -73,9 +73,7 @@ namespace ZalnoRel
     {
         ENone,
         ESimple,
-        ECompelete,
-        None = ENone,
-        E_None = ENone
+        ECompelete
     }
 
     public enum EModelAnimatorType : byte

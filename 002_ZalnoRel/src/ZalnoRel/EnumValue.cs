@@ -32,7 +32,6 @@ namespace ZalnoRel
         Normal,       //正常结束
         AlreadyDead,  //死亡状态
         AdvanceDead,  //提前结束
-        Appear = AlreadyDead, //出现时已死亡
     }
 
     #region CutScene

@@ -12,11 +12,9 @@ namespace ZalnoRel
         /// </summary>
         public class RowData
         {
-            // The two ints of each period entry: mode id, then its weight.
-            public const int MODE_PARAM_INT_MODE_ID = 0;
-            public const int MODE_PARAM_INT_PROB = 1;
             ROGameLibs.TableDataRowValue RowDataPtr { get; set; }
             uint _rowNum = 0;
+            public const int MODE_PARAM_INT_MODE_ID = 0, MODE_PARAM_INT_PROB = 1; // a period entry is a (mode id, probability) pair
             private uint? SceneIDPointer = null;
             private MoonCommonLib.MSeqList<int> MorningPointer = null;
             private MoonCommonLib.MSeqList<int> AfternoonPointer = null;

@@ -63,9 +63,9 @@ namespace ZalnoRel
             MSeq<int> use_value = skillEffectData?.SkillCost;
             int sleepLoop = 0;
             // A slot is skipped when it is empty, unknown to the skill component, cooling down, or
-            // costs more SP than the player has. For example, a cost of {AttrBasicSp, 30} with 20 SP
+            // costs more SP than the player has. For example, a cost of {PLAYER_SP, 30} with 20 SP
             // is skipped.
-            while (skillInfo.id == 0 || skillCore == null || skillCore.CooledDown == false || (skillEffectData != null && use_value[0] == (int)TALNEVEX.AttrType.AttrBasicSp && use_value[1] > player.AttrComp.SP))
+            while (skillInfo.id == 0 || skillCore == null || skillCore.CooledDown == false || (skillEffectData != null && use_value[0] == MGlobalHotkeyDefine.PLAYER_SP && use_value[1] > player.AttrComp.SP))
             {
                 skillInfo = MIBELIX.RogueAutoForms20261003.ResolveSlots(MSingleton<MPlayerInfo>.singleton.AutoSkillSlots)[currentCastSkillIndex];
                 currentCastSkillIndex = (currentCastSkillIndex + 1) % 5;

@@ -213,7 +213,7 @@ namespace ZalnoRel
                                 || _entity.CurrentState == StateDefine.kStateFishing
                                 || _entity.CurrentState == StateDefine.kStateDoubleActionClip)
                             // 隐身时不显示车
-                            && _entity.Model.DisplayType != EModelDisplayType.E_None;
+                            && _entity.Model.DisplayType != EModelDisplayType.ENone;
             _model.Visible = isVisible;
             // The shadow plane stays off while the cart is attached to a skill bone.
             _model.EnableShadowPlane = isVisible && _skillData == null;

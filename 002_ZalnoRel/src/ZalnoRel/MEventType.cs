@@ -420,9 +420,5 @@ namespace ZalnoRel
         /// 691.
         /// </summary>
         MEvent_TriggerGroupEventEnd = MEvent_TriggerGroupEventFromServer + 291,
-
-        // The names the tools in 005 fire and listen on.
-        RiseBiggyGame = MEvent_BattleVehicleChange,
-        MET_ShowProcessEnd = MEvent_Entity_Disappear,
     }
 }

@@ -206,12 +206,12 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Only types strictly between Unknow and Max are accepted; the editor fields are stored
+        /// Only types strictly between None and Max are accepted; the editor fields are stored
         /// even when the material array is missing.
         /// </summary>
         public void SetMatProperty(EOutlineColorType colorType, Color color, float width = 0.03f)
         {
-            if (colorType > EOutlineColorType.Unknow && colorType < EOutlineColorType.Max)
+            if (colorType > EOutlineColorType.None && colorType < EOutlineColorType.Max)
             {
                 colorTypeByEditor = colorType;
                 outlineColorByEditor = color;

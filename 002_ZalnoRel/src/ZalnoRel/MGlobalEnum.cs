@@ -84,7 +84,6 @@ namespace ZalnoRel
     public enum EOutlineColorType
     {
         None = -1,
-        Unknow = None,
         Black,
         Red,
         Max
@@ -113,8 +112,7 @@ namespace ZalnoRel
         onFocusIn,
         onShortPress,
         onLongPress,
-        max,
-        undefine = max
+        max
     }
 
     public enum LeaveStateEnum

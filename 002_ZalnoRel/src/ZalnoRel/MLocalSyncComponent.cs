@@ -195,7 +195,7 @@ namespace ZalnoRel
             var e = MEventPool<MBuffVisibbleListEventArgs>.GetEvent();
             // This passes the native visible list itself, not a copy, so listeners should read it
             // during FireEvent only.
-            e.uids = Ptr2Value.PtrToList(buff_event_data.visible_entity_list_);
+            e.uids = buff_event_data.visible_entity_list_;
             MEventMgr.singleton.FireEvent(MEventType.MEvent_Buff_VisibleHiding, Host, e);
         }
 

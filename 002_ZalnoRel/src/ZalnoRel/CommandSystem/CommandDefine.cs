@@ -28,14 +28,13 @@ namespace ZalnoRel.CommandSystem
 
         public string ShowName { get; }
 
-        // 多行文本参数
         public bool IsMultiLine { get; }
 
         public CommandArgsAttribute( string argName, Type argType, int argIndex = 0, bool optional = false,
             string argDescription = null, bool needTranslate = false, string showName = null, bool isMultiLine = false )
         {
-            IsMultiLine = isMultiLine;
             ShowName = showName;
+            IsMultiLine = isMultiLine;
             ArgName = argName;
             ArgType = argType;
             ArgIndex = argIndex;
