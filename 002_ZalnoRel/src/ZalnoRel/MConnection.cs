@@ -310,7 +310,7 @@ namespace ZalnoRel
                         uint uErrorCode = 0;
                         // The kick code arrives as an object from KickedByServer; if parsing fails
                         // it stays 0.
-                        MCommonFunctions.TryParseUint(evt.args, out uErrorCode);
+                        MCommonFunctions.TryParseUint(System.Convert.ToString(evt.args), out uErrorCode);
                         OnKickedByServer(uErrorCode);
                         MSingleton<MEventMgr>.singleton.FireGlobalEvent(MEventType.MGlobalEvent_OnDisConnected);
                         break;

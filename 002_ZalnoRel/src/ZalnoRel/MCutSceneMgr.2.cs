@@ -2320,7 +2320,7 @@ namespace ZalnoRel
             // The end is checked only for a timeline with no loop shot and no Loop wrap mode. Loop
             // shots end only through updateDirectorCallback's callback and an outside Clear or
             // Jump.
-            if (MCommonFunctions.IsEqual(_loopStart, -1) && _directorWrapMode != DirectorWrapMode.Loop)
+            if (MCommonFunctions.IsEqual((float)_loopStart, -1) && _directorWrapMode != DirectorWrapMode.Loop)
             {
                 if (_nowState != CutSceneState.Play) return;
                 float time_diff = (float) (_pdComp.time - _pdComp.duration);
@@ -2333,7 +2333,7 @@ namespace ZalnoRel
                 }
                 else
                 {
-                    if (MCommonFunctions.IsEqual(_pdComp.time, 0))
+                    if (MCommonFunctions.IsEqual((float)_pdComp.time, 0))
                     {
                         _cntZeroTime++;
                     }
@@ -2573,10 +2573,10 @@ namespace ZalnoRel
                     MPostEffectMgr.UberInstance.WaveDistrot(0, 10.0f, -5.25f, 2.5f, 1, 0.5f, 0.5f);
                     break;
                 case ETimelinePostUberEffectType.RainDrop:
-                    MPostEffectMgr.UberInstance.RainDrop(0);
+                    MPostEffectMgr.UberInstance.RainDrop(0, null, 0);
                     break;
                 case ETimelinePostUberEffectType.HeatDistort:
-                    MPostEffectMgr.UberInstance.HeatDistort(0);
+                    MPostEffectMgr.UberInstance.HeatDistort(0, 0, null);
                     break;
                 case ETimelinePostUberEffectType.Vision:
                     MPostEffectMgr.UberInstance.SetVision(0);

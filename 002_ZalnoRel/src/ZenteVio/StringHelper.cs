@@ -7,7 +7,7 @@ namespace ZenteVio
     /// </summary>
     public static class StringHelper
     {
-        public static StringBuilder StringBuilderAppend(StringBuilder builder, params object[] items)
+        public static StringBuilder StringBuilderAppend(this StringBuilder builder, params object[] items)
         {
             for (int i = 0; i < items.Length; i++)
                 builder.Append(items[i]);

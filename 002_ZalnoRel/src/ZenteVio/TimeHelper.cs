@@ -8,7 +8,7 @@ namespace ZenteVio
     public static class TimeHelper
     {
         /// <summary>Seconds as text in a TimeSpan format such as "hh:mm:ss"; hours run past 24.</summary>
-        public static string SecondConvertTime(long seconds, string format)
+        public static string SecondConvertTime(this long seconds, string format)
         {
             if (seconds < 0)
                 seconds = 0;
