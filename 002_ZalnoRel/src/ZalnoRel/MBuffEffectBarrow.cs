@@ -313,7 +313,7 @@ namespace ZalnoRel
             base.Start();
 
             //黑神话大圣没有小推车
-            if (ArrayHelper.IsArrayContain(_specialSceneNotShowBarrow, (int)MSingleton<MScene>.singleton.SceneData.ID))
+            if (_specialSceneNotShowBarrow.IsArrayContain((int)MSingleton<MScene>.singleton.SceneData.ID))
             {
                 return;
             }

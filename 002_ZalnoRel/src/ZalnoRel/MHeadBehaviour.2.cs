@@ -78,7 +78,7 @@ namespace ZalnoRel
         private void _init_frame_bot() {
             if (null != FrameBottom)
                 return;
-            var obj = GameObjectEx.FindObjectInChild(gameObject, "FrameBot", true);
+            var obj = gameObject.FindObjectInChild("FrameBot");
             if (null == obj)
                 return;
             FrameBottom = obj.GetComponent<Image>();
@@ -87,7 +87,7 @@ namespace ZalnoRel
         private void _init_frame() {
             if (null != Frame)
                 return;
-            var obj = GameObjectEx.FindObjectInChild(gameObject, "Frame", true);
+            var obj = gameObject.FindObjectInChild("Frame");
             if (null == obj)
                 return;
             Frame = obj.GetComponent<Image>();

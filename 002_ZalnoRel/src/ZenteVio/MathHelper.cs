@@ -9,12 +9,6 @@ namespace ZenteVio
     {
         private static readonly System.Random _random = new System.Random();
 
-        /// <summary>Whether value is within deviation of target.</summary>
-        public static bool IsApproximately(this float value, float target, float deviation)
-        {
-            return System.Math.Abs(value - target) <= deviation;
-        }
-
         public static bool BitIsOne(long value, int index)
         {
             return ((value >> index) & 1) == 1;

@@ -3,34 +3,21 @@ using UnityEngine;
 namespace ZenteVio
 {
     /// <summary>
-    /// GameObject and Transform helpers that do nothing on a destroyed or missing object.
+    /// GameObject and component helpers.
     /// </summary>
     public static class UnityHelper
     {
-        /// <summary>Sets the component's GameObject active, only when the state changes.</summary>
-        public static void SafeSetActive(Component component, bool active)
-        {
-            if (component && component.gameObject.activeSelf != active)
-                component.gameObject.SetActive(active);
-        }
-
         public static T GetOrAddComponent<T>(this GameObject go) where T : Component
         {
-            T comp = go.GetComponent<T>();
-            return comp != null ? comp : go.AddComponent<T>();
+            T com = go.GetComponent<T>();
+            return com != null ? com : go.AddComponent<T>();
         }
 
-        /// <summary>True for a missing or destroyed object.</summary>
-        public static bool IsNull(this GameObject go)
+        /// <summary>Shows or hides the component's GameObject, only when it is there and its state differs.</summary>
+        public static void SafeSetActive(Component com, bool active)
         {
-            return go == null;
-        }
-
-        /// <summary>Parents trans under parent, keeping its local position, rotation and scale.</summary>
-        public static void SafeSetParent(this Transform trans, Transform parent)
-        {
-            if (trans && trans != parent)
-                trans.SetParent(parent, false);
+            if (com != null && com.gameObject.activeSelf != active)
+                com.gameObject.SetActive(active);
         }
     }
 }
