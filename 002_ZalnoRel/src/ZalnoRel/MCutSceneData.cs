@@ -177,7 +177,7 @@ namespace ZalnoRel
         /// Returns null when root is null, when a required child is missing, or when the type is
         /// not handled.
         /// </summary>
-        public static Transform GetParent(GameObject root, CSobjType type, int index = 0)
+        public static Transform GetParent(GameObject root, CSobjType type, int index)
         {
             if (root == null)
             {

@@ -39,7 +39,7 @@ namespace ZalnoRel.HUDMesh
 
         public void AddSprite(ESpriteName spriteName, Vector3 position, Vector2 size, bool isNoScale = false)
         {
-            if (spriteName == ESpriteName.None)
+            if (spriteName == ESpriteName.none)
             {
                 MDebug.singleton.AddWarningLogF("ESpriteName is none!!!");
                 return;
