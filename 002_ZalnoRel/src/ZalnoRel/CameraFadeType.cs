@@ -8,8 +8,9 @@ namespace ZalnoRel
         Distort,
         HpWorn,
         HpMostWorn,
-        FullScreen,
-        RadialFrontblur,
         RadialBlur,
+        // The red-eye names the fade component switches on.
+        FullScreen = HpWorn,
+        RadialFrontblur = HpMostWorn
     }
 }

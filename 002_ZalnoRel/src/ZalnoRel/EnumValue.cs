@@ -44,7 +44,9 @@ namespace ZalnoRel
         None = 0,
         Normal = 1 << 0,
         Video = 1 << 1,
-        VideoMixTimeline = Normal | Video
+        VideoMixTimeline = Normal | Video,
+        // The timeline (CutScenePath) bit, as the cut scene manager names it.
+        Pa = Normal
     }
 
     /// <summary>
