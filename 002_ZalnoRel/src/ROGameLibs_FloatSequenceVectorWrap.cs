@@ -431,9 +431,9 @@ public class ROGameLibs_FloatSequenceVectorWrap
 				ToLua.PushObject(L, o);
 				return 1;
 			}
-			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_float_t>>(L, 1))
+			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.ICollection>(L, 1))
 			{
-				System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_float_t> arg0 = (System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_float_t>)ToLua.CheckObject<System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_float_t>>(L, 1);
+				System.Collections.ICollection arg0 = (System.Collections.ICollection)ToLua.CheckObject<System.Collections.ICollection>(L, 1);
 				ROGameLibs.FloatSequenceVector o = new ROGameLibs.FloatSequenceVector(arg0);
 				ToLua.PushObject(L, o);
 				return 1;

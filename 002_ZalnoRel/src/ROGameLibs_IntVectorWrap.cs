@@ -507,9 +507,9 @@ public class ROGameLibs_IntVectorWrap
 				ToLua.PushObject(L, o);
 				return 1;
 			}
-			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.Generic.IEnumerable<int>>(L, 1))
+			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.ICollection>(L, 1))
 			{
-				System.Collections.Generic.IEnumerable<int> arg0 = (System.Collections.Generic.IEnumerable<int>)ToLua.CheckObject<System.Collections.Generic.IEnumerable<int>>(L, 1);
+				System.Collections.ICollection arg0 = (System.Collections.ICollection)ToLua.CheckObject<System.Collections.ICollection>(L, 1);
 				ROGameLibs.IntVector o = new ROGameLibs.IntVector(arg0);
 				ToLua.PushObject(L, o);
 				return 1;

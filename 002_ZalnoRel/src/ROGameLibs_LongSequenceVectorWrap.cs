@@ -431,9 +431,9 @@ public class ROGameLibs_LongSequenceVectorWrap
 				ToLua.PushObject(L, o);
 				return 1;
 			}
-			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_long_long_t>>(L, 1))
+			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.ICollection>(L, 1))
 			{
-				System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_long_long_t> arg0 = (System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_long_long_t>)ToLua.CheckObject<System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_long_long_t>>(L, 1);
+				System.Collections.ICollection arg0 = (System.Collections.ICollection)ToLua.CheckObject<System.Collections.ICollection>(L, 1);
 				ROGameLibs.LongSequenceVector o = new ROGameLibs.LongSequenceVector(arg0);
 				ToLua.PushObject(L, o);
 				return 1;

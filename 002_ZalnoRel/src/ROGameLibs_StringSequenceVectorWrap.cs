@@ -431,9 +431,9 @@ public class ROGameLibs_StringSequenceVectorWrap
 				ToLua.PushObject(L, o);
 				return 1;
 			}
-			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_std__string_t>>(L, 1))
+			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.ICollection>(L, 1))
 			{
-				System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_std__string_t> arg0 = (System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_std__string_t>)ToLua.CheckObject<System.Collections.Generic.IEnumerable<ROGameLibs.SWIGTYPE_p_TableLib__SequenceT_std__string_t>>(L, 1);
+				System.Collections.ICollection arg0 = (System.Collections.ICollection)ToLua.CheckObject<System.Collections.ICollection>(L, 1);
 				ROGameLibs.StringSequenceVector o = new ROGameLibs.StringSequenceVector(arg0);
 				ToLua.PushObject(L, o);
 				return 1;

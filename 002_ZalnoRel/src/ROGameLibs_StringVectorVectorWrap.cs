@@ -431,9 +431,9 @@ public class ROGameLibs_StringVectorVectorWrap
 				ToLua.PushObject(L, o);
 				return 1;
 			}
-			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.Generic.IEnumerable<ROGameLibs.StringVector>>(L, 1))
+			else if (count == 1 && TypeChecker.CheckTypes<System.Collections.ICollection>(L, 1))
 			{
-				System.Collections.Generic.IEnumerable<ROGameLibs.StringVector> arg0 = (System.Collections.Generic.IEnumerable<ROGameLibs.StringVector>)ToLua.CheckObject<System.Collections.Generic.IEnumerable<ROGameLibs.StringVector>>(L, 1);
+				System.Collections.ICollection arg0 = (System.Collections.ICollection)ToLua.CheckObject<System.Collections.ICollection>(L, 1);
 				ROGameLibs.StringVectorVector o = new ROGameLibs.StringVectorVector(arg0);
 				ToLua.PushObject(L, o);
 				return 1;

@@ -57,10 +57,9 @@ namespace MoonCommonLib
             return uint.TryParse(str, out value);
         }
 
-        public static bool IsInteger(string str)
+        public static bool IsInteger(this float value)
         {
-            int value;
-            return int.TryParse(str, out value);
+            return Math.Abs(value - (float)Math.Round(value)) < Epsilon;
         }
 
         public static IPAddress GetIpAddrByHostName(string host)

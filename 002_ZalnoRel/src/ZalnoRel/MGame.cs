@@ -1,3 +1,4 @@
+using System.Threading;
 using LuaInterface;
 using MoonCommonLib;
 using UnityEngine;
@@ -18,6 +19,11 @@ namespace ZalnoRel
 
         public LuaStateProxy LuaStateProxy { get; private set; }
 
+        /// <summary>The main thread's context (the engine's, where it sets one) and id, taken at Init.</summary>
+        public SynchronizationContext MainThread { get; private set; }
+
+        public int MainThreadId { get; private set; }
+
         public bool IsPaused
         {
             get { return _fakePaused || _appPaused; }
@@ -35,6 +41,8 @@ namespace ZalnoRel
 
         public override bool Init()
         {
+            MainThread = SynchronizationContext.Current;
+            MainThreadId = Thread.CurrentThread.ManagedThreadId;
             new MLuaLoader();
             _luaState = new LuaState();
             _luaState.Start();

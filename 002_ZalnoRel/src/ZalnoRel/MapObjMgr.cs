@@ -863,6 +863,13 @@ namespace ZalnoRel
             }
            
         }
+
+        /// <summary>Shows or hides the object on both maps.</summary>
+        public void MdObj(MapObjType type, ulong id, bool active)
+        {
+            MdObj(type, id, active, active);
+        }
+
         /**
          * 改变目标文字颜色
          */

@@ -16,7 +16,6 @@ namespace ZalnoRel
         ClimbJump,
         Cuvette,
         Roater,
-        Npc,
         /// <summary>
         /// Set to 100 and 101, clear of the small range above, so more members can go in between.
         /// </summary>

@@ -39,6 +39,7 @@ namespace UnityEngine
         public static void SetGlobalTexture(string name, Texture value) { s_Globals[PropertyToID(name)] = value; }
         public static void SetGlobalTexture(int id, Texture value) { s_Globals[id] = value; }
         public static Color GetGlobalColor(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) && v is Color ? (Color)v : Color.clear; }
+        public static Color GetGlobalColor(int id) { object v; return s_Globals.TryGetValue(id, out v) && v is Color ? (Color)v : Color.clear; }
         public static Vector4 GetGlobalVector(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
         public static Vector4 GetGlobalVector(int id) { object v; return s_Globals.TryGetValue(id, out v) && v is Vector4 ? (Vector4)v : Vector4.zero; }
     }
