@@ -11,6 +11,12 @@ namespace ZalnoRel
     /// </summary>
     public class MPostEffectMgr : MSingleton<MPostEffectMgr>
     {
+        /// <summary>The post type names that the effects compare PostType with.</summary>
+        public static class EPostType
+        {
+            public const MCommandPostType SimpleTarget = MCommandPostType.Empty;
+        }
+
         private uint _postTypeTimerToken = 0;
 
         private Camera _mainCamera;

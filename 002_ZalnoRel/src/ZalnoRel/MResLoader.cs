@@ -736,6 +736,11 @@ namespace ZalnoRel
             return createAssetFromPool<Material>(location, ".mat");
         }
 
+        public Material CreateMat(string folder, string name)
+        {
+            return CreateMatFromPool(folder + "/" + name);
+        }
+
         public void DestroyMat(Material mat, bool returnPool = true)
         {
             MSingleton<MResGoPool>.singleton.DestroyObj(mat, returnPool);

@@ -39,18 +39,18 @@ namespace ZalnoRel
             // so no buffer or material is created and Update skips its drawing too.
             if (!MQualityGradeSetting.IsGreaterOrEqual(QualityGradeType.Middle))
             {
-                Utility.ApplyPostEffectForSelectChar(false);
-                Utility.ApplyDepth(false, false, false);
+                MSelectCharUtility.ApplyPostEffectForSelectChar(false);
+                MSelectCharUtility.ApplyDepth(false, false, false);
                 return;
             }
 
-            Utility.ApplyPostEffectForSelectChar(true);
+            MSelectCharUtility.ApplyPostEffectForSelectChar(true);
 
             Camera mCamera = MScene.singleton.GameCamera.UnityCamera;
             // isEffectEnabled is still false here, so depth is applied with the effect flag off
             // and the line after it stays false as well; only the third argument depends on the
             // camera, true when its field of view is 60 or more.
-            Utility.ApplyDepth(isEffectEnabled, false, mCamera.fieldOfView >= 60f);
+            MSelectCharUtility.ApplyDepth(isEffectEnabled, false, mCamera.fieldOfView >= 60f);
             isEffectEnabled = isEffectEnabled && MCameraDepthMgr.singleton.DofFlag;
 
             if (_buffer == null)
