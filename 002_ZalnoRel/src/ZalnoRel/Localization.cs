@@ -160,15 +160,15 @@ namespace ZalnoRel
         /// </summary>
         /// <param name="key"></param>
         /// <returns></returns>
-        public string Get(string key)
+        public string Get(string key, string defaultValue = null)
         {
             if (!_hasInited) Init();
             // 判断 key 是否在字典中
             uint value;
             if (!_stringDict.TryGetValue(key, out value))
             {
-                // Unknown keys are returned unchanged.
-                return key;
+                // Unknown keys are returned unchanged, or as the default given.
+                return defaultValue ?? key;
             }
             string temp;
             //优先查找调试在线表
