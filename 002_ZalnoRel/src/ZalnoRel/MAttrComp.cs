@@ -409,7 +409,7 @@ namespace ZalnoRel
 				var sceneData = SceneTable.singleton.GetByID(MSingleton<MScene>.singleton.SceneID);
 				if (sceneData != null)
 				{
-					if (sceneData.StageType == SceneTable.eType.TEAM_PVP)
+					if (sceneData.StageType == (int)EMStage.Arena)
 					{
 						MSingleton<MGame>.singleton.LuaEngine.CallTableFunc<ulong,float>("ModuleMgr.PvpArenaMgr", "OnUpdateHP", UID, HPPercent);
 					}

@@ -422,7 +422,7 @@ namespace ZalnoRel
                     bool hasCanForceCast = Entity.AttrRole != null && (Entity.AttrRole.ProfessionID == 4201 || Entity.AttrRole.ProfessionID == 4202); //战百
                     // The two professions 4201 and 4202, or the visible-singing attribute, allow
                     // moving during a timed sing.
-                    if (hasTimeSing && (hasCanForceCast || Entity.GetAttr(AttrType.kVisibleSinging) > 0))
+                    if (hasTimeSing && (hasCanForceCast || Entity.GetAttr((int)ROGameLibs.AttrType.ATTR_SPECIAL_CAN_SINGING_MOVE) > 0))
                     {
                         Player.IsMovable = true;
                     }

@@ -98,7 +98,7 @@ namespace ZalnoRel
                     && (Entity.AttrRole.ProfessionID == 4201 ||
                     Entity.AttrRole.ProfessionID == 4202);
                 return _moveSinging || isWindRider
-                    || (Entity != null && Entity.GetAttr(AttrType.App_Attr_NotRunOnChannel) > 0) ;
+                    || (Entity != null && Entity.GetAttr((int)ROGameLibs.AttrType.ATTR_SPECIAL_CAN_SINGING_MOVE) > 0) ;
             }
         }
         #endregion Private Properties
@@ -411,13 +411,13 @@ namespace ZalnoRel
             // Wind riders ignore the table's MoveSinging and the channel attribute, and only the
             // 420114 passive at level above 0 turns it on for them.
             _moveSinging = (dataView.MoveSinging && !isWindRider) ||
-                (Entity.GetAttr(AttrType.App_Attr_NotRunOnChannel) > 0 && !isWindRider) || // 在战斗技能中使用的吟唱技能，不移动
+                (Entity.GetAttr((int)ROGameLibs.AttrType.ATTR_SPECIAL_CAN_SINGING_MOVE) > 0 && !isWindRider) || // 在战斗技能中使用的吟唱技能，不移动
                 windRiderPassInBattle; // 但被动开启，永远不移动
             
             // The player stays able to move only when movement comes from the wind rider passive
             // or the channel attribute, not from the table flag alone.
             if(Entity.IsPlayer && MoveSinging 
-                && (windRiderPassInBattle || (!isWindRider && Entity.GetAttr(AttrType.App_Attr_NotRunOnChannel) > 0)))
+                && (windRiderPassInBattle || (!isWindRider && Entity.GetAttr((int)ROGameLibs.AttrType.ATTR_SPECIAL_CAN_SINGING_MOVE) > 0)))
             {
                 Entity.IsMovable = true;
             }

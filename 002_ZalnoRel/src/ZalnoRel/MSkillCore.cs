@@ -516,7 +516,7 @@ namespace ZalnoRel
 
         public bool NeedTarget
         {
-            get { return _skill_table.SkillTargetRangeType == SkillTable.RowData.SKILL_TARGET_RANGE_TYOE.SKILL_TARGET_RANGE_TYOE_NEED; }
+            get { return _skill_table.SkillTargetRangeType == (int)SkillTargetRangeType.eSkillTargetRange_Target; }
         }
 
         public float SingingTime()

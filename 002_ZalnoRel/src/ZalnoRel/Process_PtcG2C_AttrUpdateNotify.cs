@@ -3,6 +3,7 @@ using TALNEVEX;
 using MoonCommonLib;
 using ROGameLibs;
 using AttrType = TALNEVEX.AttrType;
+using AttrCompareInfo = TALNEVEX.AttrCompareInfo;
 
 namespace ZalnoRel
 {

@@ -17,7 +17,7 @@ namespace ZalnoRel
 			if (ArenaRoomPlayMode.CustomOptional == Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayMode)
 			{
 				Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict.Clear();
-				using (List<ScenePartFightGroup>.Enumerator enumerator = roPtc.Data.CustomRoom.Member.GetEnumerator())
+				using (IEnumerator<ScenePartFightGroup> enumerator = roPtc.Data.CustomRoom.Member.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
@@ -31,7 +31,7 @@ namespace ZalnoRel
 						}
 					}
 				}
-				using (List<ScenePartFightGroup>.Enumerator enumerator = roPtc.Data.CustomRoom.Member.GetEnumerator())
+				using (IEnumerator<ScenePartFightGroup> enumerator = roPtc.Data.CustomRoom.Member.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
