@@ -41,7 +41,7 @@ static class Program
             Type[] ts; try { ts = a.GetTypes(); } catch (ReflectionTypeLoadException e) { ts = e.Types.Where(t => t != null).ToArray(); }
             foreach (var t in ts)
             {
-                if (!t.IsVisible) continue;
+                if (!t.IsVisible && !(a == game && !t.IsNested)) continue; // the binder also registers internal classes of the game (MInput)
                 if (t.IsGenericTypeDefinition) { if (!t.IsNested) generic.Add(t); continue; }
                 byName[Flat(t)] = t;
             }
