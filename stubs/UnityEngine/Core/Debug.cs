@@ -62,6 +62,7 @@ namespace UnityEngine
         {
             var w = type == LogType.Log ? Console.Out : Console.Error;
             w.WriteLine(type == LogType.Log ? msg : "[" + type + "] " + msg);
+            if (type == LogType.Exception && stack.Length > 0) w.WriteLine(stack);
             Application.RaiseLog(msg, stack, type);
         }
 
