@@ -22,6 +22,7 @@ namespace Game.Tests
                 MCppTableLoader.singleton.ReadFile("SameScreenShowTable");
                 Assert.Equal(7, SameScreenShowTable.singleton.GetByType(6).Weight);
                 Assert.Null(SameScreenShowTable.singleton.GetByType(2));
+                Assert.Null(SameScreenShowTable.singleton[2]);
 
                 File.WriteAllText(file, "Type:uint\tWeight:int\n1\t5\n6\t9\n");
                 MCppTableLoader.singleton.ReloadAllTable();
