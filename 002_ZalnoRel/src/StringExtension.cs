@@ -5,7 +5,7 @@ public static class StringExtension
 {
     public static bool IsNullOrEmptyR(this string str)
     {
-        return string.IsNullOrEmpty(str);
+        return StringEx.IsNullOrEmptyR(str);
     }
 
     public static string[] SplitAndTrim(this string str, params char[] separator)

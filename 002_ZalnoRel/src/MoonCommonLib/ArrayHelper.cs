@@ -6,14 +6,7 @@ namespace MoonCommonLib
         /// <summary>Whether array (which may be null) holds value.</summary>
         public static bool IsArrayContain(this int[] array, int value)
         {
-            if (array == null)
-                return false;
-            for (int i = 0; i < array.Length; i++)
-            {
-                if (array[i] == value)
-                    return true;
-            }
-            return false;
+            return global::ArrayEx.Contains(array, value);
         }
     }
 }

@@ -31,20 +31,5 @@ namespace MoonCommonLib
         {
             return go == null;
         }
-
-        public static void SetLocalPosZero(this GameObject go)
-        {
-            go.transform.localPosition = Vector3.zero;
-        }
-
-        public static void SetLocalRotEulerZero(this GameObject go)
-        {
-            go.transform.localRotation = Quaternion.identity;
-        }
-
-        public static void SetLocalScaleOne(this GameObject go)
-        {
-            go.transform.localScale = Vector3.one;
-        }
     }
 }

@@ -26,11 +26,6 @@ namespace MoonCommonLib
                 trans.SetParent(parent, false);
         }
 
-        public static void SetLocalScaleOne(this Transform trans)
-        {
-            trans.localScale = Vector3.one;
-        }
-
         public static void SetLayerRecursive(this Transform trans, int layer)
         {
             MCommonFunctions.SetLayerRecursive(trans, layer);

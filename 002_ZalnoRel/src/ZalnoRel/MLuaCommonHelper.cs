@@ -5,8 +5,8 @@ namespace ZalnoRel
 {
     /// <summary>
     /// Small transform and activity setters shared by the C# and Lua sides. Each writes only when
-    /// the value changes and does nothing on a destroyed or missing object. SetActiveEx and
-    /// GetOrCreateMLuaUICom can also be called on a GameObject.
+    /// the value changes and does nothing on a destroyed or missing object. SetActiveEx,
+    /// GetOrCreateMLuaUICom and the zero/one setters can also be called on the object.
     /// </summary>
     public static class MLuaCommonHelper
     {
@@ -28,7 +28,7 @@ namespace ZalnoRel
             if (go) go.transform.localPosition = pos;
         }
 
-        public static void SetLocalPosZero(GameObject go)
+        public static void SetLocalPosZero(this GameObject go)
         {
             if (go) go.transform.localPosition = Vector3.zero;
         }
@@ -43,17 +43,17 @@ namespace ZalnoRel
             if (trans) trans.localScale = new Vector3(x, y, z);
         }
 
-        public static void SetLocalScaleOne(GameObject go)
+        public static void SetLocalScaleOne(this GameObject go)
         {
             if (go) go.transform.localScale = Vector3.one;
         }
 
-        public static void SetLocalScaleOne(Transform trans)
+        public static void SetLocalScaleOne(this Transform trans)
         {
             if (trans) trans.localScale = Vector3.one;
         }
 
-        public static void SetLocalRotEulerZero(GameObject go)
+        public static void SetLocalRotEulerZero(this GameObject go)
         {
             if (go) go.transform.localRotation = Quaternion.identity;
         }
