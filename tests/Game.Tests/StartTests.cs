@@ -17,6 +17,8 @@ namespace Game.Tests
         [Fact]
         public void StartComponentMakesTheLuaEngineWithTheGameClassesBoundAndMessagesReachLua()
         {
+            Assert.True(MGame.singleton.IsInited);
+            Assert.Equal(1, SameScreenShowTable.singleton.GetByType(8).Weight); // preloaded at start through Main.lua's PrepairTable
             MLua lua = MGame.singleton.LuaEngine;
             Assert.Same(lua, MInterfaceMgr.singleton.GetInterface<IMLua>("MLua"));
             Assert.True(lua.DoString<bool>("return ZalnoRel.MEntityMgr ~= nil and ROGameLibs.IntVector ~= nil"));

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Threading;
 using LuaInterface;
 using MoonCommonLib;
@@ -53,11 +54,34 @@ namespace ZalnoRel
             MInterfaceMgr.singleton.AttachInterface<IMLua>("MLua", LuaEngine);
             MInterfaceMgr.singleton.AttachInterface<ILuaStateProxy>("LuaStateProxy", LuaStateProxy);
             MResLoader.singleton.Init();
+            // The game's Lua entry (tolua's Main): the global functions and tables that the code calls.
+            LuaEngine.Require("Main");
             MCppTableLoader.singleton.Init();
+            MQualityGradeSetting.InitGradeDatas();
+            // Lua's PrepairTable names the tables that the managers read; they load before the managers start.
+            MPreloadConfig.singleton.Init();
+            MPreloader.singleton.AddTask(MGlobalConfig.singleton.PreloadEnum());
+            MPreloader.singleton.AddTask(MAnimationMgr.singleton.PreloadEnum());
+            MPreloader.singleton.AddTask(MSceneMgr.singleton.PreloadEnum());
+            MPreLoadResources.singleton.Init();
+            IEnumerator preload = MPreloader.singleton.RunTasks();
+            while (preload.MoveNext())
+            {
+            }
             MServerTimeMgr.singleton.Init();
             MNetClient.singleton.Init();
+            MPlayerSetting.singleton.Init();
+            MAudioMgr.singleton.Init();
             MUIManager.singleton.Init();
+            MFxMgr.singleton.Init();
+            MAnimationMgr.singleton.Init();
+            MModelLoadMgr.singleton.Init();
+            MNavigationMgr.singleton.Init();
             MScene.singleton.Init();
+            MSceneMgr.singleton.Init();
+            MTransferMgr.singleton.Init();
+            Theater.MTheaterMgr.singleton.Init();
+            MSkillTargetMgr.singleton.Init();
             MEntityMgr.singleton.Init();
             return base.Init();
         }
@@ -72,7 +96,8 @@ namespace ZalnoRel
             MNetClient.singleton.Update();
             MServerTimeMgr.singleton.Update(deltaTime);
             MTimerMgr.singleton.Update(deltaTime);
-            MScene.singleton.Update(deltaTime);
+            MStageMgr.singleton.Update(deltaTime);
+            MCutSceneMgr.singleton.Update(deltaTime);
             MEntityMgr.singleton.Update(deltaTime);
             MUIManager.singleton.Update(deltaTime);
             _luaState.Collect();
@@ -84,7 +109,8 @@ namespace ZalnoRel
             {
                 return;
             }
-            MScene.singleton.LateUpdate(deltaTime);
+            MStageMgr.singleton.LateUpdate(deltaTime);
+            MCutSceneMgr.singleton.LateUpdate(deltaTime);
             MEntityMgr.singleton.LateUpdate(deltaTime);
             MUIManager.singleton.LateUpdate();
         }
@@ -92,7 +118,9 @@ namespace ZalnoRel
         public override void Uninit()
         {
             MEntityMgr.singleton.Uninit();
+            MCutSceneMgr.singleton.Uninit();
             MScene.singleton.Uninit();
+            MPreloadConfig.singleton.Uninit();
             MUIManager.singleton.Uninit();
             MNetClient.singleton.Uninit();
             MResLoader.singleton.Uninit();
