@@ -1,0 +1,112 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Reflection;
+using MIBELIX;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using ZalnoRel;
+using LocalFreeProfession;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class AddOnTests
+    {
+        private const string Gucheng = "Bytes/GuchengCandidate20261014/";
+        private readonly GameFixture _game;
+
+        public AddOnTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        /// <summary>The add-ons read their folder once a process; the start has read it without the files a test writes.</summary>
+        private static void Fresh(Type addOn, params string[] fields)
+        {
+            foreach (string name in fields)
+            {
+                FieldInfo f = addOn.GetField(name, BindingFlags.Static | BindingFlags.NonPublic);
+                if (f.GetValue(null) is AssetBundle bundle) bundle.Unload(false);
+                if (f.IsInitOnly) f.FieldType.GetMethod("Clear").Invoke(f.GetValue(null), null);
+                else f.SetValue(null, null);
+            }
+        }
+
+        /// <summary>A PNG's signature and header: all that the engine reads of it.</summary>
+        private void Png(string path, int width, int height)
+        {
+            byte[] b = { 0x89, 0x50, 0x4E, 0x47, 13, 10, 26, 10, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, (byte)(width >> 8), (byte)width, 0, 0, (byte)(height >> 8), (byte)height };
+            File.WriteAllBytes(_game.Write(path, ""), b);
+        }
+
+        private static MLuaUICom Image(string name)
+        {
+            return MLuaClientHelper.GetOrCreateMLuaUICom(new GameObject(name, typeof(RectTransform), typeof(Image)));
+        }
+
+        /// <summary>The allowlist and the bundles' place-holding files in the add-on's folder; a bundle's assets under AssetBundles (FORMAT.md).</summary>
+        private void OldCastle(string allowlist, params string[] bundleAndPrefab)
+        {
+            _game.Write(Gucheng + "ancient-content-allowlist.txt", allowlist);
+            for (int i = 0; i < bundleAndPrefab.Length; i += 2)
+            {
+                string bundle = bundleAndPrefab[i].Substring(0, bundleAndPrefab[i].IndexOf('/'));
+                _game.Write(Gucheng + bundle, "");
+                _game.Write("AssetBundles/" + bundleAndPrefab[i], bundleAndPrefab[i + 1]);
+            }
+            Fresh(typeof(GuchengCandidate20261014), "contentNames", "contentAllowed", "content", "cutscenes");
+            Fresh(typeof(AncientNpcEquipment20261016), "names", "allowed", "bundle");
+        }
+
+        [Fact]
+        public void OldCastleAllowlistAndBundleGiveTheirAssetsThroughTheLoaderAndACutsceneEntryReplacesTheContentOne()
+        {
+            OldCastle("Monsters/Candidate.prefab\nMonsters/Boss\n",
+                "ancient-content-2018.bundle/assets/gc/resources/monsters/candidate.prefab", "Candidate\n  Body\n",
+                "ancient-content-2018.bundle/assets/gc/resources/monsters/boss.prefab", "Boss\n  Content\n",
+                "ancient-cutscenes-2018.bundle/assets/cs/resources/monsters/boss.prefab", "Boss\n  Cutscene\n");
+            Assert.NotNull(MResLoader.singleton.GetSharedAssetFromPool<GameObject>("Monsters/Candidate", ".prefab").transform.Find("Body"));
+            Assert.NotNull(MResLoader.singleton.GetSharedAssetFromPool<GameObject>("Monsters/Boss", ".prefab").transform.Find("Cutscene"));
+        }
+
+        [Fact]
+        public void OldCastleNpcEquipmentGoesBeforeTheContentAndAnAllowedLocationMissingFromTheBundleThrows()
+        {
+            _game.Write(Gucheng.Replace("GuchengCandidate20261014", "AncientNpcEquipment20261016") + "ancient-npc-equipment-allowlist.txt", "Npc/Guard\n");
+            OldCastle("Npc/Guard\nNpc/Lost\n",
+                "ancient-content-2018.bundle/assets/gc/resources/npc/guard.prefab", "Guard\n  Content\n",
+                "ancient-npc-equipment.bundle/assets/eq/resources/npc/guard.prefab", "Guard\n  Equipment\n");
+            Assert.NotNull(MResLoader.singleton.GetSharedAssetFromPool<GameObject>("Npc/Guard", ".prefab").transform.Find("Equipment"));
+            Assert.Contains("Npc/Lost", Assert.Throws<Exception>(() => MResLoader.singleton.GetSharedAssetFromPool<GameObject>("Npc/Lost", ".prefab")).Message);
+        }
+
+        [Fact]
+        public void APortraitNamedInTheKeyListIsSetOnAnImageWithItsSizeAndAnotherNameIsRefused()
+        {
+            Png("Bytes/FreeProfessionUI/2102_M.png", 64, 96);
+            Png("Bytes/FreeProfessionUI/2102_X.png", 64, 96);
+            MLuaUICom listed = Image("Listed"), other = Image("Other");
+            listed.SetSprite("FreeProfessionPortraits", "2102_M.png");
+            other.SetSprite("FreeProfessionPortraits", "2102_X.png");
+            Assert.Equal(new Rect(0, 0, 64, 96), listed.Img.sprite.rect);
+            Assert.Null(other.Img.sprite);
+        }
+    
+        [Fact]
+        public void TheChangeProfessionLayoutBuildsItsWindowOnTheImage()
+        {
+            _game.Write("Resources/ui/prefabs/uibaseprefabs/uibasewindow/panel_common_medium.prefab", "W\n  Img_Bg\n    BG\n      Img_TitleBg\n        Txt_FuncName : UnityEngine.UI.Text\n");
+            var layout = (OfficialView.Layout)typeof(OfficialView).Assembly.GetType("LocalFreeProfession.OfficialLayouts").GetMethod("Load").Invoke(null, new object[] { "ChangeProfession" });
+            foreach (OfficialView.Part p in layout.nodes.SelectMany(n => n.components))
+                Png("Bytes/FreeProfessionUI/Official/" + (p.sprite ?? p.texture ?? "none") + ".png", 8, 8);
+            MLuaUICom host = Image("Host");
+            host.SetSprite("FreeProfessionPortraits", "@official:ChangeProfession");
+            Transform window = host.transform.Find("ChangeProfession");
+            Assert.True(window.gameObject.activeSelf);
+            Assert.NotNull(window.Find("JobChooseParent/BtnClose/panel/BtnClose/Btn_fanhui"));
+            Assert.Equal(Color.clear, host.Img.color);
+        }
+    }
+}
