@@ -118,6 +118,7 @@ return h
             lua = new Lua(true);
             lua.Encoding = Encoding.UTF8;
             states[lua.Handle] = this;
+            if (Main == null) Main = this;
             IsOpen = true;
             if (lua.LoadString(Boot, "=tolua") != LuaStatus.OK) throw new LuaException(lua.ToString(-1));
             lua.PushLightUserData(ErrMark);
@@ -168,6 +169,7 @@ return h
         {
             if (!IsOpen) return;
             IsOpen = false;
+            if (Main == this) Main = null;
             states.Remove(lua.Handle);
             lua.Close();
             refs.Clear();
@@ -617,5 +619,8 @@ return h
         {
             while (delayed.Count > 0) delayed.Dequeue().Dispose();
         }
+
+        /// <summary>tolua's main state: the first one opened and not closed, which the native game library shares.</summary>
+        public static LuaState Main { get; private set; }
     }
 }

@@ -27,8 +27,8 @@ partial class rogamelibsPINVOKE {
     return V3(X(a) + Math.Sin(angle) * ring * pointSpacing, Y(a), Z(a) + Math.Cos(angle) * ring * pointSpacing);
   }
 
-  /// <summary>The library's own Lua state is an object of the stand-in, not a Lua VM.</summary>
-  public static P ROGameProxy_GetROLuaState() { return Single("lua_State", "lua_State"); }
+  /// <summary>The library's Lua state is the game's Lua VM (tolua's main state); before there is one, an object of the stand-in.</summary>
+  public static P ROGameProxy_GetROLuaState() { return LuaInterface.LuaState.Main != null ? LuaInterface.LuaState.Main.L : Single("lua_State", "lua_State"); }
   public static void ROGameProxy_CloseROLuaState() { lock (globals) globals.Remove("lua_State"); }
 
   /// <summary>The range of the AttrType enum, as the protobuf enum constants give it.</summary>

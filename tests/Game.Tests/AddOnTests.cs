@@ -8,6 +8,7 @@ using UnityEngine.UI;
 using Xunit;
 using ZalnoRel;
 using LocalFreeProfession;
+using LuaInterface;
 
 namespace Game.Tests
 {
@@ -107,6 +108,43 @@ namespace Game.Tests
             Assert.True(window.gameObject.activeSelf);
             Assert.NotNull(window.Find("JobChooseParent/BtnClose/panel/BtnClose/Btn_fanhui"));
             Assert.Equal(Color.clear, host.Img.color);
+        }
+    
+        /// <summary>Puts a copy of a prefab under a parent, named: what the card book's Lua does with the engine's bindings.</summary>
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        private static int Place(IntPtr l)
+        {
+            UnityEngine.Object.Instantiate((GameObject)ToLua.ToObject(l, 1), (Transform)ToLua.ToObject(l, 2), false).name = ToLua.ToString(l, 3);
+            return 0;
+        }
+
+        [Fact]
+        public void TheCardBookWindowOpensWithItsCards()
+        {
+            string from = AppContext.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(from, "Data", "AddOn"))) from = Path.GetDirectoryName(from);
+            from = Path.Combine(from, "Data", "AddOn");
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+                File.Copy(file, _game.Write(file.Substring(from.Length + 1), ""), true);
+            LuaState lua = LuaState.Get(MGame.singleton.LuaStateProxy.GetLuaState());
+            CardBookBridge17.Register(lua); // MGame does not register the add-on's Lua library yet
+            lua.BeginModule(null);
+            lua.BeginStaticLibs("AddOnTest");
+            lua.RegFunction("Place", Place);
+            lua.EndStaticLibs();
+            lua.EndModule();
+            MGame.singleton.LuaEngine.DoString(@"
+MIBELIXCardBookScheme26 = { Fill = function(t, p) AddOnTest.Place(p, t, 'OriginalNativeScheme26') return 1 end,
+  Refresh = function() end, Popup = function() end, Tick = function() end, Take = function() return 0 end, Release = function() end }
+filled = ''
+MIBELIXCardBookNative24 = { Fill = function(item, id) filled = filled .. id .. ' ' return id end, Update = function() end, Release = function() end }
+function OpenCardBook(root, state) MIBELIXCardBook17.Open(root) MIBELIXCardBook17.State(state) end");
+            GameObject book = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/IllustrationCard");
+            lua.GetFunction("OpenCardBook").Call(book, "{\"cards\":[{\"id\":7,\"name\":\"Poring\",\"showDetail\":true,\"sortGroup\":1},{\"id\":9,\"name\":\"Lunatic\",\"showDetail\":true,\"sortGroup\":1}],\"suits\":[]}");
+            _game.RunFrames(2);
+            Assert.Equal("7 9 ", MGame.singleton.LuaEngine.DoString<string>("return filled"));
+            Assert.NotNull(OfficialCardBookView17.Find(book, "OfficialCard9"));
+            Assert.Equal("Poring", OfficialCardBookView17.Find(book, "CardName").GetComponent<Text>().text);
         }
     }
 }
