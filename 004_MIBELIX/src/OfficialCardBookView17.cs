@@ -43,7 +43,7 @@ namespace MIBELIX
         private GameObject awakeGrid24, planRoot24;
         private Text counterLabel24;
         private OriginalSchemeCell26 nativeScheme26;
-        private int pendingPlan24 = -1;
+        private int pendingPlan24;
         private float pendingUntil24;
 
         private void LateUpdate()

@@ -95,10 +95,16 @@ namespace Game.Tests
             Assert.Null(other.Img.sprite);
         }
     
+        /// <summary>The game's medium window, whose title font the job-change windows borrow.</summary>
+        private void MediumWindow()
+        {
+            _game.Write("Resources/ui/prefabs/uibaseprefabs/uibasewindow/panel_common_medium.prefab", "W\n  Img_Bg\n    BG\n      Img_TitleBg\n        Txt_FuncName : UnityEngine.UI.Text\n");
+        }
+
         [Fact]
         public void TheChangeProfessionLayoutBuildsItsWindowOnTheImage()
         {
-            _game.Write("Resources/ui/prefabs/uibaseprefabs/uibasewindow/panel_common_medium.prefab", "W\n  Img_Bg\n    BG\n      Img_TitleBg\n        Txt_FuncName : UnityEngine.UI.Text\n");
+            MediumWindow();
             var layout = (OfficialView.Layout)typeof(OfficialView).Assembly.GetType("LocalFreeProfession.OfficialLayouts").GetMethod("Load").Invoke(null, new object[] { "ChangeProfession" });
             foreach (OfficialView.Part p in layout.nodes.SelectMany(n => n.components))
                 Png("Bytes/FreeProfessionUI/Official/" + (p.sprite ?? p.texture ?? "none") + ".png", 8, 8);
@@ -110,6 +116,33 @@ namespace Game.Tests
             Assert.Equal(Color.clear, host.Img.color);
         }
     
+        [Fact]
+        public void TheJobChangeBusyOverlayIsMadeOnceAndRemovedAndAListedPortraitWithoutItsFileIsRefused()
+        {
+            MediumWindow();
+            MLuaUICom host = Image("Busy"), missing = Image("Missing");
+            host.SetSprite("FreeProfessionPortraits", "@busy:on");
+            host.SetSprite("FreeProfessionPortraits", "@busy:on");
+            Assert.Single(host.GetComponentsInChildren<Transform>(true), t => t.name == "SubmitBlocker");
+            host.SetSprite("FreeProfessionPortraits", "@busy:off");
+            _game.RunFrames(1);
+            Assert.Null(host.transform.Find("SubmitBlocker"));
+            missing.SetSprite("FreeProfessionPortraits", "3102_F.png");
+            Assert.Null(missing.Img.sprite);
+        }
+
+        [Fact]
+        public void OldCastleMapsAndScenesComeFromTheirBundlesAndAMissingBundleThrows()
+        {
+            Png("AssetBundles/ancient-eight-art.bundle/assets/a/resources/ui/texture/map/sc_gcqst_001.png", 32, 16);
+            _game.Write("AssetBundles/ancient-eight-scenes.bundle/sc_gcqst_001.unity", "");
+            Assert.Equal(32, MResLoader.singleton.GetSharedAssetFromPool<Texture2D>("UI/Texture/Map/sc_gcqst_001", ".png").width);
+            object got = null;
+            MResLoader.singleton.LoadStreamedAsset("Scenes/sc_gcqst_001/sc_gcqst_001", (o, arg, id) => got = arg, "loaded");
+            Assert.Equal("loaded", got);
+            Assert.Contains("古城候選環境包", Assert.Throws<Exception>(() => MResLoader.singleton.LoadStreamedAsset("Scenes/sc_gucheng_001/sc_gucheng_001", null, null)).Message);
+        }
+
         /// <summary>Puts a copy of a prefab under a parent, named: what the card book's Lua does with the engine's bindings.</summary>
         [MonoPInvokeCallback(typeof(LuaCSFunction))]
         private static int Place(IntPtr l)
@@ -118,8 +151,8 @@ namespace Game.Tests
             return 0;
         }
 
-        [Fact]
-        public void TheCardBookWindowOpensWithItsCards()
+        /// <summary>The card book's bundle and the game's prefabs it takes, its Lua library, and the Lua of the game's card book UI; opens a window on a state.</summary>
+        private GameObject CardBook(string state)
         {
             string from = AppContext.BaseDirectory;
             while (!Directory.Exists(Path.Combine(from, "Data", "AddOn"))) from = Path.GetDirectoryName(from);
@@ -140,11 +173,29 @@ filled = ''
 MIBELIXCardBookNative24 = { Fill = function(item, id) filled = filled .. id .. ' ' return id end, Update = function() end, Release = function() end }
 function OpenCardBook(root, state) MIBELIXCardBook17.Open(root) MIBELIXCardBook17.State(state) end");
             GameObject book = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/IllustrationCard");
-            lua.GetFunction("OpenCardBook").Call(book, "{\"cards\":[{\"id\":7,\"name\":\"Poring\",\"showDetail\":true,\"sortGroup\":1},{\"id\":9,\"name\":\"Lunatic\",\"showDetail\":true,\"sortGroup\":1}],\"suits\":[]}");
+            lua.GetFunction("OpenCardBook").Call(book, state);
             _game.RunFrames(2);
+            return book;
+        }
+
+        [Fact]
+        public void TheCardBookWindowOpensWithItsCards()
+        {
+            GameObject book = CardBook("{\"cards\":[{\"id\":7,\"name\":\"Poring\",\"showDetail\":true,\"sortGroup\":1},{\"id\":9,\"name\":\"Lunatic\",\"showDetail\":true,\"sortGroup\":1}],\"suits\":[]}");
             Assert.Equal("7 9 ", MGame.singleton.LuaEngine.DoString<string>("return filled"));
             Assert.NotNull(OfficialCardBookView17.Find(book, "OfficialCard9"));
             Assert.Equal("Poring", OfficialCardBookView17.Find(book, "CardName").GetComponent<Text>().text);
+        }
+
+        [Fact]
+        public void TheCardBookListsOnlyCardsShownInDetailRefusesAStateWithoutSuitsAndItsBackButtonAsksLuaToClose()
+        {
+            GameObject book = CardBook("{\"cards\":[{\"id\":3,\"showDetail\":true},{\"id\":4,\"showDetail\":false}],\"suits\":[]}");
+            Assert.Equal("3 ", MGame.singleton.LuaEngine.DoString<string>("return filled"));
+            Assert.Null(OfficialCardBookView17.Find(book, "OfficialCard4"));
+            Assert.ThrowsAny<Exception>(() => MGame.singleton.LuaEngine.DoString("MIBELIXCardBook17.State('{\"cards\":[]}')"));
+            OfficialCardBookView17.Find(book, "OfficialBackButton").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal("close", MGame.singleton.LuaEngine.DoString<string>("return MIBELIXCardBook17.Poll()"));
         }
     }
 }
