@@ -101,13 +101,19 @@ namespace Game.Tests
             _game.Write("Resources/ui/prefabs/uibaseprefabs/uibasewindow/panel_common_medium.prefab", "W\n  Img_Bg\n    BG\n      Img_TitleBg\n        Txt_FuncName : UnityEngine.UI.Text\n");
         }
 
+        /// <summary>The PNGs of a layout's sprites and textures, in the folder of official artwork.</summary>
+        private void LayoutArt(string key)
+        {
+            var layout = (OfficialView.Layout)typeof(OfficialView).Assembly.GetType("LocalFreeProfession.OfficialLayouts").GetMethod("Load").Invoke(null, new object[] { key });
+            foreach (OfficialView.Part p in layout.nodes.SelectMany(n => n.components))
+                Png("Bytes/FreeProfessionUI/Official/" + (p.sprite ?? p.texture ?? "none") + ".png", 8, 8);
+        }
+
         [Fact]
         public void TheChangeProfessionLayoutBuildsItsWindowOnTheImage()
         {
             MediumWindow();
-            var layout = (OfficialView.Layout)typeof(OfficialView).Assembly.GetType("LocalFreeProfession.OfficialLayouts").GetMethod("Load").Invoke(null, new object[] { "ChangeProfession" });
-            foreach (OfficialView.Part p in layout.nodes.SelectMany(n => n.components))
-                Png("Bytes/FreeProfessionUI/Official/" + (p.sprite ?? p.texture ?? "none") + ".png", 8, 8);
+            LayoutArt("ChangeProfession");
             MLuaUICom host = Image("Host");
             host.SetSprite("FreeProfessionPortraits", "@official:ChangeProfession");
             Transform window = host.transform.Find("ChangeProfession");
@@ -115,7 +121,22 @@ namespace Game.Tests
             Assert.NotNull(window.Find("JobChooseParent/BtnClose/panel/BtnClose/Btn_fanhui"));
             Assert.Equal(Color.clear, host.Img.color);
         }
-    
+
+        [Fact]
+        public void TheRulesLayoutBuildsItsWindowAndABuildResearchIconIsReadFromItsFolderButANameWithAPathIsRefused()
+        {
+            MediumWindow();
+            LayoutArt("ChangeProfessionRules");
+            MLuaUICom rules = Image("Rules"), icon = Image("Icon"), outside = Image("Outside");
+            rules.SetSprite("FreeProfessionPortraits", "@official:ChangeProfessionRules");
+            Assert.True(rules.transform.Find("ChangeProfessionRules").gameObject.activeSelf);
+            Png("Bytes/MIBELIXBuildResearch/skill.png", 40, 20);
+            icon.SetSprite("MIBELIXBuildResearch", "skill.png");
+            outside.SetSprite("MIBELIXBuildResearch", "../MIBELIXBuildResearch/skill.png");
+            Assert.Equal(new Rect(0, 0, 40, 20), icon.Img.sprite.rect);
+            Assert.Null(outside.Img.sprite);
+        }
+
         [Fact]
         public void TheJobChangeBusyOverlayIsMadeOnceAndRemovedAndAListedPortraitWithoutItsFileIsRefused()
         {

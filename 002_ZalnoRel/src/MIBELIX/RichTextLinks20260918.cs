@@ -63,9 +63,12 @@ namespace MIBELIX
                 if (string.IsNullOrEmpty(value)) continue;
                 int at = visible.IndexOf(value, from, System.StringComparison.Ordinal);
                 if (at < 0) continue;
+                from = at + value.Length;
+                // Item and guild links were measured on generated text by FixChatItemLinks.
+                string name = get(info, "hrefname") as string ?? "";
+                if (name.StartsWith("ItemInfoLink|", System.StringComparison.Ordinal) || name.StartsWith("GuildAgree|", System.StringComparison.Ordinal)) continue;
                 set(info, "startIndex", at * 4);
                 set(info, "endIndex", (at + value.Length - 1) * 4 + 3);
-                from = at + value.Length;
             }
             return output;
         }
