@@ -181,7 +181,6 @@ namespace Game.Tests
             foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
                 File.Copy(file, _game.Write(file.Substring(from.Length + 1), ""), true);
             LuaState lua = LuaState.Get(MGame.singleton.LuaStateProxy.GetLuaState());
-            CardBookBridge17.Register(lua); // MGame does not register the add-on's Lua library yet
             lua.BeginModule(null);
             lua.BeginStaticLibs("AddOnTest");
             lua.RegFunction("Place", Place);

@@ -49,6 +49,7 @@ namespace ZalnoRel
             _luaState.Start();
             DelegateFactoryOfZalnoRel.Init();
             LuaBinderOfZalnoRel.Bind(_luaState);
+            MIBELIX.CardBookBridge17.Register(_luaState);
             LuaEngine = new MLua(_luaState);
             LuaStateProxy = new LuaStateProxy();
             MInterfaceMgr.singleton.AttachInterface<IMLua>("MLua", LuaEngine);
