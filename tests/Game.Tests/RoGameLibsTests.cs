@@ -6,8 +6,10 @@ using Xunit;
 
 namespace Game.Tests
 {
-    public class RoGameLibsTests
+    public class RoGameLibsTests : IDisposable
     {
+        public void Dispose() { Environment.SetEnvironmentVariable("ROGAMELIBS_TABLES", null); } // the game reads its data folder's tables
+
         static string TableDir()
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
