@@ -1243,7 +1243,6 @@ partial class rogamelibsPINVOKE {
   public static void AIIntComparison_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIIntComparison_SWIGUpcast(P a) { return a; }
   public static bool AIIntComparison_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIIntComparison_Update(H a, H b) { return default(bool); }
   public static void delete_AIIntComparison(H a) { Free(a); }
   public static void delete_AIIntComparison_NodeArgs(H a) { Free(a); }
   public static P new_AIIntComparison() { return Alloc("AIIntComparison"); }
@@ -1879,7 +1878,6 @@ partial class rogamelibsPINVOKE {
   public static void AISetInt_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISetInt_SWIGUpcast(P a) { return a; }
   public static bool AISetInt_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISetInt_Update(H a, H b) { return default(bool); }
   public static void delete_AISetInt(H a) { Free(a); }
   public static void delete_AISetInt_NodeArgs(H a) { Free(a); }
   public static P new_AISetInt() { return Alloc("AISetInt"); }

@@ -3272,9 +3272,7 @@ partial class rogamelibsPINVOKE {
   public static P ROAIComponent_GetTimeAxis(H a) { return G<P>(a, "TimeAxis"); }
   public static int ROAIComponent_GetTreeIndex(H a) { return G<int>(a, "TreeIndex"); }
   public static string ROAIComponent_GetTreeName(H a) { return G<string>(a, "TreeName"); }
-  public static uint ROAIComponent_ID(H a) { return default(uint); }
   public static void ROAIComponent_InitAiType(H a, H b) { }
-  public static void ROAIComponent_InitSharedData(H a) { }
   public static bool ROAIComponent_IsAIEnable(H a) { return default(bool); }
   public static bool ROAIComponent_IsAutoFollow(H a) { return default(bool); }
   public static bool ROAIComponent_IsDebugEnable(H a) { return default(bool); }
@@ -3304,7 +3302,6 @@ partial class rogamelibsPINVOKE {
   public static void ROAIComponent_SetAutoBattleCenter(H a, H b) { S(a, "AutoBattleCenter", b.Handle); }
   public static void ROAIComponent_SetBreakPatrolPosition(H a) { }
   public static void ROAIComponent_SetBuffHeartRateCombat(H a, float b, ulong c) { }
-  public static void ROAIComponent_SetEditorTickCallback(H a, H b) { S(a, "EditorTickCallback", b.Handle); }
   public static void ROAIComponent_SetFollowerUUID(H a, ulong b) { S(a, "FollowerUUID", b); }
   public static void ROAIComponent_SetPatrolData(H a, H b) { S(a, "PatrolData", b.Handle); }
   public static void ROAIComponent_SetPatrolFollowDegree(H a, float b) { S(a, "PatrolFollowDegree", b); }
@@ -3313,7 +3310,6 @@ partial class rogamelibsPINVOKE {
   public static void ROAIComponent_SetTarget(H a, ulong b) { S(a, "Target", b); }
   public static void ROAIComponent_SetTargets__SWIG_0(H a, H b) { S(a, "Targets__SWIG_0", b.Handle); }
   public static void ROAIComponent_SetTargets__SWIG_1(H a, H b) { S(a, "Targets__SWIG_1", b.Handle); }
-  public static uint ROAIComponent_UUID_get() { return GS<uint>("ROAIComponent_UUID"); }
   public static P ROAIEnterFightActionArgs_SWIGUpcast(P a) { return a; }
   public static void ROAIEventActionArgs_Clear(H a) { }
   public static void ROAIEventActionArgs_CopyFrom(H a, H b) { }
@@ -3932,7 +3928,6 @@ partial class rogamelibsPINVOKE {
   public static P ROGameProxy_GetObjectManager() { return Single("ROGameProxy_GetObjectManager", "ObjectManager"); }
   public static long ROGameProxy_GetRunningTime() { return default(long); }
   public static P ROGameProxy_GetScene() { return Single("ROGameProxy_GetScene", "Scene"); }
-  public static P ROGameProxy_GetSceneAI() { return Single("ROGameProxy_GetSceneAI", "ROObject"); }
   public static void ROGameProxy_Init() { }
   public static void ROGameProxy_InitAfterLoad() { }
   public static void ROGameProxy_InitAiTree() { }
@@ -3959,7 +3954,6 @@ partial class rogamelibsPINVOKE {
   public static void ROGameProxy_SkillEditorAttachSkill__SWIG_1(H a, int b, int c) { }
   public static void ROGameProxy_UnInit() { }
   public static void ROGameProxy_UnInitAfter() { }
-  public static void ROGameProxy_Update(float a) { }
   public static P ROGetItemEvent_SWIGUpcast(P a) { return a; }
   public static int ROGetItemEvent_item_count_get(H a) { return G<int>(a, "item_count"); }
   public static void ROGetItemEvent_item_count_set(H a, int b) { S(a, "item_count", b); }
@@ -5468,7 +5462,6 @@ partial class rogamelibsPINVOKE {
   public static P ROObjectUtility_TryGetSceneObjectComp(H a) { return default(P); }
   public static P ROObjectUtility_TryGetViewComponent(H a) { return default(P); }
   public static void ROObject_AfterLeaveScene(H a, H b) { }
-  public static P ROObject_AttachComponent(H a, H b) { return default(P); }
   public static bool ROObject_BeforeEnterScene(H a, H b) { return default(bool); }
   public static bool ROObject_CanAppearance(H a) { return default(bool); }
   public static void ROObject_DetachComponent(H a, uint b) { }
@@ -5479,7 +5472,6 @@ partial class rogamelibsPINVOKE {
   public static P ROObject_GetName(H a) { return G<P>(a, "Name"); }
   public static int ROObject_GetObjectMgrType(H a) { return G<int>(a, "ObjectMgrType"); }
   public static int ROObject_GetObjectType(H a) { return G<int>(a, "ObjectType"); }
-  public static P ROObject_GetROComponent(H a, uint b) { return default(P); }
   public static int ROObject_GetSeeRoleCount(H a) { return G<int>(a, "SeeRoleCount"); }
   public static bool ROObject_GetSleep(H a) { return G<bool>(a, "Sleep"); }
   public static string ROObject_GetType(H a) { return G<string>(a, "Type"); }

@@ -1,0 +1,190 @@
+using System.Collections.Generic;
+using System.IO;
+using BehaviorDesigner.Runtime;
+using BehaviorDesigner.Runtime.Tasks;
+using Google.Protobuf;
+using MEditor;
+using PbLocal.Xml;
+using ROGameLibs;
+using UnityEngine;
+using Xunit;
+using AIIntComparison = BehaviorDesigner.Runtime.Custom.AIIntComparison;
+using AISetInt = BehaviorDesigner.Runtime.Custom.AISetInt;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class ToolsTests
+    {
+        private readonly GameFixture _game;
+
+        public ToolsTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        // Behaviour trees: the editor's tree on the scene AI, ticked by the game core's frame.
+
+        private static DebugBehaviorTreeScene SceneTree(BehaviorDesigner.Runtime.Tasks.Task root, params string[] ints)
+        {
+            var go = new GameObject("scene ai");
+            go.SetActive(false);
+            var tree = go.AddComponent<DebugBehaviorTreeScene>();
+            tree.GetBehaviorSource().RootTask = root;
+            foreach (var name in ints) tree.SetVariable(name, new SharedInt());
+            go.SetActive(true);
+            return tree;
+        }
+
+        private static SharedInt Named(string name) { return new SharedInt { Name = name }; }
+
+        private static SharedInt Value(int value) { return new SharedInt { Value = value }; }
+
+        private static AIIntComparison Compare(string name, NumberComparisonType cmp, int value)
+        {
+            return new AIIntComparison { int1 = Named(name), cmp_type = cmp, int2 = Value(value) };
+        }
+
+        private static void Unhook(DebugBehaviorTree tree)
+        {
+            Object.DestroyImmediate(tree.gameObject);
+            ROGameProxy.GetSceneAI().GetComp<ROAIComponent>(ROAIComponent.UUID).SetEditorTickCallback(null);
+        }
+
+        [Fact]
+        public void SceneTreeTicksWithTheGameCoreAndTakesTheBlackboardIntoItsVariables()
+        {
+            var seq = new Sequence();
+            seq.AddChild(new AISetInt { value = Value(5), store_result = Named("hp") }, 0);
+            seq.AddChild(Compare("hp", NumberComparisonType.kCmpTypeGreaterOrEqualTo, 3), 1);
+            var tree = SceneTree(seq, "hp");
+            try
+            {
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(5, tree.GetVariable("hp").GetValue());
+            }
+            finally
+            {
+                Unhook(tree);
+            }
+        }
+
+        private static void SetBoard(DebugBehaviorTree tree, string name, int value)
+        {
+            var board = tree.GetShared();
+            board.SetIntByIndex(board.CreateIndexByName(name, SharedData.SharedDataType.kSharedDataInt), value);
+        }
+
+        [Fact]
+        public void SceneTreeNodeReadsTheBlackboardEachTickAndStopsWhenDisabled()
+        {
+            var tree = SceneTree(Compare("mp", NumberComparisonType.kCmpTypeGreaterTo, 1), "mp");
+            try
+            {
+                SetBoard(tree, "mp", 1);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Failure, tree.ExecutionStatus);
+                SetBoard(tree, "mp", 2);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+
+                tree.enabled = false;
+                SetBoard(tree, "mp", 0);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+                Assert.Equal(2, tree.GetVariable("mp").GetValue());
+            }
+            finally
+            {
+                Unhook(tree);
+            }
+        }
+
+        [Fact]
+        public void TaskOutsideADebugTreeHasNoEntityAndFails()
+        {
+            var go = new GameObject("plain");
+            var tree = go.AddComponent<BehaviorTree>();
+            tree.GetBehaviorSource().RootTask = new AISetInt { value = Value(1), store_result = Named("x") };
+            tree.StartWhenEnabled = false;
+            tree.EnableBehavior();
+            Behavior.CreateBehaviorManager().Tick(tree);
+            Assert.Equal(TaskStatus.Failure, tree.ExecutionStatus);
+            Object.DestroyImmediate(go);
+        }
+
+        // Table editors read the table files of the game.
+
+        [Fact]
+        public void TableEditorReadsTheSameTableFileAsTheGame()
+        {
+            _game.Write("StreamingAssets/Table/BarrowTable.txt", "Id:int\tName:string\tPrefab:string\tIdleAnim:string\tRunAnim:string\n1\tcart\tPrefabs/Cart\tidle\trun\n2\tbarrow\tPrefabs/Barrow\tidle2\trun2\n");
+            MCppTableLoader.singleton.ReadFile("BarrowTable");
+            MEditorTableReader.LoadTable("BarrowTable");
+            Assert.Equal(BarrowTable.singleton.GetById(2).Prefab, BarrowTableEditor.singleton.GetById(2).Prefab);
+            Assert.Equal("run2", BarrowTableEditor.singleton.GetById(2).RunAnim);
+            Assert.Null(BarrowTableEditor.singleton.GetById(3));
+            MEditorTableReader.UnloadTable("BarrowTable");
+            MCppTableLoader.singleton.UnloadTable("BarrowTable");
+        }
+
+        [Fact]
+        public void EditorTableLoaderNamesTablesByTheirGameNameReloadsChangesAndDropsAMissingFile()
+        {
+            string file = _game.Write("StreamingAssets/Table/SameScreenShowTable.txt", "Type:uint\tWeight:int\n6\t7\n");
+            MCppEditorTableLoader.singleton.ReadFile("Table/SameScreenShowTableEditor");
+            Assert.Equal(7, SameScreenShowTableEditor.singleton.GetByType(6).Weight);
+
+            File.WriteAllText(file, "Type:uint\tWeight:int\n6\t8\n");
+            MCppEditorTableLoader.singleton.ReloadAllTable();
+            Assert.Equal(8, SameScreenShowTableEditor.singleton.GetByType(6).Weight);
+
+            File.Delete(file);
+            MCppEditorTableLoader.singleton.ReadFile("SameScreenShowTable");
+            Assert.False(SameScreenShowTableEditor.singleton.IsLoaded);
+            Assert.Null(SameScreenShowTableEditor.singleton.GetByType(6));
+            MCppEditorTableLoader.singleton.UnloadAllTable();
+        }
+
+        // Scene data: the editor's trigger data written as the game's scene file and read back.
+
+        private static MSceneTriggerObjectData Trigger()
+        {
+            return new MSceneTriggerObjectData
+            {
+                id = 7,
+                options = new List<SceneTriggerObjectOpType> { SceneTriggerObjectOpType.StoOpTypePlayerEnter, SceneTriggerObjectOpType.StoOpTypeSeat },
+                position = new f3 { x = 1.5f, y = 0, z = -2.25f },
+                face = 90,
+                box = new MSceneTriggerObjectRangeData { check_time = 2, scale = new f3 { x = 2, y = 1, z = 2 }, title = "door" },
+                seat = new MSceneTriggerObjectSeatData { seat_path = new List<string> { "seat/a" }, scene_obj_table_id = 3 },
+                shape_type = SceneTriggerObjectShapeType.StObjectShapeTypeSphere,
+                fx_list = new List<MSceneFxData> { new MSceneFxData { fx_id = 11, offset = new f3 { y = 1 } } },
+                audio_list = new List<string> { "bell" },
+            };
+        }
+
+        [Fact]
+        public void SceneTriggerDataWrittenAsTheSceneFileReadsBackTheSame()
+        {
+            var scene = new MSceneData { scene_trigger_objects = new List<MSceneTriggerObjectData> { Trigger() } };
+            string path = Path.Combine(_game.Data, "scene7.bytes");
+            File.WriteAllBytes(path, ((IMessage)PbTool.CopyToProto(typeof(PbLocal.MSceneData), scene)).ToByteArray());
+
+            var pb = PbLocal.MSceneData.Parser.ParseFrom(File.ReadAllBytes(path));
+            var back = ((MSceneData)PbTool.CopyPbToXml(pb, typeof(MSceneData))).scene_trigger_objects[0];
+            Assert.Equal(7, back.id);
+            Assert.Equal(Trigger().options, back.options);
+            Assert.Equal(-2.25f, back.position.z);
+            Assert.Equal("door", back.box.title);
+            Assert.Equal(1f, back.box.scale.y);
+            Assert.Equal("seat/a", back.seat.seat_path[0]);
+            Assert.Equal(SceneTriggerObjectShapeType.StObjectShapeTypeSphere, back.shape_type);
+            Assert.Equal(11, back.fx_list[0].fx_id);
+            Assert.Equal(new[] { "bell" }, back.audio_list);
+        }
+    }
+}
