@@ -186,5 +186,35 @@ namespace Game.Tests
             Assert.Equal(11, back.fx_list[0].fx_id);
             Assert.Equal(new[] { "bell" }, back.audio_list);
         }
+
+        [Fact]
+        public void TriggerCloneDropsEmptyFxAndModelAndCopiesTheLists()
+        {
+            var src = Trigger();
+            src.options = null;
+            src.model = new MSceneTriggerObjectModelData { model_path = "" };
+            src.fx_list.Add(new MSceneFxData { fx_id = 0 });
+            src.fx_list.Add(new MSceneFxData { fx_id = 12, offset = new f3 { x = 0.0005f } });
+            var copy = MSceneDataPbTool.Clone(src);
+            Assert.Equal(7, copy.id);
+            Assert.Null(copy.model);
+            Assert.Null(copy.box);
+            Assert.Same(src.fx_list[0], copy.fx_list[0]);
+            Assert.Null(copy.fx_list[1]);
+            Assert.Null(copy.fx_list[2].offset);
+            Assert.NotSame(src.audio_list, copy.audio_list);
+            Assert.Equal(src.audio_list, copy.audio_list);
+        }
+
+        [Fact]
+        public void WallCloneCopiesOnlyThePayloadOfItsType()
+        {
+            var wall = new MSceneWallData { wallType = PbLocal.Xml.SceneWallType.SceneWallType_Photo, id = 4, photoId = 30, FogData = new MSceneFogData(), dungeonWallFxId = 9 };
+            var copy = wall.Clone();
+            Assert.Equal(30, copy.photoId);
+            Assert.Equal(4, copy.id);
+            Assert.Null(copy.FogData);
+            Assert.Equal(0, copy.dungeonWallFxId);
+        }
     }
 }
