@@ -188,17 +188,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TriggerCloneDropsEmptyFxAndModelAndCopiesTheLists()
+        public void TriggerCloneTakesTheDataOfItsOperationsDropsEmptyFxAndModelAndCopiesTheLists()
         {
             var src = Trigger();
-            src.options = null;
+            src.click = new MSceneTriggerObjectClickData { button_context = "sit" };
             src.model = new MSceneTriggerObjectModelData { model_path = "" };
             src.fx_list.Add(new MSceneFxData { fx_id = 0 });
             src.fx_list.Add(new MSceneFxData { fx_id = 12, offset = new f3 { x = 0.0005f } });
             var copy = MSceneDataPbTool.Clone(src);
             Assert.Equal(7, copy.id);
             Assert.Null(copy.model);
-            Assert.Null(copy.box);
+            Assert.Same(src.box, copy.box);
+            Assert.Same(src.seat, copy.seat);
+            Assert.Null(copy.click);
             Assert.Same(src.fx_list[0], copy.fx_list[0]);
             Assert.Null(copy.fx_list[1]);
             Assert.Null(copy.fx_list[2].offset);
