@@ -218,5 +218,35 @@ namespace Game.Tests
             Assert.Null(copy.FogData);
             Assert.Equal(0, copy.dungeonWallFxId);
         }
+
+        [Fact]
+        public void ProtoToolWritesTheProtoAndAppendsTheXmlDescriptions()
+        {
+            string proto = PbTool.ChangeToProto(typeof(MSceneFxData));
+            Assert.StartsWith("syntax = \"proto3\";\npackage PbLocal;", proto);
+            Assert.Contains("message MSceneFxData{\n   f3 offset=1;\n   int32 fx_id=2;", proto);
+            Assert.Contains("enum FxLifeTimeType{\n   FxLifeTimeType_OnCreate=0;", proto);
+
+            string pbl = PathUtils.PB_TOOL_XML_DATA_DIRT + "/pbl_unclassified.xml";
+            string enuml = PathUtils.PB_TOOL_XML_ENUM_DIRT + "/enuml_unclassified.xml";
+            void Drop() { foreach (var f in new[] { pbl, enuml }) if (File.Exists(f)) File.Delete(f); }
+            Drop();
+            try
+            {
+                PbTool.ChangeToXml(typeof(MSceneTriggerObjectSeatData), null, "");
+                PbTool.ChangeToXml(typeof(MSceneFxData), "", null);
+                var data = SerializeUtil.DeserializeXml<List<ProtoGen.PGLocalData>>(pbl);
+                Assert.Equal(new[] { "MSceneTriggerObjectSeatData", "MSceneFxData", "f3" }, data.ConvertAll(d => d.Name));
+                Assert.Equal("seat_path string REPEAT", data[0].Fields[0].variableName + " " + data[0].Fields[0].typeName + " " + data[0].Fields[0].specify);
+                Assert.Equal("int32", data[0].Fields[1].typeName);
+                var enums = SerializeUtil.DeserializeXml<List<ProtoGen.PGLocalEnum>>(enuml);
+                Assert.Equal("FxLifeTimeType", enums[0].Name);
+                Assert.Equal(1, enums[0].Fields[1].Value);
+            }
+            finally
+            {
+                Drop();
+            }
+        }
     }
 }
