@@ -26,13 +26,13 @@ namespace Game.Tests
 
         // Behaviour trees: the editor's tree on the scene AI, ticked by the game core's frame.
 
-        private static DebugBehaviorTreeScene SceneTree(BehaviorDesigner.Runtime.Tasks.Task root, params string[] ints)
+        private static DebugBehaviorTreeScene SceneTree(BehaviorDesigner.Runtime.Tasks.Task root, params SharedVariable[] vars)
         {
             var go = new GameObject("scene ai");
             go.SetActive(false);
             var tree = go.AddComponent<DebugBehaviorTreeScene>();
             tree.GetBehaviorSource().RootTask = root;
-            foreach (var name in ints) tree.SetVariable(name, new SharedInt());
+            foreach (var v in vars) tree.SetVariable(v.Name, v);
             go.SetActive(true);
             return tree;
         }
@@ -58,7 +58,7 @@ namespace Game.Tests
             var seq = new Sequence();
             seq.AddChild(new AISetInt { value = Value(5), store_result = Named("hp") }, 0);
             seq.AddChild(Compare("hp", NumberComparisonType.kCmpTypeGreaterOrEqualTo, 3), 1);
-            var tree = SceneTree(seq, "hp");
+            var tree = SceneTree(seq, Named("hp"));
             try
             {
                 ROGameProxy.Update(0.1f);
@@ -81,7 +81,7 @@ namespace Game.Tests
         [Fact]
         public void SceneTreeNodeReadsTheBlackboardEachTickAndStopsWhenDisabled()
         {
-            var tree = SceneTree(Compare("mp", NumberComparisonType.kCmpTypeGreaterTo, 1), "mp");
+            var tree = SceneTree(Compare("mp", NumberComparisonType.kCmpTypeGreaterTo, 1), Named("mp"));
             try
             {
                 SetBoard(tree, "mp", 1);
@@ -96,6 +96,33 @@ namespace Game.Tests
                 ROGameProxy.Update(0.1f);
                 Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
                 Assert.Equal(2, tree.GetVariable("mp").GetValue());
+            }
+            finally
+            {
+                Unhook(tree);
+            }
+        }
+
+        [Fact]
+        public void SceneTreeVariablesTakeTheBlackboardOfTheirTypeAndOthersKeepTheirValue()
+        {
+            var tree = SceneTree(new AISetInt { value = Value(1) },
+                new SharedFloat { Name = "speed" }, new SharedString { Name = "tag" }, new SharedUnityVector3 { Name = "dest" },
+                new SharedLongList { Name = "uids" }, new SharedLong { Name = "big", Value = 7 });
+            try
+            {
+                var board = tree.GetShared();
+                board.SetFloatByIndex(board.CreateIndexByName("speed", SharedData.SharedDataType.kSharedDataFloat), 2.5f);
+                board.SetStringByIndex(board.CreateIndexByName("tag", SharedData.SharedDataType.kSharedDataString), "boss");
+                board.SetVector3ByIndex(board.CreateIndexByName("dest", SharedData.SharedDataType.kSharedDataVector), new ROGameLibs.Vector3(1, 2, 3));
+                board.SetVectorInt64ByIndex(board.CreateIndexByName("uids", SharedData.SharedDataType.kSharedDataVectorInt64), new LongVector(new long[] { 4, 5 }));
+                board.SetInt64ByIndex(board.CreateIndexByName("big", SharedData.SharedDataType.kSharedDataInt64), 9);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(2.5f, tree.GetVariable("speed").GetValue());
+                Assert.Equal("boss", tree.GetVariable("tag").GetValue());
+                Assert.Equal(new UnityEngine.Vector3(1, 2, 3), tree.GetVariable("dest").GetValue());
+                Assert.Equal(new List<long> { 4, 5 }, tree.GetVariable("uids").GetValue());
+                Assert.Equal(7L, tree.GetVariable("big").GetValue());
             }
             finally
             {
