@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+using ZalnoRel.CommandSystem;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class CommandTests
+    {
+        private readonly GameFixture _game;
+
+        public CommandTests(GameFixture game)
+        {
+            _game = game;
+            game.Write("Bytes/LuaSource/Lua64/LuaGame/Command/CommandMacro.lua",
+                "CommandMacro = {} function CommandMacro.SetBlock(b) CommandMacro.block = b end");
+            game.Write("Bytes/LuaSource/Lua64/LuaGame/Command/CommandConst.lua",
+                "CommandConst = {} function CommandConst.GetCodeIdList() return {} end\n" +
+                "function CommandConst.CheckCommandArg(id, args) return false end");
+            if (!CommandBlockManager.singleton.IsInited) CommandBlockManager.singleton.Init(); // MGame does not init it yet
+        }
+
+        /// <summary>Frames of 0.1 s; the timers are updated here while MGame.Init stops before its Update runs (lead's work).</summary>
+        internal static void Frames(GameFixture game, int count)
+        {
+            Time.captureFramerate = 10;
+            try
+            {
+                for (int i = 0; i < count; i++)
+                {
+                    game.RunFrames(1);
+                    if (!ZalnoRel.MGame.singleton.IsInited) ZalnoRel.MTimerMgr.singleton.Update(Time.deltaTime);
+                }
+            }
+            finally
+            {
+                Time.captureFramerate = 0;
+            }
+        }
+
+        private CommandBlock Run(string name, string script, Action<CommandBlock> onQuit)
+        {
+            _game.Write("Bytes/CommandScript/Test/" + name + ".txt", script);
+            CommandBlock block = CommandBlock.CreateBlockWithLocation("CommandScript/Test/" + name);
+            block.AddCallback(onQuit);
+            block.StartBlock();
+            return block;
+        }
+
+        [Fact]
+        public void BlockWithIfWaitAndVariableRunsToItsQuit()
+        {
+            string result = null;
+            CommandBlock block = Run("IfWait",
+                "local@n|3\nif@<<n + 1 == 4>>|yes|no\ntag@yes\nwait@0.3\ncustomvar@result,{{n}}\nquit\n" +
+                "tag@no\ncustomvar@result,bad\nquit",
+                b => result = (string)b.GetCustomVar("result"));
+            Frames(_game, 1);
+            Assert.True(block.Running); // still waiting
+            Frames(_game, 5);
+            Assert.False(block.Running);
+            Assert.Equal("3", result);
+        }
+
+        [Fact]
+        public void IfTakesItsFalseTagAndAnEndlessJumpIsCutAt500Lines()
+        {
+            string result = null;
+            CommandBlock block = Run("IfFalse", "local@n|3\nif@<<n == 4>>|yes|no\ntag@yes\ncustomvar@r,yes\nquit\ntag@no\ncustomvar@r,no",
+                b => result = (string)b.GetCustomVar("r"));
+            Assert.False(block.Running); // ran past its last line
+            Assert.Equal("no", result);
+
+            bool quit = false;
+            block = Run("Loop", "tag@top\ngototag@top", b => quit = true);
+            Assert.True(quit);
+            Assert.False(block.Running);
+        }
+
+        [Fact]
+        public void MalformedLinesAreRefusedWithTheParsersErrorsAndTheRestRuns()
+        {
+            var log = new StringWriter();
+            TextWriter err = Console.Error;
+            Console.SetError(log);
+            string b2 = null;
+            CommandBlock block;
+            try
+            {
+                block = Run("Bad", "if@true|yes\nwait@soon\njump@x\ncustomvar@b,2", b => b2 = (string)b.GetCustomVar("b"));
+            }
+            finally
+            {
+                Console.SetError(err);
+            }
+            string text = log.ToString();
+            Assert.Contains("缺失必要的第3个参数", text);
+            Assert.Contains("soon 无法解析为 Single", text);
+            Assert.Contains("不存在CodeId：jump", text);
+            Assert.Contains("剧本解析失败！！ 路径为：CommandScript/Test/Bad 内容为：jump@x", text);
+            Assert.False(block.Running); // no wait: the refused lines are not in the block
+            Assert.Equal("2", b2);
+        }
+    }
+}
