@@ -1,7 +1,12 @@
+using System.IO;
 using Google.Protobuf;
 using MoonCommonLib;
 using PbLocal;
+using TALNEVEX;
+using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
+using ZalnoRel.MSceneEnvoriment;
 using ZalnoRel;
 
 namespace Game.Tests
@@ -14,6 +19,37 @@ namespace Game.Tests
         public SceneTests(GameFixture game)
         {
             _game = game;
+            if (MGame.singleton.LuaEngine.DoString<bool>("return game ~= nil")) return;
+            _game.Write("Resources/QualityConfig/MQualityParamsToAndroid.asset", "{\"Datas\":[{\"Grade\":1},{\"Grade\":2},{\"Grade\":3},{\"Grade\":4},{\"Grade\":5}]}");
+            _game.Write("Resources/QualityConfig/MCachePoolParams.asset", "{}");
+            MQualityGradeSetting.InitGradeDatas(); // the game's Lua does this at start
+            Table("SceneTable", "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n" +
+                "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n");
+            MGame.singleton.LuaEngine.DoString("got = '' MessageRouter = {} function MessageRouter:OnMessage(name) if name:find('Door') then got = got .. name .. ';' end end\n" +
+                "BuffTriggerCondition = { IsOpen = function() return true end, IsShut = function() return false end }\n" +
+                "game = setmetatable({}, { __index = function() return function() end end })\n" +
+                "ModuleMgr = { SceneEnterMgr = { SetLoadingProgress = function() end }, WorldMapInfoMgr = { GetDynamicDisplayNpcs = function() return {} end } }\n" +
+                "UIMgr = { DeActiveUI = function() end }");
+        }
+
+        private void Table(string name, string text)
+        {
+            _game.Write("StreamingAssets/Table/" + name + ".txt", text);
+            MCppTableLoader.singleton.UnloadTable(name);
+            MCppTableLoader.singleton.ReadFile(name);
+        }
+
+        /// <summary>Switches to the scene and runs frames until the loader has entered it (it waits a second of real time).</summary>
+        private void Enter(uint sceneId)
+        {
+            MScene.singleton.SwitchScene(sceneId, 0, 0, 0);
+            for (int i = 0; i < 40 && MScene.singleton.ServerSceneId != sceneId; i++)
+            {
+                CommandTests.Frames(_game, 1);
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.Equal(sceneId, MScene.singleton.SceneID);
+            Assert.Equal(sceneId, MScene.singleton.ServerSceneId);
         }
 
         private static MCSceneTriggerData Trigger(int id, string condition, string message)
@@ -38,36 +74,57 @@ namespace Game.Tests
         [Fact]
         public void SceneIsEnteredFromItsDataAndItsTriggersFireOnTheirCondition()
         {
-            _game.Write("StreamingAssets/Table/SceneTable.txt",
-                "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n7\t1\t4\tTestScene\tScenes/TestScene\n");
-            MCppTableLoader.singleton.UnloadTable("SceneTable");
-            MCppTableLoader.singleton.ReadFile("SceneTable");
             var group = new MCSceneTriggerGroupData { Id = 1 };
             group.Triggers.Add(Trigger(1, "IsOpen", "DoorOpened"));
             group.Triggers.Add(Trigger(2, "IsShut", "DoorShut"));
             var scene = new MCSceneData();
             scene.TriggerGroupList.Add(group);
-            System.IO.File.WriteAllBytes(_game.Write("Bytes/SceneDatasForClient/TestScene.bytes", ""), scene.ToByteArray());
-            MLua lua = MGame.singleton.LuaEngine;
-            lua.DoString("got = '' MessageRouter = {} function MessageRouter:OnMessage(name) if name:find('Door') then got = got .. name .. ';' end end\n" +
-                "BuffTriggerCondition = { IsOpen = function() return true end, IsShut = function() return false end }\n" +
-                "game = setmetatable({}, { __index = function() return function() end end })\n" +
-                "ModuleMgr = { SceneEnterMgr = { SetLoadingProgress = function() end }, WorldMapInfoMgr = { GetDynamicDisplayNpcs = function() return {} end } }\n" +
-                "UIMgr = { DeActiveUI = function() end }");
+            File.WriteAllBytes(_game.Write("Bytes/SceneDatasForClient/TestScene.bytes", ""), scene.ToByteArray());
 
-            _game.Write("Resources/QualityConfig/MQualityParamsToAndroid.asset", "{\"Datas\":[{\"Grade\":1},{\"Grade\":2},{\"Grade\":3},{\"Grade\":4},{\"Grade\":5}]}");
-            _game.Write("Resources/QualityConfig/MCachePoolParams.asset", "{}");
-            MQualityGradeSetting.InitGradeDatas(); // the game's Lua does this at start
-            MScene.singleton.SwitchScene(7, 0, 0, 0);
-            for (int i = 0; i < 40 && MScene.singleton.ServerSceneId != 7; i++) // the loader waits a second of real time
+            Enter(7);
+
+            Assert.Equal("DoorOpened;", MGame.singleton.LuaEngine.DoString<string>("return got"));
+        }
+
+        [Fact]
+        public void EnvironmentAndWeatherFollowTheSceneTablesAndSwitchAsTheServerSets()
+        {
+            MGlobalConfig config = MGlobalConfig.singleton; // what Preload reads from the shipped GlobalTable
+            config.weatherTimeRate = 150;
+            config.weatherPeriods = new[] { 0, 6, 12, 18 };
+            config.sceneDefaultOriginTemperature = 20;
+            Table("EnvironmentWeatherTable", "SceneID:uint\tMorning:int[][]\tAfternoon:int[][]\tEvening:int[][]\tLateNight:int[][]\n8\t1|100\t1|100\t1|100\t1|100\n");
+            Table("EnvironmentWeatherModeTable", "ModeID:int\tDurationAndWeatherType:int[][]\tWeatherTypeID:int\n1\t24|1\t1\n");
+            Table("EnvironmentWeatherTypeTable", "ID:int\tLightmapDataName:string\tDayTimeDataName:string\tWeatherTypesRef:string[][]\n1\tday\tnoon\t|;sunny|25;cloudy|18\n");
+            foreach (string asset in new[] { "day", "noon", "sunny", "cloudy" }) _game.Write("Resources/SceneEnviroData/" + asset + ".asset", "{}");
+            _game.Write("Resources/SceneEnviroData/WeatherEffectManager.prefab", "WeatherEffectManager");
+            SceneManager.sceneLoaded += AddEnvironment;
+            try
             {
-                CommandTests.Frames(_game, 1);
-                System.Threading.Thread.Sleep(50);
+                Enter(8);
             }
+            finally
+            {
+                SceneManager.sceneLoaded -= AddEnvironment;
+            }
+            MEnvironMgr env = MScene.singleton.EnvironmentMgr;
+            Assert.Equal(MWeatherType.Sunny, env.CurWeatherType);
+            Assert.NotEqual(MPeriodType.None, env.CurPeriodType);
+            Assert.Equal(25, MEnvironWeatherGM.CurTemperature);
 
-            Assert.Equal(7u, MScene.singleton.SceneID);
-            Assert.Equal(7u, MScene.singleton.ServerSceneId);
-            Assert.Equal("DoorOpened;", lua.DoString<string>("return got"));
+            var ptc = new PtcG2C_ModityWeatherTypeNtf();
+            ptc.Data.SceneWeatherList.Add(new SceneWeatherData { SceneId = 8, TimePart = 2, WeatherType = (int)MWeatherType.Cloudy });
+            ptc.Process();
+
+            Assert.Equal(MPeriodType.Evening, MEnvironWeatherGM.GetPeriodType());
+            Assert.Equal(MWeatherType.Cloudy, MEnvironWeatherGM.GetWeatherType());
+            Assert.Equal(18, MEnvironWeatherGM.CurTemperature);
+        }
+
+        /// <summary>The scene's content: its environment setting object.</summary>
+        private static void AddEnvironment(Scene scene, LoadSceneMode mode)
+        {
+            new GameObject("Environment").AddComponent<MEnvorimentSetting>();
         }
     }
 }
