@@ -105,5 +105,21 @@ namespace Game.Tests
             Assert.False(block.Running); // no wait: the refused lines are not in the block
             Assert.Equal("2", b2);
         }
+
+        [Fact]
+        public void AQuestHoldsOneBlockANewOneQuitsTheOldWithoutItsCallbackAndSkipQuitsIt()
+        {
+            int firstQuit = 0, secondQuit = 0;
+            CommandBlock first = Run("Quest1", "wait@5", b => firstQuit++);
+            CommandBlock second = Run("Quest2", "wait@5", b => secondQuit++);
+            CommandBlockManager.SetTaskBlock(9, first);
+            CommandBlockManager.SetTaskBlock(9, second);
+            Assert.False(first.Running);
+            Assert.Equal(0, firstQuit);
+            Assert.True(CommandBlockManager.SkipTaskBlock(9));
+            Assert.False(second.Running);
+            Assert.Equal(0, secondQuit);
+            Assert.False(CommandBlockManager.SkipTaskBlock(9));
+        }
     }
 }

@@ -95,7 +95,7 @@ namespace Game.Tests
             config.sceneDefaultOriginTemperature = 20;
             Table("EnvironmentWeatherTable", "SceneID:uint\tMorning:int[][]\tAfternoon:int[][]\tEvening:int[][]\tLateNight:int[][]\n8\t1|100\t1|100\t1|100\t1|100\n");
             Table("EnvironmentWeatherModeTable", "ModeID:int\tDurationAndWeatherType:int[][]\tWeatherTypeID:int\n1\t24|1\t1\n");
-            Table("EnvironmentWeatherTypeTable", "ID:int\tLightmapDataName:string\tDayTimeDataName:string\tWeatherTypesRef:string[][]\n1\tday\tnoon\t|;sunny|25;cloudy|18\n");
+            Table("EnvironmentWeatherTypeTable", "ID:int\tLightmapDataName:string\tDayTimeDataName:string\tWeatherTypesRef:string[][]\n1\tday\tnoon\t|0;sunny|25;cloudy|18;|0;|0;|0\n");
             foreach (string asset in new[] { "day", "noon", "sunny", "cloudy" }) _game.Write("Resources/SceneEnviroData/" + asset + ".asset", "{}");
             _game.Write("Resources/SceneEnviroData/WeatherEffectManager.prefab", "WeatherEffectManager");
             SceneManager.sceneLoaded += AddEnvironment;
@@ -119,6 +119,11 @@ namespace Game.Tests
             Assert.Equal(MPeriodType.Evening, MEnvironWeatherGM.GetPeriodType());
             Assert.Equal(MWeatherType.Cloudy, MEnvironWeatherGM.GetWeatherType());
             Assert.Equal(18, MEnvironWeatherGM.CurTemperature);
+
+            ptc.Data.SceneWeatherList[0].WeatherType = (int)MWeatherType.HeavyRain; // a weather the scene's tables lack is not taken
+            ptc.Process();
+            Assert.Equal(MWeatherType.Sunny, MEnvironWeatherGM.GetWeatherType());
+            Assert.Equal(env.CurPeriodType, MEnvironWeatherGM.GetPeriodType());
         }
 
         /// <summary>The scene's content: its environment setting object.</summary>
