@@ -20,9 +20,6 @@ namespace Game.Tests
         {
             _game = game;
             if (MGame.singleton.LuaEngine.DoString<bool>("return game ~= nil")) return;
-            _game.Write("Resources/QualityConfig/MQualityParamsToAndroid.asset", "{\"Datas\":[{\"Grade\":1},{\"Grade\":2},{\"Grade\":3},{\"Grade\":4},{\"Grade\":5}]}");
-            _game.Write("Resources/QualityConfig/MCachePoolParams.asset", "{}");
-            MQualityGradeSetting.InitGradeDatas(); // the game's Lua does this at start
             Table("SceneTable", "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n" +
                 "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n");
             MGame.singleton.LuaEngine.DoString("got = '' MessageRouter = {} function MessageRouter:OnMessage(name) if name:find('Door') then got = got .. name .. ';' end end\n" +
