@@ -22,19 +22,13 @@ namespace Game.Tests
             if (!CommandBlockManager.singleton.IsInited) CommandBlockManager.singleton.Init(); // MGame does not init it yet
         }
 
-        /// <summary>Frames of 0.1 s; the loader and timers are updated here as MGame.Update does, while MGame.Init stops before it runs (lead's work).</summary>
+        /// <summary>Frames of 0.1 s of game time.</summary>
         internal static void Frames(GameFixture game, int count)
         {
             Time.captureFramerate = 10;
             try
             {
-                for (int i = 0; i < count; i++)
-                {
-                    game.RunFrames(1);
-                    if (ZalnoRel.MGame.singleton.IsInited) continue;
-                    ZalnoRel.MResLoader.singleton.Update(Time.deltaTime);
-                    ZalnoRel.MTimerMgr.singleton.Update(Time.deltaTime);
-                }
+                game.RunFrames(count);
             }
             finally
             {
