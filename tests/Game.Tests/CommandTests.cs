@@ -19,7 +19,6 @@ namespace Game.Tests
             game.Write("Bytes/LuaSource/Lua64/LuaGame/Command/CommandConst.lua",
                 "CommandConst = {} function CommandConst.GetCodeIdList() return {} end\n" +
                 "function CommandConst.CheckCommandArg(id, args) return false end");
-            if (!CommandBlockManager.singleton.IsInited) CommandBlockManager.singleton.Init(); // MGame does not init it yet
         }
 
         /// <summary>Frames of 0.1 s of game time.</summary>

@@ -82,6 +82,7 @@ namespace ZalnoRel
             MSceneMgr.singleton.Init();
             MTransferMgr.singleton.Init();
             Theater.MTheaterMgr.singleton.Init();
+            CommandSystem.CommandBlockManager.singleton.Init();
             MSkillTargetMgr.singleton.Init();
             MEntityMgr.singleton.Init();
             return base.Init();
