@@ -140,11 +140,17 @@ namespace UnityEngine
         {
             GameObject root = null;
             var stack = new List<GameObject>();
+            var fields = new List<KeyValuePair<GameObject, string>>();
             foreach (var raw in File.ReadAllLines(file))
             {
                 if (raw.Trim().Length == 0 || raw.TrimStart().StartsWith("#")) continue;
                 int depth = (raw.Length - raw.TrimStart(' ').Length) / 2;
                 string line = raw.Trim();
+                if (line.StartsWith("@"))
+                {
+                    if (depth > 0 && stack.Count >= depth) fields.Add(new KeyValuePair<GameObject, string>(stack[depth - 1], line.Substring(1)));
+                    continue;
+                }
                 bool inactive = line.StartsWith("!");
                 if (inactive) line = line.Substring(1).Trim();
                 string[] parts = line.Split(new[] { ':' }, 2);
@@ -168,7 +174,35 @@ namespace UnityEngine
                     }
                 if (inactive) go.SetActive(false);
             }
+            foreach (var f in fields) SetField(file, root, f.Key, f.Value);
             return root;
+        }
+
+        // "@Component.field = value": object fields take paths below the root ("." the root), comma-separated for arrays.
+        static void SetField(string file, GameObject root, GameObject go, string line)
+        {
+            int eq = line.IndexOf('='), dot = line.IndexOf('.');
+            if (eq < 0 || dot < 0 || dot > eq) { Debug.LogWarning("Prefab " + file + ": bad field line " + line); return; }
+            string cn = line.Substring(0, dot).Trim(), fn = line.Substring(dot + 1, eq - dot - 1).Trim(), v = line.Substring(eq + 1).Trim();
+            Component comp = null;
+            foreach (var c in go.GetComponents<Component>()) if (c.GetType().Name == cn || c.GetType().FullName == cn) comp = c;
+            var fi = comp == null ? null : comp.GetType().GetField(fn, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
+            if (fi == null) { Debug.LogWarning("Prefab " + file + ": no field " + cn + "." + fn); return; }
+            var ft = fi.FieldType;
+            var et = ft.IsArray ? ft.GetElementType() : ft;
+            Func<string, object> one = x =>
+            {
+                x = x.Trim();
+                if (!typeof(Object).IsAssignableFrom(et)) return et.IsEnum ? Enum.Parse(et, x) : Convert.ChangeType(x, et, System.Globalization.CultureInfo.InvariantCulture);
+                var t = x == "." ? root.transform : root.transform.Find(x);
+                if (t == null) { Debug.LogWarning("Prefab " + file + ": no object " + x); return null; }
+                return et == typeof(GameObject) ? (object)t.gameObject : t.GetComponent(et);
+            };
+            if (!ft.IsArray) { fi.SetValue(comp, one(v)); return; }
+            var parts = v.Length == 0 ? new string[0] : v.Split(',');
+            var arr = Array.CreateInstance(et, parts.Length);
+            for (int i = 0; i < parts.Length; i++) arr.SetValue(one(parts[i]), i);
+            fi.SetValue(comp, arr);
         }
 
         internal static void Forget(Object o)

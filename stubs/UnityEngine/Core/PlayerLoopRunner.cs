@@ -22,6 +22,7 @@ namespace UnityEngine
         public static void Start(string dataFolder)
         {
             Application.SetDataFolder(dataFolder);
+            PlayerPrefs.Forget();
             QuitRequested = false;
             Time.Reset();
         }

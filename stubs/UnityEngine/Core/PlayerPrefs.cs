@@ -32,6 +32,7 @@ namespace UnityEngine
                 return s_Values;
             }
         }
+        internal static void Forget() { s_Values = null; s_LoadedFrom = null; } // a new start reads the saved file again
         static T Get<T>(string key, T def) { object v; return Values.TryGetValue(key, out v) && v is T ? (T)v : def; }
         public static void SetInt(string key, int value) { Values[key] = value; }
         public static void SetFloat(string key, float value) { Values[key] = value; }

@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using MoonCommonLib;
+using UnityEngine;
+using Xunit;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class ResourcesTests
+    {
+        private readonly GameFixture _game;
+
+        public ResourcesTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        private static string ErrorsOf(Action action)
+        {
+            TextWriter old = Console.Error;
+            var errors = new StringWriter();
+            Console.SetError(errors);
+            try { action(); } finally { Console.SetError(old); }
+            return errors.ToString();
+        }
+
+        [Fact]
+        public void APrefabLoadedTwiceComesTheSecondTimeFromThePool()
+        {
+            _game.Write("Resources/UI/Prefabs/PoolProbe.prefab", "PoolProbe : RectTransform\n  Child\n");
+            GameObject first = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/PoolProbe");
+            Assert.NotNull(first.transform.Find("Child"));
+            MResLoader.singleton.DestroyObj(first);
+            GameObject second = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/PoolProbe");
+            Assert.Same(first, second);
+            GameObject third = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/PoolProbe");
+            Assert.NotSame(second, third);
+
+            MResLoader.singleton.DestroyObj(third, false);
+            _game.RunFrames(1);
+            Assert.True(third == null);
+            Assert.NotSame(third, MResLoader.singleton.CreateObjFromPool("UI/Prefabs/PoolProbe"));
+        }
+
+        [Fact]
+        public void AResourceThatIsNotThereTakesTheLoadersMissingPath()
+        {
+            GameObject go = null;
+            string errors = ErrorsOf(() => go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/NotThere"));
+            Assert.Null(go);
+            Assert.Contains("Cannot find asset in pool, location=UI/Prefabs/NotThere.prefab", errors);
+
+            bool called = false;
+            UnityEngine.Object loaded = null;
+            errors = ErrorsOf(() =>
+            {
+                MResLoader.singleton.CreateObjAsync("UI/Prefabs/NotThereEither", (obj, cb, id) => { called = true; loaded = obj; });
+                _game.RunFrames(3);
+            });
+            Assert.True(called);
+            Assert.Null(loaded);
+            Assert.Contains("NotThereEither", errors);
+        }
+
+        [Fact]
+        public void ASettingChangedAndSavedIsThereAfterARestartAndAnUnsavedOneIsNot()
+        {
+            MPlayerSetting setting = MPlayerSetting.singleton;
+            setting.LoadGloableSetting();
+            Assert.Equal(30, setting.TargetFrameRate);
+            setting.TargetFrameRate = 60;
+            PlayerPrefs.Save();
+            setting.LastAccount = "unsaved";
+
+            PlayerLoopRunner.Start(_game.Data);
+            setting.LoadGloableSetting();
+            Assert.Equal(60, setting.TargetFrameRate);
+            Assert.Equal(60, Application.targetFrameRate);
+            Assert.Equal("", setting.LastAccount);
+            Assert.Contains("FRAME_RATE", File.ReadAllText(Path.Combine(_game.Data, "Persistent", "PlayerPrefs.txt")));
+        }
+    }
+}

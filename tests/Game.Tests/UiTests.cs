@@ -1,0 +1,181 @@
+using System.IO;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class UiTests
+    {
+        private readonly GameFixture _game;
+
+        public UiTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        private MLua Lua { get { return MGame.singleton.LuaEngine; } }
+
+        [Fact]
+        public void LuaOpensAndClosesAWindowThroughMUIManager()
+        {
+            _game.Write("Resources/UI/Prefabs/CSharp/StoryWordController.prefab",
+                "StoryWordController : RectTransform, ZalnoRel.MCsUIPanel\n  @MCsUIPanel.ComRefs = Bg, Word\n" +
+                "  Bg : RectTransform, UnityEngine.UI.RawImage, ZalnoRel.MCsUICom\n  Word : RectTransform, UnityEngine.UI.Text, ZalnoRel.MCsUICom\n");
+            Lua.DoString("ZalnoRel.MUIManager.singleton:ActiveUI('StoryWordController')");
+            _game.RunFrames(2);
+            MBaseUI ui = MUIManager.singleton.GetUI("StoryWordController");
+            Transform window = MUIManager.singleton.TransFunction.Find("StoryWordController(Clone)");
+            Assert.True(ui.IsShowing);
+            Assert.True(window.gameObject.activeInHierarchy);
+            Assert.Equal("", window.Find("Word").GetComponent<Text>().text);
+
+            Lua.DoString("ZalnoRel.MUIManager.singleton:DeActiveUI('StoryWordController')");
+            _game.RunFrames(2);
+            Assert.False(ui.IsShowing);
+            Assert.False(window && window.gameObject.activeInHierarchy);
+        }
+
+        [Fact]
+        public void AForceHiddenWindowIsNotActivatedAndAnUnknownNameIsRefused()
+        {
+            MUIManager ui = MUIManager.singleton;
+            Assert.Null(ui.ShowUI("NoSuchWindow"));
+            ui.AddForceHideUI("CutSceneCvController");
+            MBaseUI forced = ui.ActiveUI("CutSceneCvController");
+            Assert.False(forced.IsActived);
+            ui.RemoveForceHideUI("CutSceneCvController");
+        }
+
+        [Fact]
+        public void LuaUIComSetsATextAndAnAtlasSpriteThatReadBack()
+        {
+            string sprites = _game.Write("Resources/UI/Atlas/TestIcons.png.sprites", "icon_gold 0 0 4 4\nicon_silver 4 0 4 4\n");
+            string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
+            File.Copy(png, sprites.Substring(0, sprites.Length - ".sprites".Length), true);
+            _game.Write("Resources/UI/Prefabs/ComProbe.prefab", "ComProbe : RectTransform\n  Label : RectTransform, UnityEngine.UI.Text\n  Icon : RectTransform, UnityEngine.UI.Image\n");
+            Lua.DoString(@"
+function ComProbe()
+  local go = ZalnoRel.MResLoader.singleton:CreateObjFromPool('UI/Prefabs/ComProbe')
+  local lab = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(go.transform:Find('Label').gameObject)
+  local icon = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(go.transform:Find('Icon').gameObject)
+  lab.LabText = 'Gold: 12'
+  icon:SetSprite('TestIcons', 'icon_silver')
+  probeIcon = icon
+  return go
+end
+function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.name or 'none' end");
+            GameObject go = Lua.InvokeFunc<GameObject>("ComProbe");
+            _game.RunFrames(3);
+            Assert.Equal("Gold: 12", go.transform.Find("Label").GetComponent<Text>().text);
+            Assert.Equal("icon_silver", Lua.InvokeFunc<string>("ComProbeRead"));
+            Assert.Equal(4f, go.transform.Find("Icon").GetComponent<Image>().sprite.rect.x);
+        }
+
+        [Fact]
+        public void RichTextLaysOutALineWithALinkThatAClickFinds()
+        {
+            var go = new GameObject("Rich", typeof(RectTransform));
+            go.transform.SetParent(MUIManager.singleton.TransNormal, false);
+            var rich = go.AddComponent<UIRichText>();
+            rich.font = new Font("Arial");
+            rich.fontSize = 20;
+            rich.rectTransform.sizeDelta = new Vector2(400, 40);
+            rich.text = "Go to <a href=shop>the shop</a> now";
+            string clicked = null;
+            rich.onHrefClick.AddListener((name, data) => clicked = name);
+            _game.RunFrames(1);
+
+            var plain = new GameObject("Plain", typeof(RectTransform)).AddComponent<Text>();
+            plain.font = rich.font;
+            plain.fontSize = 20;
+            plain.text = "Go to the shop now";
+            Assert.True(rich.ContainHref);
+            Assert.Equal(plain.preferredWidth, rich.preferredWidth);
+            Assert.Equal("the shop", rich.GetHrefValue("shop"));
+
+            Camera cam = MUIManager.singleton.UICamera;
+            bool hitBefore = false, hitLink = false;
+            Rect r = rich.rectTransform.rect;
+            for (float y = r.yMin; y <= r.yMax; y += 4)
+                for (float x = r.xMin; x <= r.xMax; x += 4)
+                {
+                    clicked = null;
+                    Vector2 screen = RectTransformUtility.WorldToScreenPoint(cam, rich.rectTransform.TransformPoint(new Vector3(x, y, 0)));
+                    rich.OnPointerClick(new PointerEventData(MUIManager.singleton.EventSystem) { position = screen });
+                    if (clicked == "shop") hitLink = true;
+                    if (clicked != null && x < r.xMin + 20) hitBefore = true;
+                }
+            Assert.True(hitLink);
+            Assert.False(hitBefore);
+            Object.Destroy(go);
+            Object.Destroy(plain.gameObject);
+        }
+
+        [Fact]
+        public void InputNumberTakesKeypadDigitsUpToItsMaximum()
+        {
+            _game.Write("Resources/UI/Prefabs/KeyboardNumber.prefab", "KeyboardNumber : RectTransform, ZalnoRel.MNumberKeypad\n" +
+                "  @MNumberKeypad.NumberButton = K0, K1, K2, K3, K4, K5, K6, K7, K8, K9\n  @MNumberKeypad.DeleteButton = Del\n" +
+                "  @MNumberKeypad.DetermineButton = Ok\n  @MNumberKeypad.CloseButton = Ok\n" +
+                "  K0 : Button\n  K1 : Button\n  K2 : Button\n  K3 : Button\n  K4 : Button\n  K5 : Button\n  K6 : Button\n  K7 : Button\n  K8 : Button\n  K9 : Button\n  Del : Button\n  Ok : Button\n");
+            _game.Write("Resources/UI/Prefabs/InputNumberProbe.prefab", "InputNumberProbe : RectTransform, ZalnoRel.MInputNumber\n" +
+                "  @MInputNumber.ClickButton = Num\n  @MInputNumber.AddButton = Add\n  @MInputNumber.SubtractButton = Sub\n  @MInputNumber.NumberText = Num\n" +
+                "  @MInputNumber.MaxValue = 300\n  Num : RectTransform, UnityEngine.UI.Text, Button\n  Add : Button\n  Sub : Button\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/InputNumberProbe");
+            go.transform.SetParent(MUIManager.singleton.TransNormal, false);
+            var input = go.GetComponent<MInputNumber>();
+            int maxHits = 0;
+            input.OnMaxValueMethod = () => maxHits++;
+            go.transform.Find("Num").GetComponent<Button>().onClick.Invoke();
+            _game.RunFrames(3);
+            Transform pad = go.transform.Find("KeyboardNumber(Clone)");
+            foreach (string k in new[] { "K2", "K5" }) pad.Find(k).GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(25, input.GetValue());
+            Assert.Equal("25", go.transform.Find("Num").GetComponent<Text>().text);
+            Assert.Equal(0, maxHits);
+            pad.Find("K7").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(300, input.GetValue());
+            Assert.Equal(1, maxHits);
+            pad.Find("Del").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(30, input.GetValue());
+            go.transform.Find("Add").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(31, input.GetValue());
+        }
+
+        [Fact]
+        public void GmSetResolutionChangesTheScreenKeepingItsShapeAndResetRestoresIt()
+        {
+            int w = Screen.width, h = Screen.height;
+            Lua.DoString("ZalnoRel.GM.MSetResolutionGM.SetResolution(360)");
+            Assert.Equal(360, Screen.height);
+            Assert.Equal(Mathf.RoundToInt(360f * w / h), Screen.width);
+            Lua.DoString("ZalnoRel.GM.MSetResolutionGM.SetResolution(0) ZalnoRel.GM.MSetResolutionGM.ResetResolution()");
+            Assert.Equal(h, Screen.height);
+            Assert.Equal(w, Screen.width);
+        }
+
+        [Fact]
+        public void PaymentRequestsComeBackUnpaidFromTheSdkTheyAreSentTo()
+        {
+            var answers = new System.Collections.Generic.List<string>();
+            System.Action<SDKLib.SDKInterface.ESDKName, string, string> got = (sdk, ev, json) => answers.Add(sdk + " " + ev + " " + json);
+            SDKLib.SDKBridge.PayAnswered += got;
+            try
+            {
+                Lua.DoString("ZalnoRel.MPay.PayGame('{\"goods\":\"gem60\"}') ZalnoRel.MPay.Purchase('{\"sku\":\"gem60\"}')");
+            }
+            finally
+            {
+                SDKLib.SDKBridge.PayAnswered -= got;
+            }
+            Assert.Equal(2, answers.Count);
+            Assert.StartsWith("PaySDK PayGame ", answers[0]);
+            Assert.StartsWith("UAP Purchase ", answers[1]);
+            Assert.All(answers, a => Assert.Contains("\"paid\":false", a));
+        }
+    }
+}
