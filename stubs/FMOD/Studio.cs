@@ -77,4 +77,13 @@ namespace FMOD.Studio
 
         public RESULT setParameterValue(string name, float value) { if (isValid()) s.parameters[name] = value; return R(); }
     }
+
+    // A volume group: keeps its volume.
+    public class VCA
+    {
+        public string path;
+        public float volume;
+        public RESULT getVolume(out float volume, out float finalvolume) { volume = finalvolume = this.volume; return RESULT.OK; }
+        public RESULT setVolume(float volume) { this.volume = volume; return RESULT.OK; }
+    }
 }

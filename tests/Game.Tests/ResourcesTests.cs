@@ -57,7 +57,7 @@ namespace Game.Tests
             errors = ErrorsOf(() =>
             {
                 MResLoader.singleton.CreateObjAsync("UI/Prefabs/NotThereEither", (obj, cb, id) => { called = true; loaded = obj; });
-                _game.RunFrames(3);
+                UiTests.Frames(_game, 3);
             });
             Assert.True(called);
             Assert.Null(loaded);
@@ -67,6 +67,7 @@ namespace Game.Tests
         [Fact]
         public void ASettingChangedAndSavedIsThereAfterARestartAndAnUnsavedOneIsNot()
         {
+            MInterfaceMgr.singleton.AttachInterface<IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
             MPlayerSetting setting = MPlayerSetting.singleton;
             setting.LoadGloableSetting();
             Assert.Equal(30, setting.TargetFrameRate);

@@ -19,6 +19,16 @@ namespace Game.Tests
 
         private MLua Lua { get { return MGame.singleton.LuaEngine; } }
 
+        /// <summary>Frames; the loader is updated here as MGame.Update does, while MGame's start stops before it updates.</summary>
+        internal static void Frames(GameFixture game, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                game.RunFrames(1);
+                if (!MGame.singleton.IsInited) MResLoader.singleton.Update(Time.deltaTime);
+            }
+        }
+
         [Fact]
         public void LuaOpensAndClosesAWindowThroughMUIManager()
         {
@@ -26,7 +36,7 @@ namespace Game.Tests
                 "StoryWordController : RectTransform, ZalnoRel.MCsUIPanel\n  @MCsUIPanel.ComRefs = Bg, Word\n" +
                 "  Bg : RectTransform, UnityEngine.UI.RawImage, ZalnoRel.MCsUICom\n  Word : RectTransform, UnityEngine.UI.Text, ZalnoRel.MCsUICom\n");
             Lua.DoString("ZalnoRel.MUIManager.singleton:ActiveUI('StoryWordController')");
-            _game.RunFrames(2);
+            Frames(_game, 2);
             MBaseUI ui = MUIManager.singleton.GetUI("StoryWordController");
             Transform window = MUIManager.singleton.TransFunction.Find("StoryWordController(Clone)");
             Assert.True(ui.IsShowing);
@@ -34,7 +44,7 @@ namespace Game.Tests
             Assert.Equal("", window.Find("Word").GetComponent<Text>().text);
 
             Lua.DoString("ZalnoRel.MUIManager.singleton:DeActiveUI('StoryWordController')");
-            _game.RunFrames(2);
+            Frames(_game, 2);
             Assert.False(ui.IsShowing);
             Assert.False(window && window.gameObject.activeInHierarchy);
         }
@@ -57,19 +67,17 @@ namespace Game.Tests
             string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
             File.Copy(png, sprites.Substring(0, sprites.Length - ".sprites".Length), true);
             _game.Write("Resources/UI/Prefabs/ComProbe.prefab", "ComProbe : RectTransform\n  Label : RectTransform, UnityEngine.UI.Text\n  Icon : RectTransform, UnityEngine.UI.Image\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/ComProbe");
             Lua.DoString(@"
-function ComProbe()
-  local go = ZalnoRel.MResLoader.singleton:CreateObjFromPool('UI/Prefabs/ComProbe')
-  local lab = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(go.transform:Find('Label').gameObject)
-  local icon = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(go.transform:Find('Icon').gameObject)
+function ComProbe(label, iconGo)
+  local lab = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(label)
+  probeIcon = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(iconGo)
   lab.LabText = 'Gold: 12'
-  icon:SetSprite('TestIcons', 'icon_silver')
-  probeIcon = icon
-  return go
+  probeIcon:SetSprite('TestIcons', 'icon_silver')
 end
 function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.name or 'none' end");
-            GameObject go = Lua.InvokeFunc<GameObject>("ComProbe");
-            _game.RunFrames(3);
+            Lua.CallFunc("ComProbe", go.transform.Find("Label").gameObject, go.transform.Find("Icon").gameObject);
+            Frames(_game, 3);
             Assert.Equal("Gold: 12", go.transform.Find("Label").GetComponent<Text>().text);
             Assert.Equal("icon_silver", Lua.InvokeFunc<string>("ComProbeRead"));
             Assert.Equal(4f, go.transform.Find("Icon").GetComponent<Image>().sprite.rect.x);
@@ -131,7 +139,7 @@ function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.nam
             int maxHits = 0;
             input.OnMaxValueMethod = () => maxHits++;
             go.transform.Find("Num").GetComponent<Button>().onClick.Invoke();
-            _game.RunFrames(3);
+            Frames(_game, 3);
             Transform pad = go.transform.Find("KeyboardNumber(Clone)");
             foreach (string k in new[] { "K2", "K5" }) pad.Find(k).GetComponent<Button>().onClick.Invoke();
             Assert.Equal(25, input.GetValue());
@@ -176,6 +184,26 @@ function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.nam
             Assert.StartsWith("PaySDK PayGame ", answers[0]);
             Assert.StartsWith("UAP Purchase ", answers[1]);
             Assert.All(answers, a => Assert.Contains("\"paid\":false", a));
+        }
+    
+        [Fact]
+        public void AudioEventsReachFmodAndAPausedManagerPlaysNone()
+        {
+            MoonCommonLib.MInterfaceMgr.singleton.AttachInterface<MoonCommonLib.IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
+            int before = FMODUnity.RuntimeManager.Instances.Count;
+            Lua.DoString("ZalnoRel.MAudioMgr.singleton:Play('event:/UI/Click')");
+            Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);
+            FMOD.Studio.EventInstance played = FMODUnity.RuntimeManager.Instances[before];
+            string path;
+            FMOD.Studio.EventDescription d;
+            played.getDescription(out d);
+            d.getPath(out path);
+            Assert.Equal("event:/UI/Click", path);
+
+            MAudioMgr.singleton.IsPaused = true;
+            MAudioMgr.singleton.Play("event:/UI/Click");
+            MAudioMgr.singleton.IsPaused = false;
+            Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);
         }
     }
 }

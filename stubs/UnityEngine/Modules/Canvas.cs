@@ -166,10 +166,19 @@ namespace UnityEngine
         public void Invalidate() { m_Verts.Clear(); m_Chars.Clear(); m_Lines.Clear(); }
         public void Dispose() { Invalidate(); }
         static float Advance(char c, int size) { return c < 128 ? size * 0.5f : size; }
+        // Rich-text tags take no room (their characters still get empty quads, as the engine's older generator gave).
+        static bool[] Tags(string s, bool rich)
+        {
+            var t = new bool[s.Length];
+            if (rich) foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(s, "</?(b|i|color|size|material)\\b[^>]*>"))
+                for (int k = m.Index; k < m.Index + m.Length; k++) t[k] = true;
+            return t;
+        }
         public float GetPreferredWidth(string str, TextGenerationSettings settings)
         {
             float max = 0f, line = 0f; int size = settings.fontSize > 0 ? settings.fontSize : 14;
-            foreach (var c in str ?? "") { if (c == '\n') { max = Mathf.Max(max, line); line = 0f; } else line += Advance(c, size); }
+            str = str ?? ""; var tag = Tags(str, settings.richText);
+            for (int i = 0; i < str.Length; i++) { char c = str[i]; if (c == '\n') { max = Mathf.Max(max, line); line = 0f; } else if (!tag[i]) line += Advance(c, size); }
             return Mathf.Max(max, line);
         }
         public float GetPreferredHeight(string str, TextGenerationSettings settings)
@@ -190,9 +199,11 @@ namespace UnityEngine
             Invalidate();
             int size = settings.fontSize > 0 ? settings.fontSize : 14; float x = 0f, y = 0f;
             m_Lines.Add(new UILineInfo { startCharIdx = 0, height = size });
+            var tag = Tags(str ?? "", settings.richText);
             for (int i = 0; i < (str ?? "").Length; i++)
             {
                 char c = str[i];
+                if (tag[i]) { m_Chars.Add(new UICharInfo { cursorPos = new Vector2(x, y) }); for (int k = 0; k < 4; k++) m_Verts.Add(new UIVertex { position = new Vector3(x, y), color = settings.color }); continue; }
                 m_Chars.Add(new UICharInfo { cursorPos = new Vector2(x, y), charWidth = Advance(c, size) });
                 if (c == '\n') { x = 0f; y -= size; m_Lines.Add(new UILineInfo { startCharIdx = i + 1, height = size, topY = y }); continue; }
                 for (int k = 0; k < 4; k++) m_Verts.Add(new UIVertex { position = new Vector3(x + (k == 1 || k == 2 ? Advance(c, size) : 0), y - (k >= 2 ? size : 0)), color = settings.color });
