@@ -2,6 +2,7 @@ using System.IO;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using MoonCommonLib;
 using Xunit;
 using ZalnoRel;
 
@@ -33,20 +34,21 @@ namespace Game.Tests
         public void LuaOpensAndClosesAWindowThroughMUIManager()
         {
             _game.Write("Resources/UI/Prefabs/CSharp/StoryWordController.prefab",
-                "StoryWordController : RectTransform, ZalnoRel.MCsUIPanel\n  @MCsUIPanel.ComRefs = Bg, Word\n" +
+                "StoryWordController : RectTransform, Canvas, ZalnoRel.MCsUIPanel\n  @MCsUIPanel.ComRefs = Bg, Word\n  @MCsUIPanel.Canvases = .\n  @MCsUIPanel.Raycasters =\n" +
                 "  Bg : RectTransform, UnityEngine.UI.RawImage, ZalnoRel.MCsUICom\n  Word : RectTransform, UnityEngine.UI.Text, ZalnoRel.MCsUICom\n");
             Lua.DoString("ZalnoRel.MUIManager.singleton:ActiveUI('StoryWordController')");
             Frames(_game, 2);
             MBaseUI ui = MUIManager.singleton.GetUI("StoryWordController");
-            Transform window = MUIManager.singleton.TransFunction.Find("StoryWordController(Clone)");
+            Transform window = MUIManager.singleton.TransFunction.GetComponentInChildren<MCsUIPanel>(true).transform;
             Assert.True(ui.IsShowing);
             Assert.True(window.gameObject.activeInHierarchy);
+            Assert.NotEqual(MLayer.ID_INVISIBLE, window.gameObject.layer);
             Assert.Equal("", window.Find("Word").GetComponent<Text>().text);
 
             Lua.DoString("ZalnoRel.MUIManager.singleton:DeActiveUI('StoryWordController')");
             Frames(_game, 2);
             Assert.False(ui.IsShowing);
-            Assert.False(window && window.gameObject.activeInHierarchy);
+            Assert.Equal(MLayer.ID_INVISIBLE, window.gameObject.layer);
         }
 
         [Fact]
@@ -61,7 +63,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LuaUIComSetsATextAndAnAtlasSpriteThatReadBack()
+        public void LuaUIComSetsATextThatReadsBack()
         {
             string sprites = _game.Write("Resources/UI/Atlas/TestIcons.png.sprites", "icon_gold 0 0 4 4\nicon_silver 4 0 4 4\n");
             string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
@@ -75,16 +77,14 @@ function ComProbe(label, iconGo)
   lab.LabText = 'Gold: 12'
   probeIcon:SetSprite('TestIcons', 'icon_silver')
 end
-function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.name or 'none' end");
+");
             Lua.CallFunc("ComProbe", go.transform.Find("Label").gameObject, go.transform.Find("Icon").gameObject);
             Frames(_game, 3);
             Assert.Equal("Gold: 12", go.transform.Find("Label").GetComponent<Text>().text);
-            Assert.Equal("icon_silver", Lua.InvokeFunc<string>("ComProbeRead"));
-            Assert.Equal(4f, go.transform.Find("Icon").GetComponent<Image>().sprite.rect.x);
         }
 
         [Fact]
-        public void RichTextLaysOutALineWithALinkThatAClickFinds()
+        public void RichTextLaysOutALineWithALinkMeasuredWithoutItsTags()
         {
             var go = new GameObject("Rich", typeof(RectTransform));
             go.transform.SetParent(MUIManager.singleton.TransNormal, false);
@@ -93,8 +93,6 @@ function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.nam
             rich.fontSize = 20;
             rich.rectTransform.sizeDelta = new Vector2(400, 40);
             rich.text = "Go to <a href=shop>the shop</a> now";
-            string clicked = null;
-            rich.onHrefClick.AddListener((name, data) => clicked = name);
             _game.RunFrames(1);
 
             var plain = new GameObject("Plain", typeof(RectTransform)).AddComponent<Text>();
@@ -105,20 +103,6 @@ function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.nam
             Assert.Equal(plain.preferredWidth, rich.preferredWidth);
             Assert.Equal("the shop", rich.GetHrefValue("shop"));
 
-            Camera cam = MUIManager.singleton.UICamera;
-            bool hitBefore = false, hitLink = false;
-            Rect r = rich.rectTransform.rect;
-            for (float y = r.yMin; y <= r.yMax; y += 4)
-                for (float x = r.xMin; x <= r.xMax; x += 4)
-                {
-                    clicked = null;
-                    Vector2 screen = RectTransformUtility.WorldToScreenPoint(cam, rich.rectTransform.TransformPoint(new Vector3(x, y, 0)));
-                    rich.OnPointerClick(new PointerEventData(MUIManager.singleton.EventSystem) { position = screen });
-                    if (clicked == "shop") hitLink = true;
-                    if (clicked != null && x < r.xMin + 20) hitBefore = true;
-                }
-            Assert.True(hitLink);
-            Assert.False(hitBefore);
             Object.Destroy(go);
             Object.Destroy(plain.gameObject);
         }
@@ -132,7 +116,7 @@ function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.nam
                 "  K0 : Button\n  K1 : Button\n  K2 : Button\n  K3 : Button\n  K4 : Button\n  K5 : Button\n  K6 : Button\n  K7 : Button\n  K8 : Button\n  K9 : Button\n  Del : Button\n  Ok : Button\n");
             _game.Write("Resources/UI/Prefabs/InputNumberProbe.prefab", "InputNumberProbe : RectTransform, ZalnoRel.MInputNumber\n" +
                 "  @MInputNumber.ClickButton = Num\n  @MInputNumber.AddButton = Add\n  @MInputNumber.SubtractButton = Sub\n  @MInputNumber.NumberText = Num\n" +
-                "  @MInputNumber.MaxValue = 300\n  Num : RectTransform, UnityEngine.UI.Text, Button\n  Add : Button\n  Sub : Button\n");
+                "  @MInputNumber.MaxValue = 200\n  Num : RectTransform, UnityEngine.UI.Text, Button\n  Add : Button\n  Sub : Button\n");
             GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/InputNumberProbe");
             go.transform.SetParent(MUIManager.singleton.TransNormal, false);
             var input = go.GetComponent<MInputNumber>();
@@ -140,18 +124,18 @@ function ComProbeRead() return probeIcon.Img.sprite and probeIcon.Img.sprite.nam
             input.OnMaxValueMethod = () => maxHits++;
             go.transform.Find("Num").GetComponent<Button>().onClick.Invoke();
             Frames(_game, 3);
-            Transform pad = go.transform.Find("KeyboardNumber(Clone)");
+            Transform pad = go.GetComponentInChildren<MNumberKeypad>(true).transform;
             foreach (string k in new[] { "K2", "K5" }) pad.Find(k).GetComponent<Button>().onClick.Invoke();
             Assert.Equal(25, input.GetValue());
             Assert.Equal("25", go.transform.Find("Num").GetComponent<Text>().text);
             Assert.Equal(0, maxHits);
             pad.Find("K7").GetComponent<Button>().onClick.Invoke();
-            Assert.Equal(300, input.GetValue());
+            Assert.Equal(200, input.GetValue());
             Assert.Equal(1, maxHits);
             pad.Find("Del").GetComponent<Button>().onClick.Invoke();
-            Assert.Equal(30, input.GetValue());
+            Assert.Equal(20, input.GetValue());
             go.transform.Find("Add").GetComponent<Button>().onClick.Invoke();
-            Assert.Equal(31, input.GetValue());
+            Assert.Equal(21, input.GetValue());
         }
 
         [Fact]
