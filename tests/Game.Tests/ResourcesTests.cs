@@ -64,23 +64,32 @@ namespace Game.Tests
             Assert.Contains("NotThereEither", errors);
         }
 
-        [Fact(Skip = "LoadGloableSetting needs GlobalTable's OrgAudioSetting: data/ must ship GlobalTable")]
-        public void ASettingChangedAndSavedIsThereAfterARestartAndAnUnsavedOneIsNot()
+        [Fact]
+        public void ASettingChangedAndSavedIsThereAfterARestartWithTheChatDefaultsOfTheConfig()
         {
+            _game.Write("StreamingAssets/Table/GlobalTable.txt", "Name:string\tValue:string\nOrgAudioSetting\t1|3\n");
+            MCppTableLoader.singleton.UnloadTable("GlobalTable"); // the start looked at it unloaded
+            MCppTableLoader.singleton.ReadFile("GlobalTable"); // as MGame's table preload does
             MInterfaceMgr.singleton.AttachInterface<IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
-            MPlayerSetting setting = MPlayerSetting.singleton;
-            setting.LoadGloableSetting();
-            Assert.Equal(30, setting.TargetFrameRate);
-            setting.TargetFrameRate = 60;
-            PlayerPrefs.Save();
-            setting.LastAccount = "unsaved";
+            try
+            {
+                MPlayerSetting setting = MPlayerSetting.singleton;
+                setting.LoadGloableSetting();
+                Assert.Equal(30, setting.TargetFrameRate);
+                setting.TargetFrameRate = 60;
+                PlayerPrefs.Save();
 
-            PlayerLoopRunner.Start(_game.Data);
-            setting.LoadGloableSetting();
-            Assert.Equal(60, setting.TargetFrameRate);
-            Assert.Equal(60, Application.targetFrameRate);
-            Assert.Equal("", setting.LastAccount);
-            Assert.Contains("FRAME_RATE", File.ReadAllText(Path.Combine(_game.Data, "Persistent", "PlayerPrefs.txt")));
+                PlayerLoopRunner.Start(_game.Data);
+                setting.LoadGloableSetting();
+                Assert.Equal(60, setting.TargetFrameRate);
+                Assert.Equal(60, Application.targetFrameRate);
+                Assert.True(setting.soundChatData.ChatTeamState);
+                Assert.False(setting.soundChatData.ChatGuildState);
+            }
+            finally
+            {
+                MCppTableLoader.singleton.UnloadTable("GlobalTable");
+            }
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LuaUIComSetsATextThatReadsBack()
+        public void LuaUIComSetsATextAndAnAtlasSpriteThatReadBack()
         {
             string sprites = _game.Write("Resources/UI/Atlas/TestIcons.png.sprites", "icon_gold 0 0 4 4\nicon_silver 4 0 4 4\n");
             string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
@@ -72,15 +72,18 @@ namespace Game.Tests
             GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/ComProbe");
             Lua.DoString(@"
 function ComProbe(label, iconGo)
-  local lab = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(label)
+  probeLab = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(label)
   probeIcon = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(iconGo)
-  lab.LabText = 'Gold: 12'
+  probeLab.LabText = 'Gold: 12'
   probeIcon:SetSprite('TestIcons', 'icon_silver')
-end
-");
+end");
             Lua.CallFunc("ComProbe", go.transform.Find("Label").gameObject, go.transform.Find("Icon").gameObject);
             Frames(_game, 3);
             Assert.Equal("Gold: 12", go.transform.Find("Label").GetComponent<Text>().text);
+            Assert.Equal("Gold: 12", Lua.DoString<string>("return probeLab.LabText"));
+            Sprite sprite = go.transform.Find("Icon").GetComponent<Image>().sprite;
+            Assert.Equal("icon_silver", sprite.name);
+            Assert.Equal(4f, sprite.rect.x);
         }
 
         [Fact]

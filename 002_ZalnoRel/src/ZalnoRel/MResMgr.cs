@@ -44,7 +44,9 @@ namespace ZalnoRel
             {
                 location = atlasName;
             }
-            return Resources.LoadAll<Sprite>(location);
+            Sprite[] sprites = Resources.LoadAll<Sprite>(location);
+            // A texture loaded by another path is an atlas of the loader's atlas folder.
+            return sprites.Length == 0 && location == atlasName ? Resources.LoadAll<Sprite>("UI/Atlas/" + atlasName) : sprites;
         }
     }
 }
