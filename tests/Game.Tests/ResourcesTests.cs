@@ -17,7 +17,7 @@ namespace Game.Tests
             _game = game;
         }
 
-        private static string ErrorsOf(Action action)
+        internal static string ErrorsOf(Action action)
         {
             TextWriter old = Console.Error;
             var errors = new StringWriter();

@@ -65,9 +65,7 @@ namespace Game.Tests
         [Fact]
         public void LuaUIComSetsATextAndAnAtlasSpriteThatReadBack()
         {
-            string sprites = _game.Write("Resources/UI/Atlas/TestIcons.png.sprites", "icon_gold 0 0 4 4\nicon_silver 4 0 4 4\n");
-            string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
-            File.Copy(png, sprites.Substring(0, sprites.Length - ".sprites".Length), true);
+            WriteAtlas();
             _game.Write("Resources/UI/Prefabs/ComProbe.prefab", "ComProbe : RectTransform\n  Label : RectTransform, UnityEngine.UI.Text\n  Icon : RectTransform, UnityEngine.UI.Image\n");
             GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/ComProbe");
             Lua.DoString(@"
@@ -84,6 +82,30 @@ end");
             Sprite sprite = go.transform.Find("Icon").GetComponent<Image>().sprite;
             Assert.Equal("icon_silver", sprite.name);
             Assert.Equal(4f, sprite.rect.x);
+        }
+
+        private void WriteAtlas()
+        {
+            string sprites = _game.Write("Resources/UI/Atlas/TestIcons.png.sprites", "icon_gold 0 0 4 4\nicon_silver 4 0 4 4\n");
+            string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
+            File.Copy(png, sprites.Substring(0, sprites.Length - ".sprites".Length), true);
+        }
+
+        [Fact]
+        public void AnIconTheAtlasLacksPutsBackTheImagesOwnSpriteAndNamesTheIcon()
+        {
+            WriteAtlas();
+            var go = new GameObject("Icon", typeof(RectTransform));
+            Image image = go.AddComponent<Image>();
+            MLuaUICom com = MLuaClientHelper.GetOrCreateMLuaUICom(go);
+            com.SetSprite("TestIcons", "icon_gold");
+            Frames(_game, 3);
+            Assert.Equal("icon_gold", image.sprite.name);
+
+            string errors = ResourcesTests.ErrorsOf(() => com.SetSprite("TestIcons", "icon_copper"));
+            Assert.Null(image.sprite);
+            Assert.Contains("图集名字=TestIcons, 图标名字=icon_copper", errors);
+            Object.Destroy(go);
         }
 
         [Fact]
