@@ -133,6 +133,28 @@ end");
         }
 
         [Fact]
+        public void TypeWriterRevealsTheTextACharacterAtATimeThenCallsBack()
+        {
+            var go = new GameObject("Typed", typeof(RectTransform));
+            go.transform.SetParent(MUIManager.singleton.TransNormal, false);
+            Text text = go.AddComponent<Text>();
+            text.font = new Font("Arial");
+            text.fontSize = 20;
+            text.rectTransform.sizeDelta = new Vector2(400, 40);
+            UITextTypeWriter writer = go.AddComponent<UITextTypeWriter>();
+            bool done = false;
+            writer.PlayTypeWriterBySetcharsPerSecond("Hi there", 0.0001f, 0f, () => done = true);
+            Frames(_game, 3);
+            Assert.NotEqual("", text.text);
+            Assert.StartsWith(text.text, "Hi\u00A0there");
+            Assert.NotEqual("Hi\u00A0there", text.text);
+            Frames(_game, 40);
+            Assert.Equal("Hi\u00A0there", text.text);
+            Assert.True(done);
+            Object.Destroy(go);
+        }
+
+        [Fact]
         public void InputNumberTakesKeypadDigitsUpToItsMaximum()
         {
             _game.Write("Resources/UI/Prefabs/KeyboardNumber.prefab", "KeyboardNumber : RectTransform, ZalnoRel.MNumberKeypad\n" +
