@@ -1,0 +1,240 @@
+using System.IO;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using MoonCommonLib;
+using Xunit;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class UiTests
+    {
+        private readonly GameFixture _game;
+
+        public UiTests(GameFixture game)
+        {
+            _game = game;
+        }
+
+        private MLua Lua { get { return MGame.singleton.LuaEngine; } }
+
+        /// <summary>Frames; the loader is updated here as MGame.Update does, while MGame's start stops before it updates.</summary>
+        internal static void Frames(GameFixture game, int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                game.RunFrames(1);
+                if (!MGame.singleton.IsInited) MResLoader.singleton.Update(Time.deltaTime);
+            }
+        }
+
+        [Fact]
+        public void LuaOpensAndClosesAWindowThroughMUIManager()
+        {
+            _game.Write("Resources/UI/Prefabs/CSharp/StoryWordController.prefab",
+                "StoryWordController : RectTransform, Canvas, ZalnoRel.MCsUIPanel\n  @MCsUIPanel.ComRefs = Bg, Word\n  @MCsUIPanel.Canvases = .\n  @MCsUIPanel.Raycasters =\n" +
+                "  Bg : RectTransform, UnityEngine.UI.RawImage, ZalnoRel.MCsUICom\n  Word : RectTransform, UnityEngine.UI.Text, ZalnoRel.MCsUICom\n");
+            Lua.DoString("ZalnoRel.MUIManager.singleton:ActiveUI('StoryWordController')");
+            Frames(_game, 2);
+            MBaseUI ui = MUIManager.singleton.GetUI("StoryWordController");
+            Transform window = MUIManager.singleton.TransFunction.GetComponentInChildren<MCsUIPanel>(true).transform;
+            Assert.True(ui.IsShowing);
+            Assert.True(window.gameObject.activeInHierarchy);
+            Assert.NotEqual(MLayer.ID_INVISIBLE, window.gameObject.layer);
+            Assert.Equal("", window.Find("Word").GetComponent<Text>().text);
+
+            Lua.DoString("ZalnoRel.MUIManager.singleton:DeActiveUI('StoryWordController')");
+            Frames(_game, 2);
+            Assert.False(ui.IsShowing);
+            Assert.Equal(MLayer.ID_INVISIBLE, window.gameObject.layer);
+        }
+
+        [Fact]
+        public void AForceHiddenWindowIsNotActivatedAndAnUnknownNameIsRefused()
+        {
+            MUIManager ui = MUIManager.singleton;
+            Assert.Null(ui.ShowUI("NoSuchWindow"));
+            ui.AddForceHideUI("CutSceneCvController");
+            MBaseUI forced = ui.ActiveUI("CutSceneCvController");
+            Assert.False(forced.IsActived);
+            ui.RemoveForceHideUI("CutSceneCvController");
+        }
+
+        [Fact]
+        public void LuaUIComSetsATextAndAnAtlasSpriteThatReadBack()
+        {
+            WriteAtlas();
+            _game.Write("Resources/UI/Prefabs/ComProbe.prefab", "ComProbe : RectTransform\n  Label : RectTransform, UnityEngine.UI.Text\n  Icon : RectTransform, UnityEngine.UI.Image\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/ComProbe");
+            Lua.DoString(@"
+function ComProbe(label, iconGo)
+  probeLab = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(label)
+  probeIcon = ZalnoRel.MLuaClientHelper.GetOrCreateMLuaUICom(iconGo)
+  probeLab.LabText = 'Gold: 12'
+  probeIcon:SetSprite('TestIcons', 'icon_silver')
+end");
+            Lua.CallFunc("ComProbe", go.transform.Find("Label").gameObject, go.transform.Find("Icon").gameObject);
+            Frames(_game, 3);
+            Assert.Equal("Gold: 12", go.transform.Find("Label").GetComponent<Text>().text);
+            Assert.Equal("Gold: 12", Lua.DoString<string>("return probeLab.LabText"));
+            Sprite sprite = go.transform.Find("Icon").GetComponent<Image>().sprite;
+            Assert.Equal("icon_silver", sprite.name);
+            Assert.Equal(4f, sprite.rect.x);
+        }
+
+        private void WriteAtlas()
+        {
+            string sprites = _game.Write("Resources/UI/Atlas/TestIcons.png.sprites", "icon_gold 0 0 4 4\nicon_silver 4 0 4 4\n");
+            string png = Directory.GetFiles(Path.Combine(_game.Data, "AssetBundles"), "*.png", SearchOption.AllDirectories)[0];
+            File.Copy(png, sprites.Substring(0, sprites.Length - ".sprites".Length), true);
+        }
+
+        [Fact]
+        public void AnIconTheAtlasLacksPutsBackTheImagesOwnSpriteAndNamesTheIcon()
+        {
+            WriteAtlas();
+            var go = new GameObject("Icon", typeof(RectTransform));
+            Image image = go.AddComponent<Image>();
+            MLuaUICom com = MLuaClientHelper.GetOrCreateMLuaUICom(go);
+            com.SetSprite("TestIcons", "icon_gold");
+            Frames(_game, 3);
+            Assert.Equal("icon_gold", image.sprite.name);
+
+            string errors = ResourcesTests.ErrorsOf(() => com.SetSprite("TestIcons", "icon_copper"));
+            Assert.Null(image.sprite);
+            Assert.Contains("图集名字=TestIcons, 图标名字=icon_copper", errors);
+            Object.Destroy(go);
+        }
+
+        [Fact]
+        public void RichTextLaysOutALineWithALinkMeasuredWithoutItsTags()
+        {
+            var go = new GameObject("Rich", typeof(RectTransform));
+            go.transform.SetParent(MUIManager.singleton.TransNormal, false);
+            var rich = go.AddComponent<UIRichText>();
+            rich.font = new Font("Arial");
+            rich.fontSize = 20;
+            rich.rectTransform.sizeDelta = new Vector2(400, 40);
+            rich.text = "Go to <a href=shop>the shop</a> now";
+            _game.RunFrames(1);
+
+            var plain = new GameObject("Plain", typeof(RectTransform)).AddComponent<Text>();
+            plain.font = rich.font;
+            plain.fontSize = 20;
+            plain.text = "Go to the shop now";
+            Assert.True(rich.ContainHref);
+            Assert.Equal(plain.preferredWidth, rich.preferredWidth);
+            Assert.Equal("the shop", rich.GetHrefValue("shop"));
+
+            Object.Destroy(go);
+            Object.Destroy(plain.gameObject);
+        }
+
+        [Fact]
+        public void TypeWriterRevealsTheTextACharacterAtATimeThenCallsBack()
+        {
+            var go = new GameObject("Typed", typeof(RectTransform));
+            go.transform.SetParent(MUIManager.singleton.TransNormal, false);
+            Text text = go.AddComponent<Text>();
+            text.font = new Font("Arial");
+            text.fontSize = 20;
+            text.rectTransform.sizeDelta = new Vector2(400, 40);
+            UITextTypeWriter writer = go.AddComponent<UITextTypeWriter>();
+            bool done = false;
+            writer.PlayTypeWriterBySetcharsPerSecond("Hi there", 0.0001f, 0f, () => done = true);
+            Frames(_game, 3);
+            Assert.NotEqual("", text.text);
+            Assert.StartsWith(text.text, "Hi\u00A0there");
+            Assert.NotEqual("Hi\u00A0there", text.text);
+            Frames(_game, 40);
+            Assert.Equal("Hi\u00A0there", text.text);
+            Assert.True(done);
+            Object.Destroy(go);
+        }
+
+        [Fact]
+        public void InputNumberTakesKeypadDigitsUpToItsMaximum()
+        {
+            _game.Write("Resources/UI/Prefabs/KeyboardNumber.prefab", "KeyboardNumber : RectTransform, ZalnoRel.MNumberKeypad\n" +
+                "  @MNumberKeypad.NumberButton = K0, K1, K2, K3, K4, K5, K6, K7, K8, K9\n  @MNumberKeypad.DeleteButton = Del\n" +
+                "  @MNumberKeypad.DetermineButton = Ok\n  @MNumberKeypad.CloseButton = Ok\n" +
+                "  K0 : Button\n  K1 : Button\n  K2 : Button\n  K3 : Button\n  K4 : Button\n  K5 : Button\n  K6 : Button\n  K7 : Button\n  K8 : Button\n  K9 : Button\n  Del : Button\n  Ok : Button\n");
+            _game.Write("Resources/UI/Prefabs/InputNumberProbe.prefab", "InputNumberProbe : RectTransform, ZalnoRel.MInputNumber\n" +
+                "  @MInputNumber.ClickButton = Num\n  @MInputNumber.AddButton = Add\n  @MInputNumber.SubtractButton = Sub\n  @MInputNumber.NumberText = Num\n" +
+                "  @MInputNumber.MaxValue = 200\n  Num : RectTransform, UnityEngine.UI.Text, Button\n  Add : Button\n  Sub : Button\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/InputNumberProbe");
+            go.transform.SetParent(MUIManager.singleton.TransNormal, false);
+            var input = go.GetComponent<MInputNumber>();
+            int maxHits = 0;
+            input.OnMaxValueMethod = () => maxHits++;
+            go.transform.Find("Num").GetComponent<Button>().onClick.Invoke();
+            Frames(_game, 3);
+            Transform pad = go.GetComponentInChildren<MNumberKeypad>(true).transform;
+            foreach (string k in new[] { "K2", "K5" }) pad.Find(k).GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(25, input.GetValue());
+            Assert.Equal("25", go.transform.Find("Num").GetComponent<Text>().text);
+            Assert.Equal(0, maxHits);
+            pad.Find("K7").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(200, input.GetValue());
+            Assert.Equal(1, maxHits);
+            pad.Find("Del").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(20, input.GetValue());
+            go.transform.Find("Add").GetComponent<Button>().onClick.Invoke();
+            Assert.Equal(21, input.GetValue());
+        }
+
+        [Fact]
+        public void GmSetResolutionChangesTheScreenKeepingItsShapeAndResetRestoresIt()
+        {
+            int w = Screen.width, h = Screen.height;
+            Lua.DoString("ZalnoRel.GM.MSetResolutionGM.SetResolution(360)");
+            Assert.Equal(360, Screen.height);
+            Assert.Equal(Mathf.RoundToInt(360f * w / h), Screen.width);
+            Lua.DoString("ZalnoRel.GM.MSetResolutionGM.SetResolution(0) ZalnoRel.GM.MSetResolutionGM.ResetResolution()");
+            Assert.Equal(h, Screen.height);
+            Assert.Equal(w, Screen.width);
+        }
+
+        [Fact]
+        public void PaymentRequestsComeBackUnpaidFromTheSdkTheyAreSentTo()
+        {
+            var answers = new System.Collections.Generic.List<string>();
+            System.Action<SDKLib.SDKInterface.ESDKName, string, string> got = (sdk, ev, json) => answers.Add(sdk + " " + ev + " " + json);
+            SDKLib.SDKBridge.PayAnswered += got;
+            try
+            {
+                Lua.DoString("ZalnoRel.MPay.PayGame('{\"goods\":\"gem60\"}') ZalnoRel.MPay.Purchase('{\"sku\":\"gem60\"}')");
+            }
+            finally
+            {
+                SDKLib.SDKBridge.PayAnswered -= got;
+            }
+            Assert.Equal(2, answers.Count);
+            Assert.StartsWith("PaySDK PayGame ", answers[0]);
+            Assert.StartsWith("UAP Purchase ", answers[1]);
+            Assert.All(answers, a => Assert.Contains("\"paid\":false", a));
+        }
+    
+        [Fact]
+        public void AudioEventsReachFmodAndAPausedManagerPlaysNone()
+        {
+            MoonCommonLib.MInterfaceMgr.singleton.AttachInterface<MoonCommonLib.IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
+            int before = FMODUnity.RuntimeManager.Instances.Count;
+            Lua.DoString("ZalnoRel.MAudioMgr.singleton:Play('event:/UI/Click')");
+            Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);
+            FMOD.Studio.EventInstance played = FMODUnity.RuntimeManager.Instances[before];
+            string path;
+            FMOD.Studio.EventDescription d;
+            played.getDescription(out d);
+            d.getPath(out path);
+            Assert.Equal("event:/UI/Click", path);
+
+            MAudioMgr.singleton.IsPaused = true;
+            MAudioMgr.singleton.Play("event:/UI/Click");
+            MAudioMgr.singleton.IsPaused = false;
+            Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);
+        }
+    }
+}
