@@ -36,6 +36,13 @@ partial class rogamelibsPINVOKE {
     if (IsLive(nav)) Free(new H(null, nav));
   }
 
+  /// <summary>No nav mesh is read: a point of a live navigation is walkable where it stands (dst = pt).</summary>
+  public static bool MNavigation_TrySetHeight(H a, H b, H c) {
+    if (!IsLive(a.Handle)) return false;
+    Set3(c, X(b), Y(b), Z(b));
+    return true;
+  }
+
   [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
   delegate void LogFunc(string line);
   static readonly P[] logFuncs = new P[3];

@@ -3029,7 +3029,6 @@ partial class rogamelibsPINVOKE {
   public static bool MNavigation_Raycast(H a, H b, H c, H d) { return default(bool); }
   public static bool MNavigation_RaycastCollider(H a, H b, H c, H d) { return default(bool); }
   public static bool MNavigation_TryGetLegalLayerY(H a, float b, H c, H d) { return default(bool); }
-  public static bool MNavigation_TrySetHeight(H a, H b, H c) { return default(bool); }
   public static void MNavigation_Update(H a, float b) { }
   public static bool MNavigation_UpdateBodyParam(H a, int b, H c) { return default(bool); }
   public static int MVPCreateInfo_aitree_index_get(H a) { return G<int>(a, "aitree_index"); }

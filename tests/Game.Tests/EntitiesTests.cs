@@ -1,0 +1,115 @@
+using System.IO;
+using MoonCommonLib;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class EntitiesTests
+    {
+        private readonly GameFixture _game;
+        private readonly ITestOutputHelper _out;
+
+        public EntitiesTests(GameFixture game, ITestOutputHelper o)
+        {
+            _game = game;
+            _out = o;
+            string dir = Path.GetDirectoryName(typeof(EntitiesTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(dir, "Data", "Entities"))) dir = Path.GetDirectoryName(dir);
+            foreach (string file in Directory.GetFiles(Path.Combine(dir, "Data", "Entities"), "*.txt"))
+                Table(Path.GetFileNameWithoutExtension(file), File.ReadAllText(file));
+            // The game's Lua names that the entity code calls.
+            MGame.singleton.LuaEngine.DoString("GlobalEventBus = GlobalEventBus or {Dispatch = function() end} EventConst = EventConst or {Names = {}}");
+            if (MGame.singleton.IsInited) return;
+            // Until MGame.Init completes: what the start does after its table preload.
+            MGlobalConfig.singleton.Preload();
+            _game.Write("Resources/QualityConfig/MQualityParamsToAndroid.asset", "{\"Datas\":[{\"Grade\":1}]}");
+            _game.Write("Resources/QualityConfig/MCachePoolParams.asset", "{}");
+            foreach (string hud in new[] { "RoleName", "SkillName", "TimeTextName", "MonsterName", "GuildName", "NpcName", "DungeonLifeName", "MatchTxt", "MapTxt", "PlatformTxt" })
+                _game.Write("Resources/UI/HUDMeshDatas/HUDTextConfigData/" + hud + ".asset", "{}");
+            if (!MQualityGradeSetting.IsInitQualityGrade) MQualityGradeSetting.InitGradeDatas();
+            if (!MEntityMgr.singleton.IsInited) MEntityMgr.singleton.Init();
+            if (!MNavigationMgr.singleton.IsInited) MNavigationMgr.singleton.Init();
+            MNavigationMgr.singleton.OnSceneLoaded(9908); // the one scene whose nav name needs no SceneTable
+            if (MScene.singleton.GameCamera.TransCam != null) return;
+            var cam = new GameObject("Main Camera");
+            cam.AddComponent<Camera>();
+            cam.AddComponent<MSkyboxBuffer>();
+            MScene.singleton.GameCamera.InitCamera(cam.GetComponent<Camera>());
+        }
+
+        private void Table(string name, string text)
+        {
+            _game.Write("StreamingAssets/Table/" + name + ".txt", text);
+            MCppTableLoader.singleton.UnloadTable(name);
+            MCppTableLoader.singleton.ReadFile(name);
+        }
+
+        // MGame.Update will update MStageMgr (internal); until then the frames do it here.
+        private static readonly System.Reflection.MethodInfo StageUpdate = typeof(MStageMgr).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>Frames of 0.1 s each.</summary>
+        private void Frames(int count)
+        {
+            int rate = Time.captureFramerate;
+            Time.captureFramerate = 10;
+            for (int i = 0; i < count; i++)
+            {
+                _game.RunFrames(1);
+                if (MGame.singleton.IsInited) continue;
+                StageUpdate.Invoke(MStageMgr.singleton, new object[] { Time.deltaTime });
+                MEntityMgr.singleton.Update(Time.deltaTime);
+                MEntityMgr.singleton.LateUpdate(Time.deltaTime);
+            }
+            Time.captureFramerate = rate;
+        }
+
+        private MPlayer Player()
+        {
+            MPlayerInfo.singleton.UID = 5;
+            MPlayerInfo.singleton.ProID = 1000;
+            MPlayerInfo.singleton.IsMale = true;
+            MPlayerInfo.singleton.SetPosEnterScene(0, 0, 0, 0);
+            if (!MStageMgr.singleton.IsConcrete) MStageMgr.singleton.SwitchTo(EMStage.Wild, 0);
+            for (int i = 0; i < 100 && MEntityMgr.singleton.PlayerEntity == null; i++) Frames(1);
+            // The server's full attribute sync: HP and a run speed of 5 (scaled by 100).
+            var attrs = new PtcG2C_AttrUpdateNotify();
+            attrs.Data.EntityId = 5;
+            attrs.Data.AttrList.Add(new TALNEVEX.AttrCompareInfo { AttrType = (uint)TALNEVEX.AttrType.AttrBasicHp, CurValue = 100 });
+            attrs.Data.AttrList.Add(new TALNEVEX.AttrCompareInfo { AttrType = (uint)TALNEVEX.AttrType.AttrBasicMoveSpdFinal, CurValue = 500 });
+            attrs.Process();
+            return MEntityMgr.singleton.PlayerEntity;
+        }
+
+        private static MEntity Monster(ulong uid, int entityId)
+        {
+            var ptc = new PtcG2C_UnitAppear();
+            ptc.Data.Units.Add(new TALNEVEX.UnitAppearance { UID = uid, Category = TALNEVEX.EntityCategory.CategoryEnemy, UnitType = (uint)entityId, Position = new TALNEVEX.Vec3 { X = 1, Z = 2 }, FightGroup = 2, UnitName = { new TALNEVEX.LocalizationName { Type = TALNEVEX.LocalizationNameType.KLocalizationNameTypeCusmStr, Str = "Poring" } } });
+            ptc.Process();
+            return MEntityMgr.singleton.GetEntity(uid);
+        }
+
+        [Fact]
+        public void PlayerAndMonsterAppearWithComponentsAndAMoveReachesItsTarget()
+        {
+            MPlayer player = Player();
+            MEntity monster = Monster(1001, 7);
+            Assert.NotNull(player);
+            Assert.IsType<MMonster>(monster);
+            Assert.NotNull(player.MoveComp);
+            Assert.NotNull(monster.Skill);
+            MMoveEventArgs e = MEventPool<MMoveEventArgs>.GetEvent();
+            e.targetPos = new Vector3(3, 0, 4);
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_Move, player, e);
+            Frames(5); // run speed 5: half way after 0.5 s
+            Assert.Equal(2.5f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
+            Assert.True(player.MoveComp.IsMoving);
+            Frames(6);
+            Assert.Equal(0f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
+            Assert.False(player.MoveComp.IsMoving);
+        }
+    }
+}
