@@ -21,6 +21,8 @@ namespace Game.Tests
             while (!Directory.Exists(Path.Combine(dir, "Data", "Entities"))) dir = Path.GetDirectoryName(dir);
             foreach (string file in Directory.GetFiles(Path.Combine(dir, "Data", "Entities"), "*.txt"))
                 Table(Path.GetFileNameWithoutExtension(file), File.ReadAllText(file));
+            MBuffTableConfig.singleton.Uninit(); // its maps are built from BuffTable at Init
+            MBuffTableConfig.singleton.Init();
             // The game's Lua names that the entity code calls.
             MGame.singleton.LuaEngine.DoString("GlobalEventBus = GlobalEventBus or {Dispatch = function() end} EventConst = EventConst or {Names = {}}");
             if (MGame.singleton.IsInited) return;
@@ -35,7 +37,7 @@ namespace Game.Tests
             if (!MNavigationMgr.singleton.IsInited) MNavigationMgr.singleton.Init();
             MNavigationMgr.singleton.OnSceneLoaded(9908); // the one scene whose nav name needs no SceneTable
             if (MScene.singleton.GameCamera.TransCam != null) return;
-            var cam = new GameObject("Main Camera");
+            var cam = new GameObject("Main Camera") { tag = "MainCamera" };
             cam.AddComponent<Camera>();
             cam.AddComponent<MSkyboxBuffer>();
             MScene.singleton.GameCamera.InitCamera(cam.GetComponent<Camera>());
@@ -61,6 +63,7 @@ namespace Game.Tests
                 _game.RunFrames(1);
                 if (MGame.singleton.IsInited) continue;
                 StageUpdate.Invoke(MStageMgr.singleton, new object[] { Time.deltaTime });
+                MTimerMgr.singleton.Update(Time.deltaTime);
                 MEntityMgr.singleton.Update(Time.deltaTime);
                 MEntityMgr.singleton.LateUpdate(Time.deltaTime);
             }
@@ -110,6 +113,37 @@ namespace Game.Tests
             Frames(6);
             Assert.Equal(0f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
             Assert.False(player.MoveComp.IsMoving);
+        }
+
+        private static void Buff(MEntity entity, ulong uuid, int buffId, float seconds)
+        {
+            var add = new PtcG2C_SyncBuffAddNotity();
+            add.Data.EntityId = entity.UID;
+            add.Data.BuffUuid = uuid;
+            add.Data.BuffId = buffId;
+            add.Data.AppendCount = 1;
+            add.Data.LeftTime = seconds;
+            add.Data.TotalTime = seconds;
+            add.Process();
+        }
+
+        [Fact]
+        public void BuffIsAddedAndEndsWhenTheServerSaysItsTimeIsUp()
+        {
+            MEntity monster = Monster(1002, 7);
+            Buff(monster, 77, 11, 1f);
+            MBuff buff = monster.Buff.TryGetBuff(77);
+            Assert.NotNull(buff);
+            Assert.Equal(11, buff.BuffID);
+            Assert.Equal(1f, buff.LeftTime);
+            Frames(10);
+            var end = new PtcG2C_SyncBuffRemoveNotify();
+            end.Data.EntityId = monster.UID;
+            end.Data.BuffUuidList.Add(77);
+            end.Process();
+            Assert.Null(monster.Buff.TryGetBuff(77));
+            Buff(monster, 78, 12, 1f); // no BuffTable row: refused
+            Assert.Null(monster.Buff.TryGetBuff(78));
         }
     }
 }
