@@ -145,5 +145,28 @@ namespace Game.Tests
             Buff(monster, 78, 12, 1f); // no BuffTable row: refused
             Assert.Null(monster.Buff.TryGetBuff(78));
         }
+
+        [Fact]
+        public void ClientAITreeOfThePlayerTicksItsNodesEachFrame()
+        {
+            MPlayer player = Player();
+            // The tree file: entry, then a sequence whose node writes the entity's position into "Pos".
+            var node = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.MaientityPosition };
+            node.MaientityPosition = new PbLocal.MAIEntityPosition { Position = new PbLocal.NodeVariableData { Name = "Pos", Value = "0:0:0" } };
+            var tree = new PbLocal.BehaviorTreeData
+            {
+                EntryTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.EntryTask },
+                RootTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.Sequence, Children = { node } },
+            };
+            string file = _game.Write("Bytes/PlayerAI/Player_Auto_AI.bytes", "");
+            File.WriteAllBytes(file, Google.Protobuf.MessageExtensions.ToByteArray(tree));
+            player.AIComp.RefreshBehaviorTree();
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_EnableAutoBattle, player);
+            Frames(1);
+            uint pos = MSharedData.CreateIndexByName("Pos", MSharedDataType.kSharedDataVector);
+            Assert.Equal(player.Position, player.AIComp.GetSharedData().GetVector3ByIndex(pos, Vector3.one));
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_StopAutoBattle, player);
+            Assert.False(player.AIComp.IsAutoBattle);
+        }
     }
 }
