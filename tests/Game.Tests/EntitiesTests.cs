@@ -2,7 +2,6 @@ using System.IO;
 using MoonCommonLib;
 using UnityEngine;
 using Xunit;
-using Xunit.Abstractions;
 using ZalnoRel;
 
 namespace Game.Tests
@@ -11,12 +10,10 @@ namespace Game.Tests
     public class EntitiesTests
     {
         private readonly GameFixture _game;
-        private readonly ITestOutputHelper _out;
 
-        public EntitiesTests(GameFixture game, ITestOutputHelper o)
+        public EntitiesTests(GameFixture game)
         {
             _game = game;
-            _out = o;
             string dir = Path.GetDirectoryName(typeof(EntitiesTests).Assembly.Location);
             while (!Directory.Exists(Path.Combine(dir, "Data", "Entities"))) dir = Path.GetDirectoryName(dir);
             foreach (string file in Directory.GetFiles(Path.Combine(dir, "Data", "Entities"), "*.txt"))
@@ -24,7 +21,7 @@ namespace Game.Tests
             MBuffTableConfig.singleton.Uninit(); // its maps are built from BuffTable at Init
             MBuffTableConfig.singleton.Init();
             // The game's Lua names that the entity code calls.
-            MGame.singleton.LuaEngine.DoString("GlobalEventBus = GlobalEventBus or {Dispatch = function() end} EventConst = EventConst or {Names = {}}");
+            MGame.singleton.LuaEngine.DoString("GlobalEventBus = {Dispatch = function() end} EventConst = {Names = {}} MessageRouter = {OnMessage = function() end}");
             if (MGame.singleton.IsInited) return;
             // Until MGame.Init completes: what the start does after its table preload.
             MGlobalConfig.singleton.Preload();
@@ -167,6 +164,26 @@ namespace Game.Tests
             Assert.Equal(player.Position, player.AIComp.GetSharedData().GetVector3ByIndex(pos, Vector3.one));
             MEventMgr.singleton.FireEvent(MEventType.MEvent_StopAutoBattle, player);
             Assert.False(player.AIComp.IsAutoBattle);
+        }
+
+        [Fact]
+        public void SkillCastWithoutTheTargetItNeedsIsRefusedAndWithItEntersTheSkillState()
+        {
+            MPlayer player = Player();
+            MEntity monster = Monster(1003, 7);
+            player.Skill.AttachSkillInfo(100, 1);
+            Assert.NotNull(player.Skill.GetSkill(1001u));
+            MSkillEventArgs cast = MEventPool<MSkillEventArgs>.GetEvent();
+            cast.Identify = 1001;
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_Skill, player, cast);
+            Assert.Equal(ROGameLibs.StateDefine.kStateDefault, player.CurrentState); // OnAttack refused: back to default
+            cast = MEventPool<MSkillEventArgs>.GetEvent();
+            cast.Identify = 1001;
+            cast.Target = monster;
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_Skill, player, cast);
+            Assert.Equal(ROGameLibs.StateDefine.kStateSkill, player.CurrentState);
+            player.Skill.StopAllSkill(true);
+            player.Machine.ForceToDefault();
         }
     }
 }
