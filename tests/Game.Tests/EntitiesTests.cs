@@ -22,6 +22,8 @@ namespace Game.Tests
             MBuffTableConfig.singleton.Init();
             // The game's Lua names that the entity code calls.
             MGame.singleton.LuaEngine.DoString("GlobalEventBus = {Dispatch = function() end} EventConst = {Names = {}} MessageRouter = {OnMessage = function() end}");
+            _game.Write("Resources/Prefabs/Roles/Swordman.prefab", "Swordman");
+            _game.Write("Resources/Prefabs/Monsters/Poring.prefab", "Poring");
             if (MGame.singleton.IsInited) return;
             // Until MGame.Init completes: what the start does after its table preload.
             MGlobalConfig.singleton.Preload();
@@ -167,10 +169,11 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SkillCastWithoutTheTargetItNeedsIsRefusedAndWithItEntersTheSkillState()
+        public void SkillCastWithoutItsTargetIsRefusedWithItEntersTheSkillStateAndTheServerResultReachesTheTargetHP()
         {
             MPlayer player = Player();
             MEntity monster = Monster(1003, 7);
+            Assert.Equal(100, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp)); // EntityTable BaseHP
             player.Skill.AttachSkillInfo(100, 1);
             Assert.NotNull(player.Skill.GetSkill(1001u));
             MSkillEventArgs cast = MEventPool<MSkillEventArgs>.GetEvent();
@@ -182,6 +185,13 @@ namespace Game.Tests
             cast.Target = monster;
             MEventMgr.singleton.FireEvent(MEventType.MEvent_Skill, player, cast);
             Assert.Equal(ROGameLibs.StateDefine.kStateSkill, player.CurrentState);
+            // The server's step sync brings the hit monster's new HP.
+            var step = new TALNEVEX.StepSyncInfo { EntityId = monster.UID, Position = new TALNEVEX.Vec3Easy { A = 100u << 16, B = 200u << 16 } };
+            step.AttrList.Add(new TALNEVEX.AttrInfo { AttrType = (int)TALNEVEX.AttrType.AttrBasicHp, AttrValue = 60 });
+            var sync = new PtcG2C_SyncStepNotify();
+            sync.Data.StateFlows.Add(Google.Protobuf.MessageExtensions.ToByteString(step));
+            sync.Process();
+            Assert.Equal(60, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp));
             player.Skill.StopAllSkill(true);
             player.Machine.ForceToDefault();
         }
