@@ -103,6 +103,7 @@ namespace Game.Tests
             Assert.IsType<MMonster>(monster);
             Assert.NotNull(player.MoveComp);
             Assert.NotNull(monster.Skill);
+            Assert.Null(Monster(1009, 99)); // no EntityTable row: nothing appears
             MMoveEventArgs e = MEventPool<MMoveEventArgs>.GetEvent();
             e.targetPos = new Vector3(3, 0, 4);
             MEventMgr.singleton.FireEvent(MEventType.MEvent_Move, player, e);
