@@ -1,0 +1,200 @@
+using System.IO;
+using MoonCommonLib;
+using UnityEngine;
+using Xunit;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class EntitiesTests
+    {
+        private readonly GameFixture _game;
+
+        public EntitiesTests(GameFixture game)
+        {
+            _game = game;
+            string dir = Path.GetDirectoryName(typeof(EntitiesTests).Assembly.Location);
+            while (!Directory.Exists(Path.Combine(dir, "Data", "Entities"))) dir = Path.GetDirectoryName(dir);
+            foreach (string file in Directory.GetFiles(Path.Combine(dir, "Data", "Entities"), "*.txt"))
+                Table(Path.GetFileNameWithoutExtension(file), File.ReadAllText(file));
+            MBuffTableConfig.singleton.Uninit(); // its maps are built from BuffTable at Init
+            MBuffTableConfig.singleton.Init();
+            // The game's Lua names that the entity code calls.
+            MGame.singleton.LuaEngine.DoString("GlobalEventBus = {Dispatch = function() end} EventConst = {Names = {}} MessageRouter = {OnMessage = function() end}");
+            _game.Write("Resources/Prefabs/Roles/Swordman.prefab", "Swordman");
+            _game.Write("Resources/Prefabs/Monsters/Poring.prefab", "Poring");
+            if (MGame.singleton.IsInited) return;
+            // Until MGame.Init completes: what the start does after its table preload.
+            MGlobalConfig.singleton.Preload();
+            _game.Write("Resources/QualityConfig/MQualityParamsToAndroid.asset", "{\"Datas\":[{\"Grade\":1}]}");
+            _game.Write("Resources/QualityConfig/MCachePoolParams.asset", "{}");
+            foreach (string hud in new[] { "RoleName", "SkillName", "TimeTextName", "MonsterName", "GuildName", "NpcName", "DungeonLifeName", "MatchTxt", "MapTxt", "PlatformTxt" })
+                _game.Write("Resources/UI/HUDMeshDatas/HUDTextConfigData/" + hud + ".asset", "{}");
+            if (!MQualityGradeSetting.IsInitQualityGrade) MQualityGradeSetting.InitGradeDatas();
+            if (!MEntityMgr.singleton.IsInited) MEntityMgr.singleton.Init();
+            if (!MNavigationMgr.singleton.IsInited) MNavigationMgr.singleton.Init();
+            MNavigationMgr.singleton.OnSceneLoaded(9908); // the one scene whose nav name needs no SceneTable
+            if (MScene.singleton.GameCamera.TransCam != null) return;
+            var cam = new GameObject("Main Camera") { tag = "MainCamera" };
+            cam.AddComponent<Camera>();
+            cam.AddComponent<MSkyboxBuffer>();
+            MScene.singleton.GameCamera.InitCamera(cam.GetComponent<Camera>());
+        }
+
+        private void Table(string name, string text)
+        {
+            _game.Write("StreamingAssets/Table/" + name + ".txt", text);
+            MCppTableLoader.singleton.UnloadTable(name);
+            MCppTableLoader.singleton.ReadFile(name);
+        }
+
+        // MGame.Update will update MStageMgr (internal); until then the frames do it here.
+        private static readonly System.Reflection.MethodInfo StageUpdate = typeof(MStageMgr).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>Frames of 0.1 s each.</summary>
+        private void Frames(int count)
+        {
+            int rate = Time.captureFramerate;
+            Time.captureFramerate = 10;
+            for (int i = 0; i < count; i++)
+            {
+                _game.RunFrames(1);
+                if (MGame.singleton.IsInited) continue;
+                StageUpdate.Invoke(MStageMgr.singleton, new object[] { Time.deltaTime });
+                MTimerMgr.singleton.Update(Time.deltaTime);
+                MEntityMgr.singleton.Update(Time.deltaTime);
+                MEntityMgr.singleton.LateUpdate(Time.deltaTime);
+            }
+            Time.captureFramerate = rate;
+        }
+
+        private MPlayer Player()
+        {
+            MPlayerInfo.singleton.UID = 5;
+            MPlayerInfo.singleton.ProID = 1000;
+            MPlayerInfo.singleton.IsMale = true;
+            MPlayerInfo.singleton.SetPosEnterScene(0, 0, 0, 0);
+            if (!MStageMgr.singleton.IsConcrete) MStageMgr.singleton.SwitchTo(EMStage.Wild, 0);
+            for (int i = 0; i < 100 && MEntityMgr.singleton.PlayerEntity == null; i++) Frames(1);
+            // The server's full attribute sync: HP and a run speed of 5 (scaled by 100).
+            var attrs = new PtcG2C_AttrUpdateNotify();
+            attrs.Data.EntityId = 5;
+            attrs.Data.AttrList.Add(new TALNEVEX.AttrCompareInfo { AttrType = (uint)TALNEVEX.AttrType.AttrBasicHp, CurValue = 100 });
+            attrs.Data.AttrList.Add(new TALNEVEX.AttrCompareInfo { AttrType = (uint)TALNEVEX.AttrType.AttrBasicMoveSpdFinal, CurValue = 500 });
+            attrs.Process();
+            return MEntityMgr.singleton.PlayerEntity;
+        }
+
+        private static MEntity Monster(ulong uid, int entityId)
+        {
+            var ptc = new PtcG2C_UnitAppear();
+            ptc.Data.Units.Add(new TALNEVEX.UnitAppearance { UID = uid, Category = TALNEVEX.EntityCategory.CategoryEnemy, UnitType = (uint)entityId, Position = new TALNEVEX.Vec3 { X = 1, Z = 2 }, FightGroup = 2, UnitName = { new TALNEVEX.LocalizationName { Type = TALNEVEX.LocalizationNameType.KLocalizationNameTypeCusmStr, Str = "Poring" } } });
+            ptc.Process();
+            return MEntityMgr.singleton.GetEntity(uid);
+        }
+
+        [Fact]
+        public void PlayerAndMonsterAppearWithComponentsAndAMoveReachesItsTarget()
+        {
+            MPlayer player = Player();
+            MEntity monster = Monster(1001, 7);
+            Assert.NotNull(player);
+            Assert.IsType<MMonster>(monster);
+            Assert.NotNull(player.MoveComp);
+            Assert.NotNull(monster.Skill);
+            Assert.Null(Monster(1009, 99)); // no EntityTable row: nothing appears
+            MMoveEventArgs e = MEventPool<MMoveEventArgs>.GetEvent();
+            e.targetPos = new Vector3(3, 0, 4);
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_Move, player, e);
+            Frames(5); // run speed 5: half way after 0.5 s
+            Assert.Equal(2.5f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
+            Assert.True(player.MoveComp.IsMoving);
+            Frames(6);
+            Assert.Equal(0f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
+            Assert.False(player.MoveComp.IsMoving);
+        }
+
+        private static void Buff(MEntity entity, ulong uuid, int buffId, float seconds)
+        {
+            var add = new PtcG2C_SyncBuffAddNotity();
+            add.Data.EntityId = entity.UID;
+            add.Data.BuffUuid = uuid;
+            add.Data.BuffId = buffId;
+            add.Data.AppendCount = 1;
+            add.Data.LeftTime = seconds;
+            add.Data.TotalTime = seconds;
+            add.Process();
+        }
+
+        [Fact]
+        public void BuffIsAddedAndEndsWhenTheServerSaysItsTimeIsUp()
+        {
+            MEntity monster = Monster(1002, 7);
+            Buff(monster, 77, 11, 1f);
+            MBuff buff = monster.Buff.TryGetBuff(77);
+            Assert.NotNull(buff);
+            Assert.Equal(11, buff.BuffID);
+            Assert.Equal(1f, buff.LeftTime);
+            Frames(10);
+            var end = new PtcG2C_SyncBuffRemoveNotify();
+            end.Data.EntityId = monster.UID;
+            end.Data.BuffUuidList.Add(77);
+            end.Process();
+            Assert.Null(monster.Buff.TryGetBuff(77));
+            Buff(monster, 78, 12, 1f); // no BuffTable row: refused
+            Assert.Null(monster.Buff.TryGetBuff(78));
+        }
+
+        [Fact]
+        public void ClientAITreeOfThePlayerTicksItsNodesEachFrame()
+        {
+            MPlayer player = Player();
+            // The tree file: entry, then a sequence whose node writes the entity's position into "Pos".
+            var node = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.MaientityPosition };
+            node.MaientityPosition = new PbLocal.MAIEntityPosition { Position = new PbLocal.NodeVariableData { Name = "Pos", Value = "0:0:0" } };
+            var tree = new PbLocal.BehaviorTreeData
+            {
+                EntryTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.EntryTask },
+                RootTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.Sequence, Children = { node } },
+            };
+            string file = _game.Write("Bytes/PlayerAI/Player_Auto_AI.bytes", "");
+            File.WriteAllBytes(file, Google.Protobuf.MessageExtensions.ToByteArray(tree));
+            player.AIComp.RefreshBehaviorTree();
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_EnableAutoBattle, player);
+            Frames(1);
+            uint pos = MSharedData.CreateIndexByName("Pos", MSharedDataType.kSharedDataVector);
+            Assert.Equal(player.Position, player.AIComp.GetSharedData().GetVector3ByIndex(pos, Vector3.one));
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_StopAutoBattle, player);
+            Assert.False(player.AIComp.IsAutoBattle);
+        }
+
+        [Fact]
+        public void SkillCastWithoutItsTargetIsRefusedWithItEntersTheSkillStateAndTheServerResultReachesTheTargetHP()
+        {
+            MPlayer player = Player();
+            MEntity monster = Monster(1003, 7);
+            Assert.Equal(100, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp)); // EntityTable BaseHP
+            player.Skill.AttachSkillInfo(100, 1);
+            Assert.NotNull(player.Skill.GetSkill(1001u));
+            MSkillEventArgs cast = MEventPool<MSkillEventArgs>.GetEvent();
+            cast.Identify = 1001;
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_Skill, player, cast);
+            Assert.Equal(ROGameLibs.StateDefine.kStateDefault, player.CurrentState); // OnAttack refused: back to default
+            cast = MEventPool<MSkillEventArgs>.GetEvent();
+            cast.Identify = 1001;
+            cast.Target = monster;
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_Skill, player, cast);
+            Assert.Equal(ROGameLibs.StateDefine.kStateSkill, player.CurrentState);
+            // The server's step sync brings the hit monster's new HP.
+            var step = new TALNEVEX.StepSyncInfo { EntityId = monster.UID, Position = new TALNEVEX.Vec3Easy { A = 100u << 16, B = 200u << 16 } };
+            step.AttrList.Add(new TALNEVEX.AttrInfo { AttrType = (int)TALNEVEX.AttrType.AttrBasicHp, AttrValue = 60 });
+            var sync = new PtcG2C_SyncStepNotify();
+            sync.Data.StateFlows.Add(Google.Protobuf.MessageExtensions.ToByteString(step));
+            sync.Process();
+            Assert.Equal(60, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp));
+            player.Skill.StopAllSkill(true);
+            player.Machine.ForceToDefault();
+        }
+    }
+}
