@@ -24,16 +24,8 @@ namespace Game.Tests
             MGame.singleton.LuaEngine.DoString("GlobalEventBus = {Dispatch = function() end} EventConst = {Names = {}} MessageRouter = {OnMessage = function() end}");
             _game.Write("Resources/Prefabs/Roles/Swordman.prefab", "Swordman");
             _game.Write("Resources/Prefabs/Monsters/Poring.prefab", "Poring");
-            if (MGame.singleton.IsInited) return;
-            // Until MGame.Init completes: what the start does after its table preload.
-            MGlobalConfig.singleton.Preload();
-            _game.Write("Resources/QualityConfig/MQualityParamsToAndroid.asset", "{\"Datas\":[{\"Grade\":1}]}");
-            _game.Write("Resources/QualityConfig/MCachePoolParams.asset", "{}");
             foreach (string hud in new[] { "RoleName", "SkillName", "TimeTextName", "MonsterName", "GuildName", "NpcName", "DungeonLifeName", "MatchTxt", "MapTxt", "PlatformTxt" })
                 _game.Write("Resources/UI/HUDMeshDatas/HUDTextConfigData/" + hud + ".asset", "{}");
-            if (!MQualityGradeSetting.IsInitQualityGrade) MQualityGradeSetting.InitGradeDatas();
-            if (!MEntityMgr.singleton.IsInited) MEntityMgr.singleton.Init();
-            if (!MNavigationMgr.singleton.IsInited) MNavigationMgr.singleton.Init();
             MNavigationMgr.singleton.OnSceneLoaded(9908); // the one scene whose nav name needs no SceneTable
             if (MScene.singleton.GameCamera.TransCam != null) return;
             var cam = new GameObject("Main Camera") { tag = "MainCamera" };
@@ -49,9 +41,6 @@ namespace Game.Tests
             MCppTableLoader.singleton.ReadFile(name);
         }
 
-        // MGame.Update will update MStageMgr (internal); until then the frames do it here.
-        private static readonly System.Reflection.MethodInfo StageUpdate = typeof(MStageMgr).GetMethod("Update", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-
         /// <summary>Frames of 0.1 s each.</summary>
         private void Frames(int count)
         {
@@ -60,11 +49,6 @@ namespace Game.Tests
             for (int i = 0; i < count; i++)
             {
                 _game.RunFrames(1);
-                if (MGame.singleton.IsInited) continue;
-                StageUpdate.Invoke(MStageMgr.singleton, new object[] { Time.deltaTime });
-                MTimerMgr.singleton.Update(Time.deltaTime);
-                MEntityMgr.singleton.Update(Time.deltaTime);
-                MEntityMgr.singleton.LateUpdate(Time.deltaTime);
             }
             Time.captureFramerate = rate;
         }

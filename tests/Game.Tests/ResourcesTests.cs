@@ -68,12 +68,7 @@ namespace Game.Tests
         public void ASettingChangedAndSavedIsThereAfterARestartWithTheChatDefaultsOfTheConfig()
         {
             _game.Write("StreamingAssets/Table/GlobalTable.txt", "Name:string\tValue:string\nOrgAudioSetting\t1|3\n");
-            string tables = Environment.GetEnvironmentVariable("ROGAMELIBS_TABLES"); // another test may leave it set
-            Environment.SetEnvironmentVariable("ROGAMELIBS_TABLES", null);
-            MCppTableLoader.singleton.UnloadTable("GlobalTable"); // the start looked at it unloaded
             MCppTableLoader.singleton.ReadFile("GlobalTable"); // as MGame's table preload does
-            Environment.SetEnvironmentVariable("ROGAMELIBS_TABLES", tables);
-            MInterfaceMgr.singleton.AttachInterface<IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
             try
             {
                 MPlayerSetting setting = MPlayerSetting.singleton;

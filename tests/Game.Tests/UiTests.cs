@@ -20,13 +20,12 @@ namespace Game.Tests
 
         private MLua Lua { get { return MGame.singleton.LuaEngine; } }
 
-        /// <summary>Frames; the loader is updated here as MGame.Update does, while MGame's start stops before it updates.</summary>
+        /// <summary>Frames.</summary>
         internal static void Frames(GameFixture game, int count)
         {
             for (int i = 0; i < count; i++)
             {
                 game.RunFrames(1);
-                if (!MGame.singleton.IsInited) MResLoader.singleton.Update(Time.deltaTime);
             }
         }
 
@@ -220,7 +219,6 @@ end");
         [Fact]
         public void AudioEventsReachFmodAndAPausedManagerPlaysNone()
         {
-            MoonCommonLib.MInterfaceMgr.singleton.AttachInterface<MoonCommonLib.IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
             int before = FMODUnity.RuntimeManager.Instances.Count;
             Lua.DoString("ZalnoRel.MAudioMgr.singleton:Play('event:/UI/Click')");
             Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);

@@ -54,6 +54,7 @@ namespace ZalnoRel
             LuaStateProxy = new LuaStateProxy();
             MInterfaceMgr.singleton.AttachInterface<IMLua>("MLua", LuaEngine);
             MInterfaceMgr.singleton.AttachInterface<ILuaStateProxy>("LuaStateProxy", LuaStateProxy);
+            MInterfaceMgr.singleton.AttachInterface<IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
             MResLoader.singleton.Init();
             // The game's Lua entry (tolua's Main): the global functions and tables that the code calls.
             LuaEngine.Require("Main");
@@ -62,6 +63,7 @@ namespace ZalnoRel
             // Lua's PrepairTable names the tables that the managers read; they load before the managers start.
             MPreloadConfig.singleton.Init();
             MPreloader.singleton.AddTask(MGlobalConfig.singleton.PreloadEnum());
+            MPreloader.singleton.AddTask(MPlayerSetting.singleton.PreloadEnum());
             MPreloader.singleton.AddTask(MAnimationMgr.singleton.PreloadEnum());
             MPreloader.singleton.AddTask(MSceneMgr.singleton.PreloadEnum());
             MPreLoadResources.singleton.Init();
@@ -69,6 +71,7 @@ namespace ZalnoRel
             while (preload.MoveNext())
             {
             }
+            MBuffTableConfig.singleton.Init();
             MServerTimeMgr.singleton.Init();
             MNetClient.singleton.Init();
             MPlayerSetting.singleton.Init();
