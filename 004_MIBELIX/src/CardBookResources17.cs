@@ -53,7 +53,7 @@ bundle=warmRequest23.assetBundle;
 }
 // On failure warming23 is cleared so a later BeginWarmup23 can retry; Ensure will then try a
 // synchronous load.
-if(bundle==null){Debug.LogWarning("[CardBook23] idle warmup unavailable; normal card loader retained");warming23=false;yield break;}
+if(bundle==null){Debug.LogWarning("[CardBook23] idle warmup unavailable; normal card loader retained");warming23=false;warmRequest23=null;yield break;}
 Ensure();
 foreach(var location in new[]{"ui/prefabs/illustrationcard","ui/prefabs/cardsuit/cardsuit"}){
 string asset;

@@ -18,6 +18,7 @@ namespace Game.Tests
             while (!Directory.Exists(Path.Combine(dir, "Data", "Entities"))) dir = Path.GetDirectoryName(dir);
             foreach (string file in Directory.GetFiles(Path.Combine(dir, "Data", "Entities"), "*.txt"))
                 Table(Path.GetFileNameWithoutExtension(file), File.ReadAllText(file));
+            MGlobalConfig.singleton.Preload(); // as the start does after its table preload
             MBuffTableConfig.singleton.Uninit(); // its maps are built from BuffTable at Init
             MBuffTableConfig.singleton.Init();
             // The game's Lua names that the entity code calls.
@@ -61,6 +62,7 @@ namespace Game.Tests
             MPlayerInfo.singleton.SetPosEnterScene(0, 0, 0, 0);
             if (!MStageMgr.singleton.IsConcrete) MStageMgr.singleton.SwitchTo(EMStage.Wild, 0);
             for (int i = 0; i < 100 && MEntityMgr.singleton.PlayerEntity == null; i++) Frames(1);
+            MScene.singleton.AfterLoadScene(); // scene 0 has no files to load; a loaded scene ends the switch's pause
             // The server's full attribute sync: HP and a run speed of 5 (scaled by 100).
             var attrs = new PtcG2C_AttrUpdateNotify();
             attrs.Data.EntityId = 5;
