@@ -33,6 +33,8 @@ namespace GameServer
     public class Server : IDisposable
     {
         public const uint RpcFlag = 1, RequestFlag = 2, RpcNullFlag = 8;
+        /// <summary>A handler's answer that sends no reply at all (the request times out on the client).</summary>
+        public static readonly byte[] NoReply = new byte[0];
 
         private readonly TcpListener _listener;
         private readonly List<Socket> _clients = new List<Socket>();
@@ -92,6 +94,18 @@ namespace GameServer
         public void Push(uint protocolId, byte[] payload, int client = -1)
         {
             send(getClient(client), pack(protocolId, 0, 0, payload));
+        }
+
+        /// <summary>Sends bytes as they are (a frame cut in pieces, several frames at once, a broken head).</summary>
+        public void SendRaw(byte[] bytes, int client = -1)
+        {
+            send(getClient(client), bytes);
+        }
+
+        /// <summary>A whole Ptc frame, as Push sends it.</summary>
+        public static byte[] PtcFrame(uint protocolId, byte[] payload)
+        {
+            return pack(protocolId, 0, 0, payload);
         }
 
         /// <summary>Ends the client's connection as a server does (the client reads end of stream).</summary>
@@ -185,6 +199,8 @@ namespace GameServer
             Func<byte[], byte[]> handler;
             lock (_handlers) _handlers.TryGetValue(request.ProtocolId, out handler);
             byte[] res = handler == null ? new byte[0] : handler(request.Payload);
+            if (ReferenceEquals(res, NoReply))
+                return;
             uint flag = res == null ? RpcFlag | RpcNullFlag : RpcFlag;
             send(s, pack(request.ProtocolId, flag, request.Tag, res ?? new byte[0]));
         }

@@ -1,0 +1,217 @@
+using System;
+using System.Text;
+using System.Threading;
+using GameServer;
+using Google.Protobuf;
+using MoonCommonLib;
+using TALNEVEX;
+using Xunit;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The started game's MNetClient against the server stand-in on 127.0.0.1 (a free port given to Connect).
+    /// Lua's side is Network/Network_Handler.lua of the data folder, the module MLuaNetworkHelper requires.
+    /// </summary>
+    [Collection("Game")]
+    public class NetworkTests : IDisposable
+    {
+        const uint LuaPtcId = 1195000001u, LuaRpcId = 1129000001u;
+        readonly GameFixture _game;
+        readonly MLua _lua;
+        Server _server;
+
+        public NetworkTests(GameFixture game)
+        {
+            _game = game;
+            _lua = MGame.singleton.LuaEngine;
+            // What the game does before it connects: GlobalTable is loaded and its Lua calls
+            // MGlobalConfig:Preload() (the network's buffer sizes and timeouts), and the protocol
+            // tables are registered (MGame.Init must call RpcRegister.RegistRpc/PtcRegister.RegistPtc).
+            if (MGlobalConfig.singleton.recvBufferZipLen == 0)
+            {
+                string effects = "";
+                foreach (string k in new[] { "PowerStone", "SummonStone" })
+                    foreach (string e in new[] { "OccupyingEffects", "IdleEffects", "SwitchingEffects" })
+                        effects += k + e + "\t0=0\n";
+                game.Write("StreamingAssets/Table/GlobalTable.txt", "Name:string\tValue:string\n" + effects);
+                MCppTableLoader.singleton.UnloadTable("GlobalTable"); // looked at, and found empty, by the start
+                MCppTableLoader.singleton.ReadFile("GlobalTable", true);
+                MGlobalConfig.singleton.Preload();
+            }
+            Type ptc = typeof(MNetClient).Assembly.GetType("ZalnoRel.PtcRegister");
+            if (ptc.GetMethod("GetTypeByProtoId").Invoke(null, new object[] { 1195623669u }) == null)
+            {
+                ptc.GetMethod("RegistPtc").Invoke(null, null);
+                typeof(MNetClient).Assembly.GetType("ZalnoRel.RpcRegister").GetMethod("RegistRpc").Invoke(null, null);
+            }
+            game.Write("Bytes/LuaSource/Lua64/LuaGame/Network/Network_Handler.lua",
+                "Network = Network or {} Network.Handler = Network.Handler or {} local H = Network.Handler\n" +
+                "function H.Log(s) H.log = (H.log or '') .. s .. ';' end\n" +
+                "function H.OnConnected() H.Log('connected') end\n" +
+                "function H.OnClosed(code) H.Log('closed ' .. code) end\n" +
+                "function H.OnKickout(code) H.Log('kickout ' .. code) end\n" +
+                "function H.OnReceivePtcMsg(id, buf, len) H.Log('ptc ' .. id .. ' ' .. len .. ' ' .. buf) end\n" +
+                "MLuaNetworkHelper.SetLuaOverrideDispatchers({ [" + LuaPtcId + "] = true, [" + LuaRpcId + "] = true })\n");
+            _lua.Require("Network/Network_Handler");
+            _lua.DoString("Network.Handler.log = ''");
+        }
+
+        public void Dispose()
+        {
+            MNetClient.singleton.CloseConnection();
+            MNetClient.singleton.NetLoginStep = ENetLoginStep.Begin;
+            _game.RunFrames(1);
+            if (_server != null)
+                _server.Dispose();
+        }
+
+        string LuaLog { get { return _lua.DoString<string>("return Network.Handler.log"); } }
+
+        void Until(Func<bool> done)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(10);
+            while (!done() && DateTime.UtcNow < end)
+            {
+                Step();
+                Thread.Sleep(2);
+            }
+            Assert.True(done());
+        }
+
+        /// <summary>
+        /// A frame of the game. MGame.Update updates the network (MNetClient, MTimerMgr) once MGame.Init has
+        /// finished; while the start stops early (a manager's data is missing), the test does that part.
+        /// </summary>
+        void Step()
+        {
+            _game.RunFrames(1);
+            if (!MGame.singleton.IsInited)
+            {
+                MNetClient.singleton.Update();
+                MTimerMgr.singleton.Update(UnityEngine.Time.deltaTime);
+            }
+        }
+
+        void Connect()
+        {
+            _server = new Server();
+            Assert.True(MNetClient.singleton.Connect(_server.Host, _server.Port));
+            Until(() => LuaLog.Contains("connected"));
+            Assert.True(MNetClient.singleton.IsConnected());
+        }
+
+        [Fact]
+        public void RpcReplyReachesItsResponseHandler()
+        {
+            Connect();
+            _server.Handle(1129592379u, arg => new SyncTimeRes { ServerTime = 1700000000000UL, TimeZone = 8 }.ToByteArray());
+
+            Assert.True(MNetClient.singleton.Send(RpcC2T_SyncTime.GetInstance()));
+
+            Until(() => MServerTimeMgr.singleton.LastSyncServerTime == 1700000000000UL);
+            Assert.Equal(8 * 3600, MServerTimeMgr.singleton.TimeZoneOffsetValue);
+            Assert.Equal(3u, _server.WaitFor(1129592379u).Flag);
+        }
+
+        [Fact]
+        public void PushedPtcReachesItsProcessHandlerWhichChangesItsState()
+        {
+            Connect();
+            var data = new CommondataRepeated();
+            data.CommondataMap.Add(new CommondataPair { CommondataKey = MAlchemistLifeFormCompat.FirstLevelKey, CommondataValue = 37 });
+
+            _server.Push(0x4743C4F5u, data.ToByteArray());
+            _server.Push(1413709288u, new byte[0]); // keep-alive ping: its handler sends the ack Ptc
+
+            Until(() => MAlchemistLifeFormCompat.GetLevel(MAlchemistLifeFormCompat.FirstEntityId) == 37);
+            Frame ack = _server.WaitFor(1129623050u);
+            Assert.NotNull(ack);
+            Assert.False(ack.IsRpc);
+        }
+
+        [Fact]
+        public void ProtocolsMarkedForLuaReachLuaThroughTheNetworkHelper()
+        {
+            Connect();
+            _server.Handle(LuaRpcId, arg => Encoding.ASCII.GetBytes("reply"));
+
+            _server.Push(LuaPtcId, Encoding.ASCII.GetBytes("hello"));
+            _lua.DoString("MLuaNetworkHelper.SendRpcByLua(" + LuaRpcId + ", function(id, buf, len) Network.Handler.Log('resp ' .. id .. ' ' .. len) end, function() end, function() end)");
+
+            Until(() => LuaLog.Contains("resp"));
+            Assert.Contains("ptc " + LuaPtcId + " 5 hello;", LuaLog);
+            Assert.Contains("resp " + LuaRpcId + " 5;", LuaLog);
+            Assert.True(_server.WaitFor(LuaRpcId).Tag >= MRpcBase.MAX_RPC_TAG_ID);
+        }
+
+        [Fact]
+        public void ConnectionClosedByTheServerTakesTheClientsClosePath()
+        {
+            Connect();
+
+            _server.Close();
+
+            Until(() => LuaLog.Contains("closed"));
+            Assert.EndsWith("closed " + (int)ENetErrCode.Net_ClosedByServer + ";", LuaLog);
+            Assert.False(MNetClient.singleton.IsConnected());
+        }
+
+        [Fact]
+        public void FramesCutOrSharingAReadAreDispatchedOnceEachAndAnImpossibleLengthCloses()
+        {
+            Connect();
+            byte[] a = Server.PtcFrame(LuaPtcId, Encoding.ASCII.GetBytes("ab")), b = Server.PtcFrame(LuaPtcId, Encoding.ASCII.GetBytes("cd"));
+            byte[] rest = new byte[a.Length - 7 + b.Length];
+            Array.Copy(a, 7, rest, 0, a.Length - 7);
+            Array.Copy(b, 0, rest, a.Length - 7, b.Length);
+
+            _server.SendRaw(new[] { a[0], a[1], a[2], a[3], a[4], a[5], a[6] });
+            for (int i = 0; i < 20; i++) { Step(); Thread.Sleep(2); }
+            Assert.Equal("connected;", LuaLog);
+            _server.SendRaw(rest);
+            Until(() => LuaLog.Contains("cd"));
+            Assert.Equal("connected;ptc " + LuaPtcId + " 2 ab;ptc " + LuaPtcId + " 2 cd;", LuaLog);
+
+            _server.SendRaw(BitConverter.GetBytes(int.MaxValue));
+            Until(() => LuaLog.Contains("closed"));
+            Assert.EndsWith("closed " + (int)ENetErrCode.Net_SysError + ";", LuaLog);
+        }
+
+        [Fact]
+        public void RpcWithoutReplyTimesOutAndClosesTheConnection()
+        {
+            Connect();
+            _server.Handle(1129592379u, arg => Server.NoReply);
+            ulong synced = MServerTimeMgr.singleton.LastSyncServerTime;
+
+            UnityEngine.Time.captureFramerate = 2; // half a second a frame: the 2 s sync timeout in a few frames
+            try
+            {
+                Assert.True(MNetClient.singleton.Send(RpcC2T_SyncTime.GetInstance()));
+                Until(() => LuaLog.Contains("closed"));
+            }
+            finally
+            {
+                UnityEngine.Time.captureFramerate = 0;
+            }
+            Assert.EndsWith("closed " + (int)ENetErrCode.Net_Rpc_Delay + ";", LuaLog);
+            Assert.Equal(synced, MServerTimeMgr.singleton.LastSyncServerTime);
+            Assert.NotNull(_server.WaitFor(1129592379u));
+        }
+
+        [Fact]
+        public void KickAfterEnteringTheGameReachesLuaAsKickout()
+        {
+            Connect();
+            MNetClient.singleton.NetLoginStep = ENetLoginStep.GameEntered;
+
+            _server.Push(1413695882u, new ErrorInfo { Errorno = (uint)TALNEVEX.ErrorCode.ErrSessionKickoff }.ToByteArray());
+
+            Until(() => LuaLog.Contains("kickout"));
+            Assert.EndsWith("kickout " + (int)TALNEVEX.KickType.KickRelogin + ";", LuaLog);
+            Assert.False(MNetClient.singleton.IsConnected());
+        }
+    }
+}
