@@ -213,5 +213,21 @@ namespace Game.Tests
             Assert.EndsWith("kickout " + (int)TALNEVEX.KickType.KickRelogin + ";", LuaLog);
             Assert.False(MNetClient.singleton.IsConnected());
         }
+
+        [Fact]
+        public void DropAfterEnteringTheGameReconnectsSilentlyToTheGateAndResyncs()
+        {
+            Connect();
+            MNetClient.singleton.GateServerIP = _server.Host;
+            MNetClient.singleton.GateServerPort = _server.Port;
+            MNetClient.singleton.NetLoginStep = ENetLoginStep.GameEntered;
+            _server.Handle(1129629483u, arg => new ReconnRes { Result = TALNEVEX.ErrorCode.ErrSuccess }.ToByteArray());
+
+            _server.SendRaw(BitConverter.GetBytes(int.MaxValue)); // the link fails (Net_SysError)
+
+            Until(() => _server.ClientCount == 2 && MNetClient.singleton.IsConnected() && !MNetClient.singleton.ConnectionObj.IsReconnecting);
+            Assert.NotNull(_server.WaitFor(1129629483u));
+            Assert.Equal("connected;", LuaLog);
+        }
     }
 }

@@ -48,9 +48,25 @@ namespace ZalnoRel
             _recvBuff = new byte[MSingleton<MGlobalConfig>.singleton.recvBufferZipLen];
             _protocolQueue = new ConcurrentQueue<MProtocolBase>();
             _protocolSendingQueue = new ConcurrentQueue<MProtocolBase>();
-            _recvCb = onReceiveCallback;
-            _connectCb = onConnectCallback;
-            _sendCb = onSendCallback;
+            _recvCb = offCallerThread(onReceiveCallback);
+            _connectCb = offCallerThread(onConnectCallback);
+            _sendCb = offCallerThread(onSendCallback);
+        }
+
+        /// <summary>
+        /// An operation that completes at once runs its callback on the calling thread (.NET's Begin*); these
+        /// callbacks wait for data to send and start the next call, so such a callback goes to the thread pool:
+        /// Connect's caller (the main thread) must not block, and the send/receive chain must not deepen the stack.
+        /// </summary>
+        static AsyncCallback offCallerThread(AsyncCallback cb)
+        {
+            return ar =>
+            {
+                if (ar.CompletedSynchronously)
+                    ThreadPool.QueueUserWorkItem(s => cb((IAsyncResult)s), ar);
+                else
+                    cb(ar);
+            };
         }
 
         public bool Init(AddressFamily addressFamily)
