@@ -26,20 +26,7 @@ namespace Game.Tests
         {
             _game = game;
             _lua = MGame.singleton.LuaEngine;
-            // What the game does before it connects: GlobalTable is loaded and its Lua calls
-            // MGlobalConfig:Preload() (the network's buffer sizes and timeouts), and the protocol
-            // tables are registered (MGame.Init must call RpcRegister.RegistRpc/PtcRegister.RegistPtc).
-            if (MGlobalConfig.singleton.recvBufferZipLen == 0)
-            {
-                string effects = "";
-                foreach (string k in new[] { "PowerStone", "SummonStone" })
-                    foreach (string e in new[] { "OccupyingEffects", "IdleEffects", "SwitchingEffects" })
-                        effects += k + e + "\t0=0\n";
-                game.Write("StreamingAssets/Table/GlobalTable.txt", "Name:string\tValue:string\n" + effects);
-                MCppTableLoader.singleton.UnloadTable("GlobalTable"); // looked at, and found empty, by the start
-                MCppTableLoader.singleton.ReadFile("GlobalTable", true);
-                MGlobalConfig.singleton.Preload();
-            }
+            // The protocol tables, as MGame.Init must register them (RpcRegister.RegistRpc, PtcRegister.RegistPtc).
             Type ptc = typeof(MNetClient).Assembly.GetType("ZalnoRel.PtcRegister");
             if (ptc.GetMethod("GetTypeByProtoId").Invoke(null, new object[] { 1195623669u }) == null)
             {
@@ -55,7 +42,8 @@ namespace Game.Tests
                 "function H.OnReceivePtcMsg(id, buf, len) H.Log('ptc ' .. id .. ' ' .. len .. ' ' .. buf) end\n" +
                 "MLuaNetworkHelper.SetLuaOverrideDispatchers({ [" + LuaPtcId + "] = true, [" + LuaRpcId + "] = true })\n");
             _lua.Require("Network/Network_Handler");
-            _lua.DoString("Network.Handler.log = ''");
+            _lua.DoString("Network.Handler.log = '' ui = '' MessageRouter = { OnMessage = function(self, name) ui = ui .. name .. ';' end }");
+            UnityEngine.Time.captureFramerate = 60; // game time by frames, so a busy machine does not time rpcs out
         }
 
         public void Dispose()
@@ -63,6 +51,7 @@ namespace Game.Tests
             MNetClient.singleton.CloseConnection();
             MNetClient.singleton.NetLoginStep = ENetLoginStep.Begin;
             _game.RunFrames(1);
+            UnityEngine.Time.captureFramerate = 0;
             if (_server != null)
                 _server.Dispose();
         }
@@ -74,24 +63,10 @@ namespace Game.Tests
             DateTime end = DateTime.UtcNow.AddSeconds(10);
             while (!done() && DateTime.UtcNow < end)
             {
-                Step();
+                _game.RunFrames(1);
                 Thread.Sleep(2);
             }
             Assert.True(done());
-        }
-
-        /// <summary>
-        /// A frame of the game. MGame.Update updates the network (MNetClient, MTimerMgr) once MGame.Init has
-        /// finished; while the start stops early (a manager's data is missing), the test does that part.
-        /// </summary>
-        void Step()
-        {
-            _game.RunFrames(1);
-            if (!MGame.singleton.IsInited)
-            {
-                MNetClient.singleton.Update();
-                MTimerMgr.singleton.Update(UnityEngine.Time.deltaTime);
-            }
         }
 
         void Connect()
@@ -168,7 +143,7 @@ namespace Game.Tests
             Array.Copy(b, 0, rest, a.Length - 7, b.Length);
 
             _server.SendRaw(new[] { a[0], a[1], a[2], a[3], a[4], a[5], a[6] });
-            for (int i = 0; i < 20; i++) { Step(); Thread.Sleep(2); }
+            for (int i = 0; i < 20; i++) { _game.RunFrames(1); Thread.Sleep(2); }
             Assert.Equal("connected;", LuaLog);
             _server.SendRaw(rest);
             Until(() => LuaLog.Contains("cd"));
@@ -187,15 +162,8 @@ namespace Game.Tests
             ulong synced = MServerTimeMgr.singleton.LastSyncServerTime;
 
             UnityEngine.Time.captureFramerate = 2; // half a second a frame: the 2 s sync timeout in a few frames
-            try
-            {
-                Assert.True(MNetClient.singleton.Send(RpcC2T_SyncTime.GetInstance()));
-                Until(() => LuaLog.Contains("closed"));
-            }
-            finally
-            {
-                UnityEngine.Time.captureFramerate = 0;
-            }
+            Assert.True(MNetClient.singleton.Send(RpcC2T_SyncTime.GetInstance()));
+            Until(() => LuaLog.Contains("closed"));
             Assert.EndsWith("closed " + (int)ENetErrCode.Net_Rpc_Delay + ";", LuaLog);
             Assert.Equal(synced, MServerTimeMgr.singleton.LastSyncServerTime);
             Assert.NotNull(_server.WaitFor(1129592379u));
@@ -228,6 +196,7 @@ namespace Game.Tests
             Until(() => _server.ClientCount == 2 && MNetClient.singleton.IsConnected() && !MNetClient.singleton.ConnectionObj.IsReconnecting);
             Assert.NotNull(_server.WaitFor(1129629483u));
             Assert.Equal("connected;", LuaLog);
+            Assert.Equal("SHOW_RECONNECTING;HIDE_RECONNECTING;", _lua.DoString<string>("return ui"));
         }
     }
 }

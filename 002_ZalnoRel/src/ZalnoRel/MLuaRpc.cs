@@ -75,6 +75,18 @@ namespace ZalnoRel
                 }
             }
         }
+        public override bool IsWaitingReply
+        {
+            get
+            {
+                UInt32 tagId = _tagId - MAX_RPC_TAG_ID;
+                lock (_RpcWaitingReplyCacheArr)
+                {
+                    return tagId < _RpcWaitingReplyCacheArr.Length && _RpcWaitingReplyCacheArr[tagId] == this;
+                }
+            }
+        }
+
         public override EProtocolType GetProtocolType()
         {
             return EProtocolType.LUA;

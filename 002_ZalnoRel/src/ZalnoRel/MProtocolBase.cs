@@ -227,6 +227,12 @@ namespace ZalnoRel
         public override void AfterSend()
         {
             base.AfterSend();
+            // The reply can overtake this Sended event (the send and receive threads feed one queue);
+            // an rpc that is already answered sets no timers.
+            if (!IsWaitingReply)
+            {
+                return;
+            }
             float timeoutDuration = _timeoutDuration;
             // This id always waits a fixed 30 seconds, whatever the configured timeout.
             if (GetProtocolId() == 1128792048u)
@@ -349,6 +355,11 @@ namespace ZalnoRel
         protected abstract void AddWaitingReplayCache();
 
         public abstract void RemoveWaitingReplayCache();
+
+        /// <summary>
+        /// True while this request holds its slot in the waiting cache (sent, not yet answered or timed out).
+        /// </summary>
+        public abstract bool IsWaitingReply { get; }
 
         #endregion
 

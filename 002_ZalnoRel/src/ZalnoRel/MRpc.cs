@@ -54,6 +54,17 @@ namespace ZalnoRel
             }
         }
 
+        public override bool IsWaitingReply
+        {
+            get
+            {
+                lock (_RpcWaitingReplyCacheArr)
+                {
+                    return _tagId < _RpcWaitingReplyCacheArr.Length && _RpcWaitingReplyCacheArr[_tagId] == this;
+                }
+            }
+        }
+
         public override EProtocolType GetProtocolType()
         {
             return EProtocolType.CSharp;

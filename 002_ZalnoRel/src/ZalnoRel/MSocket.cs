@@ -270,7 +270,9 @@ namespace ZalnoRel
 
         void onSendCallback(IAsyncResult iar)
         {
-            if (_eState != ESocketState.State_Connected)
+            // A call of an earlier (closed) socket ends with an error under .NET, not ObjectDisposedException;
+            // it must not close the socket that replaced it.
+            if (_eState != ESocketState.State_Connected || ((MAsyncState)iar.AsyncState).socketId != _socketId)
                 return;
             try
             {
@@ -313,7 +315,7 @@ namespace ZalnoRel
 
         void onReceiveCallback(IAsyncResult ar)
         {
-            if (_eState != ESocketState.State_Connected)
+            if (_eState != ESocketState.State_Connected || ((MAsyncState)ar.AsyncState).socketId != _socketId)
                 return;
             try
             {
