@@ -26,13 +26,6 @@ namespace Game.Tests
         {
             _game = game;
             _lua = MGame.singleton.LuaEngine;
-            // The protocol tables, as MGame.Init must register them (RpcRegister.RegistRpc, PtcRegister.RegistPtc).
-            Type ptc = typeof(MNetClient).Assembly.GetType("ZalnoRel.PtcRegister");
-            if (ptc.GetMethod("GetTypeByProtoId").Invoke(null, new object[] { 1195623669u }) == null)
-            {
-                ptc.GetMethod("RegistPtc").Invoke(null, null);
-                typeof(MNetClient).Assembly.GetType("ZalnoRel.RpcRegister").GetMethod("RegistRpc").Invoke(null, null);
-            }
             game.Write("Bytes/LuaSource/Lua64/LuaGame/Network/Network_Handler.lua",
                 "Network = Network or {} Network.Handler = Network.Handler or {} local H = Network.Handler\n" +
                 "function H.Log(s) H.log = (H.log or '') .. s .. ';' end\n" +

@@ -73,6 +73,8 @@ namespace ZalnoRel
             }
             MBuffTableConfig.singleton.Init();
             MServerTimeMgr.singleton.Init();
+            RpcRegister.RegistRpc();
+            PtcRegister.RegistPtc();
             MNetClient.singleton.Init();
             MPlayerSetting.singleton.Init();
             MAudioMgr.singleton.Init();
