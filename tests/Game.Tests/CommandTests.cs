@@ -14,11 +14,6 @@ namespace Game.Tests
         public CommandTests(GameFixture game)
         {
             _game = game;
-            game.Write("Bytes/LuaSource/Lua64/LuaGame/Command/CommandMacro.lua",
-                "CommandMacro = {} function CommandMacro.SetBlock(b) CommandMacro.block = b end");
-            game.Write("Bytes/LuaSource/Lua64/LuaGame/Command/CommandConst.lua",
-                "CommandConst = {} function CommandConst.GetCodeIdList() return {} end\n" +
-                "function CommandConst.CheckCommandArg(id, args) return false end");
         }
 
         /// <summary>Frames of 0.1 s of game time.</summary>

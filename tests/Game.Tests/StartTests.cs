@@ -22,7 +22,7 @@ namespace Game.Tests
             MLua lua = MGame.singleton.LuaEngine;
             Assert.Same(lua, MInterfaceMgr.singleton.GetInterface<IMLua>("MLua"));
             Assert.True(lua.DoString<bool>("return ZalnoRel.MEntityMgr ~= nil and ROGameLibs.IntVector ~= nil"));
-            lua.DoString("MessageRouter = {} function MessageRouter:OnMessage(name, a) got = name .. a end");
+            lua.DoString("MessageRouter = {} function MessageRouter:OnMessage(name, a) got = name .. tostring(a) end");
             lua.SendMessageToLua("Ping", 5);
             Assert.Equal("Ping5", lua.DoString<string>("return got"));
         }
