@@ -31,6 +31,8 @@ namespace UnityEngine.Timeline
         public double timeScale { get; set; } = 1;
         public TrackAsset parentTrack { get; internal set; }
         public double ToLocalTime(double time) { return (time - start) * timeScale + clipIn; }
+        public enum ClipExtrapolation { None, Hold, Loop, PingPong, Continue }
+        public ClipExtrapolation postExtrapolationMode { get; set; }
         public override string ToString() { return displayName; }
     }
 

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using MoonCommonLib;
+using UnityEngine;
+using UnityEngine.Playables;
+using Xunit;
+using ZalnoRel;
+
+namespace Game.Tests
+{
+    [Collection("Game")]
+    public class CutsceneTests
+    {
+        private readonly GameFixture _game;
+
+        public CutsceneTests(GameFixture game)
+        {
+            _game = game;
+            // MGame does not attach MCinemachine nor init the cutscene manager yet: done here as it would.
+            if (MInterfaceMgr.singleton.GetInterface<IMCinemachine>("MCinemachine") == null)
+                MInterfaceMgr.singleton.AttachInterface<IMCinemachine>("MCinemachine", new MCinemachine());
+            if (!MCutSceneMgr.singleton.IsInited) MCutSceneMgr.singleton.Init();
+            if (MScene.singleton.GameCamera.UCam == null) // the scene's main camera, as the game takes it
+            {
+                var cam = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+                cam.gameObject.AddComponent<MSkyboxBuffer>();
+                MScene.singleton.GameCamera.InitCamera(cam);
+            }
+        }
+
+        /// <summary>Writes a cutscene as the maker's tools do: shared data by BinaryFormatter beside its timeline.</summary>
+        private void WriteCutscene(string path, string timeline)
+        {
+            string name = path.Substring(path.LastIndexOf('/') + 1);
+            _game.Write("Resources/CutSceneDatas/" + path + "/" + name + ".playable", timeline);
+            string file = _game.Write("Bytes/CutSceneDatas/" + path + "/" + name + ".bytes", "");
+            using (var s = File.Create(file))
+#pragma warning disable SYSLIB0011
+                new BinaryFormatter().Serialize(s, new MCutSceneData { trackList = new List<MCutSceneTrack>(), goList = new List<MCutSceneGoModel>() });
+#pragma warning restore SYSLIB0011
+        }
+
+        [Fact]
+        public void CutscenePlaysItsTimelineThroughItsTracksToItsEnd()
+        {
+            WriteCutscene("Test/Shake", "duration 1\ntrack Ro.Timeline.MShakeScreenTrack Shake\n" +
+                "clip 0 1 {\"minPos\":{\"x\":1,\"y\":2,\"z\":3},\"maxPos\":{\"x\":1.5,\"y\":2.5,\"z\":3.5}}");
+            int ended = 0;
+            MCutSceneMgr.singleton.DesignatedFadeTime = 0;
+            MCutSceneMgr.singleton.Play("Test/Shake", DirectorWrapMode.Hold, () => ended++);
+            Assert.True(MCutSceneMgr.singleton.IsPreparing);
+            CommandTests.Frames(_game, 2);
+            Assert.True(MCutSceneMgr.singleton.IsPlaying);
+            Assert.Equal(0, ended);
+            Vector3 cam = MScene.singleton.GameCamera.UCam.transform.localPosition;
+            Assert.InRange(cam.x, 1f, 1.5f);
+            Assert.InRange(cam.z, 3f, 3.5f);
+            CommandTests.Frames(_game, 12);
+            Assert.Equal(1, ended);
+            Assert.False(MCutSceneMgr.singleton.IsPlaying);
+            Assert.False(MCutSceneMgr.singleton.IsPreparing);
+        }
+    }
+}
