@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -60,6 +61,51 @@ namespace Game.Tests
             Assert.Equal(1, ended);
             Assert.False(MCutSceneMgr.singleton.IsPlaying);
             Assert.False(MCutSceneMgr.singleton.IsPreparing);
+        }
+
+        [Fact]
+        public void TableRowPlaysItsSegmentsInTurnAndAMissingIdIsRefused()
+        {
+            _game.Write("StreamingAssets/Table/CutSceneTable.txt", "ID:int\tCutScenePath:string[]\tIsDistinguishSex:bool\tBGM:string\t" +
+                "BGMCover:bool\tJumpType:int\tCutSceneType:int\tNoSnapshot:bool\tLocation:float[]\tVideoLocation:string\t" +
+                "ShareID:int\tBlackCurtainId:int\tIs2D:bool\n5\tTest/A|Test/B\t\t\t\t\t1\t\t\t\t\t\t\n");
+            MCppTableLoader.singleton.UnloadTable("CutSceneTable");
+            MCppTableLoader.singleton.ReadFile("CutSceneTable");
+            WriteCutscene("Test/A", "duration 0.5");
+            WriteCutscene("Test/B", "duration 0.3");
+
+            var errors = new StringWriter();
+            TextWriter stderr = Console.Error;
+            Console.SetError(errors); // the game's log (MDebug) writes its errors there
+            int started = 0, ended = 0;
+            float maxTime = 0; // PlayTime counts on over the segments
+            try
+            {
+                MCutSceneMgr.singleton.PlayImmById(6, DirectorWrapMode.Hold, () => ended++, () => started++);
+                Assert.Contains("CutScene table id:6 is not exist", errors.ToString());
+                Assert.False(MCutSceneMgr.singleton.IsPreparing);
+
+                MCutSceneMgr.singleton.DesignatedFadeTime = 0;
+                MCutSceneMgr.singleton.PlayImmById(5, DirectorWrapMode.Hold, () => ended++, () => started++);
+                CommandTests.Frames(_game, 2);
+                Assert.True(MCutSceneMgr.singleton.IsPlaying);
+                // the second segment starts after two fade times of real time
+                for (int i = 0; i < 80 && ended == 0; i++)
+                {
+                    CommandTests.Frames(_game, 1);
+                    Assert.True(MCutSceneMgr.singleton.IsPlaying || MCutSceneMgr.singleton.IsPreparing || ended == 1);
+                    maxTime = Math.Max(maxTime, MCutSceneMgr.singleton.PlayTime);
+                    System.Threading.Thread.Sleep(50);
+                }
+            }
+            finally
+            {
+                Console.SetError(stderr);
+            }
+            Assert.Equal(1, started);
+            Assert.Equal(1, ended);
+            Assert.InRange(maxTime, 0.6f, 0.8f);
+            Assert.False(MCutSceneMgr.singleton.IsPlaying);
         }
     }
 }
