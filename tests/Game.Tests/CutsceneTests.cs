@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
+using Cinemachine;
+using Cinemachine.Timeline;
 using MoonCommonLib;
 using UnityEngine;
 using UnityEngine.Playables;
+using UnityEngine.Timeline;
 using Xunit;
 using ZalnoRel;
 
@@ -31,22 +35,31 @@ namespace Game.Tests
         }
 
         /// <summary>Writes a cutscene as the maker's tools do: shared data by BinaryFormatter beside its timeline.</summary>
-        private void WriteCutscene(string path, string timeline)
+        private void WriteCutscene(string path, string timeline, MCutSceneData data = null)
         {
             string name = path.Substring(path.LastIndexOf('/') + 1);
             _game.Write("Resources/CutSceneDatas/" + path + "/" + name + ".playable", timeline);
             string file = _game.Write("Bytes/CutSceneDatas/" + path + "/" + name + ".bytes", "");
             using (var s = File.Create(file))
 #pragma warning disable SYSLIB0011
-                new BinaryFormatter().Serialize(s, new MCutSceneData { trackList = new List<MCutSceneTrack>(), goList = new List<MCutSceneGoModel>() });
+                new BinaryFormatter().Serialize(s, data ?? new MCutSceneData { trackList = new List<MCutSceneTrack>() });
 #pragma warning restore SYSLIB0011
         }
 
         [Fact]
         public void CutscenePlaysItsTimelineThroughItsTracksToItsEnd()
         {
-            WriteCutscene("Test/Shake", "duration 1\ntrack Ro.Timeline.MShakeScreenTrack Shake\n" +
-                "clip 0 1 {\"minPos\":{\"x\":1,\"y\":2,\"z\":3},\"maxPos\":{\"x\":1.5,\"y\":2.5,\"z\":3.5}}");
+            // a camera track named by the data (virtual camera 0 of the VcRoot prefab) and a shake track
+            var data = new MCutSceneData
+            {
+                RootBit = ECutSceneRootType.VcRoot,
+                trackList = new List<MCutSceneTrack> { new MCutSceneTrack { type = CStrackType.Cinemachine,
+                    vcClips = new List<MCutSceneVirCamClip> { new MCutSceneVirCamClip { index = 0, dollyId = -1 } } } },
+            };
+            WriteCutscene("Test/Shake", "duration 1\ntrack Cinemachine.Timeline.CinemachineTrack Cam\nclip 0 1 {}\n" +
+                "track Ro.Timeline.MShakeScreenTrack Shake\n" +
+                "clip 0 1 {\"minPos\":{\"x\":1,\"y\":2,\"z\":3},\"maxPos\":{\"x\":1.5,\"y\":2.5,\"z\":3.5}}", data);
+            _game.Write("Resources/CutSceneDatas/Test/Shake/VcRoot.prefab", "VcRoot\n  Vc0 : Cinemachine.CinemachineVirtualCamera");
             int ended = 0;
             MCutSceneMgr.singleton.DesignatedFadeTime = 0;
             MCutSceneMgr.singleton.Play("Test/Shake", DirectorWrapMode.Hold, () => ended++);
@@ -57,10 +70,18 @@ namespace Game.Tests
             Vector3 cam = MScene.singleton.GameCamera.UCam.transform.localPosition;
             Assert.InRange(cam.x, 1f, 1.5f);
             Assert.InRange(cam.z, 3f, 3.5f);
+            var director = GameObject.Find("CutSceneRoot").GetComponent<PlayableDirector>();
+            var camTrack = ((TimelineAsset)director.playableAsset).GetOutputTracks().First();
+            var brain = MScene.singleton.GameCamera.UCam.GetComponent<CinemachineBrain>();
+            Assert.NotNull(brain);
+            Assert.Same(brain, director.GetGenericBinding(camTrack));
+            var vc = ((CinemachineShot)camTrack.GetClips().First().asset).VirtualCamera.Resolve(director);
+            Assert.Equal("Vc0", vc.name);
             CommandTests.Frames(_game, 12);
             Assert.Equal(1, ended);
             Assert.False(MCutSceneMgr.singleton.IsPlaying);
             Assert.False(MCutSceneMgr.singleton.IsPreparing);
+            Assert.Null(MScene.singleton.GameCamera.UCam.GetComponent<CinemachineBrain>());
         }
 
         [Fact]
