@@ -22,10 +22,6 @@ namespace Game.Tests
         public CutsceneTests(GameFixture game)
         {
             _game = game;
-            // MGame does not attach MCinemachine nor init the cutscene manager yet: done here as it would.
-            if (MInterfaceMgr.singleton.GetInterface<IMCinemachine>("MCinemachine") == null)
-                MInterfaceMgr.singleton.AttachInterface<IMCinemachine>("MCinemachine", new MCinemachine());
-            if (!MCutSceneMgr.singleton.IsInited) MCutSceneMgr.singleton.Init();
             if (MScene.singleton.GameCamera.UCam == null) // the scene's main camera, as the game takes it
             {
                 var cam = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();

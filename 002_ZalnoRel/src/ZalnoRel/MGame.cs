@@ -55,6 +55,7 @@ namespace ZalnoRel
             MInterfaceMgr.singleton.AttachInterface<IMLua>("MLua", LuaEngine);
             MInterfaceMgr.singleton.AttachInterface<ILuaStateProxy>("LuaStateProxy", LuaStateProxy);
             MInterfaceMgr.singleton.AttachInterface<IMFModRunTimeManager>("MFModRunTimeManager", new MFModRunTimeManager());
+            MInterfaceMgr.singleton.AttachInterface<IMCinemachine>("MCinemachine", new MCinemachine());
             MResLoader.singleton.Init();
             // The game's Lua entry (tolua's Main): the global functions and tables that the code calls.
             LuaEngine.Require("Main");
@@ -90,6 +91,7 @@ namespace ZalnoRel
             CommandSystem.CommandBlockManager.singleton.Init();
             MSkillTargetMgr.singleton.Init();
             MEntityMgr.singleton.Init();
+            MCutSceneMgr.singleton.Init();
             return base.Init();
         }
 
