@@ -1,6 +1,7 @@
 // Stand-in for the Unity player: points the engine at the data folder, creates the first scene's
-// GameObject with the game's start component and runs frames until the game quits or until the
-// frame count given on the command line.
+// GameObject with the game's start component (or the component a run names, as an editor or test
+// scene starts a tool) and runs frames until the game quits or until the frame count given on the
+// command line.
 using System;
 using System.IO;
 using UnityEngine;
@@ -16,7 +17,7 @@ namespace Player
             int frames = -1;
             if (args.Length < 1 || (args.Length > 1 && !int.TryParse(args[1], out frames)))
             {
-                Console.Error.WriteLine("usage: Player DATA_FOLDER [FRAMES]");
+                Console.Error.WriteLine("usage: Player DATA_FOLDER [FRAMES [COMPONENT]]");
                 return 2;
             }
             string data = Path.GetFullPath(args[0]);
@@ -25,10 +26,11 @@ namespace Player
                 Console.Error.WriteLine("data folder not found: " + data);
                 return 1;
             }
-            Type start = Type.GetType(StartComponent);
+            string component = args.Length > 2 ? args[2] + ", Game" : StartComponent;
+            Type start = Type.GetType(component);
             if (start == null)
             {
-                Console.Error.WriteLine("the game's start component is not in the build: " + StartComponent);
+                Console.Error.WriteLine("the start component is not in the build: " + component);
                 return 3;
             }
             PlayerLoopRunner.Start(data);
