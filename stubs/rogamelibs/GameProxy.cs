@@ -1,4 +1,4 @@
-// Stands in for the native rogamelibs library's game proxy: camp relations, drop points and the library's Lua state.
+// Stands in for the native rogamelibs library's game proxy: camp relations, drop points, the library's Lua state and its object manager.
 using System;
 using H = System.Runtime.InteropServices.HandleRef;
 using P = System.IntPtr;
@@ -35,6 +35,11 @@ partial class rogamelibsPINVOKE {
   public static int AttrType_MIN_get() { return (int)(AttrType)Enum.GetValues(typeof(AttrType)).GetValue(0); }
   public static int AttrType_MAX_get() { var v = Enum.GetValues(typeof(AttrType)); return (int)(AttrType)v.GetValue(v.Length - 1); }
   public static int AttrType_ARRAYSIZE_get() { return AttrType_MAX_get() + 1; }
+
+  /// <summary>The object manager keeps the objects added to it by their UUID until they are deleted or freed.</summary>
+  public static void ObjectManager_AddObject(H a, H b) { S(a, "object" + INodeData_GetUUID(b), b.Handle); }
+  public static void ObjectManager_DeleteObject__SWIG_1(H a, ulong b) { S(a, "object" + b, P.Zero); }
+  public static P ObjectManager_GetObject(H a, ulong b) { var p = G<P>(a, "object" + b); return IsLive(p) ? p : P.Zero; }
 }
 
 /// <summary>Stands in for the rocommongamelibs module (the library's shared part): the same library behind a second class.</summary>

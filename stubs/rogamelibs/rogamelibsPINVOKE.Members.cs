@@ -3162,7 +3162,6 @@ partial class rogamelibsPINVOKE {
   public static void NpcTalkArgs_enable_set(H a, bool b) { S(a, "enable", b); }
   public static ulong NpcTalkArgs_role_id_get(H a) { return G<ulong>(a, "role_id"); }
   public static void NpcTalkArgs_role_id_set(H a, ulong b) { S(a, "role_id", b); }
-  public static void ObjectManager_AddObject(H a, H b) { }
   public static P ObjectManager_CreateBullet(H a, H b) { return default(P); }
   public static P ObjectManager_CreateCollection__SWIG_0(H a, int b, H c, float d, float e) { return default(P); }
   public static P ObjectManager_CreateCollection__SWIG_1(H a, int b, int c, H d, float e, float f) { return default(P); }
@@ -3181,9 +3180,7 @@ partial class rogamelibsPINVOKE {
   public static P ObjectManager_CreateWall(H a, H b) { return default(P); }
   public static void ObjectManager_DelayDelteObject(H a, ulong b) { }
   public static void ObjectManager_DeleteObject__SWIG_0(H a, H b) { }
-  public static void ObjectManager_DeleteObject__SWIG_1(H a, ulong b) { }
   public static void ObjectManager_DoSleep(H a) { }
-  public static P ObjectManager_GetObject(H a, ulong b) { return default(P); }
   public static int ObjectManager_GetObjectType(H a, ulong b) { return default(int); }
   public static bool ObjectManager_Init(H a) { return default(bool); }
   public static void ObjectManager_KillAll(H a, ulong b) { }

@@ -10,6 +10,7 @@ using UnityEngine;
 using Xunit;
 using AIIntComparison = BehaviorDesigner.Runtime.Custom.AIIntComparison;
 using AISetInt = BehaviorDesigner.Runtime.Custom.AISetInt;
+using MoonCommonLib;
 using ZalnoRel;
 
 namespace Game.Tests
@@ -141,6 +142,48 @@ namespace Game.Tests
             Behavior.CreateBehaviorManager().Tick(tree);
             Assert.Equal(TaskStatus.Failure, tree.ExecutionStatus);
             Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public void EntityTreeRunsItsTasksOnTheEntitysNativeObjectInTheEditorUntilTheEntityDisappears()
+        {
+            const ulong uid = 90001;
+            var native = new ROObject();
+            native.SetUUID(uid);
+            var ai = new ROAIComponent();
+            ai.InitSharedData();
+            native.AttachComponent(ai.ConvertTo<SWIGTYPE_p_ROGameLibs__ROComponent>(false));
+            ROGameProxy.GetObjectManager().AddObject(native);
+            var entity = new MDummy();
+            typeof(MObject).GetProperty("UID").SetValue(entity, uid);
+            MEntityMgr.singleton.AddObject(entity);
+            MGameContext.singleton.IsGameRunningMode = false; // the game editor, where entities have native objects
+            var go = new GameObject(uid.ToString());
+            go.SetActive(false);
+            var tree = go.AddComponent<DebugBehaviorTree>();
+            tree.GetBehaviorSource().RootTask = new AISetInt { value = Value(5), store_result = Named("hp") };
+            var board = ai.GetSharedData();
+            var hp = board.CreateIndexByName("hp", SharedData.SharedDataType.kSharedDataInt);
+            try
+            {
+                go.SetActive(true);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+                Assert.Equal(5, board.GetIntByIndex(hp));
+
+                MEventMgr.singleton.FireEvent(MEventType.MEvent_Entity_Disappear, entity, null);
+                board.SetIntByIndex(hp, 0);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(0, board.GetIntByIndex(hp));
+            }
+            finally
+            {
+                MGameContext.singleton.IsGameRunningMode = true;
+                ai.SetEditorTickCallback(null);
+                Object.DestroyImmediate(go);
+                MEntityMgr.singleton.DeleteObject(uid);
+                ROGameProxy.GetObjectManager().DeleteObject(uid);
+            }
         }
 
         // Table editors read the table files of the game.
