@@ -186,6 +186,53 @@ namespace Game.Tests
             }
         }
 
+        // Effects test scene: the effects of the name list played for their lifetime, their frame statistics written.
+
+        [Fact]
+        public void EffectTestSceneRunsTheChosenEffectForItsLifetimeAndWritesItsFrameStatistics()
+        {
+            _game.Write("Resources/FxNamePath.asset", "{\"FxInfoList\":[{\"Name\":\"a\",\"Path\":\"Fx/A.prefab\"},{\"Name\":\"b\",\"Path\":\"Fx/B.prefab\"}]}");
+            _game.Write("Resources/Fx/A.prefab", "A");
+            _game.Write("Resources/Fx/B.prefab", "B");
+            string cache = Path.Combine(_game.Data, "Cache");
+            foreach (var f in Directory.GetFiles(cache, "ATV_*")) File.Delete(f);
+            var go = new GameObject("fx test");
+            go.SetActive(false);
+            var scene = go.AddComponent<FXTools.FXTestEntrance>();
+            scene.OriginTransform = new GameObject("origin").transform;
+            scene.OriginTransform.SetParent(go.transform);
+            foreach (var f in typeof(FXTools.FXTestEntrance).GetFields())
+            {
+                if (f.FieldType != typeof(GameObject)) continue;
+                var ui = new GameObject(f.Name, typeof(UnityEngine.UI.Text), typeof(UnityEngine.UI.InputField)); // the scene's buttons, labels and number fields
+                ui.transform.SetParent(go.transform);
+                f.SetValue(scene, ui);
+            }
+            int rate = Time.captureFramerate;
+            Time.captureFramerate = 4;
+            try
+            {
+                go.SetActive(true);
+                _game.RunFrames(1);
+                scene.ModeSelect(3);
+                scene.IFStartNo.GetComponent<UnityEngine.UI.InputField>().text = "2";
+                scene.IFScreenNUm.GetComponent<UnityEngine.UI.InputField>().text = "3";
+                scene.StartTest();
+                Assert.Equal(3, scene.OriginTransform.childCount);
+                _game.RunFrames(25);
+                Assert.Equal(0, scene.OriginTransform.childCount);
+                Assert.True(scene.Btns.activeSelf);
+                var file = Assert.Single(Directory.GetFiles(cache, "ATV_*.csv"));
+                Assert.Equal(new[] { "2,b,20,5000,250,250,250,0" }, File.ReadAllLines(file));
+            }
+            finally
+            {
+                Time.captureFramerate = rate;
+                Object.DestroyImmediate(go);
+                foreach (var f in Directory.GetFiles(cache, "ATV_*")) File.Delete(f);
+            }
+        }
+
         // Table editors read the table files of the game.
 
         [Fact]
