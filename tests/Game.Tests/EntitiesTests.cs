@@ -156,11 +156,16 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SkillCastWithoutItsTargetIsRefusedWithItEntersTheSkillStateAndTheServerResultReachesTheTargetHP()
+        public void SkillCastWithoutItsTargetIsRefusedWithItRunsItsArtSkillDataAndTheServerResultReachesTheTargetHP()
         {
             MPlayer player = Player();
             MEntity monster = Monster(1003, 7);
             Assert.Equal(100, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp)); // EntityTable BaseHP
+            // The skill's data (SkillEffectTable prefix "Hit"): an art skill that turns its firer 90 degrees a second for 0.3 s.
+            var data = new PbLocal.MSkillData { Time = 1, SkillStateTime = 0.5f };
+            data.RotateList.Add(new PbLocal.MSkillRotateData { End = 0.3f, AngularVelocity = 90 });
+            File.WriteAllBytes(_game.Write("Bytes/SkillData/Hit.bytes", ""), Google.Protobuf.MessageExtensions.ToByteArray(data));
+            Directory.CreateDirectory(Application.dataPath + "/Bytes/Localization/zh_CN"); // the skill bar reads the skill's name from the string pool
             player.Skill.AttachSkillInfo(100, 1);
             Assert.NotNull(player.Skill.GetSkill(1001u));
             MSkillEventArgs cast = MEventPool<MSkillEventArgs>.GetEvent();
@@ -170,8 +175,18 @@ namespace Game.Tests
             cast = MEventPool<MSkillEventArgs>.GetEvent();
             cast.Identify = 1001;
             cast.Target = monster;
+            cast.UsingTimes = 0; // the first segment, as the cast request sets it
             MEventMgr.singleton.FireEvent(MEventType.MEvent_Skill, player, cast);
             Assert.Equal(ROGameLibs.StateDefine.kStateSkill, player.CurrentState);
+            MSkill skill = player.Skill.CurrentSkill;
+            Assert.IsType<MArtSkill>(skill);
+            Assert.Equal(1f, skill._data.Time);
+            Vector3 forward = player.Model.Forward;
+            Frames(5);
+            Assert.Equal(36f, Vector3.Angle(forward, player.Model.Forward), 0); // 9 degrees a frame, from its start timer until its 0.3 s stop timer
+            Frames(2); // past the data's skill state time of 0.5 s
+            Assert.Null(player.Skill.CurrentSkill);
+            Assert.Equal(ROGameLibs.StateDefine.kStateDefault, player.CurrentState);
             // The server's step sync brings the hit monster's new HP.
             var step = new TALNEVEX.StepSyncInfo { EntityId = monster.UID, Position = new TALNEVEX.Vec3Easy { A = 100u << 16, B = 200u << 16 } };
             step.AttrList.Add(new TALNEVEX.AttrInfo { AttrType = (int)TALNEVEX.AttrType.AttrBasicHp, AttrValue = 60 });
