@@ -100,11 +100,11 @@ namespace ZalnoRel
             CallTableFunc("GlobalEventBus", "Dispatch", Prepend(eventName, args));
         }
 
-        public void CallFunc<T1>(string funcName, T1 a1) { CallFunc(funcName, new object[] { a1 }); }
-        public void CallFunc<T1, T2>(string funcName, T1 a1, T2 a2) { CallFunc(funcName, new object[] { a1, a2 }); }
+        public void CallFunc<T1>(string funcName, T1 a1) { LuaFunction func = GetFunction(funcName); if (func != null) func.Call(a1); }
+        public void CallFunc<T1, T2>(string funcName, T1 a1, T2 a2) { LuaFunction func = GetFunction(funcName); if (func != null) func.Call(a1, a2); }
         public void CallFunc<T1, T2, T3>(string funcName, T1 a1, T2 a2, T3 a3) { LuaFunction func = GetFunction(funcName); if (func != null) func.Call(a1, a2, a3); }
-        public void CallFunc<T1, T2, T3, T4>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4) { CallFunc(funcName, new object[] { a1, a2, a3, a4 }); }
-        public void CallFunc<T1, T2, T3, T4, T5>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { CallFunc(funcName, new object[] { a1, a2, a3, a4, a5 }); }
+        public void CallFunc<T1, T2, T3, T4>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4) { LuaFunction func = GetFunction(funcName); if (func != null) func.Call(a1, a2, a3, a4); }
+        public void CallFunc<T1, T2, T3, T4, T5>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5) { LuaFunction func = GetFunction(funcName); if (func != null) func.Call(a1, a2, a3, a4, a5); }
         public void CallFunc<T1, T2, T3, T4, T5, T6, T7, T8>(string funcName, T1 a1, T2 a2, T3 a3, T4 a4, T5 a5, T6 a6, T7 a7, T8 a8) { CallFunc(funcName, new object[] { a1, a2, a3, a4, a5, a6, a7, a8 }); }
         public void SendMessageToLua<T1>(string message, T1 a1) { SendMessageToLua(message, new object[] { a1 }); }
         public R SendMessageToLua<R, T1>(string message, T1 a1) { LuaTable table; LuaFunction func = GetTableFunction("MessageRouter", "OnMessage", out table); return func == null ? default(R) : func.Invoke<LuaTable, string, T1, R>(table, message, a1); }
