@@ -117,7 +117,7 @@ public class MSkillRole : MEntity
         Model.SetGameObject(obj);
 
         // Always flagged as Player; a non-role also gets the Hero flag.
-        _objectType |= ObjectType.Entity_Player;
+        _objectType |= ObjectType.Player;
         if (!isRole)
         {
             _objectType |= ObjectType.Hero;
@@ -160,7 +160,7 @@ public class MSkillRole : MEntity
             MRideBattleVehicleEventArgs arg = MEventPool<MRideBattleVehicleEventArgs>.GetEvent();
             arg.vehicleID = battleVehicleId;
             arg.isRide = battleVehicleId > 0;
-            MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_BattleVehicleChange, this, arg);
+            MSingleton<MEventMgr>.singleton.FireEvent(MEventType.RiseBiggyGame, this, arg);
         }
     }
 

@@ -23,10 +23,8 @@ partial class rogamelibsPINVOKE {
   static readonly Dictionary<string, Table> editorTables = new Dictionary<string, Table>();
   static Func<string, uint> nameHash;
 
-  /// <summary>The folder of the table files: $ROGAMELIBS_TABLES, else the Table folder of Application.streamingAssetsPath.</summary>
+  /// <summary>The folder of the table files: the Table folder of Application.streamingAssetsPath.</summary>
   internal static string TableFolder() {
-    var dir = Environment.GetEnvironmentVariable("ROGAMELIBS_TABLES");
-    if (!string.IsNullOrEmpty(dir)) return dir;
     var app = Type.GetType("UnityEngine.Application, UnityEngine");
     var assets = app == null ? null : app.GetProperty("streamingAssetsPath").GetValue(null) as string;
     return Path.Combine(assets ?? Directory.GetCurrentDirectory(), "Table");

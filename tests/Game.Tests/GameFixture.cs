@@ -17,12 +17,16 @@ namespace Game.Tests
 
         public string Data { get; }
 
+        /// <summary>The shipped data folder that Data copies.</summary>
+        public string Shipped { get; }
+
         public GameFixture()
         {
             string repo = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(repo, "Game.csproj"))) repo = Path.GetDirectoryName(repo);
             Data = Path.Combine(Path.GetTempPath(), "game-data-" + Guid.NewGuid().ToString("N"));
-            Copy(Path.Combine(repo, "data"), Data);
+            Shipped = Path.Combine(repo, "data");
+            Copy(Shipped, Data);
             PlayerLoopRunner.Start(Data);
             _first = new GameObject("Game");
             _first.AddComponent<MGameBehaviour>();

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using ROGameLibs;
 using Xunit;
@@ -6,25 +5,30 @@ using ZalnoRel;
 
 namespace Game.Tests
 {
+    [Collection("Game")]
     public class TablesTests
     {
+        private readonly GameFixture _game;
+
+        public TablesTests(GameFixture game)
+        {
+            _game = game;
+        }
+
         [Fact]
         public void TableClassReadsTheFileByNameReloadsItsChangesAndUnloads()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "tablestests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, "SameScreenShowTable.txt");
-            File.WriteAllText(file, "Type:uint\tWeight:int\n1\t5\n6\t7\n");
-            Environment.SetEnvironmentVariable("ROGAMELIBS_TABLES", dir);
+            const string path = "StreamingAssets/Table/SameScreenShowTable.txt";
             try
             {
-                MCppTableLoader.singleton.UnloadTable("SameScreenShowTable"); // the start test's game may have looked at it unloaded
+                _game.Write(path, "Type:uint\tWeight:int\n1\t5\n6\t7\n");
+                MCppTableLoader.singleton.UnloadTable("SameScreenShowTable"); // loaded at start from the shipped file
                 MCppTableLoader.singleton.ReadFile("SameScreenShowTable");
                 Assert.Equal(7, SameScreenShowTable.singleton.GetByType(6).Weight);
                 Assert.Null(SameScreenShowTable.singleton.GetByType(2));
                 Assert.Null(SameScreenShowTable.singleton[2]);
 
-                File.WriteAllText(file, "Type:uint\tWeight:int\n1\t5\n6\t9\n");
+                _game.Write(path, "Type:uint\tWeight:int\n1\t5\n6\t9\n");
                 MCppTableLoader.singleton.ReloadAllTable();
                 Assert.Equal(9, SameScreenShowTable.singleton.GetByType(6).Weight);
 
@@ -33,8 +37,10 @@ namespace Game.Tests
             }
             finally
             {
+                // The shipped table again, as the start loaded it.
+                _game.Write(path, File.ReadAllText(Path.Combine(_game.Shipped, path)));
                 MCppTableLoader.singleton.UnloadTable("SameScreenShowTable");
-                Environment.SetEnvironmentVariable("ROGAMELIBS_TABLES", null);
+                MCppTableLoader.singleton.ReadFile("SameScreenShowTable");
             }
         }
     }

@@ -113,16 +113,14 @@ namespace PbLocal
     }
 
     /// <summary>
-    /// End = 2 is the box that takes the beam and emits none; LightCorner and LightSpliter come after
-    /// it.
+    /// End = 2 follows the two real kinds, LightSource and Mirror, and works as the count of those
+    /// kinds rather than a third kind.
     /// </summary>
     public enum SceneDistortedLightType
     {
         [OriginalName("SceneDistortedLightType_LightSource")] LightSource = 0,
         [OriginalName("SceneDistortedLightType_Mirror")] Mirror = 1,
         [OriginalName("SceneDistortedLightType_End")] End = 2,
-        [OriginalName("SceneDistortedLightType_LightCorner")] LightCorner = 3,
-        [OriginalName("SceneDistortedLightType_LightSpliter")] LightSpliter = 4,
     }
 
     /// <summary>

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using LuaInterface;
 using MoonCommonLib;
 using ROGameLibs;
+using TableLib;
 using UnityEngine.SocialPlatforms;
 
 namespace ROGameLibs

@@ -1,4 +1,5 @@
 namespace ROGameLibs {
+using Protocol;
 using System.Collections.Generic;
 using System;
 using System.Runtime.InteropServices;

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Google.Protobuf;
+using ROProtoGameDefine;
 
 
 namespace ROGameLibs {

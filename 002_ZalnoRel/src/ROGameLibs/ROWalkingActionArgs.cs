@@ -1,10 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using Debugger = ROEngine.Debugger;
 
 namespace ROGameLibs
 {
 
+using ClientComponent;
 /// <summary>
 /// Wraps a native walking-event object; the own handle shadows the base one, and both point at the
 /// same native object through the upcast.

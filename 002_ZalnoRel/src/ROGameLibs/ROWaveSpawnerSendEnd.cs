@@ -1,10 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using Debugger = ROEngine.Debugger;
 
 namespace ROGameLibs
 {
 
+using ClientComponent;
 /// <summary>
 /// Wraps the native wave-spawner end event; pooled like the other event arguments, with its handle
 /// shadowing the base one.

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Google.Protobuf;
+using ReGame.Network;
 
 /// <summary>
 /// Opaque handle to a native row. No native memory is freed here, and the pool only recycles the

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Google.Protobuf;
+using ReGame.Network;
 
 /// <summary>
 /// Non-owning handle to a native time value. Pooling only clears the pointer.

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using Debugger = ROEngine.Debugger;
 
 namespace ROGameLibs
 {

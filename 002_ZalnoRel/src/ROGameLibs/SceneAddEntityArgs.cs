@@ -1,10 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using Debugger = ROEngine.Debugger;
 
 namespace ROGameLibs
 {
 
+using ClientComponent;
 /// <summary>
 /// Event argument for an entity joining a scene; pooled, with its own handle shadowing the base
 /// one.

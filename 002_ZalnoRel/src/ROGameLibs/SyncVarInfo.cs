@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Google.Protobuf;
+using ReGame.Network;
 
 /// <summary>
 /// Wraps a native key/value entry. If it owns the entry, both Dispose and ReturnPool delete it.

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Google.Protobuf;
+using ReGame.Network;
 
 /// <summary>
 /// Wraps a native team mercenary entry. Ownership decides whether Dispose or ReturnPool deletes it.

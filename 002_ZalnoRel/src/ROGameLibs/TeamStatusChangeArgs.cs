@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Google.Protobuf;
+using ReGame.Network;
 
 /// <summary>
 /// Team status event over a native object. It holds its own pointer to the derived type, while the

@@ -1,4 +1,5 @@
 using System;
+using MHGame;
 using Google.Protobuf.Collections;
 using Google.Protobuf;
 using TALNEVEX;

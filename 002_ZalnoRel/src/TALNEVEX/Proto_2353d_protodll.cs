@@ -4,6 +4,7 @@ using scg = System.Collections.Generic;
 using pbr = global::Google.Protobuf.Reflection;
 using System.Diagnostics;
 using global::System;
+using MoonCommonLib.PbEx_Elements;
 namespace TALNEVEX {
 
     /// <summary>

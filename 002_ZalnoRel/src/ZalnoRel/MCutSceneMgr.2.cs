@@ -885,9 +885,9 @@ namespace ZalnoRel
         {
             // After a video the timeline plays with no fade, because the video covered the screen.
             // If no timeline remains, the whole cut scene ends.
-            if ((_playMask & ECutSceneType.Normal) > 0)
+            if ((_playMask & ECutSceneType.Pa) > 0)
             {
-                _playMask &= ~ECutSceneType.Normal;
+                _playMask &= ~ECutSceneType.Pa;
                 this.DesignatedFadeTime = 0f;
                 mulShotPreAll(this._nowCsRow);
             }
@@ -1125,7 +1125,7 @@ namespace ZalnoRel
             }
 
             var checkVal = (ECutSceneType) tableRow.CutSceneType;
-            if ((checkVal & ECutSceneType.Normal) > 0 && tableRow.CutScenePath.Length == 0)
+            if ((checkVal & ECutSceneType.Pa) > 0 && tableRow.CutScenePath.Length == 0)
             {
                 MSingleton<MDebug>.singleton.AddErrorLogF("CutScene table id:{0} path is null", id);
                 return null;
@@ -1191,9 +1191,9 @@ namespace ZalnoRel
                     _playMask &= ~ECutSceneType.Video;
                     preVideo(tableRow.VideoLocation, endCallback, startCallback);
                 }
-                else if ((_playMask & ECutSceneType.Normal) > 0)
+                else if ((_playMask & ECutSceneType.Pa) > 0)
                 {
-                    _playMask &= ~ECutSceneType.Normal;
+                    _playMask &= ~ECutSceneType.Pa;
                     mulShotPreAll(tableRow, mode, endCallback, startCallback);
                 }
                 // CanShare is reset on every play and set only when the row has a ShareID and Lua

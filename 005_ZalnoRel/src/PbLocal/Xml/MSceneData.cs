@@ -1,3 +1,4 @@
+using com.dranovan.protobuf;
 using PbLocal.Xml;
 using UnityEngine;
 using System.Collections.Generic;
