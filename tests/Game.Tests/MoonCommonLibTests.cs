@@ -136,5 +136,22 @@ namespace Game.Tests
             Assert.Equal("1.50", path);
             Assert.Throws<System.ArgumentOutOfRangeException>(() => buffer.UnsafeAppend("12345"));
         }
+
+        private class SlowToMake
+        {
+            public SlowToMake() { System.Threading.Thread.Sleep(50); }
+        }
+
+        [Fact]
+        public void ASingletonFirstUsedByTwoThreadsAtOnceIsMadeOnce()
+        {
+            // The network's IO thread and the main thread may both use NetEventMgr first.
+            var seen = new SlowToMake[2];
+            var other = new System.Threading.Thread(() => seen[1] = MSingleton<SlowToMake>.singleton);
+            other.Start();
+            seen[0] = MSingleton<SlowToMake>.singleton;
+            other.Join();
+            Assert.Same(seen[0], seen[1]);
+        }
     }
 }

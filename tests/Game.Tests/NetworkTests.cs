@@ -93,9 +93,9 @@ namespace Game.Tests
             _server.Push(0x4743C4F5u, data.ToByteArray());
             _server.Push(1413709288u, new byte[0]); // keep-alive ping: its handler sends the ack Ptc
 
-            Until(() => MAlchemistLifeFormCompat.GetLevel(MAlchemistLifeFormCompat.FirstEntityId) == 37);
+            // The ack is sent from a frame, so frames run until it is there.
+            Until(() => MAlchemistLifeFormCompat.GetLevel(MAlchemistLifeFormCompat.FirstEntityId) == 37 && _server.WaitFor(1129623050u, 0) != null);
             Frame ack = _server.WaitFor(1129623050u);
-            Assert.NotNull(ack);
             Assert.False(ack.IsRpc);
         }
 
