@@ -1,4 +1,4 @@
-// Stands in for the native rogamelibs library's AI side: components held by objects, the scene AI, the editor tick of the behaviour trees and the blackboard nodes.
+// Stands in for the native rogamelibs library's AI side: components held by objects, the scene AI, the editor tick of the behaviour trees and the blackboard arguments of the AI nodes.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -52,8 +52,9 @@ partial class rogamelibsPINVOKE {
     }
   }
 
-  /// <summary>A frame of the game core: every live AI component with an editor callback ticks it with the frame's seconds.</summary>
+  /// <summary>A frame of the game core: its clock advances and every live AI component with an editor callback ticks it with the frame's seconds.</summary>
   public static void ROGameProxy_Update(float a) {
+    coreMs += Ms(a);
     P[] ticked;
     lock (editorTicked) ticked = editorTicked.ToArray();
     foreach (var c in ticked) {
@@ -75,32 +76,27 @@ partial class rogamelibsPINVOKE {
     return i;
   }
 
-  static T Arg<T>(H node, string field) {
-    var args = Args(node);
-    var slot = Slot(G<string>(args, field + "_NAME"));
-    var board = Board(node);
-    return slot != null && MapHas(board, slot) ? MapGet<T>(board, slot) : G<T>(args, field);
+  static object Key(H node, string field, bool transform) {
+    var slot = Slot(G<string>(Args(node), field + "_NAME"));
+    return slot == null || !transform ? slot : "t" + slot;
   }
 
-  static void Store(H node, string field, object value) {
-    var slot = Slot(G<string>(Args(node), field + "_NAME"));
-    if (slot != null) MapSet(Board(node), slot, value);
+  // An entity (a transform) has its own slot, as SharedData keeps it.
+  static T Arg<T>(H node, string field, bool transform = false) {
+    var key = Key(node, field, transform);
+    var board = Board(node);
+    return key != null && MapHas(board, key) ? MapGet<T>(board, key) : G<T>(Args(node), field);
+  }
+
+  /// <summary>A result goes to its named blackboard slot, or without a name to the node's own argument.</summary>
+  static void Store(H node, string field, object value, bool transform = false) {
+    var key = Key(node, field, transform);
+    if (key != null) MapSet(Board(node), key, value); else S(Args(node), field, value);
   }
 
   public static bool AISetInt_Update(H a, H b) { Store(a, "store_result", Arg<int>(a, "value")); return true; }
 
-  public static bool AIIntComparison_Update(H a, H b) {
-    int x = Arg<int>(a, "int1"), y = Arg<int>(a, "int2");
-    switch (G<NumberComparisonType>(Args(a), "cmp_type")) {
-      case NumberComparisonType.kCmpTypeLessThan: return x < y;
-      case NumberComparisonType.kCmpTypeLessOrEqualTo: return x <= y;
-      case NumberComparisonType.kCmpTypeEqualTo: return x == y;
-      case NumberComparisonType.kCmpTypeNotEqualTo: return x != y;
-      case NumberComparisonType.kCmpTypeGreaterOrEqualTo: return x >= y;
-      case NumberComparisonType.kCmpTypeGreaterTo: return x > y;
-    }
-    return false;
-  }
+  public static bool AIIntComparison_Update(H a, H b) { return Compare(G<NumberComparisonType>(Args(a), "cmp_type"), Arg<int>(a, "int1"), Arg<int>(a, "int2")); }
 }
 
 }

@@ -167,7 +167,6 @@ partial class rogamelibsPINVOKE {
   public static void AIBoolComparison_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIBoolComparison_SWIGUpcast(P a) { return a; }
   public static bool AIBoolComparison_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIBoolComparison_Update(H a, H b) { return default(bool); }
   public static void delete_AIBoolComparison(H a) { Free(a); }
   public static void delete_AIBoolComparison_NodeArgs(H a) { Free(a); }
   public static P new_AIBoolComparison() { return Alloc("AIBoolComparison"); }
@@ -255,7 +254,6 @@ partial class rogamelibsPINVOKE {
   public static void AIChangeState_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIChangeState_SWIGUpcast(P a) { return a; }
   public static bool AIChangeState_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIChangeState_Update(H a, H b) { return default(bool); }
   public static void delete_AIChangeState(H a) { Free(a); }
   public static void delete_AIChangeState_NodeArgs(H a) { Free(a); }
   public static P new_AIChangeState() { return Alloc("AIChangeState"); }
@@ -605,7 +603,6 @@ partial class rogamelibsPINVOKE {
   public static void AIFloatComparison_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIFloatComparison_SWIGUpcast(P a) { return a; }
   public static bool AIFloatComparison_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIFloatComparison_Update(H a, H b) { return default(bool); }
   public static void delete_AIFloatComparison(H a) { Free(a); }
   public static void delete_AIFloatComparison_NodeArgs(H a) { Free(a); }
   public static P new_AIFloatComparison() { return Alloc("AIFloatComparison"); }
@@ -629,7 +626,6 @@ partial class rogamelibsPINVOKE {
   public static void AIFloatOperator_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIFloatOperator_SWIGUpcast(P a) { return a; }
   public static bool AIFloatOperator_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIFloatOperator_Update(H a, H b) { return default(bool); }
   public static void delete_AIFloatOperator(H a) { Free(a); }
   public static void delete_AIFloatOperator_NodeArgs(H a) { Free(a); }
   public static P new_AIFloatOperator() { return Alloc("AIFloatOperator"); }
@@ -757,7 +753,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetCurrentState_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetCurrentState_SWIGUpcast(P a) { return a; }
   public static bool AIGetCurrentState_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetCurrentState_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetCurrentState(H a) { Free(a); }
   public static void delete_AIGetCurrentState_NodeArgs(H a) { Free(a); }
   public static P new_AIGetCurrentState() { return Alloc("AIGetCurrentState"); }
@@ -771,7 +766,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetEntityCurrentTarget_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetEntityCurrentTarget_SWIGUpcast(P a) { return a; }
   public static bool AIGetEntityCurrentTarget_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetEntityCurrentTarget_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetEntityCurrentTarget(H a) { Free(a); }
   public static void delete_AIGetEntityCurrentTarget_NodeArgs(H a) { Free(a); }
   public static P new_AIGetEntityCurrentTarget() { return Alloc("AIGetEntityCurrentTarget"); }
@@ -887,7 +881,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetPostion_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetPostion_SWIGUpcast(P a) { return a; }
   public static bool AIGetPostion_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetPostion_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetPostion(H a) { Free(a); }
   public static void delete_AIGetPostion_NodeArgs(H a) { Free(a); }
   public static P new_AIGetPostion() { return Alloc("AIGetPostion"); }
@@ -901,7 +894,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetPreviousState_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetPreviousState_SWIGUpcast(P a) { return a; }
   public static bool AIGetPreviousState_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetPreviousState_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetPreviousState(H a) { Free(a); }
   public static void delete_AIGetPreviousState_NodeArgs(H a) { Free(a); }
   public static P new_AIGetPreviousState() { return Alloc("AIGetPreviousState"); }
@@ -933,7 +925,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetRealTimeSinceStartup_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetRealTimeSinceStartup_SWIGUpcast(P a) { return a; }
   public static bool AIGetRealTimeSinceStartup_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetRealTimeSinceStartup_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetRealTimeSinceStartup(H a) { Free(a); }
   public static void delete_AIGetRealTimeSinceStartup_NodeArgs(H a) { Free(a); }
   public static P new_AIGetRealTimeSinceStartup() { return Alloc("AIGetRealTimeSinceStartup"); }
@@ -981,7 +972,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetTargetFromSelf_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetTargetFromSelf_SWIGUpcast(P a) { return a; }
   public static bool AIGetTargetFromSelf_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetTargetFromSelf_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetTargetFromSelf(H a) { Free(a); }
   public static void delete_AIGetTargetFromSelf_NodeArgs(H a) { Free(a); }
   public static P new_AIGetTargetFromSelf() { return Alloc("AIGetTargetFromSelf"); }
@@ -997,7 +987,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetTargetIsDead_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetTargetIsDead_SWIGUpcast(P a) { return a; }
   public static bool AIGetTargetIsDead_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetTargetIsDead_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetTargetIsDead(H a) { Free(a); }
   public static void delete_AIGetTargetIsDead_NodeArgs(H a) { Free(a); }
   public static P new_AIGetTargetIsDead() { return Alloc("AIGetTargetIsDead"); }
@@ -1011,7 +1000,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGetTargetUUID_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGetTargetUUID_SWIGUpcast(P a) { return a; }
   public static bool AIGetTargetUUID_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGetTargetUUID_Update(H a, H b) { return default(bool); }
   public static void delete_AIGetTargetUUID(H a) { Free(a); }
   public static void delete_AIGetTargetUUID_NodeArgs(H a) { Free(a); }
   public static P new_AIGetTargetUUID() { return Alloc("AIGetTargetUUID"); }
@@ -1119,7 +1107,6 @@ partial class rogamelibsPINVOKE {
   public static void AIGuidePosition_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIGuidePosition_SWIGUpcast(P a) { return a; }
   public static bool AIGuidePosition_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIGuidePosition_Update(H a, H b) { return default(bool); }
   public static void delete_AIGuidePosition(H a) { Free(a); }
   public static void delete_AIGuidePosition_NodeArgs(H a) { Free(a); }
   public static P new_AIGuidePosition() { return Alloc("AIGuidePosition"); }
@@ -1266,7 +1253,6 @@ partial class rogamelibsPINVOKE {
   public static void AIIntOperator_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIIntOperator_SWIGUpcast(P a) { return a; }
   public static bool AIIntOperator_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIIntOperator_Update(H a, H b) { return default(bool); }
   public static void delete_AIIntOperator(H a) { Free(a); }
   public static void delete_AIIntOperator_NodeArgs(H a) { Free(a); }
   public static P new_AIIntOperator() { return Alloc("AIIntOperator"); }
@@ -1326,7 +1312,6 @@ partial class rogamelibsPINVOKE {
   public static void AILog_ReadArgsFromXml(H a, H b, H c) { }
   public static P AILog_SWIGUpcast(P a) { return a; }
   public static bool AILog_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AILog_Update(H a, H b) { return default(bool); }
   public static void delete_AILog(H a) { Free(a); }
   public static void delete_AILog_NodeArgs(H a) { Free(a); }
   public static P new_AILog() { return Alloc("AILog"); }
@@ -1540,7 +1525,6 @@ partial class rogamelibsPINVOKE {
   public static void AIRandomProbability_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIRandomProbability_SWIGUpcast(P a) { return a; }
   public static bool AIRandomProbability_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIRandomProbability_Update(H a, H b) { return default(bool); }
   public static void delete_AIRandomProbability(H a) { Free(a); }
   public static void delete_AIRandomProbability_NodeArgs(H a) { Free(a); }
   public static P new_AIRandomProbability() { return Alloc("AIRandomProbability"); }
@@ -1586,7 +1570,6 @@ partial class rogamelibsPINVOKE {
   public static void AIReceiveEvent_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIReceiveEvent_SWIGUpcast(P a) { return a; }
   public static bool AIReceiveEvent_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIReceiveEvent_Update(H a, H b) { return default(bool); }
   public static void delete_AIReceiveEvent(H a) { Free(a); }
   public static void delete_AIReceiveEvent_NodeArgs(H a) { Free(a); }
   public static P new_AIReceiveEvent() { return Alloc("AIReceiveEvent"); }
@@ -1610,7 +1593,6 @@ partial class rogamelibsPINVOKE {
   public static void AIResetEvent_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIResetEvent_SWIGUpcast(P a) { return a; }
   public static bool AIResetEvent_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIResetEvent_Update(H a, H b) { return default(bool); }
   public static void delete_AIResetEvent(H a) { Free(a); }
   public static void delete_AIResetEvent_NodeArgs(H a) { Free(a); }
   public static P new_AIResetEvent() { return Alloc("AIResetEvent"); }
@@ -1620,7 +1602,6 @@ partial class rogamelibsPINVOKE {
   public static void AIResetTargets_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIResetTargets_SWIGUpcast(P a) { return a; }
   public static bool AIResetTargets_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIResetTargets_Update(H a, H b) { return default(bool); }
   public static void delete_AIResetTargets(H a) { Free(a); }
   public static void delete_AIResetTargets_NodeArgs(H a) { Free(a); }
   public static P new_AIResetTargets() { return Alloc("AIResetTargets"); }
@@ -2117,7 +2098,6 @@ partial class rogamelibsPINVOKE {
   public static void AITransformCompare_ReadArgsFromXml(H a, H b, H c) { }
   public static P AITransformCompare_SWIGUpcast(P a) { return a; }
   public static bool AITransformCompare_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AITransformCompare_Update(H a, H b) { return default(bool); }
   public static void delete_AITransformCompare(H a) { Free(a); }
   public static void delete_AITransformCompare_NodeArgs(H a) { Free(a); }
   public static P new_AITransformCompare() { return Alloc("AITransformCompare"); }

@@ -79,7 +79,6 @@ partial class rogamelibsPINVOKE {
   public static void AICalDistance_ReadArgsFromXml(H a, H b, H c) { }
   public static P AICalDistance_SWIGUpcast(P a) { return a; }
   public static bool AICalDistance_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AICalDistance_Update(H a, H b) { return default(bool); }
   public static string AICalDistance_dest1_comment__get() { return GS<string>("AICalDistance_dest1_comment_"); }
   public static string AICalDistance_dest2_comment__get() { return GS<string>("AICalDistance_dest2_comment_"); }
   public static string AICalDistance_node_comment__get() { return GS<string>("AICalDistance_node_comment_"); }
@@ -257,7 +256,6 @@ partial class rogamelibsPINVOKE {
   public static void AICooldown_ReadArgsFromXml(H a, H b, H c) { }
   public static P AICooldown_SWIGUpcast(P a) { return a; }
   public static bool AICooldown_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AICooldown_Update(H a, H b) { return default(bool); }
   public static string AICooldown_cd_time_comment__get() { return GS<string>("AICooldown_cd_time_comment_"); }
   public static string AICooldown_last_check_time_comment__get() { return GS<string>("AICooldown_last_check_time_comment_"); }
   public static string AICooldown_node_comment__get() { return GS<string>("AICooldown_node_comment_"); }
@@ -296,7 +294,6 @@ partial class rogamelibsPINVOKE {
   public static void AIDistanceTo_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIDistanceTo_SWIGUpcast(P a) { return a; }
   public static bool AIDistanceTo_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIDistanceTo_Update(H a, H b) { return default(bool); }
   public static string AIDistanceTo_dest_comment__get() { return GS<string>("AIDistanceTo_dest_comment_"); }
   public static string AIDistanceTo_node_comment__get() { return GS<string>("AIDistanceTo_node_comment_"); }
   public static string AIDistanceTo_store_result_comment__get() { return GS<string>("AIDistanceTo_store_result_comment_"); }
@@ -695,7 +692,6 @@ partial class rogamelibsPINVOKE {
   public static void AINewCooldownClean_ReadArgsFromXml(H a, H b, H c) { }
   public static P AINewCooldownClean_SWIGUpcast(P a) { return a; }
   public static bool AINewCooldownClean_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AINewCooldownClean_Update(H a, H b) { return default(bool); }
   public static string AINewCooldownClean_cd_time_comment__get() { return GS<string>("AINewCooldownClean_cd_time_comment_"); }
   public static string AINewCooldownClean_last_check_time_comment__get() { return GS<string>("AINewCooldownClean_last_check_time_comment_"); }
   public static string AINewCooldownClean_node_comment__get() { return GS<string>("AINewCooldownClean_node_comment_"); }
@@ -712,7 +708,6 @@ partial class rogamelibsPINVOKE {
   public static void AINewCooldown_ReadArgsFromXml(H a, H b, H c) { }
   public static P AINewCooldown_SWIGUpcast(P a) { return a; }
   public static bool AINewCooldown_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AINewCooldown_Update(H a, H b) { return default(bool); }
   public static string AINewCooldown_cd_time_comment__get() { return GS<string>("AINewCooldown_cd_time_comment_"); }
   public static string AINewCooldown_last_check_time_comment__get() { return GS<string>("AINewCooldown_last_check_time_comment_"); }
   public static string AINewCooldown_node_comment__get() { return GS<string>("AINewCooldown_node_comment_"); }
@@ -1079,7 +1074,6 @@ partial class rogamelibsPINVOKE {
   public static void AINewGroupFindEnd_ReadArgsFromXml(H a, H b, H c) { }
   public static P AINewGroupFindEnd_SWIGUpcast(P a) { return a; }
   public static bool AINewGroupFindEnd_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AINewGroupFindEnd_Update(H a, H b) { return default(bool); }
   public static string AINewGroupFindEnd_maxnum_comment__get() { return GS<string>("AINewGroupFindEnd_maxnum_comment_"); }
   public static string AINewGroupFindEnd_node_comment__get() { return GS<string>("AINewGroupFindEnd_node_comment_"); }
   public static string AINewGroupFindEnd_random_comment__get() { return GS<string>("AINewGroupFindEnd_random_comment_"); }
@@ -1166,7 +1160,6 @@ partial class rogamelibsPINVOKE {
   public static void AINewGroupIndexToTransform_ReadArgsFromXml(H a, H b, H c) { }
   public static P AINewGroupIndexToTransform_SWIGUpcast(P a) { return a; }
   public static bool AINewGroupIndexToTransform_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AINewGroupIndexToTransform_Update(H a, H b) { return default(bool); }
   public static string AINewGroupIndexToTransform_index_comment__get() { return GS<string>("AINewGroupIndexToTransform_index_comment_"); }
   public static string AINewGroupIndexToTransform_node_comment__get() { return GS<string>("AINewGroupIndexToTransform_node_comment_"); }
   public static string AINewGroupIndexToTransform_store_groups_comment__get() { return GS<string>("AINewGroupIndexToTransform_store_groups_comment_"); }
@@ -1277,7 +1270,6 @@ partial class rogamelibsPINVOKE {
   public static void AIRandomLinear_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIRandomLinear_SWIGUpcast(P a) { return a; }
   public static bool AIRandomLinear_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIRandomLinear_Update(H a, H b) { return default(bool); }
   public static string AIRandomLinear_container_comment__get() { return GS<string>("AIRandomLinear_container_comment_"); }
   public static string AIRandomLinear_node_comment__get() { return GS<string>("AIRandomLinear_node_comment_"); }
   public static string AIRandomLinear_store_index_comment__get() { return GS<string>("AIRandomLinear_store_index_comment_"); }
@@ -1307,7 +1299,6 @@ partial class rogamelibsPINVOKE {
   public static void AISendEventToEntity_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISendEventToEntity_SWIGUpcast(P a) { return a; }
   public static bool AISendEventToEntity_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISendEventToEntity_Update(H a, H b) { return default(bool); }
   public static string AISendEventToEntity_event_name_comment__get() { return GS<string>("AISendEventToEntity_event_name_comment_"); }
   public static string AISendEventToEntity_float_args_comment__get() { return GS<string>("AISendEventToEntity_float_args_comment_"); }
   public static string AISendEventToEntity_int_args_comment__get() { return GS<string>("AISendEventToEntity_int_args_comment_"); }
@@ -1356,7 +1347,6 @@ partial class rogamelibsPINVOKE {
   public static void AISendEvent_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISendEvent_SWIGUpcast(P a) { return a; }
   public static bool AISendEvent_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISendEvent_Update(H a, H b) { return default(bool); }
   public static string AISendEvent_delaty_time_comment__get() { return GS<string>("AISendEvent_delaty_time_comment_"); }
   public static string AISendEvent_event_type_comment__get() { return GS<string>("AISendEvent_event_type_comment_"); }
   public static string AISendEvent_float_arg_comment__get() { return GS<string>("AISendEvent_float_arg_comment_"); }
@@ -1376,7 +1366,6 @@ partial class rogamelibsPINVOKE {
   public static void AISetBool_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISetBool_SWIGUpcast(P a) { return a; }
   public static bool AISetBool_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISetBool_Update(H a, H b) { return default(bool); }
   public static string AISetBool_node_comment__get() { return GS<string>("AISetBool_node_comment_"); }
   public static string AISetBool_store_result_comment__get() { return GS<string>("AISetBool_store_result_comment_"); }
   public static string AISetBool_value_comment__get() { return GS<string>("AISetBool_value_comment_"); }
@@ -1479,7 +1468,6 @@ partial class rogamelibsPINVOKE {
   public static void AISetFloat_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISetFloat_SWIGUpcast(P a) { return a; }
   public static bool AISetFloat_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISetFloat_Update(H a, H b) { return default(bool); }
   public static string AISetFloat_node_comment__get() { return GS<string>("AISetFloat_node_comment_"); }
   public static string AISetFloat_store_result_comment__get() { return GS<string>("AISetFloat_store_result_comment_"); }
   public static string AISetFloat_value_comment__get() { return GS<string>("AISetFloat_value_comment_"); }
@@ -1506,7 +1494,6 @@ partial class rogamelibsPINVOKE {
   public static void AISetString_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISetString_SWIGUpcast(P a) { return a; }
   public static bool AISetString_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISetString_Update(H a, H b) { return default(bool); }
   public static string AISetString_node_comment__get() { return GS<string>("AISetString_node_comment_"); }
   public static string AISetString_store_value_comment__get() { return GS<string>("AISetString_store_value_comment_"); }
   public static string AISetString_value_comment__get() { return GS<string>("AISetString_value_comment_"); }
@@ -1523,7 +1510,6 @@ partial class rogamelibsPINVOKE {
   public static void AISetTransform_ReadArgsFromXml(H a, H b, H c) { }
   public static P AISetTransform_SWIGUpcast(P a) { return a; }
   public static bool AISetTransform_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AISetTransform_Update(H a, H b) { return default(bool); }
   public static string AISetTransform_input_target_comment__get() { return GS<string>("AISetTransform_input_target_comment_"); }
   public static string AISetTransform_node_comment__get() { return GS<string>("AISetTransform_node_comment_"); }
   public static string AISetTransform_store_target_comment__get() { return GS<string>("AISetTransform_store_target_comment_"); }
@@ -1668,7 +1654,6 @@ partial class rogamelibsPINVOKE {
   public static void AIStringCompare_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIStringCompare_SWIGUpcast(P a) { return a; }
   public static bool AIStringCompare_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIStringCompare_Update(H a, H b) { return default(bool); }
   public static string AIStringCompare_node_comment__get() { return GS<string>("AIStringCompare_node_comment_"); }
   public static string AIStringCompare_store_result_comment__get() { return GS<string>("AIStringCompare_store_result_comment_"); }
   public static string AIStringCompare_string1_comment__get() { return GS<string>("AIStringCompare_string1_comment_"); }
@@ -1686,7 +1671,6 @@ partial class rogamelibsPINVOKE {
   public static void AIStringEqual_ReadArgsFromXml(H a, H b, H c) { }
   public static P AIStringEqual_SWIGUpcast(P a) { return a; }
   public static bool AIStringEqual_SetNodeArgs(H a, H b) { S(a, "node_args", b.Handle); return true; }
-  public static bool AIStringEqual_Update(H a, H b) { return default(bool); }
   public static string AIStringEqual_node_comment__get() { return GS<string>("AIStringEqual_node_comment_"); }
   public static string AIStringEqual_string1_comment__get() { return GS<string>("AIStringEqual_string1_comment_"); }
   public static string AIStringEqual_string2_comment__get() { return GS<string>("AIStringEqual_string2_comment_"); }
