@@ -10,6 +10,11 @@ using UnityEngine;
 using Xunit;
 using AIIntComparison = BehaviorDesigner.Runtime.Custom.AIIntComparison;
 using AISetInt = BehaviorDesigner.Runtime.Custom.AISetInt;
+using AICooldown = BehaviorDesigner.Runtime.Custom.AICooldown;
+using AISendEvent = BehaviorDesigner.Runtime.Custom.AISendEvent;
+using AIReceiveEvent = BehaviorDesigner.Runtime.Custom.AIReceiveEvent;
+using AINewGroupFindEnd = BehaviorDesigner.Runtime.Custom.AINewGroupFindEnd;
+using AINewGroupIndexToTransform = BehaviorDesigner.Runtime.Custom.AINewGroupIndexToTransform;
 using MoonCommonLib;
 using ZalnoRel;
 
@@ -363,6 +368,107 @@ namespace Game.Tests
             finally
             {
                 Drop();
+            }
+        }
+
+        // AI nodes on the blackboard, the game core's clock and the entities the object manager holds.
+
+        private static ROAIComponent HeldEntity(ulong uid)
+        {
+            var native = new ROObject();
+            native.SetUUID(uid);
+            var ai = new ROAIComponent();
+            ai.InitSharedData();
+            native.AttachComponent(ai.ConvertTo<SWIGTYPE_p_ROGameLibs__ROComponent>(false));
+            ROGameProxy.GetObjectManager().AddObject(native);
+            var entity = new MDummy();
+            typeof(MObject).GetProperty("UID").SetValue(entity, uid);
+            MEntityMgr.singleton.AddObject(entity);
+            return ai;
+        }
+
+        private static Sequence Seq(params BehaviorDesigner.Runtime.Tasks.Task[] tasks)
+        {
+            var seq = new Sequence();
+            for (int i = 0; i < tasks.Length; i++) seq.AddChild(tasks[i], i);
+            return seq;
+        }
+
+        [Fact]
+        public void CooldownCountsTheCoreClockInMillisecondsAndADelayedEventReachesTheSceneAIOnceDue()
+        {
+            const ulong uid = 90002;
+            var ai = HeldEntity(uid);
+            ROGameProxy.Update(0.1f); // the core clock past the first cooldown
+            var scene = SceneTree(new AIReceiveEvent
+            {
+                store_event = new SharedString { Name = "ev" }, store_position = new SharedVector3(), store_face_degree = new SharedFloat(),
+                store_uuid = new SharedLong { Name = "from" }, store_transform = new SharedTransform(), store_level = new SharedInt(),
+                store_profession_id = new SharedInt(), store_sex = new SharedInt(), store_float_arg = new SharedFloat(), store_int_arg = Named("n")
+            });
+            MGameContext.singleton.IsGameRunningMode = false;
+            var go = new GameObject(uid.ToString());
+            go.SetActive(false);
+            var tree = go.AddComponent<DebugBehaviorTree>();
+            tree.GetBehaviorSource().RootTask = Seq(
+                new AICooldown { cd_time = new SharedFloat { Value = 0.1f }, last_check_time = new SharedFloat { Name = "last" } },
+                new AISendEvent { target_type = Value(0), event_type = new SharedString { Value = "alarm" }, delaty_time = new SharedFloat { Value = 0.1f }, float_arg = new SharedFloat(), int_arg = Value(4) });
+            try
+            {
+                go.SetActive(true);
+                var seen = new List<string>();
+                for (int i = 0; i < 6; i++)
+                {
+                    ROGameProxy.Update(0.05f);
+                    seen.Add(tree.ExecutionStatus + "/" + scene.ExecutionStatus);
+                }
+                Assert.Equal(new[] { "Success/Failure", "Failure/Failure", "Success/Success", "Failure/Failure", "Success/Success", "Failure/Failure" }, seen);
+                var board = scene.GetShared();
+                Assert.Equal("alarm", board.GetStringByIndex(board.CreateIndexByName("ev", SharedData.SharedDataType.kSharedDataString)));
+                Assert.Equal((long)uid, board.GetInt64ByIndex(board.CreateIndexByName("from", SharedData.SharedDataType.kSharedDataInt64)));
+                Assert.Equal(4, board.GetIntByIndex(board.CreateIndexByName("n", SharedData.SharedDataType.kSharedDataInt)));
+            }
+            finally
+            {
+                MGameContext.singleton.IsGameRunningMode = true;
+                ai.SetEditorTickCallback(null);
+                Object.DestroyImmediate(go);
+                MEntityMgr.singleton.DeleteObject(uid);
+                ROGameProxy.GetObjectManager().DeleteObject(uid);
+                Unhook(scene);
+            }
+        }
+
+        [Fact]
+        public void GroupNodesKeepTheFirstOfTheGroupAndTakeOnlyAnEntityTheObjectManagerHolds()
+        {
+            HeldEntity(90003);
+            HeldEntity(90004);
+            var group = new SharedLongList { Name = "group" };
+            var tree = SceneTree(Seq(
+                new AINewGroupFindEnd { random = Value(0), maxnum = Value(2), store_entitys = group, store_uuid = new SharedLong { Name = "first" } },
+                new AINewGroupIndexToTransform { index = Value(1), store_groups = group, store_transform = new SharedTransform { Name = "pick" } }));
+            var board = tree.GetShared();
+            var groupSlot = board.CreateIndexByName("group", SharedData.SharedDataType.kSharedDataVectorInt64);
+            try
+            {
+                board.SetVectorInt64ByIndex(groupSlot, new LongVector(new long[] { 90003, 90004, 5 }));
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+                Assert.Equal(new List<long> { 90003, 90004 }, new List<long>(board.GetVectorInt64ByIndex(groupSlot)));
+                Assert.Equal(90003L, board.GetInt64ByIndex(board.CreateIndexByName("first", SharedData.SharedDataType.kSharedDataInt64)));
+                Assert.Equal(90004UL, board.GetTransformByIndex(board.CreateIndexByName("pick", SharedData.SharedDataType.kSharedDataTransform)).GetUUID());
+
+                ROGameProxy.GetObjectManager().DeleteObject(90004);
+                ROGameProxy.Update(0.1f);
+                Assert.Equal(TaskStatus.Failure, tree.ExecutionStatus);
+            }
+            finally
+            {
+                Unhook(tree);
+                ROGameProxy.GetObjectManager().DeleteObject(90003);
+                MEntityMgr.singleton.DeleteObject(90003);
+                MEntityMgr.singleton.DeleteObject(90004);
             }
         }
     }
