@@ -98,6 +98,7 @@ return h
         readonly List<object> objs = new List<object> { null };
         readonly Stack<int> freeIdx = new Stack<int>();
         readonly Dictionary<object, int> objIdx = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
+        readonly Dictionary<object, object> enums = new Dictionary<object, object>();
         readonly Dictionary<Type, int> metas = new Dictionary<Type, int>();
         readonly Dictionary<Type, int> metaOf = new Dictionary<Type, int>();
         readonly List<KeyValuePair<int, Type>> bases = new List<KeyValuePair<int, Type>>();
@@ -138,6 +139,7 @@ return h
             PushField("searcher");
             lua.RawGetInteger(LuaRegistry.Index, FnRef(Loader));
             lua.Call(1, 0);
+            BaseTypes.Register(this);
         }
 
         // tolua's Start runs its Lua-side library (tolua.lua); here the value types are plain tables and the
@@ -395,11 +397,20 @@ return h
         }
 
         // ---- C# objects as full userdata holding an index into objs; one userdata per live object
+        // An enum value is one boxed object per value, so a value is one userdata (Lua's == holds) with System.Enum's
+        // metatable, as tolua gives it.
         internal void PushUserObject(Lua l, object o)
         {
             Type t = o.GetType();
+            if (t.IsEnum)
+            {
+                object e;
+                if (!enums.TryGetValue(o, out e)) enums[o] = e = o;
+                o = e;
+            }
+            bool shared = !t.IsValueType || t.IsEnum;
             int idx;
-            if (!t.IsValueType && objIdx.TryGetValue(o, out idx))
+            if (shared && objIdx.TryGetValue(o, out idx))
             {
                 l.RawGetInteger(LuaRegistry.Index, cacheRef);
                 l.RawGetInteger(-1, idx);
@@ -409,9 +420,9 @@ return h
             }
             if (freeIdx.Count > 0) objs[idx = freeIdx.Pop()] = o;
             else { idx = objs.Count; objs.Add(o); }
-            if (!t.IsValueType) objIdx[o] = idx;
+            if (shared) objIdx[o] = idx;
             Marshal.WriteInt32(l.NewUserData(4), idx);
-            l.RawGetInteger(LuaRegistry.Index, MetaRef(t));
+            l.RawGetInteger(LuaRegistry.Index, MetaRef(t.IsEnum ? typeof(Enum) : t));
             l.SetMetaTable(-2);
             l.RawGetInteger(LuaRegistry.Index, cacheRef);
             l.PushCopy(-2);

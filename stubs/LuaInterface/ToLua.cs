@@ -19,6 +19,7 @@ namespace LuaInterface
             Lua l = S(L);
             UnityEngine.Object u = o as UnityEngine.Object;
             if (o == null || ((object)u != null && u == null)) { l.PushNil(); return; }
+            if (o is Enum) { LuaState.Get(L).PushUserObject(l, o); return; }
             switch (Type.GetTypeCode(o.GetType()))
             {
                 case TypeCode.String: LuaDLL.PushStr(l, (string)o); return;

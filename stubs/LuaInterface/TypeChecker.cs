@@ -28,7 +28,7 @@ namespace LuaInterface
             switch (l.Type(pos))
             {
                 case LuaType.None: case LuaType.Nil: return !t.IsValueType || u != t;
-                case LuaType.Number: return u.IsEnum || (u.IsPrimitive && u != typeof(bool) && u != typeof(IntPtr)) || u == typeof(decimal) || u == typeof(IntPtr);
+                case LuaType.Number: return (u.IsPrimitive && u != typeof(bool) && u != typeof(IntPtr)) || u == typeof(decimal) || u == typeof(IntPtr);
                 case LuaType.String: return u == typeof(string) || u == typeof(byte[]);
                 case LuaType.Boolean: return u == typeof(bool);
                 case LuaType.Table: return u == typeof(LuaTable) || u.IsArray || ToLua.IsMath(u);

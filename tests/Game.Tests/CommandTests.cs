@@ -109,5 +109,21 @@ namespace Game.Tests
             Assert.Equal(0, secondQuit);
             Assert.False(CommandBlockManager.SkipTaskBlock(9));
         }
+
+        [Fact]
+        public void ALuaCommandsArgumentsReachLuaAsAnArrayAndLuaFinishesTheCommand()
+        {
+            // The Lua command ids are read once, at start, from CommandConst.GetCodeIdList; the shipped one names none.
+            if (!CommandConst.CodeIdList.Contains("probelua")) CommandConst.CodeIdList.Add("probelua");
+            var lua = ZalnoRel.MGame.singleton.LuaEngine;
+            lua.DoString("require('Command/CommandConst') seen = ''\n" +
+                "function CommandConst.CheckCommandArg(id, args) for i = 0, args.Length - 1 do seen = seen .. args[i] .. ';' end return id == 'probelua' end\n" +
+                "MessageRouter = {} function MessageRouter:OnMessage(name, id, cmd) if name == 'ENUM_COMMAND_HANDLE_COMMON_LUA_COMMAND' then seen = seen .. id cmd:FinishCommand() end end");
+            string done = null;
+            CommandBlock block = Run("LuaCommand", "probelua@3|x\ncustomvar@done,yes", b => done = (string)b.GetCustomVar("done"));
+            Assert.Equal("3;x;probelua", lua.DoString<string>("return seen"));
+            Assert.False(block.Running);
+            Assert.Equal("yes", done);
+        }
     }
 }

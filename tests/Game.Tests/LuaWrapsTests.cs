@@ -45,5 +45,20 @@ namespace Game.Tests
             Assert.Equal(25, d[5]);
             Assert.ThrowsAny<Exception>(() => state.DoString("local d = Dictionary_int_int.New() return d[7]"));
         }
+
+        [Fact]
+        public void GetAttrTakesAnAttrTypeValueToTheEnumOverloadAndANumberToTheIntOne()
+        {
+            state.BeginModule(null);
+            state.BeginModule("ZalnoRel");
+            ZalnoRel_MEntityWrap.Register(state);
+            state.EndModule();
+            state.EndModule();
+            var entity = new ZalnoRel.MEntity { AttrComp = new ZalnoRel.MAttrComponent() };
+            entity.AttrComp.SetAttr(TALNEVEX.AttrType.AttrBasicHp, 120);
+            state.DoString("function Probe(e, a, b) return e:GetAttr(a) .. ' ' .. e:GetAttr(a:ToInt()) .. ' ' .. tostring(a) .. ' ' .. tostring(a == b) end");
+            using (LuaFunction f = state.GetFunction("Probe"))
+                Assert.Equal("120 120 AttrBasicHp true", f.Invoke<ZalnoRel.MEntity, TALNEVEX.AttrType, TALNEVEX.AttrType, string>(entity, TALNEVEX.AttrType.AttrBasicHp, TALNEVEX.AttrType.AttrBasicHp));
+        }
     }
 }

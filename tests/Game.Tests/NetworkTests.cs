@@ -30,7 +30,7 @@ namespace Game.Tests
                 "Network = Network or {} Network.Handler = Network.Handler or {} local H = Network.Handler\n" +
                 "function H.Log(s) H.log = (H.log or '') .. s .. ';' end\n" +
                 "function H.OnConnected() H.Log('connected') end\n" +
-                "function H.OnClosed(code) H.Log('closed ' .. code) end\n" +
+                "function H.OnClosed(code) H.Log('closed ' .. code:ToInt()) end\n" +
                 "function H.OnKickout(code) H.Log('kickout ' .. code) end\n" +
                 "function H.OnReceivePtcMsg(id, buf, len) H.Log('ptc ' .. id .. ' ' .. len .. ' ' .. buf) end\n" +
                 "MLuaNetworkHelper.SetLuaOverrideDispatchers({ [" + LuaPtcId + "] = true, [" + LuaRpcId + "] = true })\n");
@@ -106,11 +106,12 @@ namespace Game.Tests
             _server.Handle(LuaRpcId, arg => Encoding.ASCII.GetBytes("reply"));
 
             _server.Push(LuaPtcId, Encoding.ASCII.GetBytes("hello"));
-            _lua.DoString("MLuaNetworkHelper.SendRpcByLua(" + LuaRpcId + ", function(id, buf, len) Network.Handler.Log('resp ' .. id .. ' ' .. len) end, function() end, function() end)");
+            _lua.DoString("MLuaNetworkHelper.SendRpcByLua(" + LuaRpcId + ", function(id, buf, len) local s = '' for i = 0, len - 1 do s = s .. string.char(buf[i]) end " +
+                "Network.Handler.Log('resp ' .. id .. ' ' .. len .. ' ' .. s) end, function() end, function() end)");
 
             Until(() => LuaLog.Contains("resp"));
             Assert.Contains("ptc " + LuaPtcId + " 5 hello;", LuaLog);
-            Assert.Contains("resp " + LuaRpcId + " 5;", LuaLog);
+            Assert.Contains("resp " + LuaRpcId + " 5 reply;", LuaLog);
             Assert.True(_server.WaitFor(LuaRpcId).Tag >= MRpcBase.MAX_RPC_TAG_ID);
         }
 
