@@ -9,6 +9,7 @@ namespace BehaviorDesigner.Runtime
 {
     public class BehaviorSource
     {
+        internal Behavior Owner;
         public Task RootTask { get; set; }
         public List<SharedVariable> Variables { get; set; } = new List<SharedVariable>();
 
@@ -28,21 +29,32 @@ namespace BehaviorDesigner.Runtime
 
     public abstract class Behavior : MonoBehaviour
     {
-        private readonly BehaviorSource mBehaviorSource = new BehaviorSource();
+        // The behaviour's serialized tree: BehaviorDesigner's reference to its tree asset (externalBehavior), here the
+        // Resources path of a tree file (stubs/UnityEngine/FORMAT.md), read on first use.
+        public string externalBehavior;
+        // BehaviorDesigner's "Log Task Changes": each task's status at its end goes to the log.
+        public bool logTaskChanges;
+        private BehaviorSource mBehaviorSource = new BehaviorSource();
         private bool awoken;
         public bool StartWhenEnabled { get; set; } = true;
         public bool RestartWhenComplete { get; set; }
         public TaskStatus ExecutionStatus { get; internal set; } = TaskStatus.Inactive;
 
-        public BehaviorSource GetBehaviorSource() { return mBehaviorSource; }
+        // A copy made by Instantiate shares the original's source until it reads its own tree.
+        public BehaviorSource GetBehaviorSource()
+        {
+            if (!string.IsNullOrEmpty(externalBehavior) && mBehaviorSource.Owner != this)
+                mBehaviorSource = DeserializeJSON.Load(externalBehavior, this);
+            return mBehaviorSource;
+        }
 
-        public SharedVariable GetVariable(string name) { return mBehaviorSource.GetVariable(name); }
+        public SharedVariable GetVariable(string name) { return GetBehaviorSource().GetVariable(name); }
 
-        public void SetVariable(string name, SharedVariable item) { mBehaviorSource.SetVariable(name, item); }
+        public void SetVariable(string name, SharedVariable item) { GetBehaviorSource().SetVariable(name, item); }
 
         public void SetVariableValue(string name, object value)
         {
-            var v = mBehaviorSource.GetVariable(name);
+            var v = GetBehaviorSource().GetVariable(name);
             if (v != null) v.SetValue(value);
         }
 
@@ -57,7 +69,7 @@ namespace BehaviorDesigner.Runtime
             if (!awoken)
             {
                 awoken = true;
-                Awaken(mBehaviorSource.RootTask);
+                Awaken(GetBehaviorSource().RootTask);
             }
             ExecutionStatus = TaskStatus.Running;
             if (!BehaviorManager.behaviors.Contains(this)) BehaviorManager.behaviors.Add(this);
@@ -76,7 +88,7 @@ namespace BehaviorDesigner.Runtime
             {
                 if (!typeof(SharedVariable).IsAssignableFrom(f.FieldType) || f.FieldType.IsAbstract) continue;
                 var v = (SharedVariable)f.GetValue(task);
-                var shared = v == null || string.IsNullOrEmpty(v.Name) ? null : mBehaviorSource.GetVariable(v.Name);
+                var shared = v == null || string.IsNullOrEmpty(v.Name) ? null : GetBehaviorSource().GetVariable(v.Name);
                 if (shared != null && f.FieldType.IsInstanceOfType(shared)) f.SetValue(task, shared);
                 else if (v == null) f.SetValue(task, Activator.CreateInstance(f.FieldType));
             }

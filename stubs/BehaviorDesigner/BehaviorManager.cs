@@ -70,6 +70,7 @@ namespace BehaviorDesigner.Runtime
             }
             task.status = s;
             if (s != TaskStatus.Running) task.OnEnd();
+            if (s != TaskStatus.Running && task.Owner != null && task.Owner.logTaskChanges) Debug.Log(task.Owner.name + ": " + task.GetType().Name + " " + s);
             return s;
         }
     }

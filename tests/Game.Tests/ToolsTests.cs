@@ -186,6 +186,35 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void TreeReadFromTheDataRunsItsTasksOnTheSceneAIThroughTheManager()
+        {
+            _game.Write("Resources/AI/SceneTree.json",
+                "{\"Variables\": [{\"Type\": \"SharedInt\", \"Name\": \"bonus\", \"Value\": 2}],\n" +
+                " \"RootTask\": {\"Type\": \"Sequence\", \"Children\": [\n" +
+                "  {\"Type\": \"AISetInt\", \"value\": 7, \"store_result\": {\"Name\": \"rage\"}},\n" +
+                "  {\"Type\": \"AIIntComparison\", \"cmp_type\": \"kCmpTypeGreaterOrEqualTo\", \"int1\": {\"Name\": \"rage\"}, \"int2\": 5},\n" +
+                "  {\"Type\": \"Selector\", \"Children\": [\n" +
+                "   {\"Type\": \"AIIntComparison\", \"cmp_type\": \"kCmpTypeLessThan\", \"int1\": {\"Name\": \"rage\"}, \"int2\": 3},\n" +
+                "   {\"Type\": \"AISetInt\", \"value\": {\"Name\": \"bonus\"}, \"store_result\": {\"Name\": \"calm\"}}]}]}}\n");
+            _game.Write("Resources/AI/SceneAI.prefab",
+                "SceneAI : DebugBehaviorTreeScene, BehaviorDesigner.Runtime.BehaviorTree, BehaviorDesigner.Runtime.BehaviorManager\n" +
+                "  @BehaviorTree.externalBehavior = AI/SceneTree\n");
+            var go = MResLoader.singleton.CreateObjFromPool("AI/SceneAI");
+            var scene = go.GetComponent<DebugBehaviorTreeScene>();
+            try
+            {
+                _game.RunFrames(2);
+                var board = scene.GetShared();
+                Assert.Equal(7, board.GetIntByIndex(board.CreateIndexByName("rage", SharedData.SharedDataType.kSharedDataInt)));
+                Assert.Equal(2, board.GetIntByIndex(board.CreateIndexByName("calm", SharedData.SharedDataType.kSharedDataInt)));
+            }
+            finally
+            {
+                Unhook(scene);
+            }
+        }
+
         // Effects test scene: the effects of the name list played for their lifetime, their frame statistics written.
 
         [Fact]
