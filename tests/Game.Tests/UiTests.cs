@@ -234,5 +234,16 @@ end");
             MAudioMgr.singleton.IsPaused = false;
             Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);
         }
+
+        [Fact]
+        public void LuaBindsAWindowsWidgetsByTheirNames()
+        {
+            _game.Write("Resources/UI/Prefabs/BindProbe.prefab", "BindProbe : RectTransform, ZalnoRel.MLuaUIPanel\n  @MLuaUIPanel.ComRefs = Title\n" +
+                "  Title : RectTransform, UnityEngine.UI.Text, ZalnoRel.MLuaUICom\n    @MLuaUICom.Name = Title\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/BindProbe");
+            Lua.DoString("function BindProbe(panel) return BindMLuaPanel(panel).Title end");
+            Assert.Same(go.transform.Find("Title").GetComponent<MLuaUICom>(), Lua.InvokeFunc<MLuaUICom, MLuaUIPanel>("BindProbe", go.GetComponent<MLuaUIPanel>()));
+            Assert.IsType<ZalnoRelBridge>(ZalnoRelBridge.Bridge); // attached once, as the tools look it up
+        }
     }
 }

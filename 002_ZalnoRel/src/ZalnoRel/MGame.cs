@@ -45,10 +45,11 @@ namespace ZalnoRel
             MainThread = SynchronizationContext.Current;
             MainThreadId = Thread.CurrentThread.ManagedThreadId;
             new MLuaLoader();
+            MInterfaceMgr.singleton.AttachInterface<IZalnoRelBridge>("ZalnoRelBridge", new ZalnoRelBridge());
             _luaState = new LuaState();
             _luaState.Start();
-            DelegateFactoryOfZalnoRel.Init();
-            LuaBinderOfZalnoRel.Bind(_luaState);
+            ZalnoRelBridge.Bridge.DelegateFactoryInit();
+            ZalnoRelBridge.Bridge.BindLua(_luaState);
             MIBELIX.CardBookBridge17.Register(_luaState);
             LuaEngine = new MLua(_luaState);
             LuaStateProxy = new LuaStateProxy();
