@@ -245,5 +245,12 @@ end");
             Assert.Same(go.transform.Find("Title").GetComponent<MLuaUICom>(), Lua.InvokeFunc<MLuaUICom, MLuaUIPanel>("BindProbe", go.GetComponent<MLuaUIPanel>()));
             Assert.IsType<ZalnoRelBridge>(ZalnoRelBridge.Bridge); // attached once, as the tools look it up
         }
+
+        [Fact]
+        public void AnAudioEventTheManagerHandsToLuaHasItsMethods()
+        {
+            Assert.Equal("event:/BGM/Town", Lua.DoString<string>("return ZalnoRel.MAudioMgr.singleton:PlayBGM('event:/BGM/Town'):getPath()"));
+            MAudioMgr.singleton.StopBGM();
+        }
     }
 }

@@ -50,6 +50,7 @@ namespace ZalnoRel
             _luaState.Start();
             ZalnoRelBridge.Bridge.DelegateFactoryInit();
             ZalnoRelBridge.Bridge.BindLua(_luaState);
+            BindWraps(_luaState);
             MIBELIX.CardBookBridge17.Register(_luaState);
             LuaEngine = new MLua(_luaState);
             LuaStateProxy = new LuaStateProxy();
@@ -94,6 +95,28 @@ namespace ZalnoRel
             MEntityMgr.singleton.Init();
             MCutSceneMgr.singleton.Init();
             return base.Init();
+        }
+
+        /// <summary>The generated wraps that LuaBinderOfZalnoRel leaves out, in its module layout.</summary>
+        private static void BindWraps(LuaState L)
+        {
+            L.BeginModule(null);
+            MFModEventInstanceWrap.Register(L);
+            L.BeginModule("RenderHeads");
+            L.BeginModule("Media");
+            L.BeginModule("AVProVideo");
+            RenderHeads_Media_AVProVideo_DisplayUGUIWrap.Register(L);
+            RenderHeads_Media_AVProVideo_MediaPlayerWrap.Register(L);
+            L.EndModule();
+            L.EndModule();
+            L.EndModule();
+            L.BeginModule("SDKLib");
+            L.BeginModule("SDKInterface");
+            SDKLib_SDKInterface_EDevicePermissionResultWrap.Register(L);
+            SDKLib_SDKInterface_EDevicePermissionTypeWrap.Register(L);
+            L.EndModule();
+            L.EndModule();
+            L.EndModule();
         }
 
         public void Update(float deltaTime)
