@@ -252,5 +252,18 @@ end");
             Assert.Equal("event:/BGM/Town", Lua.DoString<string>("return ZalnoRel.MAudioMgr.singleton:PlayBGM('event:/BGM/Town'):getPath()"));
             MAudioMgr.singleton.StopBGM();
         }
+
+        [Fact]
+        public void PauseAndMuteOfTheAudioManagerReachFmodOnceTheUpdatePassIsThrough()
+        {
+            Frames(_game, 2); // the start's update pass takes a step a frame
+            MAudioMgr.singleton.IsPaused = true;
+            MAudioMgr.singleton.IsMuted = true;
+            Assert.True(FMODUnity.RuntimeManager.AllPaused);
+            Assert.True(FMODUnity.RuntimeManager.AllMuted);
+            MAudioMgr.singleton.IsPaused = false;
+            MAudioMgr.singleton.IsMuted = false;
+            Assert.False(FMODUnity.RuntimeManager.AllPaused);
+        }
     }
 }

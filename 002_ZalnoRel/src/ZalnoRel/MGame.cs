@@ -125,6 +125,8 @@ namespace ZalnoRel
             {
                 return;
             }
+            // The update pass steps once a frame until it is done (MAudioMgr pauses and mutes after its UI step).
+            MUpdater.singleton.Update();
             MResLoader.singleton.Update(deltaTime);
             MNetClient.singleton.Update();
             MServerTimeMgr.singleton.Update(deltaTime);
@@ -157,6 +159,7 @@ namespace ZalnoRel
             MUIManager.singleton.Uninit();
             MNetClient.singleton.Uninit();
             MResLoader.singleton.Uninit();
+            MUpdater.singleton.Uninit();
             MInterfaceMgr.singleton.DetachInterface("MLua");
             LuaEngine = null;
             _luaState.Dispose();
