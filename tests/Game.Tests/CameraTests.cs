@@ -67,7 +67,7 @@ namespace Game.Tests
             Time.captureFramerate = rate;
         }
 
-        private MPlayer Player()
+        internal MPlayer Player()
         {
             MPlayerInfo.singleton.UID = 5;
             MPlayerInfo.singleton.ProID = 1000;

@@ -56,13 +56,7 @@ namespace Game.Tests
 
         private MPlayer Player()
         {
-            MPlayerInfo.singleton.UID = 5;
-            MPlayerInfo.singleton.ProID = 1000;
-            MPlayerInfo.singleton.IsMale = true;
-            MPlayerInfo.singleton.SetPosEnterScene(0, 0, 0, 0);
-            if (!MStageMgr.singleton.IsConcrete) MStageMgr.singleton.SwitchTo(EMStage.Wild, 0);
-            for (int i = 0; i < 100 && MEntityMgr.singleton.PlayerEntity == null; i++) Frames(1);
-            MScene.singleton.AfterLoadScene(); // scene 0 has no files to load; a loaded scene ends the switch's pause
+            new CameraTests(_game).Player(); // in an entered scene, whose update (MScene) updates the entities
             // The server's full attribute sync: HP and a run speed of 5 (scaled by 100).
             var attrs = new PtcG2C_AttrUpdateNotify();
             attrs.Data.EntityId = 5;

@@ -133,8 +133,6 @@ namespace ZalnoRel
             MTimerMgr.singleton.Update(deltaTime);
             MStageMgr.singleton.Update(deltaTime);
             MCutSceneMgr.singleton.Update(deltaTime);
-            MEntityMgr.singleton.Update(deltaTime);
-            MUIManager.singleton.Update(deltaTime);
             _luaState.Collect();
         }
 
@@ -146,8 +144,6 @@ namespace ZalnoRel
             }
             MStageMgr.singleton.LateUpdate(deltaTime);
             MCutSceneMgr.singleton.LateUpdate(deltaTime);
-            MEntityMgr.singleton.LateUpdate(deltaTime);
-            MUIManager.singleton.LateUpdate();
         }
 
         public override void Uninit()
