@@ -123,6 +123,22 @@ namespace Game.Tests
             Assert.Equal(env.CurPeriodType, MEnvironWeatherGM.GetPeriodType());
         }
 
+        [Fact]
+        public void AStageSwitchFromLuaLeavesTheLoadedSceneAndEntersTheNextOne()
+        {
+            Enter(8);
+            _game.Write("Bytes/LuaSource/Lua64/LuaGame/ModuleMgr/MapInfoMgr.lua", "ModuleMgr.MapInfoMgr = { SwitchToScene = function() return 0 end }");
+            MGame.singleton.LuaEngine.DoString("ZalnoRel.MStageMgr.singleton:SwitchTo(ZalnoRel.EMStage.Login, 7)"); // not a transfer: other scene files
+            for (int i = 0; i < 40 && !(MScene.singleton.SceneEntered && MScene.singleton.SceneID == 7); i++)
+            {
+                CommandTests.Frames(_game, 1);
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(MScene.singleton.SceneEntered);
+            Assert.Equal(7u, MScene.singleton.SceneID);
+            Assert.Equal(EMStage.Login, MStageMgr.singleton.CurrentStage.Stage);
+        }
+
         /// <summary>The scene's content: its environment setting object.</summary>
         private static void AddEnvironment(Scene scene, LoadSceneMode mode)
         {

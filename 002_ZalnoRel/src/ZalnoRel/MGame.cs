@@ -62,6 +62,8 @@ namespace ZalnoRel
             // The game's Lua entry (tolua's Main): the global functions and tables that the code calls.
             LuaEngine.Require("Main");
             MCppTableLoader.singleton.Init();
+            // Post effects follow the quality grade from its first setting on.
+            MPostEffectMgr.singleton.Init();
             MQualityGradeSetting.InitGradeDatas();
             // Lua's PrepairTable names the tables that the managers read; they load before the managers start.
             MPreloadConfig.singleton.Init();
@@ -75,19 +77,30 @@ namespace ZalnoRel
             {
             }
             MBuffTableConfig.singleton.Init();
+            MQteSkillTableConfig.singleton.Init();
+            ShareCurveMgr.singleton.Init();
+            MHeadConflict.singleton.Init();
+            MHeadPortrait.singleton.Init();
             MServerTimeMgr.singleton.Init();
             RpcRegister.RegistRpc();
             PtcRegister.RegistPtc();
             MNetClient.singleton.Init();
             MPlayerSetting.singleton.Init();
+            MPlayerInfo.singleton.Init();
             MAudioMgr.singleton.Init();
             MUIManager.singleton.Init();
+            MVirtualTab.singleton.Init();
+            MapObjMgr.singleton.Init();
+            MMazeDungeonMgr.singleton.Init();
             MFxMgr.singleton.Init();
             MAnimationMgr.singleton.Init();
             MModelLoadMgr.singleton.Init();
             MNavigationMgr.singleton.Init();
             MScene.singleton.Init();
             MSceneMgr.singleton.Init();
+            MSceneFirstInMgr.singleton.Init();
+            MSceneNpcMgr.singleton.Init();
+            MSceneTriggerModuleMgr.singleton.Init();
             MTransferMgr.singleton.Init();
             Theater.MTheaterMgr.singleton.Init();
             CommandSystem.CommandBlockManager.singleton.Init();
@@ -150,7 +163,12 @@ namespace ZalnoRel
         {
             MEntityMgr.singleton.Uninit();
             MCutSceneMgr.singleton.Uninit();
+            MSceneFirstInMgr.singleton.Uninit();
             MScene.singleton.Uninit();
+            MPlayerInfo.singleton.Uninit();
+            ShareCurveMgr.singleton.Uninit();
+            MQteSkillTableConfig.singleton.Uninit();
+            MPostEffectMgr.singleton.Uninit();
             MPreloadConfig.singleton.Uninit();
             MUIManager.singleton.Uninit();
             MNetClient.singleton.Uninit();
