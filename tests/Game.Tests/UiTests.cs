@@ -234,5 +234,36 @@ end");
             MAudioMgr.singleton.IsPaused = false;
             Assert.Equal(before + 1, FMODUnity.RuntimeManager.Instances.Count);
         }
+
+        [Fact]
+        public void LuaBindsAWindowsWidgetsByTheirNames()
+        {
+            _game.Write("Resources/UI/Prefabs/BindProbe.prefab", "BindProbe : RectTransform, ZalnoRel.MLuaUIPanel\n  @MLuaUIPanel.ComRefs = Title\n" +
+                "  Title : RectTransform, UnityEngine.UI.Text, ZalnoRel.MLuaUICom\n    @MLuaUICom.Name = Title\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/BindProbe");
+            Lua.DoString("function BindProbe(panel) return BindMLuaPanel(panel).Title end");
+            Assert.Same(go.transform.Find("Title").GetComponent<MLuaUICom>(), Lua.InvokeFunc<MLuaUICom, MLuaUIPanel>("BindProbe", go.GetComponent<MLuaUIPanel>()));
+            Assert.IsType<ZalnoRelBridge>(ZalnoRelBridge.Bridge); // attached once, as the tools look it up
+        }
+
+        [Fact]
+        public void AnAudioEventTheManagerHandsToLuaHasItsMethods()
+        {
+            Assert.Equal("event:/BGM/Town", Lua.DoString<string>("return ZalnoRel.MAudioMgr.singleton:PlayBGM('event:/BGM/Town'):getPath()"));
+            MAudioMgr.singleton.StopBGM();
+        }
+
+        [Fact]
+        public void PauseAndMuteOfTheAudioManagerReachFmodOnceTheUpdatePassIsThrough()
+        {
+            Frames(_game, 2); // the start's update pass takes a step a frame
+            MAudioMgr.singleton.IsPaused = true;
+            MAudioMgr.singleton.IsMuted = true;
+            Assert.True(FMODUnity.RuntimeManager.AllPaused);
+            Assert.True(FMODUnity.RuntimeManager.AllMuted);
+            MAudioMgr.singleton.IsPaused = false;
+            MAudioMgr.singleton.IsMuted = false;
+            Assert.False(FMODUnity.RuntimeManager.AllPaused);
+        }
     }
 }

@@ -45,10 +45,12 @@ namespace ZalnoRel
             MainThread = SynchronizationContext.Current;
             MainThreadId = Thread.CurrentThread.ManagedThreadId;
             new MLuaLoader();
+            MInterfaceMgr.singleton.AttachInterface<IZalnoRelBridge>("ZalnoRelBridge", new ZalnoRelBridge());
             _luaState = new LuaState();
             _luaState.Start();
-            DelegateFactoryOfZalnoRel.Init();
-            LuaBinderOfZalnoRel.Bind(_luaState);
+            ZalnoRelBridge.Bridge.DelegateFactoryInit();
+            ZalnoRelBridge.Bridge.BindLua(_luaState);
+            BindWraps(_luaState);
             MIBELIX.CardBookBridge17.Register(_luaState);
             LuaEngine = new MLua(_luaState);
             LuaStateProxy = new LuaStateProxy();
@@ -60,6 +62,8 @@ namespace ZalnoRel
             // The game's Lua entry (tolua's Main): the global functions and tables that the code calls.
             LuaEngine.Require("Main");
             MCppTableLoader.singleton.Init();
+            // Post effects follow the quality grade from its first setting on.
+            MPostEffectMgr.singleton.Init();
             MQualityGradeSetting.InitGradeDatas();
             // Lua's PrepairTable names the tables that the managers read; they load before the managers start.
             MPreloadConfig.singleton.Init();
@@ -73,19 +77,30 @@ namespace ZalnoRel
             {
             }
             MBuffTableConfig.singleton.Init();
+            MQteSkillTableConfig.singleton.Init();
+            ShareCurveMgr.singleton.Init();
+            MHeadConflict.singleton.Init();
+            MHeadPortrait.singleton.Init();
             MServerTimeMgr.singleton.Init();
             RpcRegister.RegistRpc();
             PtcRegister.RegistPtc();
             MNetClient.singleton.Init();
             MPlayerSetting.singleton.Init();
+            MPlayerInfo.singleton.Init();
             MAudioMgr.singleton.Init();
             MUIManager.singleton.Init();
+            MVirtualTab.singleton.Init();
+            MapObjMgr.singleton.Init();
+            MMazeDungeonMgr.singleton.Init();
             MFxMgr.singleton.Init();
             MAnimationMgr.singleton.Init();
             MModelLoadMgr.singleton.Init();
             MNavigationMgr.singleton.Init();
             MScene.singleton.Init();
             MSceneMgr.singleton.Init();
+            MSceneFirstInMgr.singleton.Init();
+            MSceneNpcMgr.singleton.Init();
+            MSceneTriggerModuleMgr.singleton.Init();
             MTransferMgr.singleton.Init();
             Theater.MTheaterMgr.singleton.Init();
             CommandSystem.CommandBlockManager.singleton.Init();
@@ -95,20 +110,42 @@ namespace ZalnoRel
             return base.Init();
         }
 
+        /// <summary>The generated wraps that LuaBinderOfZalnoRel leaves out, in its module layout.</summary>
+        private static void BindWraps(LuaState L)
+        {
+            L.BeginModule(null);
+            MFModEventInstanceWrap.Register(L);
+            L.BeginModule("RenderHeads");
+            L.BeginModule("Media");
+            L.BeginModule("AVProVideo");
+            RenderHeads_Media_AVProVideo_DisplayUGUIWrap.Register(L);
+            RenderHeads_Media_AVProVideo_MediaPlayerWrap.Register(L);
+            L.EndModule();
+            L.EndModule();
+            L.EndModule();
+            L.BeginModule("SDKLib");
+            L.BeginModule("SDKInterface");
+            SDKLib_SDKInterface_EDevicePermissionResultWrap.Register(L);
+            SDKLib_SDKInterface_EDevicePermissionTypeWrap.Register(L);
+            L.EndModule();
+            L.EndModule();
+            L.EndModule();
+        }
+
         public void Update(float deltaTime)
         {
             if (!IsInited)
             {
                 return;
             }
+            // The update pass steps once a frame until it is done (MAudioMgr pauses and mutes after its UI step).
+            MUpdater.singleton.Update();
             MResLoader.singleton.Update(deltaTime);
             MNetClient.singleton.Update();
             MServerTimeMgr.singleton.Update(deltaTime);
             MTimerMgr.singleton.Update(deltaTime);
             MStageMgr.singleton.Update(deltaTime);
             MCutSceneMgr.singleton.Update(deltaTime);
-            MEntityMgr.singleton.Update(deltaTime);
-            MUIManager.singleton.Update(deltaTime);
             _luaState.Collect();
         }
 
@@ -120,19 +157,23 @@ namespace ZalnoRel
             }
             MStageMgr.singleton.LateUpdate(deltaTime);
             MCutSceneMgr.singleton.LateUpdate(deltaTime);
-            MEntityMgr.singleton.LateUpdate(deltaTime);
-            MUIManager.singleton.LateUpdate();
         }
 
         public override void Uninit()
         {
             MEntityMgr.singleton.Uninit();
             MCutSceneMgr.singleton.Uninit();
+            MSceneFirstInMgr.singleton.Uninit();
             MScene.singleton.Uninit();
+            MPlayerInfo.singleton.Uninit();
+            ShareCurveMgr.singleton.Uninit();
+            MQteSkillTableConfig.singleton.Uninit();
+            MPostEffectMgr.singleton.Uninit();
             MPreloadConfig.singleton.Uninit();
             MUIManager.singleton.Uninit();
             MNetClient.singleton.Uninit();
             MResLoader.singleton.Uninit();
+            MUpdater.singleton.Uninit();
             MInterfaceMgr.singleton.DetachInterface("MLua");
             LuaEngine = null;
             _luaState.Dispose();
