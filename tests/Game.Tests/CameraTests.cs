@@ -135,5 +135,22 @@ namespace Game.Tests
             Frames(1);
             Assert.Equal(player.Position, cam.FollowPoint);
         }
+
+        [Fact]
+        public void SelfPhotoModeTurnsToThePlayerWithoutClippingAndBackToNormal()
+        {
+            MPlayer player = Player();
+            MCamera cam = MScene.singleton.GameCamera;
+            MPlayerInfo.singleton.IsPhotoMode = true;
+            MPlayerInfo.singleton.CurrentPhotoCameraMode = MCameraState.SelfPhoto;
+            Assert.Equal(MCameraState.SelfPhoto, cam.CameraState);
+            Assert.True(player.InSelfy);
+            Assert.False(cam.GetMComponent<MCameraClipComponent>().Enabled);
+
+            MPlayerInfo.singleton.IsPhotoMode = false;
+            Assert.Equal(MCameraState.Normal, cam.CameraState);
+            Assert.False(player.InSelfy);
+            Assert.True(cam.GetMComponent<MCameraClipComponent>().Enabled);
+        }
     }
 }

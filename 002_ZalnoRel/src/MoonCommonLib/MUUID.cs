@@ -3,8 +3,9 @@ using System;
 namespace MoonCommonLib
 {
     /// <summary>
-    /// A number for type T (component ids): each type gets its own, unless SetGetUUID makes it
-    /// share another type's.
+    /// The id of type T (component ids): the hash of the class name, as the components that name
+    /// their own id compute it (MCommonFunctions.GetHash("MCameraClipComponent")), unless
+    /// SetGetUUID makes it share another type's.
     /// </summary>
     public static class MUUID<T>
     {
@@ -19,7 +20,7 @@ namespace MoonCommonLib
         public static uint GetDefaultUUID()
         {
             if (_default == 0)
-                _default = MUUIDCounter.Next();
+                _default = MCommonFunctions.GetHash(typeof(T).Name);
             return _default;
         }
 
