@@ -89,5 +89,27 @@ namespace Game.Tests
                 MCppTableLoader.singleton.UnloadTable("GlobalTable");
             }
         }
+
+        [Fact]
+        public void AQualityLevelSetAndSavedIsTheGradeOfThatLevelAndComesBackAfterARestart()
+        {
+            MPlayerInfo.singleton.UID = 5;
+            try
+            {
+                MQualityGradeSetting.SetCustomLevel(2);
+                Assert.Equal(MoonSerializable.QualityGradeType.Quality_Middle, MQualityGradeSetting.GetCurGradeType());
+                Assert.Equal(2, MQualityGradeSetting.GetCurLevel());
+                PlayerPrefs.Save();
+
+                PlayerLoopRunner.Start(_game.Data);
+                MQualityGradeSetting.SetCurLevel(4);
+                MEventMgr.singleton.FireGlobalEvent(MEventType.MGlobalEvent_Player_Setting_Load_Competele, null); // the end of MPlayerSetting.LoadPlayerSetting
+                Assert.Equal(2, MQualityGradeSetting.GetCurLevel());
+            }
+            finally
+            {
+                MQualityGradeSetting.ResetGradeToHardware();
+            }
+        }
     }
 }

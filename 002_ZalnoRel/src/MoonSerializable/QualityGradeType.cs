@@ -1,11 +1,14 @@
 namespace MoonSerializable
 {
-    /// <summary>Quality grades from lowest to highest; the synonyms are the names other files use.</summary>
+    /// <summary>
+    /// Quality grades from lowest to highest, numbered as MQualityGradeSetting reads its levels:
+    /// 0 (Quality_Server) to 4 (Quality_Ultrahigh). The synonyms are the names other files use.
+    /// </summary>
     public enum QualityGradeType
     {
         Unknown = -1,
-        None = 0,
-        VeryLow,
+        None = Unknown,
+        VeryLow = 0,
         Low,
         Middle,
         High,
