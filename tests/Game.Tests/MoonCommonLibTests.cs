@@ -136,5 +136,17 @@ namespace Game.Tests
             Assert.Equal("1.50", path);
             Assert.Throws<System.ArgumentOutOfRangeException>(() => buffer.UnsafeAppend("12345"));
         }
+
+        [Fact]
+        public void GameContextTakesThePlatformFromTheEngine()
+        {
+            MGameContext context = new MGameContext();
+            UnityEngine.RuntimePlatform platform = UnityEngine.Application.platform;
+            Assert.Equal(platform == UnityEngine.RuntimePlatform.LinuxPlayer || platform == UnityEngine.RuntimePlatform.WindowsPlayer || platform == UnityEngine.RuntimePlatform.OSXPlayer, context.IsPC);
+            Assert.Equal(platform == UnityEngine.RuntimePlatform.Android, context.IsAndroid);
+            Assert.Equal(platform == UnityEngine.RuntimePlatform.IPhonePlayer, context.IsIOS);
+            Assert.Equal(UnityEngine.Application.isEditor, context.IsUnityEditor);
+            Assert.False(context.IsEmulator);
+        }
     }
 }

@@ -1,8 +1,11 @@
+using System;
+using UnityEngine;
+
 namespace MoonCommonLib
 {
     /// <summary>
-    /// What kind of run this is: the game itself (not an editor tool), on a PC, unpublished build,
-    /// and which channel and language it plays in.
+    /// What kind of run this is: the game itself (not an editor tool), on the platform the engine
+    /// reports, unpublished build, and which channel and language it plays in.
     /// </summary>
     public class MGameContext : MSingleton<MGameContext>
     {
@@ -19,11 +22,19 @@ namespace MoonCommonLib
             Channel = CurrentChannel.ToString();
         }
 
-        public bool IsEmulator { get { return false; } }
-        public bool IsAndroid { get { return false; } }
-        public bool IsIOS { get { return false; } }
-        public bool IsPC { get { return true; } }
-        public bool IsUnityEditor { get { return false; } }
+        // An Android player on a processor other than ARM runs in an emulator.
+        public bool IsEmulator { get { return IsAndroid && !SystemInfo.processorType.StartsWith("ARM", StringComparison.OrdinalIgnoreCase); } }
+        public bool IsAndroid { get { return Application.platform == RuntimePlatform.Android; } }
+        public bool IsIOS { get { return Application.platform == RuntimePlatform.IPhonePlayer; } }
+        public bool IsPC
+        {
+            get
+            {
+                RuntimePlatform platform = Application.platform;
+                return platform == RuntimePlatform.WindowsPlayer || platform == RuntimePlatform.OSXPlayer || platform == RuntimePlatform.LinuxPlayer;
+            }
+        }
+        public bool IsUnityEditor { get { return Application.isEditor; } }
         public bool IsUnityEditorOrPC { get { return IsUnityEditor || IsPC; } }
         public bool IsGameRunningInUnityEditor { get { return IsUnityEditor && IsGameRunningMode; } }
         public bool IsGameRunningMode { get; set; }

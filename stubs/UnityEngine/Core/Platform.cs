@@ -75,6 +75,7 @@ namespace UnityEngine
         public const string unsupportedIdentifier = "n/a";
         public static string deviceModel { get { return "PC"; } }
         public static int processorCount { get { return Environment.ProcessorCount; } }
+        public static string processorType { get { return System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture.ToString(); } }
         public static int processorFrequency { get { return 0; } }
         public static int systemMemorySize { get { return (int)(GC.GetGCMemoryInfo().TotalAvailableMemoryBytes >> 20); } }
         public static bool supportsInstancing { get { return false; } }
