@@ -1,7 +1,7 @@
-// Stand-in for the Unity player: points the engine at the data folder, creates the first scene's
-// GameObject with the game's start component (or the component a run names, as an editor or test
-// scene starts a tool) and runs frames until the game quits or until the frame count given on the
-// command line.
+// Stand-in for the Unity player: points the engine at the data folder, opens the first scene (the
+// data's Scenes/<start component>.prefab, else a GameObject) with the game's start component (or the
+// component a run names, as an editor or test scene starts a tool) and runs frames until the game
+// quits or until the frame count given on the command line.
 using System;
 using System.IO;
 using UnityEngine;
@@ -34,8 +34,8 @@ namespace Player
                 return 3;
             }
             PlayerLoopRunner.Start(data);
-            GameObject first = new GameObject("Game");
-            first.AddComponent(start);
+            GameObject first = PlayerLoopRunner.OpenScene(Path.Combine(data, "Scenes", start.FullName + ".prefab")) ?? new GameObject("Game");
+            if (first.GetComponentInChildren(start, true) == null) first.AddComponent(start);
             for (int frame = 0; frame != frames && !PlayerLoopRunner.QuitRequested; frame++)
             {
                 PlayerLoopRunner.RunFrame();

@@ -70,6 +70,9 @@ namespace UnityEngine
             else if (ext == ".prefab") o = ReadPrefab(file);
             else if (ext == ".playable") o = ReadTimeline(file);
             else if (ext == ".mat") o = new Material(Shader.Find(File.ReadAllText(file).Trim()));
+            else if (ext == ".ttf" || ext == ".otf") o = new Font();
+            else if (ext == ".anim") o = ReadClip(file);
+            else if (ext == ".controller") o = ReadController(file);
             else if (ext == ".asset" && typeof(ScriptableObject).IsAssignableFrom(type) && type != typeof(ScriptableObject))
             {
                 var so = ScriptableObject.CreateInstance(type);
@@ -82,8 +85,25 @@ namespace UnityEngine
             return o;
         }
 
+        static bool s_PlayerAssembliesLoaded;
+
+        // Unity has the player's assemblies loaded at start: those the loaded ones reference (transitively)
+        // that lie beside the program are loaded before the first search.
+        static void LoadPlayerAssemblies()
+        {
+            if (s_PlayerAssembliesLoaded) return;
+            s_PlayerAssembliesLoaded = true;
+            var list = new List<System.Reflection.Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            var seen = new HashSet<string>();
+            foreach (var a in list) seen.Add(a.GetName().Name);
+            for (int i = 0; i < list.Count; i++)
+                foreach (var r in list[i].GetReferencedAssemblies())
+                    if (seen.Add(r.Name) && File.Exists(Path.Combine(AppContext.BaseDirectory, r.Name + ".dll"))) list.Add(System.Reflection.Assembly.Load(r));
+        }
+
         static Type FindType(string n, Type baseType)
         {
+            LoadPlayerAssemblies();
             foreach (var a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 var t = a.GetType(n, false);
@@ -134,6 +154,30 @@ namespace UnityEngine
             return tl;
         }
 
+        // ".anim": lines "length SECONDS".
+        static AnimationClip ReadClip(string file)
+        {
+            var clip = new AnimationClip();
+            foreach (var line in File.ReadAllLines(file))
+            {
+                var p = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                if (p.Length > 1 && p[0] == "length") clip.length = float.Parse(p[1], System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return clip;
+        }
+
+        // ".controller": one state a line, "State [Clip]"; the clip name (the state's name if none) is what an override replaces.
+        static RuntimeAnimatorController ReadController(string file)
+        {
+            var c = new RuntimeAnimatorController();
+            foreach (var line in File.ReadAllLines(file))
+            {
+                var p = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                if (p.Length > 0 && !p[0].StartsWith("#")) c.m_States[Animator.StringToHash(p[0])] = p.Length > 1 ? p[1] : p[0];
+            }
+            return c;
+        }
+
         static Type ComponentType(string n) { return FindType(n, typeof(Component)); }
 
         static GameObject ReadPrefab(string file)
@@ -178,31 +222,77 @@ namespace UnityEngine
             return root;
         }
 
-        // "@Component.field = value": object fields take paths below the root ("." the root), comma-separated for arrays.
+        const System.Reflection.BindingFlags Members = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+
+        // "@Component.path = value" or "@GameObject.path = value": the path names a field or property, then the
+        // fields of nested serializable objects and array elements ("typeDatas[0].cells[1].ePriority").
         static void SetField(string file, GameObject root, GameObject go, string line)
         {
             int eq = line.IndexOf('='), dot = line.IndexOf('.');
             if (eq < 0 || dot < 0 || dot > eq) { Debug.LogWarning("Prefab " + file + ": bad field line " + line); return; }
-            string cn = line.Substring(0, dot).Trim(), fn = line.Substring(dot + 1, eq - dot - 1).Trim(), v = line.Substring(eq + 1).Trim();
-            Component comp = null;
-            foreach (var c in go.GetComponents<Component>()) if (c.GetType().Name == cn || c.GetType().FullName == cn) comp = c;
-            var fi = comp == null ? null : comp.GetType().GetField(fn, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
-            if (fi == null) { Debug.LogWarning("Prefab " + file + ": no field " + cn + "." + fn); return; }
-            var ft = fi.FieldType;
-            var et = ft.IsArray ? ft.GetElementType() : ft;
-            Func<string, object> one = x =>
+            string cn = line.Substring(0, dot).Trim(), path = line.Substring(dot + 1, eq - dot - 1).Trim(), v = line.Substring(eq + 1).Trim();
+            object target = cn == "GameObject" ? go : null;
+            foreach (var c in go.GetComponents<Component>()) if (c.GetType().Name == cn || c.GetType().FullName == cn) target = c;
+            try
             {
-                x = x.Trim();
-                if (!typeof(Object).IsAssignableFrom(et)) return et.IsEnum ? Enum.Parse(et, x) : Convert.ChangeType(x, et, System.Globalization.CultureInfo.InvariantCulture);
-                var t = x == "." ? root.transform : root.transform.Find(x);
-                if (t == null) { Debug.LogWarning("Prefab " + file + ": no object " + x); return null; }
-                return et == typeof(GameObject) ? (object)t.gameObject : t.GetComponent(et);
-            };
-            if (!ft.IsArray) { fi.SetValue(comp, one(v)); return; }
-            var parts = v.Length == 0 ? new string[0] : v.Split(',');
-            var arr = Array.CreateInstance(et, parts.Length);
-            for (int i = 0; i < parts.Length; i++) arr.SetValue(one(parts[i]), i);
-            fi.SetValue(comp, arr);
+                if (target == null) throw new MissingMemberException(cn);
+                Assign(target, target.GetType(), System.Text.RegularExpressions.Regex.Split(path, @"\.|(?=\[)"), 0, t => Value(file, root, t, v));
+            }
+            catch (MissingMemberException) { Debug.LogWarning("Prefab " + file + ": no field " + cn + "." + path); }
+        }
+
+        // Sets steps[k..] below o (of type t) and gives back o; an array grows to the index, a nested object not made yet is made.
+        static object Assign(object o, Type t, string[] steps, int k, Func<Type, object> value)
+        {
+            if (k == steps.Length) return value(t);
+            string s = steps[k];
+            if (s.StartsWith("["))
+            {
+                int n = int.Parse(s.Substring(1, s.Length - 2));
+                var arr = (Array)o;
+                if (arr == null || arr.Length <= n)
+                {
+                    var grown = Array.CreateInstance(t.GetElementType(), n + 1);
+                    if (arr != null) Array.Copy(arr, grown, arr.Length);
+                    arr = grown;
+                }
+                arr.SetValue(Assign(arr.GetValue(n), t.GetElementType(), steps, k + 1, value), n);
+                return arr;
+            }
+            if (o == null) o = Activator.CreateInstance(t);
+            var f = o.GetType().GetField(s, Members);
+            var p = f == null ? o.GetType().GetProperty(s, Members) : null;
+            if (f == null && p == null) throw new MissingMemberException(t.Name, s);
+            object cur = f != null ? f.GetValue(o) : k + 1 < steps.Length ? p.GetValue(o) : null;
+            var nv = Assign(cur, f != null ? f.FieldType : p.PropertyType, steps, k + 1, value);
+            if (f != null) f.SetValue(o, nv); else p.SetValue(o, nv);
+            return o;
+        }
+
+        // A value of type t: a comma-separated list for an array; for an object "res:PATH" an asset of Resources/
+        // ("res:PATH#NAME" its sub-asset NAME) or else a path below the root ("." the root); else a number, enum or string.
+        static object Value(string file, GameObject root, Type t, string v)
+        {
+            if (t.IsArray)
+            {
+                var parts = v.Length == 0 ? new string[0] : v.Split(',');
+                var arr = Array.CreateInstance(t.GetElementType(), parts.Length);
+                for (int i = 0; i < parts.Length; i++) arr.SetValue(Value(file, root, t.GetElementType(), parts[i].Trim()), i);
+                return arr;
+            }
+            if (!typeof(Object).IsAssignableFrom(t)) return t.IsEnum ? Enum.Parse(t, v) : Convert.ChangeType(v, t, System.Globalization.CultureInfo.InvariantCulture);
+            if (v.StartsWith("res:"))
+            {
+                string path = v.Substring(4);
+                int hash = path.IndexOf('#');
+                Object asset = hash < 0 ? Resources.Load(path, t) : null;
+                if (hash >= 0) foreach (var a in Resources.LoadAll(path.Substring(0, hash), t)) if (a.name == path.Substring(hash + 1)) asset = a;
+                if (asset == null) Debug.LogWarning("Prefab " + file + ": no asset " + v);
+                return asset;
+            }
+            var tr = v == "." ? root.transform : root.transform.Find(v);
+            if (tr == null) { Debug.LogWarning("Prefab " + file + ": no object " + v); return null; }
+            return t == typeof(GameObject) ? (object)tr.gameObject : tr.GetComponent(t);
         }
 
         internal static void Forget(Object o)

@@ -27,6 +27,16 @@ namespace UnityEngine
             Time.Reset();
         }
 
+        /// <summary>The first scene: the objects of a prefab file (FORMAT.md) instantiated, or null without the file.</summary>
+        public static GameObject OpenScene(string file)
+        {
+            var scene = System.IO.File.Exists(file) ? AssetFiles.Load(file, typeof(GameObject)) : null;
+            if (scene == null) return null;
+            var go = (GameObject)Object.Instantiate(scene);
+            go.name = scene.name;
+            return go;
+        }
+
         public static void RunFrame()
         {
             Time.BeginFrame();

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine (animation module): animators and animations keep parameters and state names, nothing is animated.
+// Stands in for the Unity engine (animation module): animators and animations keep parameters and state names, a state reports the length of the clip its controller (or override) gives it; nothing is animated.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,7 +26,8 @@ namespace UnityEngine
 
     public class RuntimeAnimatorController : Object
     {
-        internal AnimationClip[] m_Clips = new AnimationClip[0];
+        internal readonly Dictionary<int, string> m_States = new Dictionary<int, string>(); // state hash: the name of its clip
+        internal virtual AnimationClip ClipOf(int state) { return null; }
     }
 
     public class AnimatorOverrideController : RuntimeAnimatorController
@@ -36,6 +37,11 @@ namespace UnityEngine
         public AnimatorOverrideController(RuntimeAnimatorController controller) { runtimeAnimatorController = controller; }
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public AnimationClip this[string name] { get { AnimationClip c; return m_Overrides.TryGetValue(name, out c) ? c : null; } set { m_Overrides[name] = value; } }
+        internal override AnimationClip ClipOf(int state)
+        {
+            string clip;
+            return runtimeAnimatorController != null && runtimeAnimatorController.m_States.TryGetValue(state, out clip) ? this[clip] : null;
+        }
     }
 
     public struct AnimatorStateInfo
@@ -118,7 +124,12 @@ namespace UnityEngine
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer) { Play(stateName, layer); }
         public void CrossFadeInFixedTime(int stateHashName, float fixedTransitionDuration, int layer) { Play(stateHashName, layer); }
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) { Play(stateName, layer); }
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { int s; m_States.TryGetValue(layerIndex, out s); return new AnimatorStateInfo { m_Name = s, m_Length = 1f }; }
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
+        {
+            int s; m_States.TryGetValue(layerIndex, out s);
+            var clip = runtimeAnimatorController != null ? runtimeAnimatorController.ClipOf(s) : null;
+            return new AnimatorStateInfo { m_Name = s, m_Length = clip != null ? clip.length : 1f };
+        }
         public bool IsInTransition(int layerIndex) { return false; }
         public void Update(float deltaTime) { }
         public void StartRecording(int frameCount) { }

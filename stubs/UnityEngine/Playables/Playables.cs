@@ -43,7 +43,7 @@ namespace UnityEngine.Playables
         public double Time, PreviousTime, Duration = double.MaxValue, Speed = 1;
         public PlayState State = PlayState.Playing;
         public bool Valid = true, Done;
-        public object UserData;
+        public Object Output; // the track whose binding ProcessFrame gets as playerData
     }
 
     public struct PlayableHandle
@@ -129,7 +129,8 @@ namespace UnityEngine.Playables
             foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && !(n.Behaviour is IGraphDriver)) { n.PreviousTime = n.Time; n.Time += deltaTime * n.Speed; }
             foreach (var n in nodes) if (n.Valid && n.Behaviour is IGraphDriver) n.Behaviour.PrepareFrame(new Playable(n), info);
             foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null && !(n.Behaviour is IGraphDriver)) n.Behaviour.PrepareFrame(new Playable(n), info);
-            foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null) n.Behaviour.ProcessFrame(new Playable(n), info, n.UserData);
+            var director = m_Resolver as PlayableDirector;
+            foreach (var n in nodes) if (n.Valid && n.State == PlayState.Playing && n.Behaviour != null) n.Behaviour.ProcessFrame(new Playable(n), info, director != null ? director.GetGenericBinding(n.Output) : null);
         }
         public void Destroy() { if (m_Nodes != null) foreach (var n in m_Nodes.ToArray()) new Playable(n).Destroy(); m_Nodes = null; }
         public void SetResolver(IExposedPropertyTable value) { m_Resolver = value; }

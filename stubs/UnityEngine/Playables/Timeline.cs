@@ -110,7 +110,6 @@ namespace UnityEngine.Timeline
         }
         public override Playable CreatePlayable(PlayableGraph graph, GameObject go)
         {
-            var director = go != null ? go.GetComponent<PlayableDirector>() : null;
             var tp = new TimelinePlayable();
             var root = graph.NewNode(tp);
             foreach (var track in GetOutputTracks())
@@ -120,8 +119,7 @@ namespace UnityEngine.Timeline
                 var mixer = track.CreateTrackMixer(graph, go, clips.Count);
                 if (!mixer.IsValid()) continue;
                 mixer.SetInputCount(clips.Count);
-                var node = mixer.GetHandle().m_Node;
-                node.UserData = director != null ? director.GetGenericBinding(track) : null;
+                mixer.GetHandle().m_Node.Output = track;
                 for (int i = 0; i < clips.Count; i++)
                 {
                     var pa = clips[i].asset as IPlayableAsset;
@@ -129,6 +127,7 @@ namespace UnityEngine.Timeline
                     var cp = pa.CreatePlayable(graph, go);
                     if (!cp.IsValid()) continue;
                     cp.Pause();
+                    cp.GetHandle().m_Node.Output = track; // the track's binding reaches its clips' playables too, as in Unity
                     mixer.ConnectInput(i, cp, 0);
                     tp.m_Clips.Add(new KeyValuePair<TimelineClip, Playable>(clips[i], cp));
                     tp.m_Mixers.Add(new KeyValuePair<Playable, int>(mixer, i));
