@@ -135,5 +135,20 @@ namespace Game.Tests
             Frames(1);
             Assert.Equal(player.Position, cam.FollowPoint);
         }
+
+        [Fact]
+        public void TheShadowCameraIsTheOneItsPrefabTags()
+        {
+            _game.Write("Resources/Scenes/ShadowProbe.prefab", "Shadow Camera : Camera\n  @GameObject.tag = ShadowCamera\n");
+            GameObject go = Object.Instantiate(Resources.Load<GameObject>("Scenes/ShadowProbe"));
+            try
+            {
+                Assert.Same(go, MPostEffectMgr.DepthMapShadowInstance.gameObject);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
     }
 }

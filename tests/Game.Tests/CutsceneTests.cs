@@ -124,5 +124,30 @@ namespace Game.Tests
             Assert.InRange(maxTime, 0.6f, 0.8f);
             Assert.False(MCutSceneMgr.singleton.IsPlaying);
         }
+
+        [Fact]
+        public void AnimationTrackPlaysItsClipOnTheModelItIsBoundTo()
+        {
+            new EntitiesTests(_game); // the entity tables: monster 7, whose model carries an Animator
+            _game.Write("Resources/Controller/MCutSceneAnimator.controller", "Action");
+            _game.Write("Resources/CutSceneDatas/Test/Wave/Hand.anim", "length 0.8");
+            var data = new MCutSceneData
+            {
+                trackList = new List<MCutSceneTrack> { new MCutSceneTrack { type = CStrackType.MAnimation,
+                    modelData = new MCutSceneModelData { goType = CSmodelType.Monster, goId = 7, goIndex = 1 },
+                    modelClips = new List<MCutSceneAnimClip> { new MCutSceneAnimClip { path = "CutSceneDatas/Test/Wave/Hand.anim" } } } },
+            };
+            WriteCutscene("Test/Wave", "duration 1\ntrack Ro.Timeline.MAnimationTrack Poring\nclip 0 1 {}", data);
+            MCutSceneMgr.singleton.DesignatedFadeTime = 0;
+            MCutSceneMgr.singleton.Play("Test/Wave");
+            CommandTests.Frames(_game, 4);
+            var director = GameObject.Find("CutSceneRoot").GetComponent<PlayableDirector>();
+            var model = (GameObject)director.GetGenericBinding(((TimelineAsset)director.playableAsset).GetOutputTracks().First());
+            AnimatorStateInfo state = model.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0);
+            Assert.True(state.IsName("Action"));
+            Assert.Equal(0.8f, state.length);
+            CommandTests.Frames(_game, 12);
+            Assert.False(MCutSceneMgr.singleton.IsPlaying);
+        }
     }
 }

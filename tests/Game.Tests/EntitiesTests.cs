@@ -24,7 +24,7 @@ namespace Game.Tests
             // The game's Lua names that the entity code calls.
             MGame.singleton.LuaEngine.DoString("GlobalEventBus = {Dispatch = function() end} EventConst = {Names = {}} MessageRouter = {OnMessage = function() end}");
             _game.Write("Resources/Prefabs/Roles/Swordman.prefab", "Swordman");
-            _game.Write("Resources/Prefabs/Monsters/Poring.prefab", "Poring");
+            _game.Write("Resources/Prefabs/Monsters/Poring.prefab", "Poring : Animator");
             foreach (string hud in new[] { "RoleName", "SkillName", "TimeTextName", "MonsterName", "GuildName", "NpcName", "DungeonLifeName", "MatchTxt", "MapTxt", "PlatformTxt" })
                 _game.Write("Resources/UI/HUDMeshDatas/HUDTextConfigData/" + hud + ".asset", "{}");
             MNavigationMgr.singleton.OnSceneLoaded(9908); // the one scene whose nav name needs no SceneTable
@@ -196,6 +196,31 @@ namespace Game.Tests
             Assert.Equal(60, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp));
             player.Skill.StopAllSkill(true);
             player.Machine.ForceToDefault();
+        }
+
+        [Fact]
+        public void ServerDamagePushDrawsTheTargetsBattleWordInTheDigitFontOfTheData()
+        {
+            MPlayer player = Player();
+            MEntity monster = Monster(1011, 7);
+            var hit = new TALNEVEX.SkillResultSyncInfo { Firer = player.UID, Target = monster.UID, Count = 1,
+                DamageResult = new TALNEVEX.DamageResult { Type = (int)ROGameLibs.DAMAGE_TYPE.DAMAGE_TYPE_COMMON, Result = 123 } };
+            MeshFilter words = MUIManager.singleton.TransHUD.Find("JumpWord").GetComponent<MeshFilter>();
+            Time.captureFramerate = 10; // the words' queue ticks every 0.33 s, a word lasts 1 s
+            using (var server = new GameServer.Server())
+            {
+                Assert.True(MNetClient.singleton.Connect(server.Host, server.Port));
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => server.ClientCount == 1, 5000));
+                server.Push(1195619771u, Google.Protobuf.MessageExtensions.ToByteArray(hit));
+                for (int i = 0; i < 500 && words.sharedMesh.vertexCount == 0; i++)
+                {
+                    _game.RunFrames(1);
+                    System.Threading.Thread.Sleep(2);
+                }
+                MNetClient.singleton.CloseConnection();
+            }
+            Time.captureFramerate = 0;
+            Assert.Equal(12, words.sharedMesh.vertexCount); // a quad for each digit of "123"
         }
     }
 }

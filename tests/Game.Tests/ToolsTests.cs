@@ -196,23 +196,16 @@ namespace Game.Tests
             _game.Write("Resources/Fx/B.prefab", "B");
             string cache = Path.Combine(_game.Data, "Cache");
             foreach (var f in Directory.GetFiles(cache, "ATV_*")) File.Delete(f);
-            var go = new GameObject("fx test");
-            go.SetActive(false);
-            var scene = go.AddComponent<FXTools.FXTestEntrance>();
-            scene.OriginTransform = new GameObject("origin").transform;
-            scene.OriginTransform.SetParent(go.transform);
+            // The scene as the player opens it for its third argument: the buttons, labels and number fields wired by the data.
+            string wiring = "FX Test : FXTools.FXTestEntrance\n  @FXTestEntrance.OriginTransform = Origin\n  Origin\n";
             foreach (var f in typeof(FXTools.FXTestEntrance).GetFields())
-            {
-                if (f.FieldType != typeof(GameObject)) continue;
-                var ui = new GameObject(f.Name, typeof(UnityEngine.UI.Text), typeof(UnityEngine.UI.InputField)); // the scene's buttons, labels and number fields
-                ui.transform.SetParent(go.transform);
-                f.SetValue(scene, ui);
-            }
+                if (f.FieldType == typeof(GameObject)) wiring += "  @FXTestEntrance." + f.Name + " = " + f.Name + "\n  " + f.Name + " : UnityEngine.UI.Text, UnityEngine.UI.InputField\n";
             int rate = Time.captureFramerate;
             Time.captureFramerate = 4;
+            GameObject go = PlayerLoopRunner.OpenScene(_game.Write("Scenes/FXTools.FXTestEntrance.prefab", wiring));
+            var scene = go.GetComponent<FXTools.FXTestEntrance>();
             try
             {
-                go.SetActive(true);
                 _game.RunFrames(1);
                 scene.ModeSelect(3);
                 scene.IFStartNo.GetComponent<UnityEngine.UI.InputField>().text = "2";
@@ -230,6 +223,30 @@ namespace Game.Tests
                 Time.captureFramerate = rate;
                 Object.DestroyImmediate(go);
                 foreach (var f in Directory.GetFiles(cache, "ATV_*")) File.Delete(f);
+            }
+        }
+
+        [Fact]
+        public void ObserverSceneDressesItsRoleInTheFirstAvatarPackOfItsData()
+        {
+            _game.Write("Resources/Observer/Female0.asset", "{\"park\":{\"body\":\"Novice_F_Body\",\"idleClipPath\":\"Anims/\",\"idleClip\":\"Novice_F_Idle\"}}");
+            _game.Write("Resources/Anims/Novice_F_Idle.anim", "length 1.5");
+            _game.Write("Resources/Controller/Observer.controller", "Idle\nRun\nAction\n");
+            string wiring = "Observer : PlayerObserver.Observer\n  @Observer.role = Role\n  @Observer.female = Role/Female\n" +
+                "  @Observer.controller = res:Controller/Observer\n  @Observer.femaleAvatarPacks = res:Observer/Female0\n" +
+                "  Role : CharacterController\n    Female : SkinnedMeshRenderer, Animator\n";
+            foreach (string popup in new[] { "type", "idle", "run", "action" })
+                wiring += "  @Observer." + popup + "Popup = " + popup + "\n  " + popup + " : RectTransform, UnityEngine.UI.Dropdown\n";
+            GameObject go = PlayerLoopRunner.OpenScene(_game.Write("Scenes/PlayerObserver.Observer.prefab", wiring));
+            try
+            {
+                Animator female = go.transform.Find("Role/Female").GetComponent<Animator>();
+                female.Play("Idle");
+                Assert.Equal(1.5f, female.GetCurrentAnimatorStateInfo(0).length); // the pack's idle clip over the controller's Idle
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
             }
         }
 

@@ -134,13 +134,14 @@ end");
         [Fact]
         public void TypeWriterRevealsTheTextACharacterAtATimeThenCallsBack()
         {
-            var go = new GameObject("Typed", typeof(RectTransform));
+            _game.Write("Resources/UI/Fonts/Arial.ttf", "");
+            _game.Write("Resources/UI/Prefabs/Typed.prefab", "Typed : RectTransform, UnityEngine.UI.Text, UITextTypeWriter\n" +
+                "  @Text.font = res:UI/Fonts/Arial\n  @Text.fontSize = 20\n  @RectTransform.sizeDelta.x = 400\n  @RectTransform.sizeDelta.y = 40\n");
+            GameObject go = MResLoader.singleton.CreateObjFromPool("UI/Prefabs/Typed");
             go.transform.SetParent(MUIManager.singleton.TransNormal, false);
-            Text text = go.AddComponent<Text>();
-            text.font = new Font("Arial");
-            text.fontSize = 20;
-            text.rectTransform.sizeDelta = new Vector2(400, 40);
-            UITextTypeWriter writer = go.AddComponent<UITextTypeWriter>();
+            Text text = go.GetComponent<Text>();
+            Assert.Equal("Arial", text.font.name);
+            UITextTypeWriter writer = go.GetComponent<UITextTypeWriter>();
             bool done = false;
             writer.PlayTypeWriterBySetcharsPerSecond("Hi there", 0.0001f, 0f, () => done = true);
             Frames(_game, 3);
