@@ -152,5 +152,20 @@ namespace Game.Tests
             Assert.False(player.InSelfy);
             Assert.True(cam.GetMComponent<MCameraClipComponent>().Enabled);
         }
+
+        [Fact]
+        public void TheShadowCameraIsTheOneItsPrefabTags()
+        {
+            _game.Write("Resources/Scenes/ShadowProbe.prefab", "Shadow Camera : Camera\n  @GameObject.tag = ShadowCamera\n");
+            GameObject go = Object.Instantiate(Resources.Load<GameObject>("Scenes/ShadowProbe"));
+            try
+            {
+                Assert.Same(go, MPostEffectMgr.DepthMapShadowInstance.gameObject);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
     }
 }
