@@ -2978,28 +2978,20 @@ partial class rogamelibsPINVOKE {
   public static bool MNavigation_AddBridge__SWIG_0(H a, H b, H c, bool d) { return default(bool); }
   public static bool MNavigation_AddBridge__SWIG_1(H a, H b, H c) { return default(bool); }
   public static bool MNavigation_AddObstacle(H a, H b, float c, float d, H e) { return default(bool); }
-  public static P MNavigation_CreateCorridorStep(uint a) { return default(P); }
-  public static bool MNavigation_CreateOrUpdateStep(H a, H b, H c) { return default(bool); }
   public static void MNavigation_DelBody(H a, int b) { }
   public static void MNavigation_DelObstacle(H a, H b) { }
-  public static void MNavigation_DeleteCorridorStep(H a) { }
   public static void MNavigation_DestroyStep(H a, H b) { }
-  public static float MNavigation_DistancePath__SWIG_0(H a, H b, H c, bool d) { return default(float); }
-  public static float MNavigation_DistancePath__SWIG_1(H a, H b, H c) { return default(float); }
   public static bool MNavigation_GetBallCollision(H a, H b, float c, H d) { return default(bool); }
   public static bool MNavigation_GetBodyLayer(H a, int b, H c) { return default(bool); }
   public static bool MNavigation_GetBodyPosition(H a, int b, H c) { return default(bool); }
   public static bool MNavigation_GetBodyState(H a, int b, H c, H d) { return default(bool); }
   public static bool MNavigation_GetBoundingBox(H a, H b, float c, float d, H e) { return default(bool); }
-  public static bool MNavigation_GetBoundingBoxRadius(H a, H b, float c, float d, float e, H f) { return default(bool); }
   public static P MNavigation_GetBoundsMax(H a) { return G<P>(a, "BoundsMax"); }
   public static P MNavigation_GetBoundsMin(H a) { return G<P>(a, "BoundsMin"); }
   public static bool MNavigation_GetClosetPtOnBoundary(H a, H b, H c) { return default(bool); }
   public static bool MNavigation_GetFirstCollision(H a, H b, float c, H d) { return default(bool); }
   public static bool MNavigation_GetFirstPath(H a, H b, H c, float d, H e) { return default(bool); }
-  public static bool MNavigation_GetFirstPoint(H a, H b, H c) { return default(bool); }
   public static bool MNavigation_GetHeightBallCollision(H a, H b, H c, H d) { return default(bool); }
-  public static bool MNavigation_GetHeightByXOZ(H a, float b, float c, H d) { return default(bool); }
   public static bool MNavigation_GetLastMoveMonsterNextStepCanMove(H a, H b) { return default(bool); }
   public static bool MNavigation_GetMonsterNextStepCanMove(H a, H b) { return default(bool); }
   public static uint MNavigation_GetNavgationId(H a) { return G<uint>(a, "NavgationId"); }
@@ -3013,20 +3005,13 @@ partial class rogamelibsPINVOKE {
   public static bool MNavigation_Init(H a) { return default(bool); }
   public static bool MNavigation_InitCollider(H a, uint b, uint c, string d, H e, uint f) { return default(bool); }
   public static bool MNavigation_IsPointBlocked(H a, H b) { return default(bool); }
-  public static bool MNavigation_IsPtValid(H a, H b) { return default(bool); }
-  public static bool MNavigation_KickBlockedTest(H a, H b, H c, H d) { return default(bool); }
   public static bool MNavigation_MoveStop(H a, int b) { return default(bool); }
   public static bool MNavigation_MoveTo(H a, int b, H c) { return default(bool); }
   public static bool MNavigation_NeedRecalculate(H a, H b, H c, H d) { return default(bool); }
-  public static bool MNavigation_PathFind__SWIG_0(H a, H b, H c, H d, float e) { return default(bool); }
-  public static bool MNavigation_PathFind__SWIG_1(H a, H b, H c, H d) { return default(bool); }
-  public static bool MNavigation_PathFind__SWIG_2(H a, H b, H c, H d, H e) { return default(bool); }
-  public static bool MNavigation_PointConnected(H a, H b, H c) { return default(bool); }
   public static bool MNavigation_PointOnMap(H a, H b, H c) { return default(bool); }
   public static bool MNavigation_RandomPoint(H a, H b) { return default(bool); }
   public static bool MNavigation_RandomPointInArea(H a, H b, H c) { return default(bool); }
   public static bool MNavigation_RandomPointInRange(H a, H b, float c, uint d, H e) { return default(bool); }
-  public static bool MNavigation_Raycast(H a, H b, H c, H d) { return default(bool); }
   public static bool MNavigation_RaycastCollider(H a, H b, H c, H d) { return default(bool); }
   public static bool MNavigation_TryGetLegalLayerY(H a, float b, H c, H d) { return default(bool); }
   public static void MNavigation_Update(H a, float b) { }
