@@ -144,6 +144,11 @@ partial class rogamelibsPINVOKE {
     return o == null ? 0 : Math.Max(o.Items.Count, o.Map.Count);
   }
 
+  /// <summary>std::vector capacity: at least its size; the constructor with a capacity and reserve raise it.</summary>
+  internal static uint Capacity(HandleRef h) { return (uint)Math.Max(Count(h), G<long>(h, "capacity")); }
+
+  internal static void Reserve(HandleRef h, uint n) { if (n > Capacity(h)) S(h, "capacity", (long)n); }
+
   internal static void Clear(HandleRef h) {
     var o = Obj(h);
     if (o != null) { o.Items.Clear(); o.Map.Clear(); }

@@ -1774,10 +1774,10 @@ partial class rogamelibsPINVOKE {
   public static void AttrKeyValueInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void AttrKeyValueInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void AttrKeyValueInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint AttrKeyValueInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static uint AttrKeyValueInfoVector_capacity(H a) { return Capacity(a); }
   public static P AttrKeyValueInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P AttrKeyValueInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void AttrKeyValueInfoVector_reserve(H a, uint b) { }
+  public static void AttrKeyValueInfoVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void AttrKeyValueInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint AttrKeyValueInfoVector_size(H a) { return (uint)Count(a); }
   public static void AttrTypeBoolMap_Add(H a, int b, bool c) { MapAdd(a, b, c); }
@@ -1913,7 +1913,7 @@ partial class rogamelibsPINVOKE {
   public static void AttributeComponent_SetTaskMonsterOwner(H a, ulong b) { S(a, "TaskMonsterOwner", b); }
   public static void AttributeComponent_SetTransfigureID(H a, int b) { S(a, "TransfigureID", b); }
   public static void AttributeComponent_SetUnitTypeLevel(H a, int b) { S(a, "UnitTypeLevel", b); }
-  public static uint AttributeComponent_UUID_get() { return GS<uint>("AttributeComponent_UUID"); }
+  public static uint AttributeComponent_UUID_get() { return CompUUID("AttributeComponent"); }
   public static bool AttributeComponent_is_auto_collecting__get(H a) { return G<bool>(a, "is_auto_collecting_"); }
   public static void AttributeComponent_is_auto_collecting__set(H a, bool b) { S(a, "is_auto_collecting_", b); }
   public static P AttributeComponent_local_name__get(H a) { return GV(a, "local_name_", "StringVector"); }
@@ -1933,14 +1933,14 @@ partial class rogamelibsPINVOKE {
   public static void AttributeManager_CheckResetHPLimit(H a) { }
   public static void AttributeManager_CheckResetSPLimit(H a) { }
   public static void AttributeManager_CheckSPLimit(H a) { }
-  public static void AttributeManager_Clear(H a) { }
+  public static void AttributeManager_Clear(H a) { Clear(a); }
   public static void AttributeManager_ForeachAttr(H a, H b) { }
-  public static int AttributeManager_GetAttr(H a, int b) { return default(int); }
+  public static int AttributeManager_GetAttr(H a, int b) { return MapGet<int>(a, b); }
   public static P AttributeManager_GetAttrList(H a) { return G<P>(a, "AttrList"); }
   public static void AttributeManager_IncrAttr(H a, int b, int c) { }
   public static int AttributeManager_LuaGetAttr(H a, int b) { return default(int); }
   public static void AttributeManager_LuaSetAttr(H a, int b, int c) { }
-  public static void AttributeManager_SetAttr(H a, int b, int c) { }
+  public static void AttributeManager_SetAttr(H a, int b, int c) { MapSet(a, b, c); }
   public static void AttributeManager_SetAttributeManagerCallback(H a, H b) { S(a, "AttributeManagerCallback", b.Handle); }
   public static int BUFF_INFINITY_LEVEL_get() { return GS<int>("BUFF_INFINITY_LEVEL"); }
   public static int BUFF_INFINITY_RANGE_get() { return GS<int>("BUFF_INFINITY_RANGE"); }
@@ -1984,10 +1984,10 @@ partial class rogamelibsPINVOKE {
   public static void BoolSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void BoolSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void BoolSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint BoolSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint BoolSequenceVector_capacity(H a) { return Capacity(a); }
   public static P BoolSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P BoolSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void BoolSequenceVector_reserve(H a, uint b) { }
+  public static void BoolSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void BoolSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint BoolSequenceVector_size(H a) { return (uint)Count(a); }
   public static bool BoolSequence_GetItem(H a, int b) { return At<bool>(a, (int)b); }
@@ -2004,10 +2004,10 @@ partial class rogamelibsPINVOKE {
   public static void BoolVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void BoolVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void BoolVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint BoolVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint BoolVectorVector_capacity(H a) { return Capacity(a); }
   public static P BoolVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P BoolVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void BoolVectorVector_reserve(H a, uint b) { }
+  public static void BoolVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void BoolVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint BoolVectorVector_size(H a) { return (uint)Count(a); }
   public static void BoolVector_Add(H a, bool b) { Push(a, b); }
@@ -2026,10 +2026,10 @@ partial class rogamelibsPINVOKE {
   public static void BoolVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void BoolVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void BoolVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint BoolVector_capacity(H a) { return (uint)Count(a); }
+  public static uint BoolVector_capacity(H a) { return Capacity(a); }
   public static bool BoolVector_getitem(H a, int b) { return VAt<bool>(a, b); }
   public static bool BoolVector_getitemcopy(H a, int b) { return VAt<bool>(a, b); }
-  public static void BoolVector_reserve(H a, uint b) { }
+  public static void BoolVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void BoolVector_setitem(H a, int b, bool c) { VSet(a, b, c); }
   public static uint BoolVector_size(H a) { return (uint)Count(a); }
   public static P BornState_SWIGUpcast(P a) { return a; }
@@ -2170,10 +2170,10 @@ partial class rogamelibsPINVOKE {
   public static void CharSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void CharSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void CharSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint CharSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint CharSequenceVector_capacity(H a) { return Capacity(a); }
   public static P CharSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P CharSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void CharSequenceVector_reserve(H a, uint b) { }
+  public static void CharSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void CharSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint CharSequenceVector_size(H a) { return (uint)Count(a); }
   public static char CharSequence_GetItem(H a, int b) { return At<char>(a, (int)b); }
@@ -2190,10 +2190,10 @@ partial class rogamelibsPINVOKE {
   public static void CharVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void CharVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void CharVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint CharVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint CharVectorVector_capacity(H a) { return Capacity(a); }
   public static P CharVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P CharVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void CharVectorVector_reserve(H a, uint b) { }
+  public static void CharVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void CharVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint CharVectorVector_size(H a) { return (uint)Count(a); }
   public static void CharVector_Add(H a, char b) { Push(a, b); }
@@ -2212,10 +2212,10 @@ partial class rogamelibsPINVOKE {
   public static void CharVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void CharVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void CharVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint CharVector_capacity(H a) { return (uint)Count(a); }
+  public static uint CharVector_capacity(H a) { return Capacity(a); }
   public static char CharVector_getitem(H a, int b) { return VAt<char>(a, b); }
   public static char CharVector_getitemcopy(H a, int b) { return VAt<char>(a, b); }
-  public static void CharVector_reserve(H a, uint b) { }
+  public static void CharVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void CharVector_setitem(H a, int b, char c) { VSet(a, b, c); }
   public static uint CharVector_size(H a) { return (uint)Count(a); }
   public static P ClimbState_SWIGUpcast(P a) { return a; }
@@ -2382,10 +2382,10 @@ partial class rogamelibsPINVOKE {
   public static void DoubleSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void DoubleSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void DoubleSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint DoubleSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint DoubleSequenceVector_capacity(H a) { return Capacity(a); }
   public static P DoubleSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P DoubleSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void DoubleSequenceVector_reserve(H a, uint b) { }
+  public static void DoubleSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void DoubleSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint DoubleSequenceVector_size(H a) { return (uint)Count(a); }
   public static double DoubleSequence_GetItem(H a, int b) { return At<double>(a, (int)b); }
@@ -2402,10 +2402,10 @@ partial class rogamelibsPINVOKE {
   public static void DoubleVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void DoubleVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void DoubleVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint DoubleVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint DoubleVectorVector_capacity(H a) { return Capacity(a); }
   public static P DoubleVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P DoubleVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void DoubleVectorVector_reserve(H a, uint b) { }
+  public static void DoubleVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void DoubleVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint DoubleVectorVector_size(H a) { return (uint)Count(a); }
   public static void DoubleVector_Add(H a, double b) { Push(a, b); }
@@ -2424,10 +2424,10 @@ partial class rogamelibsPINVOKE {
   public static void DoubleVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void DoubleVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void DoubleVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint DoubleVector_capacity(H a) { return (uint)Count(a); }
+  public static uint DoubleVector_capacity(H a) { return Capacity(a); }
   public static double DoubleVector_getitem(H a, int b) { return VAt<double>(a, b); }
   public static double DoubleVector_getitemcopy(H a, int b) { return VAt<double>(a, b); }
-  public static void DoubleVector_reserve(H a, uint b) { }
+  public static void DoubleVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void DoubleVector_setitem(H a, int b, double c) { VSet(a, b, c); }
   public static uint DoubleVector_size(H a) { return (uint)Count(a); }
   public static P DropPostionRandom_RandomPosition(H a) { return default(P); }
@@ -2517,7 +2517,8 @@ partial class rogamelibsPINVOKE {
   public static P EntityManager_CreateRole(H a, ulong b, string c, H d, H e) { return default(P); }
   public static void EntityManager_CreateSingleAttr(H a, H b, int c) { }
   public static void EntityManager_DelEntity(H a, ulong b) { }
-  public static P EntityManager_GetEntity(H a, ulong b) { return default(P); }
+  /// <summary>The entities are the objects of the object manager that hold an entity component.</summary>
+  public static P EntityManager_GetEntity(H a, ulong b) { var o = ObjectManager_GetObject(new H(null, ROGameProxy_GetObjectManager()), b); return ROObjectUtility_TryGetEntityComp(new H(null, o)) == P.Zero ? P.Zero : o; }
   public static P EntityManager_GetMercenaryOwnerEntity(H a, ulong b) { return default(P); }
   public static ulong EntityManager_GetMercenaryOwnerUUID__SWIG_0(H a, H b) { return default(ulong); }
   public static ulong EntityManager_GetMercenaryOwnerUUID__SWIG_1(H a, ulong b) { return default(ulong); }
@@ -2622,10 +2623,10 @@ partial class rogamelibsPINVOKE {
   public static void FloatSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void FloatSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void FloatSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint FloatSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint FloatSequenceVector_capacity(H a) { return Capacity(a); }
   public static P FloatSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P FloatSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void FloatSequenceVector_reserve(H a, uint b) { }
+  public static void FloatSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void FloatSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint FloatSequenceVector_size(H a) { return (uint)Count(a); }
   public static float FloatSequence_GetItem(H a, int b) { return default(float); }
@@ -2642,10 +2643,10 @@ partial class rogamelibsPINVOKE {
   public static void FloatVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void FloatVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void FloatVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint FloatVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint FloatVectorVector_capacity(H a) { return Capacity(a); }
   public static P FloatVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P FloatVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void FloatVectorVector_reserve(H a, uint b) { }
+  public static void FloatVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void FloatVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint FloatVectorVector_size(H a) { return (uint)Count(a); }
   public static void FloatVector_Add(H a, float b) { Push(a, b); }
@@ -2664,10 +2665,10 @@ partial class rogamelibsPINVOKE {
   public static void FloatVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void FloatVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void FloatVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint FloatVector_capacity(H a) { return (uint)Count(a); }
+  public static uint FloatVector_capacity(H a) { return Capacity(a); }
   public static float FloatVector_getitem(H a, int b) { return VAt<float>(a, b); }
   public static float FloatVector_getitemcopy(H a, int b) { return VAt<float>(a, b); }
-  public static void FloatVector_reserve(H a, uint b) { }
+  public static void FloatVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void FloatVector_setitem(H a, int b, float c) { VSet(a, b, c); }
   public static uint FloatVector_size(H a) { return (uint)Count(a); }
   public static P GridInfo_grid_get(H a) { return G<P>(a, "grid"); }
@@ -2762,10 +2763,10 @@ partial class rogamelibsPINVOKE {
   public static void IntSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void IntSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void IntSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint IntSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint IntSequenceVector_capacity(H a) { return Capacity(a); }
   public static P IntSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P IntSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void IntSequenceVector_reserve(H a, uint b) { }
+  public static void IntSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void IntSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint IntSequenceVector_size(H a) { return (uint)Count(a); }
   public static int IntSequence_GetItem(H a, int b) { return At<int>(a, (int)b); }
@@ -2793,10 +2794,10 @@ partial class rogamelibsPINVOKE {
   public static void IntVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void IntVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void IntVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint IntVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint IntVectorVector_capacity(H a) { return Capacity(a); }
   public static P IntVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P IntVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void IntVectorVector_reserve(H a, uint b) { }
+  public static void IntVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void IntVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint IntVectorVector_size(H a) { return (uint)Count(a); }
   public static void IntVector_Add(H a, int b) { Push(a, b); }
@@ -2815,10 +2816,10 @@ partial class rogamelibsPINVOKE {
   public static void IntVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void IntVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void IntVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint IntVector_capacity(H a) { return (uint)Count(a); }
+  public static uint IntVector_capacity(H a) { return Capacity(a); }
   public static int IntVector_getitem(H a, int b) { return VAt<int>(a, b); }
   public static int IntVector_getitemcopy(H a, int b) { return VAt<int>(a, b); }
-  public static void IntVector_reserve(H a, uint b) { }
+  public static void IntVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void IntVector_setitem(H a, int b, int c) { VSet(a, b, c); }
   public static uint IntVector_size(H a) { return (uint)Count(a); }
   public static P KillEntityActionArgs_SWIGUpcast(P a) { return a; }
@@ -2846,10 +2847,10 @@ partial class rogamelibsPINVOKE {
   public static void LongSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void LongSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void LongSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint LongSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint LongSequenceVector_capacity(H a) { return Capacity(a); }
   public static P LongSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P LongSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void LongSequenceVector_reserve(H a, uint b) { }
+  public static void LongSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void LongSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint LongSequenceVector_size(H a) { return (uint)Count(a); }
   public static long LongSequence_GetItem(H a, int b) { return At<long>(a, (int)b); }
@@ -2866,10 +2867,10 @@ partial class rogamelibsPINVOKE {
   public static void LongVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void LongVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void LongVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint LongVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint LongVectorVector_capacity(H a) { return Capacity(a); }
   public static P LongVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P LongVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void LongVectorVector_reserve(H a, uint b) { }
+  public static void LongVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void LongVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint LongVectorVector_size(H a) { return (uint)Count(a); }
   public static void LongVector_Add(H a, long b) { Push(a, b); }
@@ -2888,10 +2889,10 @@ partial class rogamelibsPINVOKE {
   public static void LongVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void LongVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void LongVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint LongVector_capacity(H a) { return (uint)Count(a); }
+  public static uint LongVector_capacity(H a) { return Capacity(a); }
   public static long LongVector_getitem(H a, int b) { return VAt<long>(a, b); }
   public static long LongVector_getitemcopy(H a, int b) { return VAt<long>(a, b); }
-  public static void LongVector_reserve(H a, uint b) { }
+  public static void LongVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void LongVector_setitem(H a, int b, long c) { VSet(a, b, c); }
   public static uint LongVector_size(H a) { return (uint)Count(a); }
   public static int LuaCalculateData_atk_get(H a) { return G<int>(a, "atk"); }
@@ -3076,10 +3077,10 @@ partial class rogamelibsPINVOKE {
   public static void MemberVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void MemberVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void MemberVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint MemberVector_capacity(H a) { return (uint)Count(a); }
+  public static uint MemberVector_capacity(H a) { return Capacity(a); }
   public static P MemberVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P MemberVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void MemberVector_reserve(H a, uint b) { }
+  public static void MemberVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void MemberVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint MemberVector_size(H a) { return (uint)Count(a); }
   public static bool Member_IsFollow(H a) { return default(bool); }
@@ -3130,10 +3131,10 @@ partial class rogamelibsPINVOKE {
   public static void NetEventRoleInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void NetEventRoleInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void NetEventRoleInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint NetEventRoleInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static uint NetEventRoleInfoVector_capacity(H a) { return Capacity(a); }
   public static P NetEventRoleInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P NetEventRoleInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void NetEventRoleInfoVector_reserve(H a, uint b) { }
+  public static void NetEventRoleInfoVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void NetEventRoleInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint NetEventRoleInfoVector_size(H a) { return (uint)Count(a); }
   public static ulong NetEventRoleInfo_uuid_get(H a) { return G<ulong>(a, "uuid"); }
@@ -3574,7 +3575,7 @@ partial class rogamelibsPINVOKE {
   public static void ROCollectionComponent_SetOwnerUUID(H a, ulong b) { S(a, "OwnerUUID", b); }
   public static void ROCollectionComponent_SetStartAIEvent(H a, H b) { S(a, "StartAIEvent", b.Handle); }
   public static void ROCollectionComponent_SetStateEndTime(H a, ulong b) { S(a, "StateEndTime", b); }
-  public static uint ROCollectionComponent_UUID_get() { return GS<uint>("ROCollectionComponent_UUID"); }
+  public static uint ROCollectionComponent_UUID_get() { return CompUUID("ROCollectionComponent"); }
   public static P RODailyRefreshActionArgs_SWIGUpcast(P a) { return a; }
   public static uint RODailyRefreshActionArgs_refresh_type_get(H a) { return G<uint>(a, "refresh_type"); }
   public static void RODailyRefreshActionArgs_refresh_type_set(H a, uint b) { S(a, "refresh_type", b); }
@@ -3656,7 +3657,7 @@ partial class rogamelibsPINVOKE {
   public static void RODropItemComponent_OnEnterScene(H a, H b) { }
   public static void RODropItemComponent_OnLeaveScene(H a, H b) { }
   public static void RODropItemComponent_SetDropItemInfo(H a, H b) { S(a, "DropItemInfo", b.Handle); }
-  public static uint RODropItemComponent_UUID_get() { return GS<uint>("RODropItemComponent_UUID"); }
+  public static uint RODropItemComponent_UUID_get() { return CompUUID("RODropItemComponent"); }
   public static int RODropItemInfo_count_get(H a) { return G<int>(a, "count"); }
   public static void RODropItemInfo_count_set(H a, int b) { S(a, "count", b); }
   public static long RODropItemInfo_drop_time_get(H a) { return G<long>(a, "drop_time"); }
@@ -3728,7 +3729,7 @@ partial class rogamelibsPINVOKE {
   public static void ROEntityComponent_StopHatred(H a, bool b) { }
   public static void ROEntityComponent_StopMove(H a, bool b) { }
   public static void ROEntityComponent_StopSpecialHiding(H a) { }
-  public static uint ROEntityComponent_UUID_get() { return GS<uint>("ROEntityComponent_UUID"); }
+  public static uint ROEntityComponent_UUID_get() { return CompUUID("ROEntityComponent"); }
   public static P ROEntityComponent_YStartPos(H a) { return default(P); }
   public static P ROEntityComponent_lua_enviornment__get(H a) { return G<P>(a, "lua_enviornment_"); }
   public static void ROEntityComponent_lua_enviornment__set(H a, H b) { S(a, "lua_enviornment_", b.Handle); }
@@ -3775,7 +3776,8 @@ partial class rogamelibsPINVOKE {
   public static P ROEntityUtility_GetPosition(H a) { return default(P); }
   public static P ROEntityUtility_GetSkillInfo(H a, int b) { return default(P); }
   public static bool ROEntityUtility_IsACanSeeB(H a, H b) { return default(bool); }
-  public static bool ROEntityUtility_IsDead(H a) { return default(bool); }
+  /// <summary>Dead: its state machine is in the dead state.</summary>
+  public static bool ROEntityUtility_IsDead(H a) { var m = ROObject_GetROComponent(a, StateMachineComponent_UUID_get()); return m != P.Zero && StateMachineComponent_GetCurrentState(new H(null, m)) == (int)StateDefine.kStateDead; }
   public static bool ROEntityUtility_IsFight(H a) { return default(bool); }
   public static bool ROEntityUtility_IsFriendly(H a, H b) { return default(bool); }
   public static bool ROEntityUtility_IsInDoubleActionClip(H a) { return default(bool); }
@@ -3863,7 +3865,7 @@ partial class rogamelibsPINVOKE {
   public static void ROFightGroupComponent_OnEnterScene(H a, H b) { }
   public static void ROFightGroupComponent_OnLeaveScene(H a, H b) { }
   public static bool ROFightGroupComponent_TryChangeFighGroup(H a, int b) { return default(bool); }
-  public static uint ROFightGroupComponent_UUID_get() { return GS<uint>("ROFightGroupComponent_UUID"); }
+  public static uint ROFightGroupComponent_UUID_get() { return CompUUID("ROFightGroupComponent"); }
   public static P ROFishThrowEvent_SWIGUpcast(P a) { return a; }
   public static int ROFishThrowEvent_fish_power_item__get(H a) { return G<int>(a, "fish_power_item_"); }
   public static void ROFishThrowEvent_fish_power_item__set(H a, int b) { S(a, "fish_power_item_", b); }
@@ -4104,7 +4106,7 @@ partial class rogamelibsPINVOKE {
   public static void ROMonsterComponent_OnEnterScene(H a, H b) { }
   public static void ROMonsterComponent_OnLeaveScene(H a, H b) { }
   public static uint ROMonsterComponent_SPECIAL_MONSTER_TYPE_get() { return GS<uint>("ROMonsterComponent_SPECIAL_MONSTER_TYPE"); }
-  public static uint ROMonsterComponent_UUID_get() { return GS<uint>("ROMonsterComponent_UUID"); }
+  public static uint ROMonsterComponent_UUID_get() { return CompUUID("ROMonsterComponent"); }
   public static P ROMountActionArgs_SWIGUpcast(P a) { return a; }
   public static P ROMoveStartActionArgs_SWIGUpcast(P a) { return a; }
   public static bool ROMoveStartActionArgs_ai_get(H a) { return G<bool>(a, "ai"); }
@@ -5419,7 +5421,7 @@ partial class rogamelibsPINVOKE {
   public static void RONpcComponent_SetDynamicCreated(H a, bool b) { S(a, "DynamicCreated", b); }
   public static void RONpcComponent_SetOwnerName(H a, string b) { S(a, "OwnerName", b); }
   public static void RONpcComponent_SetOwnerUid(H a, ulong b) { S(a, "OwnerUid", b); }
-  public static uint RONpcComponent_UUID_get() { return GS<uint>("RONpcComponent_UUID"); }
+  public static uint RONpcComponent_UUID_get() { return CompUUID("RONpcComponent"); }
   public static P ROObjectTransportInitArgs_SWIGUpcast(P a) { return a; }
   public static P ROObjectTransportInitArgs_transport_info__get(H a) { return G<P>(a, "transport_info_"); }
   public static void ROObjectTransportInitArgs_transport_info__set(H a, H b) { S(a, "transport_info_", b.Handle); }
@@ -5439,8 +5441,8 @@ partial class rogamelibsPINVOKE {
   public static bool ROObjectUtility_IsRole(H a) { return default(bool); }
   public static bool ROObjectUtility_IsSceneObjTick(H a) { return default(bool); }
   public static bool ROObjectUtility_IsTypeFilteredByLog(H a) { return default(bool); }
-  public static P ROObjectUtility_TryGetEntityComp(H a) { return default(P); }
-  public static P ROObjectUtility_TryGetSceneObjectComp(H a) { return default(P); }
+  public static P ROObjectUtility_TryGetEntityComp(H a) { return ROObject_GetROComponent(a, ROEntityComponent_UUID_get()); }
+  public static P ROObjectUtility_TryGetSceneObjectComp(H a) { return ROObject_GetROComponent(a, ROSceneObjectComponent_UUID_get()); }
   public static P ROObjectUtility_TryGetViewComponent(H a) { return default(P); }
   public static void ROObject_AfterLeaveScene(H a, H b) { }
   public static bool ROObject_BeforeEnterScene(H a, H b) { return default(bool); }
@@ -5457,7 +5459,7 @@ partial class rogamelibsPINVOKE {
   public static bool ROObject_GetSleep(H a) { return G<bool>(a, "Sleep"); }
   public static string ROObject_GetType(H a) { return G<string>(a, "Type"); }
   public static bool ROObject_Init(H a) { return default(bool); }
-  public static bool ROObject_IsDeprecated(H a) { return default(bool); }
+  public static bool ROObject_IsDeprecated(H a) { return G<bool>(a, "Deprecated"); }
   public static bool ROObject_IsObjectType__SWIG_0(H a, uint b) { return default(bool); }
   public static bool ROObject_IsObjectType__SWIG_1(H a, int b) { return default(bool); }
   public static void ROObject_LateUpdate(H a, int b) { }
@@ -5531,7 +5533,7 @@ partial class rogamelibsPINVOKE {
   public static void ROOldWallComponent_SetSpeed(H a, float b) { S(a, "Speed", b); }
   public static void ROOldWallComponent_SetWallType(H a, int b) { S(a, "WallType", b); }
   public static void ROOldWallComponent_SyncWallStatus(H a) { }
-  public static uint ROOldWallComponent_UUID_get() { return GS<uint>("ROOldWallComponent_UUID"); }
+  public static uint ROOldWallComponent_UUID_get() { return CompUUID("ROOldWallComponent"); }
   public static P ROPVPBattleArgs_SWIGUpcast(P a) { return a; }
   public static ulong ROPVPBattleArgs_target__get(H a) { return G<ulong>(a, "target_"); }
   public static void ROPVPBattleArgs_target__set(H a, ulong b) { S(a, "target_", b); }
@@ -5705,7 +5707,7 @@ partial class rogamelibsPINVOKE {
   public static void RORoleComponent_SetWatchPlayerID(H a, ulong b) { S(a, "WatchPlayerID", b); }
   public static void RORoleComponent_SwitchLineEnd(H a) { }
   public static void RORoleComponent_SyncBattleVehicle(H a, bool b) { }
-  public static uint RORoleComponent_UUID_get() { return GS<uint>("RORoleComponent_UUID"); }
+  public static uint RORoleComponent_UUID_get() { return CompUUID("RORoleComponent"); }
   public static void RORoleComponent_UinitEscortNpc(H a) { }
   public static P RORoleComponent_serialize_list__get(H a) { return GV(a, "serialize_list_", "SWIGTYPE_p_std__vectorT_ROGameLibs__IObjectSerialize_p_t"); }
   public static void RORoleComponent_serialize_list__set(H a, H b) { SV(a, "serialize_list_", b); }
@@ -5741,7 +5743,7 @@ partial class rogamelibsPINVOKE {
   public static void ROSceneAIComponent_OnWeatherReset(H a) { }
   public static void ROSceneAIComponent_SetVar(H a, string b, string c, int d) { }
   public static void ROSceneAIComponent_SetWeatherInfo(H a, H b, H c) { }
-  public static uint ROSceneAIComponent_UUID_get() { return GS<uint>("ROSceneAIComponent_UUID"); }
+  public static uint ROSceneAIComponent_UUID_get() { return CompUUID("ROSceneAIComponent"); }
   public static P ROSceneAIOperator_SWIGUpcast(P a) { return a; }
   public static int ROSceneAIOperator_id_get(H a) { return G<int>(a, "id"); }
   public static void ROSceneAIOperator_id_set(H a, int b) { S(a, "id", b); }
@@ -5768,7 +5770,7 @@ partial class rogamelibsPINVOKE {
   public static void ROSceneComponent_SetDeprecated(H a, bool b) { S(a, "Deprecated", b); }
   public static void ROSceneComponent_SetLoadingScene(H a, H b) { S(a, "LoadingScene", b.Handle); }
   public static void ROSceneComponent_SetSceneType(H a, int b) { S(a, "SceneType", b); }
-  public static uint ROSceneComponent_UUID_get() { return GS<uint>("ROSceneComponent_UUID"); }
+  public static uint ROSceneComponent_UUID_get() { return CompUUID("ROSceneComponent"); }
   public static int ROSceneComponent_leave_scene_reason__get(H a) { return G<int>(a, "leave_scene_reason_"); }
   public static void ROSceneComponent_leave_scene_reason__set(H a, int b) { S(a, "leave_scene_reason_", b); }
   public static P ROSceneEventActionArgs_SWIGUpcast(P a) { return a; }
@@ -5830,7 +5832,7 @@ partial class rogamelibsPINVOKE {
   public static void ROSceneObjectComponent_SetPositionWithY(H a, H b) { S(a, "PositionWithY", b.Handle); }
   public static void ROSceneObjectComponent_SetViewLayer(H a, H b) { S(a, "ViewLayer", b.Handle); }
   public static void ROSceneObjectComponent_SplitIdWithLayer(int a, H b, H c) { }
-  public static uint ROSceneObjectComponent_UUID_get() { return GS<uint>("ROSceneObjectComponent_UUID"); }
+  public static uint ROSceneObjectComponent_UUID_get() { return CompUUID("ROSceneObjectComponent"); }
   public static void ROSceneObjectComponent_UpdateLastValidPosition(H a) { }
   public static P ROSceneObjectComponent_face__get(H a) { return GV(a, "face_", "Vector3"); }
   public static void ROSceneObjectComponent_face__set(H a, H b) { SV(a, "face_", b); }
@@ -5910,7 +5912,7 @@ partial class rogamelibsPINVOKE {
   public static void ROSceneTriggerObjectComponent_OnReset(H a, H b) { }
   public static void ROSceneTriggerObjectComponent_OnSycnIncreament(H a, H b) { }
   public static bool ROSceneTriggerObjectComponent_OnSyncIncreamentLater(H a, H b, H c) { return default(bool); }
-  public static uint ROSceneTriggerObjectComponent_UUID_get() { return GS<uint>("ROSceneTriggerObjectComponent_UUID"); }
+  public static uint ROSceneTriggerObjectComponent_UUID_get() { return CompUUID("ROSceneTriggerObjectComponent"); }
   public static int ROSceneTriggerObjectParam_GetInt32Value(H a, int b) { return default(int); }
   public static string ROSceneTriggerObjectParam_GetStringValue(H a, int b) { return ""; }
   public static void ROSceneTriggerObjectParam_GetSyncData(H a, H b) { }
@@ -6084,7 +6086,7 @@ partial class rogamelibsPINVOKE {
   public static void ROSkillComponent_SetSkillScriptPath(H a, string b) { S(a, "SkillScriptPath", b); }
   public static void ROSkillComponent_SkillCease(H a, H b) { }
   public static void ROSkillComponent_StopAll(H a) { }
-  public static uint ROSkillComponent_UUID_get() { return GS<uint>("ROSkillComponent_UUID"); }
+  public static uint ROSkillComponent_UUID_get() { return CompUUID("ROSkillComponent"); }
   public static void ROSkillComponent_Update(H a, int b) { }
   public static bool ROSkillData_IsDirty(H a) { return default(bool); }
   public static bool ROSkillData_IsNoneReferenced(H a) { return default(bool); }
@@ -6168,7 +6170,7 @@ partial class rogamelibsPINVOKE {
   public static void ROSyncComponent_SyncIncreament(H a) { }
   public static uint ROSyncComponent_SyncSequence(H a) { return default(uint); }
   public static bool ROSyncComponent_SyncStep(H a) { return default(bool); }
-  public static uint ROSyncComponent_UUID_get() { return GS<uint>("ROSyncComponent_UUID"); }
+  public static uint ROSyncComponent_UUID_get() { return CompUUID("ROSyncComponent"); }
   public static P ROTeamBuffChangeEventArgs_SWIGUpcast(P a) { return a; }
   public static ulong ROTeamBuffChangeEventArgs_buff_uuid__get(H a) { return G<ulong>(a, "buff_uuid_"); }
   public static void ROTeamBuffChangeEventArgs_buff_uuid__set(H a, ulong b) { S(a, "buff_uuid_", b); }
@@ -6357,10 +6359,10 @@ partial class rogamelibsPINVOKE {
   public static void RemoveBuffInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void RemoveBuffInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void RemoveBuffInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint RemoveBuffInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static uint RemoveBuffInfoVector_capacity(H a) { return Capacity(a); }
   public static P RemoveBuffInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P RemoveBuffInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void RemoveBuffInfoVector_reserve(H a, uint b) { }
+  public static void RemoveBuffInfoVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void RemoveBuffInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint RemoveBuffInfoVector_size(H a) { return (uint)Count(a); }
   public static int RemoveBuffInfo_buff_id_get(H a) { return G<int>(a, "buff_id"); }
@@ -6591,10 +6593,10 @@ partial class rogamelibsPINVOKE {
   public static void SkillInfoVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void SkillInfoVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void SkillInfoVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint SkillInfoVector_capacity(H a) { return (uint)Count(a); }
+  public static uint SkillInfoVector_capacity(H a) { return Capacity(a); }
   public static P SkillInfoVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P SkillInfoVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void SkillInfoVector_reserve(H a, uint b) { }
+  public static void SkillInfoVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void SkillInfoVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint SkillInfoVector_size(H a) { return (uint)Count(a); }
   public static int SkillInfo_cnt_get(H a) { return G<int>(a, "cnt"); }
@@ -6661,7 +6663,7 @@ partial class rogamelibsPINVOKE {
   public static void StateMachineComponent_OnStopState(H a, H b) { }
   public static void StateMachineComponent_SetDefaultState(H a, H b, H c) { }
   public static bool StateMachineComponent_TryTransferToState(H a, H b, H c) { return default(bool); }
-  public static uint StateMachineComponent_UUID_get() { return GS<uint>("StateMachineComponent_UUID"); }
+  public static uint StateMachineComponent_UUID_get() { return CompUUID("StateMachineComponent"); }
   public static bool StateMutexDef_IsValidStateMutex(int a) { return default(bool); }
   public static bool StateMutexDef_NotCheckMutexState(int a, bool b) { return default(bool); }
   public static P StateSyncComponent_DelaySerializeStateTo(H a) { return default(P); }
@@ -6683,7 +6685,7 @@ partial class rogamelibsPINVOKE {
   public static bool StateSyncComponent_SerializeTo__SWIG_0(H a, H b, int c) { return default(bool); }
   public static bool StateSyncComponent_SerializeTo__SWIG_1(H a, H b) { return default(bool); }
   public static void StateSyncComponent_SetIgnorePosSync(H a, bool b) { S(a, "IgnorePosSync", b); }
-  public static uint StateSyncComponent_UUID_get() { return GS<uint>("StateSyncComponent_UUID"); }
+  public static uint StateSyncComponent_UUID_get() { return CompUUID("StateSyncComponent"); }
   public static P StringArray_cast(H a) { return a.Handle; }
   public static P StringArray_frompointer(H a) { return a.Handle; }
   public static string StringArray_getitem(H a, int b) { return At<string>(a, b); }
@@ -6704,10 +6706,10 @@ partial class rogamelibsPINVOKE {
   public static void StringSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void StringSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void StringSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint StringSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint StringSequenceVector_capacity(H a) { return Capacity(a); }
   public static P StringSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P StringSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void StringSequenceVector_reserve(H a, uint b) { }
+  public static void StringSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void StringSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint StringSequenceVector_size(H a) { return (uint)Count(a); }
   public static string StringSequence_GetItem(H a, int b) { return At<string>(a, (int)b); }
@@ -6724,10 +6726,10 @@ partial class rogamelibsPINVOKE {
   public static void StringVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void StringVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void StringVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint StringVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint StringVectorVector_capacity(H a) { return Capacity(a); }
   public static P StringVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P StringVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void StringVectorVector_reserve(H a, uint b) { }
+  public static void StringVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void StringVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint StringVectorVector_size(H a) { return (uint)Count(a); }
   public static void StringVector_Add(H a, string b) { Push(a, b); }
@@ -6746,10 +6748,10 @@ partial class rogamelibsPINVOKE {
   public static void StringVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void StringVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void StringVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint StringVector_capacity(H a) { return (uint)Count(a); }
+  public static uint StringVector_capacity(H a) { return Capacity(a); }
   public static string StringVector_getitem(H a, int b) { return VAt<string>(a, b); }
   public static string StringVector_getitemcopy(H a, int b) { return VAt<string>(a, b); }
-  public static void StringVector_reserve(H a, uint b) { }
+  public static void StringVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void StringVector_setitem(H a, int b, string c) { VSet(a, b, c); }
   public static uint StringVector_size(H a) { return (uint)Count(a); }
   public static string SyncVarInfo_key_get(H a) { return G<string>(a, "key"); }
@@ -6794,10 +6796,10 @@ partial class rogamelibsPINVOKE {
   public static void UIntSequenceVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void UIntSequenceVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void UIntSequenceVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint UIntSequenceVector_capacity(H a) { return (uint)Count(a); }
+  public static uint UIntSequenceVector_capacity(H a) { return Capacity(a); }
   public static P UIntSequenceVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P UIntSequenceVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void UIntSequenceVector_reserve(H a, uint b) { }
+  public static void UIntSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void UIntSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint UIntSequenceVector_size(H a) { return (uint)Count(a); }
   public static uint UIntSequence_GetItem(H a, int b) { return At<uint>(a, (int)b); }
@@ -6814,10 +6816,10 @@ partial class rogamelibsPINVOKE {
   public static void UIntVectorVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void UIntVectorVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void UIntVectorVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint UIntVectorVector_capacity(H a) { return (uint)Count(a); }
+  public static uint UIntVectorVector_capacity(H a) { return Capacity(a); }
   public static P UIntVectorVector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P UIntVectorVector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void UIntVectorVector_reserve(H a, uint b) { }
+  public static void UIntVectorVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void UIntVectorVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint UIntVectorVector_size(H a) { return (uint)Count(a); }
   public static void UIntVector_Add(H a, uint b) { Push(a, b); }
@@ -6836,10 +6838,10 @@ partial class rogamelibsPINVOKE {
   public static void UIntVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void UIntVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void UIntVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint UIntVector_capacity(H a) { return (uint)Count(a); }
+  public static uint UIntVector_capacity(H a) { return Capacity(a); }
   public static uint UIntVector_getitem(H a, int b) { return VAt<uint>(a, b); }
   public static uint UIntVector_getitemcopy(H a, int b) { return VAt<uint>(a, b); }
-  public static void UIntVector_reserve(H a, uint b) { }
+  public static void UIntVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void UIntVector_setitem(H a, int b, uint c) { VSet(a, b, c); }
   public static uint UIntVector_size(H a) { return (uint)Count(a); }
   public static P ULongArray_cast(H a) { return a.Handle; }
@@ -6866,10 +6868,10 @@ partial class rogamelibsPINVOKE {
   public static void ULongVector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void ULongVector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void ULongVector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint ULongVector_capacity(H a) { return (uint)Count(a); }
+  public static uint ULongVector_capacity(H a) { return Capacity(a); }
   public static ulong ULongVector_getitem(H a, int b) { return VAt<ulong>(a, b); }
   public static ulong ULongVector_getitemcopy(H a, int b) { return VAt<ulong>(a, b); }
-  public static void ULongVector_reserve(H a, uint b) { }
+  public static void ULongVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void ULongVector_setitem(H a, int b, ulong c) { VSet(a, b, c); }
   public static uint ULongVector_size(H a) { return (uint)Count(a); }
   public static int UNIT_ATTR_POWER_ADD_get() { return GS<int>("UNIT_ATTR_POWER_ADD"); }
@@ -6898,10 +6900,10 @@ partial class rogamelibsPINVOKE {
   public static void Vector3Vector_Reverse__SWIG_0(H a) { VReverse(a, 0, Count(a)); }
   public static void Vector3Vector_Reverse__SWIG_1(H a, int b, int c) { VReverse(a, b, c); }
   public static void Vector3Vector_SetRange(H a, int b, H c) { VSetRange(a, b, c); }
-  public static uint Vector3Vector_capacity(H a) { return (uint)Count(a); }
+  public static uint Vector3Vector_capacity(H a) { return Capacity(a); }
   public static P Vector3Vector_getitem(H a, int b) { return VAt<P>(a, b); }
   public static P Vector3Vector_getitemcopy(H a, int b) { return Copy(new H(null, VAt<P>(a, b)), null); }
-  public static void Vector3Vector_reserve(H a, uint b) { }
+  public static void Vector3Vector_reserve(H a, uint b) { Reserve(a, b); }
   public static void Vector3Vector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint Vector3Vector_size(H a) { return (uint)Count(a); }
   public static int YuanqiPerPeople_count_get(H a) { return G<int>(a, "count"); }
