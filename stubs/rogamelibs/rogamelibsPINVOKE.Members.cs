@@ -2228,10 +2228,8 @@ partial class rogamelibsPINVOKE {
   public static void CollectState_collection_id__set(H a, int b) { S(a, "collection_id_", b); }
   public static ulong CollectState_collection_uuid__get(H a) { return G<ulong>(a, "collection_uuid_"); }
   public static void CollectState_collection_uuid__set(H a, ulong b) { S(a, "collection_uuid_", b); }
-  public static bool CommonSceneTypeTool_IsScenePVP(int a) { return default(bool); }
   public static bool CommonSceneTypeTool_IsSceneViewCommon(int a) { return default(bool); }
   public static bool CommonSceneTypeTool_IsSceneViewGrid(int a) { return default(bool); }
-  public static bool CommonStateTypeTool_StatePermitted(int a, int b) { return default(bool); }
   public static P CommonStateTypeTool_map_state__get() { return GS<P>("CommonStateTypeTool_map_state_"); }
   public static uint CreateDungeonParam_dungeons_id_get(H a) { return G<uint>(a, "dungeons_id"); }
   public static void CreateDungeonParam_dungeons_id_set(H a, uint b) { S(a, "dungeons_id", b); }
@@ -2629,8 +2627,8 @@ partial class rogamelibsPINVOKE {
   public static void FloatSequenceVector_reserve(H a, uint b) { Reserve(a, b); }
   public static void FloatSequenceVector_setitem(H a, int b, H c) { VSet(a, b, Copy(c, null)); }
   public static uint FloatSequenceVector_size(H a) { return (uint)Count(a); }
-  public static float FloatSequence_GetItem(H a, int b) { return default(float); }
-  public static uint FloatSequence_Size(H a) { return default(uint); }
+  public static float FloatSequence_GetItem(H a, int b) { return At<float>(a, (int)b); }
+  public static uint FloatSequence_Size(H a) { return (uint)Count(a); }
   public static void FloatVectorVector_Add(H a, H b) { Push(a, Copy(b, null)); }
   public static void FloatVectorVector_AddRange(H a, H b) { VInsertRange(a, Count(a), b); }
   public static void FloatVectorVector_Clear(H a) { Clear(a); }

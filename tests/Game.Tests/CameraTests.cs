@@ -28,7 +28,7 @@ namespace Game.Tests
             if (SceneTable.singleton.GetByID(9) == null)
             {
                 Table("SceneTable", "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n" +
-                    "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n9\t1\t4\t\tScenes/Meadow" + new string('\t', 42) + "1\n"); // CamConfig is column 46
+                    "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n9\t1\t4\t\tScenes/Meadow" + new string('\t', 42) + "1\n10\t5\t4\t\tScenes/Arena\n"); // CamConfig is column 46
                 Table("CameraConfigTable", "ID:int\tMode:int\tOrgCameraDis:float\tMaxCameraDis:float\tMinCameraDis:float\tOrgCameraRot:float\tMaxCameraRot:float\tMinCameraRot:float\tCanChangeDistance:bool\tCanTransverse:bool\tCameraSpeedDis:float\tCameraSpeedRot:float\n" +
                     "1\t0\t8\t12\t4\t40\t70\t10\t1\t0\t5\t90\n");
             }

@@ -124,5 +124,42 @@ namespace Game.Tests
             Assert.InRange(maxTime, 0.6f, 0.8f);
             Assert.False(MCutSceneMgr.singleton.IsPlaying);
         }
+
+        [Fact]
+        public void RowWithALocationAsksTheServerToTeleportThereWhenItStops()
+        {
+            _game.Write("StreamingAssets/Table/CutSceneTable.txt", "ID:int\tCutScenePath:string[]\tIsDistinguishSex:bool\tBGM:string\t" +
+                "BGMCover:bool\tJumpType:int\tCutSceneType:int\tNoSnapshot:bool\tLocation:float[]\n7\tTest/C\t\t\t\t\t1\t\t3|0|4.5\n");
+            MCppTableLoader.singleton.UnloadTable("CutSceneTable");
+            MCppTableLoader.singleton.ReadFile("CutSceneTable");
+            var location = CutSceneTable.singleton.GetByID(7).Location; // a float sequence cell
+            Assert.Equal(new[] { 3f, 0f, 4.5f }, Enumerable.Range(0, location.Count).Select(i => location[i]));
+            WriteCutscene("Test/C", "duration 0.2");
+            var server = new GameServer.Server();
+            try
+            {
+                Assert.True(MNetClient.singleton.Connect(server.Host, server.Port));
+                int ended = 0;
+                MCutSceneMgr.singleton.DesignatedFadeTime = 0;
+                MCutSceneMgr.singleton.PlayImmById(7, DirectorWrapMode.Hold, () => ended++);
+                GameServer.Frame teleport = null;
+                for (int i = 0; i < 80 && teleport == null; i++)
+                {
+                    CommandTests.Frames(_game, 1);
+                    teleport = server.Received().Find(f => f.ProtocolId == 1128746137u); // RpcC2G_CutSceneTeleport
+                    System.Threading.Thread.Sleep(20);
+                }
+                Assert.Equal(1, ended);
+                Assert.NotNull(teleport);
+                Assert.Equal(7, TALNEVEX.CutSceneTeleportArg.Parser.ParseFrom(teleport.Payload).Id);
+            }
+            finally
+            {
+                MNetClient.singleton.CloseConnection();
+                MNetClient.singleton.NetLoginStep = ENetLoginStep.Begin;
+                _game.RunFrames(1);
+                server.Dispose();
+            }
+        }
     }
 }

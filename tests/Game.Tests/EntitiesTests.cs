@@ -197,5 +197,51 @@ namespace Game.Tests
             player.Skill.StopAllSkill(true);
             player.Machine.ForceToDefault();
         }
+
+        [Fact]
+        public void AutoBattleCastFromIdleReachesTheServerAsItsSingingRequest()
+        {
+            MPlayer player = Player();
+            // The player's scene as SceneTable gives it: a wild one where the tests' scene 0 has no row.
+            uint scene = MScene.singleton.SceneID;
+            string scenes = Path.Combine(_game.Data, "StreamingAssets/Table/SceneTable.txt");
+            if (SceneTable.singleton.GetByID(scene) == null)
+                Table("SceneTable", (File.Exists(scenes) ? File.ReadAllText(scenes) : "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n") + scene + "\t2\t4\t\t\n");
+            if (MScene.singleton.SceneData == null) MScene.singleton.SwitchScene(scene, 0, 0, 0); // no files to load: only its data is taken
+            MEntity monster = Monster(1004, 7);
+            Directory.CreateDirectory(Application.dataPath + "/Bytes/Localization/zh_CN");
+            player.Skill.AttachSkillInfo(200, 1); // SkillTable 200: an enemy-target skill
+            MSkillTargetMgr.singleton.ResetTarget(monster); // the monster picked as the target
+            var server = new GameServer.Server();
+            try
+            {
+                Assert.True(MNetClient.singleton.Connect(server.Host, server.Port));
+                Assert.Equal(ROGameLibs.StateDefine.kStateDefault, player.CurrentState);
+                // What the auto battle's cast node (MAIAutoBattleCastSkill) fires for its next ready slot.
+                var slot = MEventPool<MSkillInfoEventArgs>.GetEvent();
+                slot.info = new MSkillInfo { id = 200, lv = 1 };
+                MEventMgr.singleton.FireGlobalEvent(MEventType.MEvent_AutoBattle_CastSkill, slot);
+                GameServer.Frame request = null;
+                for (int i = 0; i < 50 && request == null; i++)
+                {
+                    Frames(1);
+                    request = server.Received().Find(f => f.ProtocolId == 1128747757u); // RpcC2G_SingingRequest
+                }
+                Assert.NotNull(request);
+                Assert.Equal(2001, TALNEVEX.SingingArg.Parser.ParseFrom(request.Payload).SkillId); // its effect at level 1
+            }
+            finally
+            {
+                MSkillTargetMgr.singleton.ResetTarget(null); // ends the auto attack on it
+                player.Skill.StopAllSkill(true);
+                player.Machine.ForceToDefault();
+                MNetClient.singleton.CloseConnection();
+                MNetClient.singleton.NetLoginStep = ENetLoginStep.Begin;
+                player.IsWaitingForServer = false;
+                player.IsMovable = true;
+                _game.RunFrames(1);
+                server.Dispose();
+            }
+        }
     }
 }

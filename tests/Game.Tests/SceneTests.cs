@@ -21,7 +21,7 @@ namespace Game.Tests
             _game = game;
             if (MGame.singleton.LuaEngine.DoString<bool>("return game ~= nil")) return;
             Table("SceneTable", "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n" +
-                "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n");
+                "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n10\t5\t4\t\tScenes/Arena\n");
             MGame.singleton.LuaEngine.DoString("got = '' MessageRouter = {} function MessageRouter:OnMessage(name) if name:find('Door') then got = got .. name .. ';' end end\n" +
                 "BuffTriggerCondition = { IsOpen = function() return true end, IsShut = function() return false end }\n" +
                 "game = setmetatable({}, { __index = function() return function() end end })\n" +
@@ -121,6 +121,14 @@ namespace Game.Tests
             ptc.Process();
             Assert.Equal(MWeatherType.Sunny, MEnvironWeatherGM.GetWeatherType());
             Assert.Equal(env.CurPeriodType, MEnvironWeatherGM.GetPeriodType());
+        }
+
+        [Fact]
+        public void SceneOfAPvpTypeIsPvp()
+        {
+            Assert.False(MScene.singleton.IsPvp); // no scene yet, or a hall
+            Enter(10); // SceneType 5, the open PvP field
+            Assert.True(MScene.singleton.IsPvp);
         }
 
         /// <summary>The scene's content: its environment setting object.</summary>
