@@ -98,11 +98,11 @@ partial class rogamelibsPINVOKE {
     return true;
   }
 
-  /// <summary>Where the segment from b to c meets the ground, if it does.</summary>
+  /// <summary>Where the segment from b to c comes onto or through the ground, if it does (one that starts on it does not).</summary>
   public static bool MNavigation_Raycast(H a, H b, H c, H d) {
     double y0 = Y(b), y1 = Y(c);
-    if (!Live(a) || y0 * y1 > 0 || y0 == y1 && y0 != 0) return false;
-    double t = y0 == y1 ? 0 : y0 / (y0 - y1);
+    if (!Live(a) || !(y0 > 0 && y1 <= 0 || y0 < 0 && y1 >= 0)) return false;
+    double t = y0 / (y0 - y1);
     SetGround(d, X(b) + (X(c) - X(b)) * t, Z(b) + (Z(c) - Z(b)) * t);
     return true;
   }
