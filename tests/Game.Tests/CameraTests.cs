@@ -24,7 +24,7 @@ namespace Game.Tests
             _game.Write("Resources/Prefabs/Roles/Swordman.prefab", "Swordman");
             foreach (string hud in new[] { "RoleName", "SkillName", "TimeTextName", "MonsterName", "GuildName", "NpcName", "DungeonLifeName", "MatchTxt", "MapTxt", "PlatformTxt" })
                 _game.Write("Resources/UI/HUDMeshDatas/HUDTextConfigData/" + hud + ".asset", "{}");
-            // SceneTests' scenes and Lua, and scene 9 with camera config 1: 8 m away, 40 degrees up.
+            // SceneTests' scenes (7, 8, the PvP 10) and Lua, and scene 9 with camera config 1: 8 m away, 40 degrees up.
             if (SceneTable.singleton.GetByID(9) == null)
             {
                 Table("SceneTable", "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n" +
