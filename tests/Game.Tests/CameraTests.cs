@@ -24,11 +24,11 @@ namespace Game.Tests
             _game.Write("Resources/Prefabs/Roles/Swordman.prefab", "Swordman");
             foreach (string hud in new[] { "RoleName", "SkillName", "TimeTextName", "MonsterName", "GuildName", "NpcName", "DungeonLifeName", "MatchTxt", "MapTxt", "PlatformTxt" })
                 _game.Write("Resources/UI/HUDMeshDatas/HUDTextConfigData/" + hud + ".asset", "{}");
-            // SceneTests' scenes and Lua, and scene 9 with camera config 1: 8 m away, 40 degrees up.
+            // SceneTests' scenes (7, 8, the PvP 10) and Lua, and scene 9 with camera config 1: 8 m away, 40 degrees up.
             if (SceneTable.singleton.GetByID(9) == null)
             {
                 Table("SceneTable", "ID:uint\tSceneType:uint\tStageType:int\tSceneCfgFile:string\tSceneUnityFile:string[]\n" +
-                    "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n9\t1\t4\t\tScenes/Meadow" + new string('\t', 42) + "1\n"); // CamConfig is column 46
+                    "7\t1\t4\tTestScene\tScenes/TestScene\n8\t1\t4\t\tScenes/Meadow\n9\t1\t4\t\tScenes/Meadow" + new string('\t', 42) + "1\n10\t5\t4\t\tScenes/Arena\n"); // CamConfig is column 46
                 Table("CameraConfigTable", "ID:int\tMode:int\tOrgCameraDis:float\tMaxCameraDis:float\tMinCameraDis:float\tOrgCameraRot:float\tMaxCameraRot:float\tMinCameraRot:float\tCanChangeDistance:bool\tCanTransverse:bool\tCameraSpeedDis:float\tCameraSpeedRot:float\n" +
                     "1\t0\t8\t12\t4\t40\t70\t10\t1\t0\t5\t90\n");
             }
