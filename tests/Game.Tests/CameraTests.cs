@@ -130,7 +130,7 @@ namespace Game.Tests
             Frames(30);
             player.Position += new Vector3(2, 0, 0); // run speed 5: 0.5 < 2 < 5
             Frames(1);
-            Assert.Equal(0f, Vector3.Distance(player.Position - new Vector3(0.49f, 0, 0), cam.FollowPoint), 3);
+            Assert.Equal(0.49f, Vector3.Distance(player.Position, cam.FollowPoint), 3); // held at a tenth of run speed, less 0.01
             player.Position += new Vector3(0, 0, 6);
             Frames(1);
             Assert.Equal(player.Position, cam.FollowPoint);
