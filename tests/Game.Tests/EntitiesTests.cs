@@ -141,7 +141,9 @@ namespace Game.Tests
             string file = _game.Write("Bytes/PlayerAI/Player_Auto_AI.bytes", "");
             File.WriteAllBytes(file, Google.Protobuf.MessageExtensions.ToByteArray(tree));
             player.AIComp.RefreshBehaviorTree();
+            player.AIComp.RefreshBehaviorTree(); // the second tree is built from the pooled nodes of the first
             MEventMgr.singleton.FireEvent(MEventType.MEvent_EnableAutoBattle, player);
+            player.Position = new Vector3(1, 0, 2); // away from the variable's default
             Frames(1);
             uint pos = MSharedData.CreateIndexByName("Pos", MSharedDataType.kSharedDataVector);
             Assert.Equal(player.Position, player.AIComp.GetSharedData().GetVector3ByIndex(pos, Vector3.one));

@@ -204,6 +204,11 @@ namespace ZalnoRel
             {
                 return null;
             }
+            // A root from the pool dropped its blackboard in UnInit; the new tree gets its own.
+            if (pRet._sharedData == null)
+            {
+                pRet._sharedData = new MSharedData();
+            }
             return pRet;
         }
         public override void Recycle()
