@@ -5810,8 +5810,8 @@ partial class rogamelibsPINVOKE {
   public static void ROSceneObjectComponent_SetJumpLayer(H a, bool b) { S(a, "JumpLayer", b); }
   public static void ROSceneObjectComponent_SetLayer(H a, uint b) { S(a, "Layer", b); }
   public static void ROSceneObjectComponent_SetNoCheckPosition(H a, bool b) { S(a, "NoCheckPosition", b); }
-  public static void ROSceneObjectComponent_SetPosition(H a, H b) { S(a, "Position", b.Handle); }
-  public static void ROSceneObjectComponent_SetPositionWithY(H a, H b) { S(a, "PositionWithY", b.Handle); }
+  public static void ROSceneObjectComponent_SetPosition(H a, H b) { SV(a, "Position", b); }
+  public static void ROSceneObjectComponent_SetPositionWithY(H a, H b) { SV(a, "PositionWithY", b); }
   public static void ROSceneObjectComponent_SetViewLayer(H a, H b) { S(a, "ViewLayer", b.Handle); }
   public static void ROSceneObjectComponent_SplitIdWithLayer(int a, H b, H c) { }
   public static uint ROSceneObjectComponent_UUID_get() { return CompUUID("ROSceneObjectComponent"); }
