@@ -192,7 +192,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TreeReadFromTheDataRunsItsTasksOnTheSceneAIThroughTheManager()
+        public void SceneTreeReadFromTheDataRunsItsTasksOnTheSceneAIWithTheGamesFrames()
         {
             _game.Write("Resources/AI/SceneTree.json",
                 "{\"Variables\": [{\"Type\": \"SharedInt\", \"Name\": \"bonus\", \"Value\": 2}],\n" +
@@ -203,12 +203,13 @@ namespace Game.Tests
                 "   {\"Type\": \"AIIntComparison\", \"cmp_type\": \"kCmpTypeLessThan\", \"int1\": {\"Name\": \"rage\"}, \"int2\": 3},\n" +
                 "   {\"Type\": \"AISetInt\", \"value\": {\"Name\": \"bonus\"}, \"store_result\": {\"Name\": \"calm\"}}]}]}}\n");
             _game.Write("Resources/AI/SceneAI.prefab",
-                "SceneAI : DebugBehaviorTreeScene, BehaviorDesigner.Runtime.BehaviorTree, BehaviorDesigner.Runtime.BehaviorManager\n" +
-                "  @BehaviorTree.externalBehavior = AI/SceneTree\n");
+                "SceneAI : DebugBehaviorTreeScene, BehaviorDesigner.Runtime.BehaviorManager\n" +
+                "  @DebugBehaviorTreeScene.externalBehavior = AI/SceneTree\n");
             var go = MResLoader.singleton.CreateObjFromPool("AI/SceneAI");
             var scene = go.GetComponent<DebugBehaviorTreeScene>();
             try
             {
+                SetBoard(scene, "bonus", 2); // the blackboard's value over the tree's, each tick
                 _game.RunFrames(2);
                 var board = scene.GetShared();
                 Assert.Equal(7, board.GetIntByIndex(board.CreateIndexByName("rage", SharedData.SharedDataType.kSharedDataInt)));

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Threading;
 using LuaInterface;
 using MoonCommonLib;
+using ROGameLibs;
 using UnityEngine;
 
 namespace ZalnoRel
@@ -61,6 +62,9 @@ namespace ZalnoRel
             MResLoader.singleton.Init();
             // The game's Lua entry (tolua's Main): the global functions and tables that the code calls.
             LuaEngine.Require("Main");
+            // The native game core: made and inited before the tables load, its after-load init once they have.
+            ROGameProxy.CreateInstance();
+            ROGameProxy.Init();
             MCppTableLoader.singleton.Init();
             // Post effects follow the quality grade from its first setting on.
             MPostEffectMgr.singleton.Init();
@@ -76,6 +80,7 @@ namespace ZalnoRel
             while (preload.MoveNext())
             {
             }
+            ROGameProxy.InitAfterLoad();
             MBuffTableConfig.singleton.Init();
             MQteSkillTableConfig.singleton.Init();
             ShareCurveMgr.singleton.Init();
@@ -143,6 +148,7 @@ namespace ZalnoRel
             MResLoader.singleton.Update(deltaTime);
             MNetClient.singleton.Update();
             MServerTimeMgr.singleton.Update(deltaTime);
+            ROGameProxy.Update(deltaTime);
             MTimerMgr.singleton.Update(deltaTime);
             MStageMgr.singleton.Update(deltaTime);
             MCutSceneMgr.singleton.Update(deltaTime);
@@ -174,6 +180,9 @@ namespace ZalnoRel
             MNetClient.singleton.Uninit();
             MResLoader.singleton.Uninit();
             MUpdater.singleton.Uninit();
+            ROGameProxy.UnInit();
+            ROGameProxy.UnInitAfter();
+            ROGameProxy.DestroyInstance();
             MInterfaceMgr.singleton.DetachInterface("MLua");
             LuaEngine = null;
             _luaState.Dispose();
