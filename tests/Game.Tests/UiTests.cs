@@ -266,5 +266,32 @@ end");
             MAudioMgr.singleton.IsMuted = false;
             Assert.False(FMODUnity.RuntimeManager.AllPaused);
         }
+
+        [Fact]
+        public void LuasMapObjectIsDrawnOnBothMapsFromTheDataAtlasWithItsTextOnTheBigMap()
+        {
+            Lua.DoString("local map, data, T = ZalnoRel.MapObjMgr.singleton, ZalnoRel.MapDataModel.singleton, ZalnoRel.MapObjType\n" +
+                "local p = data:GetPlayerPos() data.MapRealScale = 10000 data.IsMapActive = true data.IsBigMapActive = true\n" +
+                "map:AddObj(T.TrsDoor, 31, {x = p.x + 100, y = p.y + 50}) map:MdObj(T.TrsDoor, 31, 'Door', {x = p.x + 100, y = p.y + 40})\n" +
+                "map:AddObj(T.Npc, 31, {x = p.x + 100, y = p.y + 50}) map:MdObj(T.Npc, 31, 'UI_map_no_such_icon.png')");
+            string errors = ResourcesTests.ErrorsOf(() =>
+            {
+                for (int i = 0; i < 3; i++) // the sprites load in the frame after the first draw asks for them
+                {
+                    _game.RunFrames(1);
+                    MUIManager.singleton.Update(0.1f); // as the entered scene updates the UI each frame
+                    MUIManager.singleton.LateUpdate();
+                }
+            });
+            MapObjMgr map = MapObjMgr.singleton;
+            map.RmObj(MapObjType.TrsDoor, 31);
+            map.RmObj(MapObjType.Npc, 31);
+            MapDataModel.singleton.IsMapActive = false;
+            // The door's quad, and an empty one for the sprite that the atlas lacks; four quads for "Door".
+            Assert.Equal(8, map.MiniMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Assert.Equal(8, map.BigMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Assert.Equal(16, map.BigMapTxtMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Assert.Contains("SpriteTypeData load failed, sprite=UI_map_no_such_icon.png", errors);
+        }
     }
 }
