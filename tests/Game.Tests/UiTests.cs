@@ -272,6 +272,7 @@ end");
         {
             Lua.DoString("local map, data, T = ZalnoRel.MapObjMgr.singleton, ZalnoRel.MapDataModel.singleton, ZalnoRel.MapObjType\n" +
                 "local p = data:GetPlayerPos() data.MapRealScale = 10000 data.IsMapActive = true data.IsBigMapActive = true\n" +
+                "data.BigMapLeftBorderPercentPos = -1 data.BigMapRightBorderPercentPos = 1 map.BigMapTxtMesh:SetRtSize(256)\n" +
                 "map:AddObj(T.TrsDoor, 31, {x = p.x + 100, y = p.y + 50}) map:MdObj(T.TrsDoor, 31, 'Door', {x = p.x + 100, y = p.y + 40})\n" +
                 "map:AddObj(T.Npc, 31, {x = p.x + 100, y = p.y + 50}) map:MdObj(T.Npc, 31, 'UI_map_no_such_icon.png')");
             string errors = ResourcesTests.ErrorsOf(() =>

@@ -52,7 +52,7 @@ namespace UnityEngine
         public bool GetCharacterInfo(char ch, out CharacterInfo info, int size, FontStyle style)
         {
             int s = size > 0 ? size : 16;
-            info = new CharacterInfo { index = ch, size = s, style = style, advance = ch < 128 ? s / 2 : s, glyphWidth = ch < 128 ? s / 2 : s, glyphHeight = s, maxY = s, minY = 0 };
+            info = new CharacterInfo { index = ch, size = s, style = style, advance = ch < 128 ? s / 2 : s, glyphWidth = ch < 128 ? s / 2 : s, glyphHeight = s, maxY = s, minY = 0, maxX = ch < 128 ? s / 2 : s };
             return true;
         }
         internal static void RaiseRebuilt(Font f) { if (textureRebuilt != null) textureRebuilt(f); }
