@@ -291,7 +291,9 @@ end");
             // The door's quad, and an empty one for the sprite that the atlas lacks; four quads for "Door".
             Assert.Equal(8, map.MiniMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(8, map.BigMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
-            Assert.Equal(16, map.BigMapTxtMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Mesh text = map.BigMapTxtMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh;
+            Assert.Equal(16, text.vertexCount);
+            Assert.True(text.vertices[2].x > text.vertices[0].x); // a letter has its width
             Assert.Contains("SpriteTypeData load failed, sprite=UI_map_no_such_icon.png", errors);
         }
     }
