@@ -51,8 +51,8 @@ namespace UnityEngine
         public bool GetCharacterInfo(char ch, out CharacterInfo info, int size) { return GetCharacterInfo(ch, out info, size, FontStyle.Normal); }
         public bool GetCharacterInfo(char ch, out CharacterInfo info, int size, FontStyle style)
         {
-            int s = size > 0 ? size : 16;
-            info = new CharacterInfo { index = ch, size = s, style = style, advance = ch < 128 ? s / 2 : s, glyphWidth = ch < 128 ? s / 2 : s, glyphHeight = s, maxY = s, minY = 0, maxX = ch < 128 ? s / 2 : s };
+            int s = size > 0 ? size : 16, w = ch < 128 ? s / 2 : s;
+            info = new CharacterInfo { index = ch, size = s, style = style, advance = w, glyphWidth = w, glyphHeight = s, maxY = s, minY = 0, maxX = w };
             return true;
         }
         internal static void RaiseRebuilt(Font f) { if (textureRebuilt != null) textureRebuilt(f); }
