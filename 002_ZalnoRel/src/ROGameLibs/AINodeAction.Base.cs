@@ -41,6 +41,12 @@ public class AINodeAction : AINodeBase {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  // Points this part, and its own base part, at the new native object of a derived wrapper reused from its pool.
+  internal new void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.SetBaseHandle(rogamelibsPINVOKE.AINodeAction_SWIGUpcast(cPtr));
+  }
+
   public new HandleRef getPtr() {
     return getCPtr(this);
   }
