@@ -51,6 +51,12 @@ namespace ROGameLibs
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  // Points this part, and its own base part, at the new native object of a derived wrapper reused from its pool.
+  internal new void SetBaseHandle(System.IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.SetBaseHandle(rogamelibsPINVOKE.RONetEventBroadcast_SWIGUpcast(cPtr));
+  }
+
   //重要，不可删除
   public  new HandleRef getPtr() {
     return getCPtr(this);
