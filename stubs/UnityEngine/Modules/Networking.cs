@@ -48,6 +48,7 @@ namespace UnityEngine.Networking
         public long responseCode { get; private set; }
         public string error { get; private set; }
         public bool isNetworkError { get; private set; }
+        public bool isHttpError { get { return !isNetworkError && responseCode >= 400; } }
         public bool isDone { get; private set; }
 
         public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, kHttpVerbGET, new DownloadHandlerBuffer(), null); }
