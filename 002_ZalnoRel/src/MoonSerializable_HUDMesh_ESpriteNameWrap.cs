@@ -193,7 +193,7 @@ public class MoonSerializable_HUDMesh_ESpriteNameWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int get_Guild_Icon_01(IntPtr L)
 	{
-		ToLua.Push(L, MoonSerializable.HUDMesh.ESpriteName.Guild_Icon_Start);
+		ToLua.Push(L, MoonSerializable.HUDMesh.ESpriteName.Guild_Icon_01);
 		return 1;
 	}
 
