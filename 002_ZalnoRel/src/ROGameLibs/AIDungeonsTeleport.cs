@@ -30,8 +30,8 @@ public class AIDungeonsTeleport : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIDungeonsTeleport> objPool = new System.Collections.Generic.Queue<AIDungeonsTeleport>();
 
   /// <summary>
-  /// A reused instance takes only the new typed handle and ownership flag, and the base class
-  /// pointer is not refreshed.
+  /// A reused instance takes the new typed handle and ownership flag, and the base class pointers
+  /// are pointed at the same new node.
   /// </summary>
   public static AIDungeonsTeleport GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +39,7 @@ public class AIDungeonsTeleport : AINodeAction {
     {
       AIDungeonsTeleport tmpObj = objPool.Dequeue();
       tmpObj.swigCPtr = swigCPtr;
+      tmpObj.SetBaseHandle(rogamelibsPINVOKE.AIDungeonsTeleport_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     }
