@@ -30,13 +30,14 @@ public class AIGetTargetByHP : AINodeAction {
   }
 
   /// <summary>
-  /// A reused wrapper keeps the base pointer from its first construction. Only the handle and
-  /// ownership flag in this class are replaced.
+  /// A reused wrapper gets the new handle and ownership flag, and its base pointers are pointed at
+  /// the same new node.
   /// </summary>
   public static AIGetTargetByHP GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIGetTargetByHP obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIGetTargetByHP_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
