@@ -257,11 +257,10 @@ using ROGameLibs;
     }
 
     /// <summary>
-    /// Compares only the value at the key with exact float equality; a missing key goes through the
-    /// getter.
+    /// Compares only the value at the key with exact float equality; a missing key yields false.
     /// </summary>
     public bool Contains(KeyValuePair<int, float> item) {
-      if (this[item.Key] == item.Value) {
+      if (ContainsKey(item.Key) && this[item.Key] == item.Value) {
 	return true;
       }
       else {
