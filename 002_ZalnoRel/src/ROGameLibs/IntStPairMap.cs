@@ -120,9 +120,9 @@ public class IntStPairMap : IDisposable
 
   public System.Collections.Generic.ICollection<int> Keys {
     get {
-      // Keys reuses one cached list per instance, so each read clears and refills it; a caller
-      // holding an earlier Keys result sees it change.
-      System.Collections.Generic.ICollection<int> keys = keyList;
+      // Keys fills a new list on each read, so a caller holding an earlier Keys result does not
+      // see it change.
+      System.Collections.Generic.ICollection<int> keys = new List<int>();
       keyList.Clear();
       int size = Count;
       if (size > 0) {
@@ -165,9 +165,9 @@ public class IntStPairMap : IDisposable
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<int, StPair> item) {
-    // The indexer is used without checking the key first, and StPair values are compared by
-    // reference, so two wrappers over equal data may not match.
-    if (this[item.Key] == item.Value) {
+    // A missing key yields false, and StPair values are compared by native address, so two
+    // wrappers over separate copies of equal data may not match.
+    if (ContainsKey(item.Key) && StPair.getCPtr(this[item.Key]).Handle == StPair.getCPtr(item.Value).Handle) {
       return true;
     } else {
       return false;
@@ -224,8 +224,7 @@ public class IntStPairMap : IDisposable
 
     public IntStPairMapEnumerator(IntStPairMap collection) {
       collectionRef = collection;
-      // Keys is copied here because the cached list is refilled by later Keys reads, including the
-      // one inside CopyTo.
+      // Keys is copied here so the enumerator holds its own list of keys.
       keyCollection = new System.Collections.Generic.List<int>(collection.Keys);
       currentIndex = -1;
       currentObject = null;
