@@ -27,7 +27,7 @@ public class ROBulletInfo : IDisposable {
   public static ROBulletInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
-    temp.swigCPtr = swigCPtr;
+    temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.swigCMemOwn = cMemoryOwn;
     return temp;
     }
