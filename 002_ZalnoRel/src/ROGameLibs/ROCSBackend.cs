@@ -84,8 +84,8 @@ public class NpcTalkArgs : ROGameLibs.ROEvent {
   }
   
   /// <summary>
-  /// Reuses a pooled wrapper by overwriting its handle and ownership flag; when the pool is empty a
-  /// new wrapper is built around the same pointer.
+  /// Reuses a pooled wrapper by overwriting its handle, base handle and ownership flag; when the
+  /// pool is empty a new wrapper is built around the same pointer.
   /// </summary>
   public static ROGameLibs.NpcTalkArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -93,6 +93,7 @@ public class NpcTalkArgs : ROGameLibs.ROEvent {
 	{
       ROGameLibs.NpcTalkArgs ret = objPool.Dequeue();
 	  ret.swigCPtr = swigCPtr;
+	  ret.SetBaseHandle(rogamelibsPINVOKE.NpcTalkArgs_SWIGUpcast(swigCPtr.Handle));
 	  ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -670,6 +671,7 @@ public class OutHaloBuff : ROGameLibs.ROEvent {
 	{
       ROGameLibs.OutHaloBuff ret = objPool.Dequeue();
 	  ret.swigCPtr = swigCPtr;
+	  ret.SetBaseHandle(rogamelibsPINVOKE.OutHaloBuff_SWIGUpcast(swigCPtr.Handle));
 	  ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
