@@ -26,12 +26,13 @@ public class RODungeonFoodCookedArgs : ROEvent {
   }
   
   /// <summary>
-  /// A reused instance gets the new handle but keeps the base handle from when it was first built.
+  /// A reused instance gets the new handle, and its base handle is pointed at the same new object.
   /// </summary>
   public new static RODungeonFoodCookedArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODungeonFoodCookedArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODungeonFoodCookedArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
