@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text;
 using AOT;
@@ -65,15 +66,15 @@ namespace ROGameLibs
             }
             AnimationCurve curve = curveData.GetCurve();
             sharedSb.Clear();
-            sharedSb.AppendFormat("{0}\t{1}\n", curveData.GetMaxValue(), curveData.GetLandValue());
+            sharedSb.AppendFormat(CultureInfo.InvariantCulture, "{0}\t{1}\n", curveData.GetMaxValue(), curveData.GetLandValue());
             // Assumes the curve has at least one key; an empty curve throws here.
             float endTime = curve.keys[curve.keys.Length - 1].time;
             for (float time = 0; time < endTime; time += frameStep)
             {
-                sharedSb.AppendFormat("{0}\t{1}\n", time, curve.Evaluate(time));
+                sharedSb.AppendFormat(CultureInfo.InvariantCulture, "{0}\t{1}\n", time, curve.Evaluate(time));
             }
             // The loop stops before endTime, so the last key is always sampled once here.
-            sharedSb.AppendFormat("{0}\t{1}\n", endTime, curve.Evaluate(endTime));
+            sharedSb.AppendFormat(CultureInfo.InvariantCulture, "{0}\t{1}\n", endTime, curve.Evaluate(endTime));
 
             MSingleton<MResLoader>.singleton.ReleaseCurve(curveData);
 
