@@ -36,14 +36,15 @@ public class RONetEventShowBubble : RONetEvent {
   }
 
   /// <summary>
-  /// A reused object gets new pointer and ownership only here; the base class handle set at first
-  /// construction is not updated.
+  /// A reused object gets new pointer and ownership only here; the base class handle is set to the
+  /// upcast of the new pointer.
   /// </summary>
   public static new RONetEventShowBubble GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0)
     {
         RONetEventShowBubble obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowBubble_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }
