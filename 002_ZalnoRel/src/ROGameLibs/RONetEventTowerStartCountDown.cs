@@ -28,8 +28,9 @@ public class RONetEventTowerStartCountDown : RONetEventBroadcast {
   }
   
   /// <summary>
-  /// A pooled instance takes over the given handle and ownership flag. Only when the pool is empty
-  /// is a new wrapper built from the raw handle.
+  /// A pooled instance takes over the given handle and ownership flag, and its base handles are
+  /// pointed at the same object. Only when the pool is empty is a new wrapper built from the raw
+  /// handle.
   /// </summary>
   public static RONetEventTowerStartCountDown GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -37,6 +38,7 @@ public class RONetEventTowerStartCountDown : RONetEventBroadcast {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerStartCountDown_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }
