@@ -39,8 +39,8 @@ public class ROOldWallComponent : IDisposable {
   public static ROOldWallComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROOldWallComponent pooledObj = objPool.Dequeue();
-      // The HandleRef is stored as given, including whichever wrapper object it was created with.
-      pooledObj.swigCPtr = swigCPtr;
+      // The handle is rebuilt around the pooled wrapper so that it keeps that wrapper alive during native calls.
+      pooledObj.swigCPtr = new HandleRef(pooledObj, swigCPtr.Handle);
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;
     }
