@@ -31,8 +31,8 @@ namespace ROGameLibs
 
         private static readonly System.Collections.Generic.Queue<ROStartAutoFishArgs> objPool = new System.Collections.Generic.Queue<ROStartAutoFishArgs>();
         /// <summary>
-        /// A reused item gets only its handle and ownership flag reassigned, with no constructor
-        /// run.
+        /// A reused item gets its handle, base handle and ownership flag reassigned, with no
+        /// constructor run.
         /// </summary>
         public static ROStartAutoFishArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn)
         {
@@ -40,6 +40,7 @@ namespace ROGameLibs
             {
                 var item = objPool.Dequeue();
                     item.swigCPtr = swigCPtr;
+                    item.SetBaseHandle(rogamelibsPINVOKE.ROStartAutoFishArgs_SWIGUpcast(swigCPtr.Handle));
                     item.swigCMemOwn = cMemoryOwn;
                 return item;
             }
