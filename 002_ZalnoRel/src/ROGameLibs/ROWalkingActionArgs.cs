@@ -32,8 +32,8 @@ public class ROWalkingActionArgs : ROEvent {
   }
   
   /// <summary>
-  /// Reuses a pooled wrapper when one is queued, else allocates one. The reused path sets only this
-  /// class's handle, not the base handle set by the constructor's upcast.
+  /// Reuses a pooled wrapper when one is queued, else allocates one. The reused path sets this
+  /// class's handle and the base handle through the same upcast the constructor uses.
   /// </summary>
   public static ROWalkingActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,6 +41,7 @@ public class ROWalkingActionArgs : ROEvent {
 		{
 			ROWalkingActionArgs result =  objPool.Dequeue();
 			result.swigCPtr = swigCPtr;
+			result.SetBaseHandle(rogamelibsPINVOKE.ROWalkingActionArgs_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;
 		}
