@@ -41,6 +41,7 @@ public class ROWaveSpawnerSendEnd : ROEvent {
 		{
 			ROWaveSpawnerSendEnd result =  objPool.Dequeue();
 			result.swigCPtr = swigCPtr;
+			result.SetBaseHandle(rogamelibsPINVOKE.ROWaveSpawnerSendEnd_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;
 		}
