@@ -32,8 +32,8 @@ public class SceneDelEntityArgs : ROEvent {
   }
   
   /// <summary>
-  /// Reuses a queued wrapper when one exists; only this class's handle and ownership flag are set,
-  /// and the base handle is not refreshed.
+  /// Reuses a queued wrapper when one exists; this class's handle, the base handle and the
+  /// ownership flag are set.
   /// </summary>
   public static SceneDelEntityArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,6 +41,7 @@ public class SceneDelEntityArgs : ROEvent {
 		{
 			SceneDelEntityArgs result =  objPool.Dequeue();
 			result.swigCPtr = swigCPtr;
+			result.SetBaseHandle(rogamelibsPINVOKE.SceneDelEntityArgs_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;
 		}
