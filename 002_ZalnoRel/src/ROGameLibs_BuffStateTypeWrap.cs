@@ -140,7 +140,7 @@ public class ROGameLibs_BuffStateTypeWrap
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_kBuffStatueType_A_Start(IntPtr L)
 	{
-		ToLua.Push(L, ROGameLibs.BuffStateType.kBuffStatueType_Debuff_Start);
+		ToLua.Push(L, ROGameLibs.BuffStateType.kBuffStatueType_A_Start);
 		return 1;
 	}
 
