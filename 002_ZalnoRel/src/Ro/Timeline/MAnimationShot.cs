@@ -54,6 +54,11 @@ namespace Ro.Timeline
                 {
                     // Returned to the pool only after both references are cleared, so the next Get
                     // starts empty.
+                    if (_ator && _ator.runtimeAnimatorController == _animCtr)
+                    {
+                        _ator.runtimeAnimatorController = null;
+                    }
+
                     MoonCommonLib.MCommonObjectPool<AnimatorOverrideController>.Release(_animCtr);
                 }
 
