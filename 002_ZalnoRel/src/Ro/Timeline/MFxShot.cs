@@ -223,6 +223,7 @@ namespace Ro.Timeline
                 _fxData.mask |= FxOriginMask.Parent;
 
                 MFxMgr.singleton.UpdateFxTrans(_fxId, _fxData);
+                _bindFxMask();
             }
         }
 
