@@ -55,6 +55,8 @@ namespace Ro.Timeline
             // DoNotRevert is set.
             MCutSceneMgr.AddPostUberShotRef(EffectData);
 
+            if (MPostEffectMgr.UberInstance == null) return;
+
             switch (EffectData.EffetType)
             {
                 case ETimelinePostUberEffectType.RedEye:
