@@ -55,6 +55,8 @@ namespace Ro.Timeline
             // starts mid-clip.
             if (_mainCam == null)
                 OnBehaviourPlay(playable, info);
+            if (_mainCam == null || _proxy == null)
+                return;
             _proxy.SetCamPos(_mainCam.gameObject, randomPos());
             // The position proxy only moves the camera, so the rotation is pinned every frame to
             // keep the shake purely positional.
