@@ -68,7 +68,8 @@ public class UITextTypeWriter : MonoBehaviour
     {
         if(_fx_coroutine != null)
         {           
-            if (false == _fx_coroutine.MoveNext())
+            IEnumerator current = _fx_coroutine;
+            if (false == current.MoveNext() && _fx_coroutine == current)
             {
                 _fx_coroutine = null;
             }
