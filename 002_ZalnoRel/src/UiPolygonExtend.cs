@@ -306,7 +306,9 @@ public class UIPolygonExtend : Image
         if (Mathf.Approximately(lineEndPos.x, lineStartPos.x))
         {
             //垂直地平线
-            return clickPos.x <= Mathf.Min(lineEndPos.x, lineStartPos.x);
+            return clickPos.x <= Mathf.Min(lineEndPos.x, lineStartPos.x)
+                   && clickPos.y >= Mathf.Min(lineEndPos.y, lineStartPos.y)
+                   && clickPos.y <= Mathf.Max(lineEndPos.y, lineStartPos.y);
         }
         ///因为不规则图形相交的水平线一定是向右延长和左线相交，所以两端点举例点击位置，需至少一端在点击点右侧才可并且点击点需与水平线在同一水平位置
         if (Mathf.Approximately(lineEndPos.y, lineStartPos.y))
