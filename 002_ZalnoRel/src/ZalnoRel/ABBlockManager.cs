@@ -271,6 +271,10 @@ namespace ZalnoRel
             {
                 MSingleton<MDebug>.singleton.AddErrorLog(
                     $"发生错误！当前写入的Bundle为{offsetFileName} 当前Block Id为{destFileIDIndex}, 当前Offset为{destOffsetIndex}", e.StackTrace);
+                offsetInfoWriter.Dispose();
+                offsetInfoFs.Dispose();
+                File.Delete(blockInfoPath);
+                throw;
             }
             finally
             {
