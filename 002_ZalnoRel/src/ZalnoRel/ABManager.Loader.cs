@@ -17,6 +17,7 @@ namespace ZalnoRel
         private uint                    _abName;
         private ABData                  _abData;
         private bool                    _isLoading = false;
+        private bool                    _depFailed = false;
 
         private IEnumerator             _loadingEnum;
 
@@ -87,6 +88,7 @@ namespace ZalnoRel
             this._abData        = null;
             this._abName        = 0;
             this._isLoading     = false;
+            this._depFailed     = false;
 
             this._loadingEnum   = null;
 
@@ -137,7 +139,11 @@ namespace ZalnoRel
             // In a published build the hot-update copy wins when the file exists. Otherwise the
             // packaged copy is used, either a single split file or a slice at blockInfo.offset
             // inside a shared block file.
-            if( MSingleton<MGameContext>.singleton.IsPublish == true && File.Exists( path ) == true )
+            if( this._depFailed == true )
+            {
+                // 依赖加载失败，不再加载自身，按失败结束
+            }
+            else if( MSingleton<MGameContext>.singleton.IsPublish == true && File.Exists( path ) == true )
             {
                 req = AssetBundle.LoadFromFileAsync(path);
             }
@@ -195,7 +201,7 @@ namespace ZalnoRel
             ABInfo abInfo = ab ? MonoSingleton<ABManager>.Instance.CreateBundleInfo( this._abName, this._abData, ab)
                                : null;
 
-            // Every dependency took one Retain in addLoadedDep before this bundle was requested.
+            // Every dependency that loaded took one Retain in addLoadedDep before this bundle was requested.
             // On success that reference moves into abInfo. On failure it is released here so the
             // dependency can reach zero and retire.
             for( int i = 0; i < this._abData.dependencies.Length; ++i )
@@ -214,15 +220,15 @@ namespace ZalnoRel
                         depAb.Release();
                     }
                 }
-                else
+                else if( this._depFailed == false )
                 {
                     MSingleton<MDebug>.singleton.AddErrorLog("Imposible here, depAb is null");
                 }
             }
 
-            // Children that asked for this bundle as a dependency are told it is ready now. The
+            // Children that asked for this bundle as a dependency are told whether it loaded. The
             // last one each child waits for puts that child into the load request queue.
-            if( abInfo != null && this._reqChildSet != null )
+            if( this._reqChildSet != null )
             {
                 foreach( var child in this._reqChildSet )
                 {
@@ -234,7 +240,14 @@ namespace ZalnoRel
                         continue;
                     }
 
-                    childLoader.addLoadedDep( abInfo );
+                    if( abInfo != null )
+                    {
+                        childLoader.addLoadedDep( abInfo );
+                    }
+                    else
+                    {
+                        childLoader.addFailedDep( this._abName );
+                    }
                 }
             }
 
@@ -319,6 +332,20 @@ namespace ZalnoRel
                 && this._reqDepSet.Remove( abInfo.ABName ) == true )
             {
                 abInfo.Retain();
+
+                if( this._reqDepSet.Count == 0 )
+                {
+                    MonoSingleton<ABManager>.Instance.RequestLoadBundle( this );
+                }
+            }
+        }
+
+        // A dependency failed to load. It takes no Retain, and this bundle finishes as failed.
+        private void addFailedDep( uint depName )
+        {
+            if( this._reqDepSet != null && this._reqDepSet.Remove( depName ) == true )
+            {
+                this._depFailed = true;
 
                 if( this._reqDepSet.Count == 0 )
                 {
