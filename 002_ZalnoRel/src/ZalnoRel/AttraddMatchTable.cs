@@ -197,9 +197,10 @@ namespace ZalnoRel
         public override void OnClear()
         {
             
-            // Drops cached rows so the next access rebuilds them. The profession dictionary is not
-            // reset here and keeps its old positions.
+            // Drops cached rows so the next access rebuilds them. The profession dictionary is also
+            // reset so it is rebuilt from the reloaded table.
             _rows = null;
+            _dictProfession2Pos = null;
             base.OnClear();
             
         }
