@@ -11,6 +11,9 @@ namespace ZalnoRel
         /// </summary>
         public const int C_INT_PACK_VALUE = -1;
 
+        [ThreadStatic]
+        private static HashSet<int> s_visitingPacks;
+
         public static IEnumerable<int> GetItemListByGroupContent(this AwardPackTable.RowData data)
         {
             var list = new List<int>();
@@ -25,12 +28,14 @@ namespace ZalnoRel
 
         /// <summary>
         /// Walks nested packs depth first and adds each item id once. A pack that lists itself is
-        /// skipped, but a longer cycle between packs is not checked.
+        /// skipped, and so is a pack already being expanded on the current path.
         /// </summary>
         public static void _getItemDataList(this AwardPackTable.RowData data, ref List<int> list)
         {
             if (list == null)
                 list = new List<int>();
+            if (s_visitingPacks == null)
+                s_visitingPacks = new HashSet<int>();
 
             var length = data.GroupContent.Count;
             for (var index = 0; index < length; index++)
@@ -40,7 +45,7 @@ namespace ZalnoRel
                 if (C_INT_PACK_VALUE == intVal)
                 {
                     //这一项是个打包好的奖励
-                    if (id == data.PackId)
+                    if (id == data.PackId || s_visitingPacks.Contains(id))
                         continue;
 
                     // Unknown pack ids are silently skipped.
@@ -50,7 +55,9 @@ namespace ZalnoRel
                         continue;
                     }
 
-                    _getItemDataList(row, ref list);
+                    s_visitingPacks.Add(data.PackId);
+                    try { _getItemDataList(row, ref list); }
+                    finally { s_visitingPacks.Remove(data.PackId); }
                 }
                 else
                 {
