@@ -285,9 +285,8 @@ namespace ZalnoRel.CommandSystem
         {
             if ( block == null || !block.Running ) return;
             var value = block.GetCustomVar( InterruptWhenSwitchScene );
-            if ( value == null ) return;
             int customLineNum;
-            if ( int.TryParse( value.ToString(), out customLineNum ) && customLineNum > block.CurrentLine )
+            if ( value != null && int.TryParse( value.ToString(), out customLineNum ) && customLineNum > block.CurrentLine )
             {
                 block.ModifyCurrentLine( customLineNum - block.CurrentLine - 1 );
                 block.TodoNextLine();
