@@ -28,7 +28,18 @@ namespace ZalnoRel.CommandSystem
 
         internal static void Logout()
         {
+            ClearAllTriggers();
+        }
+
+        private static void ClearAllTriggers()
+        {
+            foreach ( var trigger in Name2TriggerDict.Values )
+            {
+                trigger.Release();
+                MCommonObjectPool<CommandTrigger>.Release( trigger );
+            }
             Name2TriggerDict.Clear();
+            GlobalTriggerDict.Clear();
         }
 
         internal static void Uninit()
@@ -37,7 +48,7 @@ namespace ZalnoRel.CommandSystem
             {
                 trigger.RemoveEvent();
             }
-            Name2TriggerDict.Clear();
+            ClearAllTriggers();
         }
 
         internal static void AddTrigger( TriggerData triggerData, CommandBlockData blockData )
@@ -110,14 +121,20 @@ namespace ZalnoRel.CommandSystem
             List<CommandTrigger> triggerList;
             if ( !GlobalTriggerDict.TryGetValue( eventName, out triggerList ) ) return;
 
-            // The flag is not reset if a trigger throws, and all later adds and removes would then
-            // stay queued.
+            // The flag is reset even if a trigger throws, so later adds and removes are not left
+            // queued.
             _isTriggering = true;
-            foreach ( var trigger in triggerList )
+            try
             {
-                trigger.Trigger( args );
+                foreach ( var trigger in triggerList )
+                {
+                    trigger.Trigger( args );
+                }
             }
-            _isTriggering = false;
+            finally
+            {
+                _isTriggering = false;
+            }
         }
 
         public static void LuaTrigger( string eventName, LuaTable table = null )
