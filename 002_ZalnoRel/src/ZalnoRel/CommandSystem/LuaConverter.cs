@@ -29,6 +29,9 @@ namespace ZalnoRel.CommandSystem
             "~=",
             "and",
             "or",
+            "not",
+            "(",
+            ")",
             "if",
             "do",
             "while",
@@ -80,7 +83,7 @@ namespace ZalnoRel.CommandSystem
                         // string literal.
                         if (constObj.IsNumber() || constObj is bool)
                         {
-                            _sb.Append(constObj);
+                            _sb.Append(constObj is bool ? ((bool)constObj ? "true" : "false") : constObj);
                         }
                         else
                         {
