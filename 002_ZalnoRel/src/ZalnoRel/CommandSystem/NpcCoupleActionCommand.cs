@@ -24,10 +24,10 @@ namespace ZalnoRel.CommandSystem
                     return;
                 }
 
-                // If the state change is refused, it returns without finishing or quitting the
-                // block.
+                // If the state change is refused, the block quits.
                 if (!MSingleton<StateExclusionManager>.singleton.GetIsCanChangeState(MExlusionStates.State_K_NpcInteractive, true, false))
                 {
+                    Block.Quit(true);
                     return;
                 }
                 
@@ -39,6 +39,7 @@ namespace ZalnoRel.CommandSystem
                 if (passiveEntity == null)
                 {
                     MDebug.singleton.AddErrorLog($"视野内找不到剧本npc Id = {npcid}");
+                    Block.Quit(true);
                     return;
                 }
                 
