@@ -61,11 +61,10 @@ namespace ZalnoRel.CommandSystem
             }
             MEventMgr.singleton.FireEvent(MEventType.MEvent_ShowHeadExpression, _targetEntity, earg);
 
-            // Without a duration it finishes at once, which also clears the expression straight
-            // away.
+            // Without a duration it finishes at once and leaves the expression showing.
             if (Args.Count < 3)
             {
-                FinishCommand();
+                base.FinishCommand();
                 return;
             }
 
