@@ -67,6 +67,7 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
