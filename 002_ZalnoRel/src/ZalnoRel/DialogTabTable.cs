@@ -12,7 +12,7 @@ namespace ZalnoRel
 	public class DialogTabTable : IMCppTable
 	{
 		/// <summary>
-		/// Maps column 0 to row position; built once on first GetByID and not reset by OnClear.
+		/// Maps column 0 to row position; built on first GetByID and reset by OnClear.
 		/// </summary>
 		private Dictionary<int, uint> _dictID2Pos;
 		
@@ -99,6 +99,7 @@ namespace ZalnoRel
 		public override void OnClear()
 		{
 			_rows = null;
+			_dictID2Pos = null;
 			base.OnClear();
 		}
 		
