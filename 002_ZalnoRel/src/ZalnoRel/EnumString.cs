@@ -33,8 +33,12 @@ namespace ZalnoRel
             string description = value.ToString();
 
             // A combined flags value or an undefined number has no field of that name, so
-            // fieldInfo is null and the next line throws.
+            // fieldInfo is null and the text from ToString is returned.
             FieldInfo fieldInfo = value.GetType().GetField(description);
+            if (fieldInfo == null)
+            {
+                return description;
+            }
 
             EnumDescriptionAttribute[] attributes = (EnumDescriptionAttribute[])fieldInfo.GetCustomAttributes(typeof(EnumDescriptionAttribute), false);
 
