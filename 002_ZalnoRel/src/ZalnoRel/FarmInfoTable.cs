@@ -227,8 +227,8 @@ namespace ZalnoRel
 
         }
         /// <summary>
-        /// Maps column 0 ID to row position; built on first GetByID and never rebuilt here, not
-        /// even by OnClear.
+        /// Maps column 0 ID to row position; built on first GetByID and dropped by OnClear so the
+        /// next lookup rebuilds it.
         /// </summary>
         private Dictionary<uint, uint> _dictID2Pos; 
         public RowData GetByID(uint key)
@@ -279,11 +279,12 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Only the row cache is reset here; the ID map keeps its old positions.
+        /// The row cache and the ID map are both reset here.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
     }
