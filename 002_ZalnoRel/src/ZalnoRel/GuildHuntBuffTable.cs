@@ -291,12 +291,12 @@ public int BUFFID
 	            get { return "GuildHuntBuffTable"; }
 	        }
 	        /// <summary>
-	        /// Clears only the row cache. _dictBUFFID2Pos is left as it is and still maps keys to
-	        /// the row positions from the earlier data.
+	        /// Clears the row cache and _dictBUFFID2Pos, so both are rebuilt from the new data.
 	        /// </summary>
 	        public override void OnClear()
 	        {
 	            _rows = null;
+	            _dictBUFFID2Pos = null;
 	            base.OnClear();
 	        }
 	        
