@@ -170,12 +170,12 @@ public int Difficulty
 	            get { return "GuildHuntConfigTable"; }
 	        }
 	        /// <summary>
-	        /// Resets only the row cache. _dictDifficulty2Pos still holds the positions it mapped
-	        /// earlier.
+	        /// Resets the row cache and the difficulty-to-position map.
 	        /// </summary>
 	        public override void OnClear()
 	        {
 	            _rows = null;
+	            _dictDifficulty2Pos = null;
 	            base.OnClear();
 	        }
 	        
