@@ -91,9 +91,10 @@ namespace ZalnoRel
 
         public override void OnClear()
         {
-            // Only the row wrappers are dropped here. The base class resets the table pointer and
-            // the cached size, so the next access reloads both.
+            // The row wrappers and the event ID map are dropped here. The base class resets the
+            // table pointer and the cached size, so the next access reloads both.
             _rows = null;
+            _dictEventID2Pos = null;
             base.OnClear();
         }
 
