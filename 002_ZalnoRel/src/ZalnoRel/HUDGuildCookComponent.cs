@@ -366,7 +366,8 @@ namespace ZalnoRel
             _guildEattingTime = 0;
             _guildCanEat = false;
             _lastUpdateTiks = 0;
-            _isPlayerInRange = false;
+            if (_isPlayerInRange)
+                onPlayerLeave();
             IsVisible = false;
 
             if ((Entity != null) && Entity.IsNpc && Entity.ToNpc.AttrNPC != null)
@@ -568,6 +569,7 @@ namespace ZalnoRel
             // The server's canEat only applies once waiting is over. While waiting it stays false,
             // and the GuildWaittingTime setter later enables it if eating time remains.
             GuildCanEat = IsVisible && _guildWaittingTime <= 0 && eatArg.canEat;
+            initHUDInfo();
         }
 
         private void sendGuildEatReq()
