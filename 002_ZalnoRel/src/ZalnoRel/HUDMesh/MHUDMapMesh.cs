@@ -276,13 +276,13 @@ namespace ZalnoRel.HUDMesh
                                                           (spriteTypeData.padding.x - spriteTypeData.size.x * 0.5f) * size.x , (spriteTypeData.padding.y - spriteTypeData.size.y * 0.5f) * size.y));
                 UVector2 posLD = position + quadOffset;
                 quadOffset = _spriteRatio * (rotation * new UVector2(
-                                                 (spriteTypeData.padding.x - spriteTypeData.size.x * 0.5f) * size.x , (spriteTypeData.size.y * 0.5f - spriteTypeData.padding.y) * size.y));
+                                                 (spriteTypeData.padding.x - spriteTypeData.size.x * 0.5f) * size.x , (spriteTypeData.size.y * 0.5f - spriteTypeData.padding.w) * size.y));
                 UVector2 posLU = position + quadOffset;
                 quadOffset = _spriteRatio * (rotation * new UVector2(
-                                                 (spriteTypeData.size.x - spriteTypeData.padding.z - spriteTypeData.size.x * 0.5f) * size.x , (spriteTypeData.size.y - spriteTypeData.padding.w - spriteTypeData.size.y * 0.5f) * size.y));
+                                                 (spriteTypeData.size.x - spriteTypeData.padding.z - spriteTypeData.size.x * 0.5f) * size.x , (spriteTypeData.padding.y - spriteTypeData.size.y * 0.5f) * size.y));
                 UVector2 posRD = position + quadOffset;
                 quadOffset = _spriteRatio * (rotation * new UVector2(
-                                                 (spriteTypeData.size.x - spriteTypeData.padding.z - spriteTypeData.size.x * 0.5f) * size.x , -(spriteTypeData.size.y - spriteTypeData.padding.w - spriteTypeData.size.y * 0.5f) * size.y));
+                                                 (spriteTypeData.size.x - spriteTypeData.padding.z - spriteTypeData.size.x * 0.5f) * size.x , (spriteTypeData.size.y - spriteTypeData.padding.w - spriteTypeData.size.y * 0.5f) * size.y));
                 UVector2 posRU = position + quadOffset;
 
                 // UV scratch slots 0 and 3 hold the outer UV corners of the sprite.
