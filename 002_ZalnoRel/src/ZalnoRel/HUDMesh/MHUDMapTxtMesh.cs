@@ -158,7 +158,7 @@ namespace ZalnoRel.HUDMesh
 
         public void OnDraw()
         {
-            if (_meshVertexData == null)
+            if (_meshVertexData == null || _txtFont == null || _meshGraphic == null)
             {
                 return;
             }
