@@ -39,7 +39,7 @@ namespace ZalnoRel
                 _listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
                 _listener.AuthenticationSchemes = AuthenticationSchemes.Anonymous;
                 _listener.Start();
-                _listener.BeginGetContext(ProcessRequest, null);
+                _listener.BeginGetContext(ProcessRequest, _listener);
                 _port = port;
             }
             catch (Exception ex)
@@ -63,12 +63,13 @@ namespace ZalnoRel
         private void ProcessRequest(IAsyncResult result)
         {
             HttpListenerContext context = null;
+            HttpListener listener = (HttpListener)result.AsyncState;
             try
             {
                 // The next accept is queued before this request is handled, so a slow handler does
                 // not block new requests.
-                _listener.BeginGetContext(ProcessRequest, null);
-                context = _listener.EndGetContext(result);
+                listener.BeginGetContext(ProcessRequest, listener);
+                context = listener.EndGetContext(result);
                 //正常请求有数据返回
                 string res = string.Empty;
                 // Other methods get an empty 200 body.
@@ -90,7 +91,6 @@ namespace ZalnoRel
                     write.Write(res);
                     write.Close();
                 }
-                context.Response.StatusCode = (int)HttpStatusCode.OK;
                 context.Response.Close();
             }
             catch (Exception ex)
@@ -100,7 +100,10 @@ namespace ZalnoRel
                 if (context == null)
                 {
                     //context为空直接报错说明服务没了需要重新启动
-                    Stop();
+                    if (listener == _listener)
+                    {
+                        Stop();
+                    }
                     return;
                 }
 
