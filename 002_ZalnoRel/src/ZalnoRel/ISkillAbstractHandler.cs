@@ -195,9 +195,9 @@ namespace ZalnoRel
                 if(slotCom != null)
                 {
                     int idx = skillCtrl.GetSlotIdx(skillCtrl.CastSlot);
-                    // The check is idx > 0, so slot 0 and a missing slot (-1) leave the scale
+                    // The check is idx >= 0, so a missing slot (-1) leaves the scale
                     // unchanged.
-                    if(idx > 0)
+                    if(idx >= 0)
                     {
                         MLuaCommonHelper.SetLocalScale(skillCtrl.CastSlot.transform.parent, skillCtrl.SlotScale[idx], skillCtrl.SlotScale[idx]);
                         slotCom.transform.parent.localScale = new Vector3(skillCtrl.SlotScale[idx], skillCtrl.SlotScale[idx], 1);
