@@ -122,8 +122,8 @@ public class ItemTopTable : IMCppTable
 		}
 	}
     /// <summary>
-    /// Built by DictSearchByItemID on first use; OnClear does not reset it, so after a reload it
-    /// still holds the old positions.
+    /// Built by DictSearchByItemID on first use; OnClear resets it, so after a reload it
+    /// is rebuilt from the new data.
     /// </summary>
     Dictionary<int,uint> _dictItemID2Pos = null;
 
@@ -144,6 +144,7 @@ public class ItemTopTable : IMCppTable
 	public override void OnClear()
 	{
 		_rows = null;
+		_dictItemID2Pos = null;
 		base.OnClear();
 	}
 
