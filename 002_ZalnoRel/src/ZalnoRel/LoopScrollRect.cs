@@ -414,7 +414,17 @@ namespace ZalnoRel
             else
                 viewSize = ViewRectTransform.rect.size.y;
 
-            var fillSize = _fillCellWithSpace(viewSize);
+            float fillSize = 0;
+            while (viewSize > fillSize)
+            {
+                var size = reverseDirection ? _createARowCellAtEnd() : _createARowCellAtStart();
+                if (size <= 0)
+                {
+                    break;
+                }
+
+                fillSize += size;
+            }
 
             var contentPos = m_Content.anchoredPosition;
             // The offset is never negative. If the filled rows are shorter than the view, the
@@ -525,7 +535,7 @@ namespace ZalnoRel
                 }
             }
 
-            for (int i = GetShowCount() - 1; i >= GetShowCount(); i--)
+            for (int i = GetShowCount() - 1; i >= cellEndIndex - cellStartIndex; i--)
             {
                 _destroyContentCellWithCellIndex(i);
             }
@@ -995,6 +1005,7 @@ namespace ZalnoRel
             if (_scrollCoroutine != null)
                 StopCoroutine(_scrollCoroutine);
             _scrollCoroutine = null;
+            Moveing = false;
         }
 
         public void ScrollToCell(int index, float speed = 0f, Action callback = null)
