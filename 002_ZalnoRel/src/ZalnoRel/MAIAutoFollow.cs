@@ -3,6 +3,7 @@ using PbLocal;
 using UnityEngine;
 using Google.Protobuf;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace ZalnoRel
 {
@@ -132,7 +133,7 @@ namespace ZalnoRel
             var data = nodeData.MaiautoFollow;
             // A value that does not parse leaves the radius at 0, and the blackboard slot
             // overrides it at run time.
-            float.TryParse(data.FollowTargetRadius.Value, out args_.follow_target_radius);
+            float.TryParse(data.FollowTargetRadius.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.follow_target_radius);
             follow_target_radius_index = MSharedData.CreateIndexByName(data.FollowTargetRadius.Name, MSharedDataType.kSharedDataFloat);
 
             return true;
@@ -150,6 +151,7 @@ namespace ZalnoRel
         public override void UnInit()
         {
             KillTimer();
+            is_start_transfrom_scene = true;
         }
 
         public override bool CheckData(object data)
@@ -162,7 +164,7 @@ namespace ZalnoRel
             }
             bool res;
             float followTargetRadius;
-            res = float.TryParse(nodeData.FollowTargetRadius.Value, out followTargetRadius);
+            res = float.TryParse(nodeData.FollowTargetRadius.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out followTargetRadius);
             if (!res)
             {
                 MDebug.singleton.AddErrorLog(string.Format("MAIAutoFollow结点FollowTargetRadius配置的{0}数值不合法！", nodeData.FollowTargetRadius.Value ?? "null"));
