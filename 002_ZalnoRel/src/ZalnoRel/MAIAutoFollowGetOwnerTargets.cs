@@ -41,13 +41,15 @@ namespace ZalnoRel
             MPlayer playerEntity = MSingleton<MEntityMgr>.singleton.PlayerEntity; 
 
             var targets = playerEntity.AIComp.GetTargets(); 
+            // Only a player gets an AI component here, so a monster without one cannot take the
+            // targets and the node fails.
+            MAIComponent aiComp = unit.GetMComponent<MAIComponent>();
              
             //选择结果判定
-            if (targets.Count > 0)
+            if (targets.Count > 0 && aiComp != null)
             { 
-                // Passes the player's own target list back to the player's AI component, not to
-                // the monster's.
-                playerEntity.AIComp.SetTargets(targets);
+                // Passes the player's target list to the monster's AI component.
+                aiComp.SetTargets(targets);
                 
                 return true;
             }
