@@ -66,9 +66,9 @@ namespace ZalnoRel
 
             this.target_transform_index = MSharedData.CreateIndexByName(pb_data.Target.Name, MSharedDataType.kSharedDataTransform);
 
-            // int.Parse throws when Value is empty, even if a variable name is set. CheckData
-            // instead validates the value as an enum name or number.
-            this.args_.buff_state = int.Parse(pb_data.BuffState.Value);
+            // Enum.Parse throws when Value is empty, even if a variable name is set. Like CheckData,
+            // it accepts the value as an enum name or number.
+            this.args_.buff_state = (int)(BuffStateType)System.Enum.Parse(typeof(BuffStateType), pb_data.BuffState.Value);
             this.buff_state_int_index = MSharedData.CreateIndexByName(pb_data.BuffState.Name, MSharedDataType.kSharedDataInt);
             return true;
         }
