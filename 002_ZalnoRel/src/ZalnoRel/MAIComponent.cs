@@ -421,10 +421,10 @@ namespace ZalnoRel
                     shared.SetTransformByIndex(MSharedData.friend_target_transform_index_, target);
                 }
             }
-            // The enemy slot is overwritten here after the branch above, so even a friendly target
-            // ends up in it.
+            // A null or invalid target also clears the enemy slot.
             shared.SetTransformByIndex(MSharedData.target_transform_index_, target);
-            shared.SetTransformByIndex(MSharedData.enemy_target_transform_index_, target);
+            if (!MEntity.ValideEntity(target))
+                shared.SetTransformByIndex(MSharedData.enemy_target_transform_index_, target);
         }
 
         public void AfterTick()
