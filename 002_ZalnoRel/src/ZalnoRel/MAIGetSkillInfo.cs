@@ -64,12 +64,12 @@ namespace ZalnoRel
             var msg = (PbLocal.BehaviorNodeData)obj;
             var pb_data = msg.MaigetSkillInfo;
 
-            // Unlike TryParse in the sibling nodes, int.Parse throws on an empty or non-numeric
-            // value, so both Value fields must hold numbers.
-            this.args_.skill_id = int.Parse(pb_data.SkillId.Value);
+            // As in the sibling nodes, TryParse leaves a field at 0 when its Value is empty or
+            // non-numeric, as when a shared variable name supplies it.
+            int.TryParse(pb_data.SkillId.Value, out this.args_.skill_id);
             this.skill_id_int_index = MSharedData.CreateIndexByName(pb_data.SkillId.Name, MSharedDataType.kSharedDataInt);
 
-            this.args_.store_skill_level = int.Parse(pb_data.StoreSkillLevel.Value);
+            int.TryParse(pb_data.StoreSkillLevel.Value, out this.args_.store_skill_level);
             this.store_skill_level_int_index = MSharedData.CreateIndexByName(pb_data.StoreSkillLevel.Name, MSharedDataType.kSharedDataInt);
 
             return true;
