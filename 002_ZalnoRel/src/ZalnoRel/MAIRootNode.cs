@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using MoonCommonLib;
 
 namespace ZalnoRel
@@ -84,7 +85,7 @@ namespace ZalnoRel
         { "SharedUnityVector3" , "V_" }
     };
         /// <summary>
-        /// An unknown type gives an empty key, which is still stored in Initialize.
+        /// An unknown type gives an empty key, which Initialize skips.
         /// </summary>
         private string GetNameString(string type, string name)
         {
@@ -111,6 +112,8 @@ namespace ZalnoRel
 
                 string name = data.Name;
                 string varName = GetNameString(t.ToString(), name);
+                if (string.IsNullOrEmpty(varName))
+                    continue;
 
                 // A missing value is stored as an empty string; later conversion by type must
                 // accept that.
@@ -151,7 +154,7 @@ namespace ZalnoRel
                 if ('F' == key[0])
                 {
                     index = MSharedData.CreateIndexByName(name, MSharedDataType.kSharedDataFloat);
-                    _sharedData.SetFloatByIndex(index, Convert.ToSingle(item.Value));
+                    _sharedData.SetFloatByIndex(index, Convert.ToSingle(item.Value, CultureInfo.InvariantCulture));
                 }
                 else if ('S' == key[0])
                 {
@@ -179,15 +182,15 @@ namespace ZalnoRel
                 {
                     //eg:1:12:34
                     string[] values = item.Value.ToString().Split(':');
-                    // Anything but three parts is skipped; float.Parse uses the current culture
+                    // Anything but three parts is skipped; float.Parse uses the invariant culture
                     // and throws on bad numbers.
                     if (values.Length == 3)
                     {
                         UnityEngine.Vector3 vec;
                         vec = new UnityEngine.Vector3();
-                        vec.x = float.Parse(values[0]);
-                        vec.y = float.Parse(values[1]);
-                        vec.z = float.Parse(values[2]);
+                        vec.x = float.Parse(values[0], CultureInfo.InvariantCulture);
+                        vec.y = float.Parse(values[1], CultureInfo.InvariantCulture);
+                        vec.z = float.Parse(values[2], CultureInfo.InvariantCulture);
                         index = MSharedData.CreateIndexByName(name, MSharedDataType.kSharedDataVector);
                         _sharedData.SetVector3ByIndex(index, vec);
                     }
