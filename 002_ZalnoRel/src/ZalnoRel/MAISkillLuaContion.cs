@@ -24,7 +24,7 @@ namespace ZalnoRel
             MCommonObjectPool<MAISkillLuaContion>.Release(this);
         }
         /// <summary>
-        /// The result is the bool returned by the Lua function SkillTest in table ai_condition,
+        /// The result is the bool returned by the configured Lua function in table ai_condition,
         /// called with the local player and the target.
         /// </summary>
         public override bool Update(MEntity unit)
@@ -35,7 +35,7 @@ namespace ZalnoRel
 			// this node. It is null when nothing is stored.
 			MEntity target = sharedData.GetTransformByIndex(MSharedData.target_transform_index_);
 			string function_name = sharedData.GetStringByIndex(function_name_int_index_, args_.function_name);
-			return MSingleton<MGame>.singleton.LuaEngine.InvokeTableFunc<bool, MEntity, MEntity>("ai_condition", "SkillTest", player, target);
+			return MSingleton<MGame>.singleton.LuaEngine.InvokeTableFunc<bool, MEntity, MEntity>("ai_condition", function_name, player, target);
         }
         public override bool ReadArgsFromPb(IMessage obj)
         {
