@@ -88,9 +88,9 @@ namespace ZalnoRel
 			var order = (PbLocal.BehaviorNodeData)obj;
 			var args = order.MaitargetFilterBuffState;
 
-			// int.Parse throws on a non-numeric value, so CheckData should have accepted the
+			// Enum.Parse throws on an invalid value, so CheckData should have accepted the
 			// config first.
-			args_.buff_state = int.Parse(args.BuffState.Value);
+			args_.buff_state = (int)(BuffStateType)Enum.Parse(typeof(BuffStateType), args.BuffState.Value);
 			args_.has_or_not = bool.Parse(args.HasOrNot.Value);
 
 			buff_state_int_index = MSharedData.CreateIndexByName(args.BuffState.Name, MSharedDataType.kSharedDataInt);
