@@ -427,7 +427,7 @@ namespace ZalnoRel
             if (_childNode != null)
             {
                 bool ret = _childNode.Update(unit);
-                return ret;
+                return !ret;
             }
             return false;
         }
@@ -483,7 +483,7 @@ namespace ZalnoRel
             _conditionNode = null;
         }
 
-        public new void UnInit()
+        public override void UnInit()
         {
             base.UnInit();
             if(_conditionNode != null)
