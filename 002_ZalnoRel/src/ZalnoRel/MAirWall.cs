@@ -160,6 +160,7 @@ namespace ZalnoRel
             rect.xMin = -hw;
             rect.xMax = hw;
             rect.yMin = -h;
+            rect.yMax = h;
             bool b1 = MCommonFunctions.IsInRectIncludeBorder(from, rect, offset, rot);
             bool b2 = MCommonFunctions.IsInRectIncludeBorder(to, rect, offset, rot);
             // Returns false only when both endpoints are inside the rectangle (borders included);
