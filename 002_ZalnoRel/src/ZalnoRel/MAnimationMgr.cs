@@ -511,9 +511,14 @@ namespace ZalnoRel
         {
             if (!_clipInfoDict.ContainsKey(requestedPath))
             {
-                // The alias key holds its own ClipInfo on the actual path, so reference counts are
-                // kept apart from the direct path's entry.
-                _clipInfoDict.Add(requestedPath, new ClipInfo(actualPath, length, loop));
+                // The alias key shares the ClipInfo of the actual path, so reference counts and
+                // LRU entries stay on one record.
+                if (!_clipInfoDict.TryGetValue(actualPath, out var info))
+                {
+                    info = new ClipInfo(actualPath, length, loop);
+                    _clipInfoDict.Add(actualPath, info);
+                }
+                _clipInfoDict.Add(requestedPath, info);
             }
         }
 
