@@ -450,7 +450,7 @@ namespace ZalnoRel
 		public int TransfigureID
 		{
 			// A positive id swaps the displayed look to the present row of that entity. Zero or
-			// less restores the real look.
+			// less restores the real look. While a shapeshift is active, only the id is stored.
 			get { return _transfigureId; }
 			set
 			{
@@ -465,13 +465,13 @@ namespace ZalnoRel
 					// If the entity row is missing, the id is still stored but the look and prefab
 					// stay unchanged.
 					var data = EntityTable.singleton.GetById(value);//通过变身id找到对应的形象id，从而直接找到变身后的形象
-					if (data != null)
+					if (data != null && _shapeshiftId <= 0)
 					{
 						SetPresentDataView(PresentTable.singleton.GetById(data.PresentID));
 						_prefab = PresentDataView.Prefab;
 					}
 				}
-				else
+				else if (_shapeshiftId <= 0)
 				{
 					SetPresentDataView(null);
 					_prefab = PresentDataReal.Prefab;
