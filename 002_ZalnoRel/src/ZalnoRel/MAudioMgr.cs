@@ -397,6 +397,7 @@ namespace ZalnoRel
             if (!TryResolveAlchemistLifeFormEvent(ref eventName))
             {
                 if (!IsAlchemistLifeFormEvent(eventName)) MDebug.singleton.AddErrorLog($"Fmod event: {eventName} not exist!");
+                StopFModInstance(result);
                 return null;
             }
             if (result != null)
