@@ -349,7 +349,7 @@ namespace ZalnoRel.MBattleHudWord
             }
             // Moves the whole string so its midpoint sits at the origin. For example, a total
             // width of 40 with a zero angle moves every quad by -20 in x.
-            draw.MoveDraws(-totalX * 0.5f, angle * totalX * 0.5f);
+            draw.MoveDraws(-totalX * 0.5f, -angle * totalX * 0.5f);
             return AddToDrawList(draw, priority, letterCell.motionPath, ref originPosition, entity, ref originOffset, ref originDir, ref poolID);
         }
 
