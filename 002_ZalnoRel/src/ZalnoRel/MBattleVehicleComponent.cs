@@ -81,8 +81,8 @@ namespace ZalnoRel
         public override void OnDetachFromHost()
         {
             _vehicleID = 0;
-            clearVehicle();
             OnUnRideBattleVehicle();
+            clearVehicle();
             Entity.BattleVehicleComp = null;
             
             base.OnDetachFromHost();
@@ -508,7 +508,7 @@ namespace ZalnoRel
                 }
             }
 
-            if(string.IsNullOrEmpty(data.BeHitAnim[0]) == false)
+            if(data.BeHitAnim.Length > 0 && string.IsNullOrEmpty(data.BeHitAnim[0]) == false)
             {
                 string p = MSingleton<MAnimationMgr>.singleton.GetClipPath(data.BeHitAnim[0]);
                 VehicleModel.Ator.OverrideAnim("BeHit", p);
