@@ -32,11 +32,13 @@ namespace ZalnoRel
             o.endPos = endPos;
             o.isDead = isDead;
             o.distance = distance;
+            o.startPos = startPos;
             return o;
         }
 
         /// <summary>
-        /// Resets to null curve, zero vectors, not dead and zero distance before pooling.
+        /// Resets to null curve, zero vectors (start position included), not dead and zero distance
+        /// before pooling.
         /// </summary>
         public void Recycle()
         {
@@ -45,6 +47,7 @@ namespace ZalnoRel
             endPos = Vector3.zero;
             isDead = false;
             distance = 0.0f;
+            startPos = Vector3.zero;
             MEventPool<MBeatBackEventArgs>.Recycle(this);
         }
 
