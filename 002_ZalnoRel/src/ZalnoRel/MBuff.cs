@@ -537,7 +537,7 @@ namespace ZalnoRel
 			{
 				// The row is picked by AppendCount, e.g. 2 stacks uses Fx[1]; counts above the row
 				// count play no loop fx.
-				if (AppendCount <= _data.Fx.Length)
+				if (AppendCount > 0 && AppendCount <= _data.Fx.Length)
 				{
 					for (int d = 0; d < _data.Fx[AppendCount - 1].Length; ++d)
 					{
