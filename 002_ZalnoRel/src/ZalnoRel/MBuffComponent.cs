@@ -969,7 +969,7 @@ namespace ZalnoRel
 
             }
             //有其他黑幕buff，更新黑幕半径
-            if (_minBuffDarknessRadius > darknessMinRadiusTemp || minDarknessDataTemp == null)
+            if (_minBuffDarknessRadius != darknessMinRadiusTemp || minDarknessDataTemp == null)
             {
                 _minBuffDarknessRadius = darknessMinRadiusTemp;
             }
