@@ -7,6 +7,8 @@ namespace ZalnoRel
     /// </summary>
     public class MBuffEffectEquipDisable : MBuffEffect
     {
+        private bool _added;
+
         public MBuffEffectEquipDisable() : base()
         { }
 
@@ -22,8 +24,7 @@ namespace ZalnoRel
         public override void Start()
         {
             base.Start();
-            // Start and Stop each check the current transfigure state, so adding and removing pair
-            // up only when that state is the same at both times.
+            // Start checks the current transfigure state; Stop removes only what Start added.
             if (_entity.IsTransfigured)
             {
                 return;
@@ -32,17 +33,17 @@ namespace ZalnoRel
             MBuffEffectEquipDisableParam param = _data.BuffEffectParam as MBuffEffectEquipDisableParam;
             // The buff is passed as owner on add, while removal is by position alone.
             _entity.Buff.AddDisableEquipPos(param.disableEquipPos, _buff);
+            _added = true;
         }
 
         public override void Stop()
         {
-            if (_entity.IsTransfigured)
+            if (_added)
             {
-                return;
+                _added = false;
+                MBuffEffectEquipDisableParam param = _data.BuffEffectParam as MBuffEffectEquipDisableParam;
+                _entity.Buff.RemoveDisableEquipPos(param.disableEquipPos);
             }
-
-            MBuffEffectEquipDisableParam param = _data.BuffEffectParam as MBuffEffectEquipDisableParam;
-            _entity.Buff.RemoveDisableEquipPos(param.disableEquipPos);
 
             base.Stop();
         }
