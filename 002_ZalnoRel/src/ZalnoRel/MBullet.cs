@@ -84,7 +84,8 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Resets every per-flight field because instances are reused from an object pool. DoInit
+        /// Resets the per-flight fields because instances are reused from an object pool; the
+        /// skill and target, which AttachWithSkill may set first, are cleared in Destroy. DoInit
         /// runs after the reset so it can read and adjust _position and _direction; the sync
         /// snapshot is copied afterwards so DoInit's changes count as the first synced state.
         /// </summary>
@@ -489,6 +490,12 @@ namespace ZalnoRel
             {
                 _skill.DestoryBullet(this);
             }
+            // The skill and target end with the flight, so a pooled bullet starts the next one
+            // without them; AttachWithSkill runs before Init and may set them again.
+            _skill = null;
+            _attachWithSkill = false;
+            _targetUuid = 0;
+            _targetPosition = Vector3.zero;
             
             MBulletMgr.singleton.RemoveBullet(this);
 
