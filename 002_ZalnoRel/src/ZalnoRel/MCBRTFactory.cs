@@ -236,6 +236,11 @@ namespace ZalnoRel
                 Material uberMat,
                 Material outlineMat)
             {
+                if (!isValid || _isStop)
+                {
+                    return;
+                }
+
                 draw(cbrtBuffer);
                 var quality = MQualityGradeSetting.GetCurGradeType();
                 // Post effects need both the per-queue flag and a quality grade of Middle or
