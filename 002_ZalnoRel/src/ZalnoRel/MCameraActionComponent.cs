@@ -223,8 +223,8 @@ namespace ZalnoRel
             _hostCam.DesDis = Mathf.Max(MinDistance, Mathf.Min(MaxDistance, dis));
             if (!arg.avoidColliderAdjust)
             {
-                // The cache stores the raw requested distance, before clamping.
-                MPlayerSetting.singleton.SetCamDefaultCachedDis(arg.dis);
+                // The cache stores the accepted distance, after clamping.
+                MPlayerSetting.singleton.SetCamDefaultCachedDis(_hostCam.DesDis);
                 setBreakTrackState();
                 _lastDis = _hostCam.DesDis;
             }
