@@ -128,7 +128,11 @@ namespace ZalnoRel
             }
             // Restores the action component to the enabled state saved when the adaptive event
             // arrived.
-            Host.GetMComponent<MCameraActionComponent>().Enabled = _actionCompEnabled;
+            if (_actionCompSaved)
+            {
+                Host.GetMComponent<MCameraActionComponent>().Enabled = _actionCompEnabled;
+                _actionCompSaved = false;
+            }
         }
 
         protected override void EventSubscribe()
@@ -146,6 +150,7 @@ namespace ZalnoRel
         }
 
         private bool _actionCompEnabled;
+        private bool _actionCompSaved = false;
         private void onAdaptiveEvent(IEventArg e)
         {
             MCamAdaptiveEventArgs args = e as MCamAdaptiveEventArgs;
@@ -167,7 +172,11 @@ namespace ZalnoRel
 
             MCameraActionComponent action = Host.GetMComponent<MCameraActionComponent>();
             // The previous state is kept so OnCameraStateExit can restore it.
-            _actionCompEnabled = action.Enabled;
+            if (!_actionCompSaved)
+            {
+                _actionCompEnabled = action.Enabled;
+                _actionCompSaved = true;
+            }
             action.Enabled = false;
             CameraAngleTable.RowData rowData = CameraAngleTable.singleton.GetByID(_id);
             MSingleton<MUIManager>.singleton.TransNormal.GetComponent<Canvas>().enabled = !(rowData.HideMainUI == 1);
