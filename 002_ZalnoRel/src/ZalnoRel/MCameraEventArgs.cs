@@ -190,8 +190,8 @@ namespace ZalnoRel
             disSlowSpped = System.Convert.ToSingle(param[0] ?? 5.0f);
             rotXSlowSpeed = System.Convert.ToSingle(param[1] ?? 5.0f);
             rotYSlowSpeed = System.Convert.ToSingle(param[2] ?? 5.0f);
-            // Reads param[2], the same entry as rotYSlowSpeed, so both always get the same value.
-            offsetSlowSpeed = System.Convert.ToSingle(param[2] ?? 5.0f);
+            // Reads param[3] when given; with only three entries it reads param[2], the same entry as rotYSlowSpeed.
+            offsetSlowSpeed = System.Convert.ToSingle(param[param.Length > 3 ? 3 : 2] ?? 5.0f);
         }
     }
 
