@@ -109,8 +109,9 @@ namespace ZalnoRel
             MPostEffectMgr.UberInstance.FadeIn(_fadeOutDownTime, _fadeIsWhite);
             MUIManager.singleton.CrossFadeOut(_fadeOutDownTime);
             _fadeOutDownTime = 0;
-            _fadeOutCb?.Invoke();
+            CameraFadeCallBack cb = _fadeOutCb;
             _fadeOutCb = null;
+            cb?.Invoke();
         }
 
         private void onCameraFadeInOut(IEventArg e)
