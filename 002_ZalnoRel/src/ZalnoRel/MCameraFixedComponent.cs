@@ -95,7 +95,7 @@ namespace ZalnoRel
             forward.y = 0;
             // Yaw is measured on the ground plane against world back, so RotX lines up with the
             // fixed view for modes that read it later.
-            _hostCam.RotX = Vector3.Angle(forward, Vector3.back);
+            _hostCam.RotX = Vector3.SignedAngle(Vector3.back, forward, Vector3.up);
 
         }
 
