@@ -83,6 +83,7 @@ namespace ZalnoRel
             _increaseId = STATE_COUNT;
             _forceToken = INVALID_FOV_TOKEN;
             _cacheDeltaFov = 0f;
+            _deltaFov = 0f;
             _changeMode = CameraFovChangeMode.CloseUp;
             _speed = 1f;
             _useToken = INVALID_FOV_TOKEN;
@@ -204,9 +205,15 @@ namespace ZalnoRel
                 DeleteDeltaFov(_tokenMap[(int)arg.exitState]);
                 MCommonObjectPool<CameraFovInfo>.Release(_tokenMap[(int)arg.exitState]);
                 _tokenMap.Remove((int)arg.exitState);
+                // Cleared again here even if the exiting state was not the force token; parked
+                // deltas join the running total when that happens.
+                if (_forceToken != INVALID_FOV_TOKEN)
+                {
+                    _deltaFov += _cacheDeltaFov;
+                    _cacheDeltaFov = 0f;
+                    _forceToken = INVALID_FOV_TOKEN;
+                }
                 UpdateDesFov();
-                // Cleared again here even if the exiting state was not the force token.
-                _forceToken = INVALID_FOV_TOKEN;
             }
         }
         private void onCameraStateEnter(IEventArg e)
