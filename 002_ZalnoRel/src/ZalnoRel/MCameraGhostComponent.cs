@@ -11,10 +11,10 @@ namespace ZalnoRel
         #region Fields
 
         /// <summary>
-        /// Static, so it is shared by all ghosts: one ghost on screen makes the whole photo count,
-        /// and the first finish handler resets it.
+        /// Per ghost: set when this ghost is on screen for a photo,
+        /// and reset by its own finish handler.
         /// </summary>
-        private static bool _photoTakedByPlayer = false;
+        private bool _photoTakedByPlayer = false;
 
         private readonly MEventHandler _beforeTakePhotoHandler;
         private readonly MEventHandler _takePhotoFinishHandler;
