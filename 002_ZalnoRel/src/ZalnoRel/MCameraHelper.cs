@@ -29,9 +29,13 @@ namespace ZalnoRel
             var dis2D = MMathUtil.GetDistance2D(cameraPos, targetPos);
 
             // Pitch comes from the ratio of horizontal to full distance. Acos of a ratio in 0..1
-            // gives 0..90 degrees, so the result is never negative and the height sign is lost.
+            // gives 0..90 degrees, so the sign is then taken from the height difference.
             // For example, dis2D 3 and dis3D 5 give acos(0.6), about 53.13 degrees.
             var rotY = Mathf.Acos(dis2D / dis3D) * Mathf.Rad2Deg;
+            if (cameraPos.y < targetPos.y)
+            {
+                rotY = -rotY;
+            }
             if (rotY > 90)
             {
                 rotY -= 180;
