@@ -174,6 +174,7 @@ namespace ZalnoRel
             }
 
             _enable = true;
+            _cntTime = 0;
             // Starts from the current offset, so a retrigger during a shake continues from where
             // the camera is.
             _to_offset = _hostCam.ShakeOffset;
