@@ -91,7 +91,7 @@ namespace ZalnoRel
                     MEventMgr.singleton.FireEvent(MEventType.MEvent_CameraSetFovImmediately, _hostCam, evt);
                 }
                 //恢复层
-                if (_originalMask > 0)
+                if (_originalMask != 0)
                 {
                     // Only layers from the original mask that are now off are added back. Example:
                     // original 0b1011 and current 0b0001 give 0b1010. Layers turned on during the
