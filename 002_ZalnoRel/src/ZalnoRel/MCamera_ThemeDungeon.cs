@@ -86,7 +86,7 @@ namespace ZalnoRel
 
             // If a flight is already pending or running, it is torn down and its pooled objects
             // are released first.
-            if (_timeToken != 0)
+            if (_timeToken != 0 || _cameraContrailList != null)
 			{
 				cameraStateReset();
 			}
@@ -163,13 +163,6 @@ namespace ZalnoRel
 		/// </summary>
 		private void cameraStateReset()
 		{
-			if(_timeToken != 0)
-			{
-				MSingleton<MTimerMgr>.singleton.KillTimer(_timeToken);
-				_timeToken = 0;
-			}
-
-			_cameraIndex = 0;
 			if (_camTweerSeq != null)
 			{
 				// Kill(true) completes the sequence before killing it, so the camera reaches the
@@ -177,6 +170,14 @@ namespace ZalnoRel
 				_camTweerSeq.Kill(true);
 				_camTweerSeq = null;
 			}
+
+			if(_timeToken != 0)
+			{
+				MSingleton<MTimerMgr>.singleton.KillTimer(_timeToken);
+				_timeToken = 0;
+			}
+
+			_cameraIndex = 0;
 
 			if (_cameraContrailList != null)
 			{
