@@ -104,8 +104,14 @@ namespace ZalnoRel
     {
       var eventArg = e as MCarryItemChangeEventArgs;
       var id = eventArg.carryItemId;
+      var prevId = CarryingID;
       _carryState = eventArg.state;
       _carryData = CarryItemTable.singleton.GetByID(id);
+      if (_carryData != null && _carryData.ID != prevId)
+      {
+        // A different item unloads the current object so the new prefab is loaded.
+        _carryObj.Reset();
+      }
       // Fired before the be-hit name is rebuilt, so listeners still see the previous name for this
       // item.
       MEventMgr.singleton.FireEvent(MEventType.MEvent_RefreshDefaultState, Entity, null);
