@@ -363,7 +363,7 @@ namespace ZalnoRel
             foreach (var entity in mentities)
             {
                 if (!MonsterCheckInCameraData.ContainsKey(entityId)) continue;
-                if (entity.AttrComp.EntityID != entityId) continue;
+                if (entity.AttrComp == null || entity.AttrComp.EntityID != entityId) continue;
                 AddMonsterComponent(entity, distanceLimit, angleLimit);
             }
             MListPool<MEntity>.Release(mentities);
@@ -465,8 +465,6 @@ namespace ZalnoRel
         /// <param name="triggerId">拍照触发id</param>
         private static void RemovePositionCheckCamera(int triggerId)
         {
-            TriggerPositionDatas.Remove(triggerId);
-
             //确保场景没有问题，清理对象
             uint asyncTaskId;
             if (_CheckInCameraTriggerTaskIds.TryGetValue(triggerId, out asyncTaskId))
@@ -619,6 +617,7 @@ namespace ZalnoRel
                     RemoveNpcCheckInCamera((int)row.TargetId[0]);
                     return;
                 case CheckInCameraTargetType.Postion:
+                    TriggerPositionDatas.Remove(id);
                     RemovePositionCheckCamera(id);
                     return;
                 case CheckInCameraTargetType.ViewPort:
