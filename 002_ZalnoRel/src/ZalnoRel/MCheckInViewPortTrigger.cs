@@ -108,10 +108,10 @@ namespace ZalnoRel
             }
                
             // Each axis must be within the configured angle of its target. Example: DesRotY 350
-            // and yAngle 10 give 340, which fails with the default 30, because the modulo is taken
-            // after Abs and does not wrap across 0/360.
-            if (Mathf.Abs(MSingleton<MScene>.singleton.GameCamera.DesRotX - xAngle) % 360 > _CheckPhotoInRangeAngle ||
-                Mathf.Abs(MSingleton<MScene>.singleton.GameCamera.DesRotY - yAngle) % 360 > _CheckPhotoInRangeAngle)
+            // and yAngle 10 give 20, which passes with the default 30, because the difference
+            // wraps across 0/360.
+            if (Mathf.Abs(Mathf.DeltaAngle(MSingleton<MScene>.singleton.GameCamera.DesRotX, xAngle)) > _CheckPhotoInRangeAngle ||
+                Mathf.Abs(Mathf.DeltaAngle(MSingleton<MScene>.singleton.GameCamera.DesRotY, yAngle)) > _CheckPhotoInRangeAngle)
             {
                 return false;
             }
