@@ -85,8 +85,8 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// The state-change listener is not added here. Attached adds it only when a present row id
-        /// is set.
+        /// The state-change listener is not added here. Attached adds it only when the present row id
+        /// is set and found in the table.
         /// </summary>
         protected override void EventSubscribe()
         {
@@ -137,7 +137,10 @@ namespace ZalnoRel
                 // gives a 0.01 s fade.
                 _destroyTime = Math.Max(0.01f, _destroyTime);
 
-                RegisterEvent(MEventType.MEvent_CollectionStateChange, _onStateChange);
+                if (_presentData != null)
+                {
+                    RegisterEvent(MEventType.MEvent_CollectionStateChange, _onStateChange);
+                }
             }
 
             var animation = GetAnimationNameByStateType(_state);
