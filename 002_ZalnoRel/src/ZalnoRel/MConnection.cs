@@ -292,9 +292,9 @@ namespace ZalnoRel
                     case ENetErrCode.Net_Rpc_Delay:
                     case ENetErrCode.Net_PauseRecv_Overflow:
                     case ENetErrCode.Net_RecvBuff_Overflow:
-                        // Only the first gateway drop starts a silent reconnect; drops during an
-                        // ongoing reconnect are left to the retry loop.
-                        if(_reconnectionStep == EReconnectionStep.None)
+                        // A gateway drop starts a silent reconnect unless the socket is already
+                        // being re-established; those drops are left to the retry loop.
+                        if(_reconnectionStep == EReconnectionStep.None || IsDataSyncing)
                         {
                             TryReConnectSilently();
                             MSingleton<MEventMgr>.singleton.FireGlobalEvent(MEventType.MGlobalEvent_OnDisConnected);
