@@ -138,9 +138,11 @@ namespace ZalnoRel
             {
                 // CJ4 判定临时解决 刷新进副本后，副本内所有已经创建的可交互物体记录已发送的状态 服务器不发送
                 MSceneWallTrigger wallTrigger = MSingleton<MSceneWallTriggerMgr>.singleton.GetDynamicWallTrigger(uid);
-                item = AddTrigger((MSceneTriggerHUD)wallTrigger.trigger);
+                if(wallTrigger != null)
+                    item = AddTrigger((MSceneTriggerHUD)wallTrigger.trigger);
             }
-            item.UpdateState(itemId, state, remainTime, entityUID);
+            if(item != null)
+                item.UpdateState(itemId, state, remainTime, entityUID);
         }
 
         public void UpdatePot(ulong uid, int[] foodIds, int state)
@@ -151,7 +153,8 @@ namespace ZalnoRel
             {
                 // CJ4 判定临时解决 刷新进副本后，副本内所有已经创建的可交互物体记录已发送的状态 服务器不发送
                 MSceneWallTrigger wallTrigger = MSingleton<MSceneWallTriggerMgr>.singleton.GetDynamicWallTrigger(uid);
-                item = AddTrigger((MSceneTriggerHUD)wallTrigger.trigger);
+                if(wallTrigger != null)
+                    item = AddTrigger((MSceneTriggerHUD)wallTrigger.trigger);
             }
             MCookingPot itemPot = item as MCookingPot;
             if(itemPot != null)
