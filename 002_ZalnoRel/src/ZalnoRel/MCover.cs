@@ -167,6 +167,11 @@ namespace ZalnoRel
             MListPool<Renderer>.Release(renderers);
         }
 
+        private void OnDestroy()
+        {
+            ReleaseCover();
+        }
+
         public void ReleaseCover()
         {
             // Does nothing unless a cover was built; the buffer is detached before it is disposed.
