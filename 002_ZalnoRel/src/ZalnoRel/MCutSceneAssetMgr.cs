@@ -92,6 +92,8 @@ namespace ZalnoRel
 
         private List<Object> _sharedObjs = new List<Object>();
 
+        private int _pendingPreloads;
+
         private void preloadSharedObj<T>(string location, string suffix) where T : Object
         {
             MSingleton<MResLoader>.singleton.PreloadSharedObjs<T>(location, suffix, preLoadCbData);
@@ -350,6 +352,10 @@ namespace ZalnoRel
             {
                 preload();
             }
+            else if (_pendingPreloads > 0 && --_pendingPreloads == 0)
+            {
+                preload();
+            }
         }
 
         public void Preload(string path, bool immediately = true)
@@ -372,14 +378,15 @@ namespace ZalnoRel
             if (cutRow != null)
             {
                 string[] paths = cutRow.CutScenePath;
+                _pendingPreloads += paths.Length;
                 for (int i = 0; i < paths.Length; i++)
                 {
                     // Each path is loaded without the immediate flag so the ids gather, and
-                    // preload is then called once. Because the loads are asynchronous, ids that
-                    // arrive after this call are not preloaded by it.
+                    // preload is then called once, after the last of these loads has arrived.
                     Preload(paths[i], false);
                 }
-                preload();
+                if (paths.Length == 0)
+                    preload();
             }
         }
 
