@@ -49,6 +49,8 @@ namespace ZalnoRel
 
         private int _preloadRootCount = 0;
 
+        private List<MCutsceneObject> _objListLoaders = new List<MCutsceneObject>();
+
         #endregion
 
         ///当前播放过场动画的路径
@@ -634,6 +636,7 @@ namespace ZalnoRel
                     string location = _filePath + "/" + nm;
                     var csObj = MActionObjectPool<MCutsceneObject>.Get();
                     csObj.Load(location, false);
+                    _objListLoaders.Add(csObj);
                     csObj.AddCallBack((obj, cbObj, tasdId) =>
                     {
                         updateNecessaryRef(-1);
@@ -1325,6 +1328,13 @@ namespace ZalnoRel
             }
 
             _rootObjects.Clear();
+            foreach (var item in _objListLoaders)
+            {
+                item.Reset();
+                MActionObjectPool<MCutsceneObject>.Release(item);
+            }
+
+            _objListLoaders.Clear();
             if (_proxy != null && _mainCamera)
             {
                 _proxy.DeleteCinemachineBrain(_mainCamera.gameObject);
@@ -1888,6 +1898,7 @@ namespace ZalnoRel
                     if (cameraData.followId >= 0 || cameraData.lookId >= 0)
                     {
                         _camBindModeLs.Add(cameraData);
+                        updateNecessaryRef(1);
                     }
                 }
                 else
@@ -1952,7 +1963,11 @@ namespace ZalnoRel
                     // The extension is removed because the loader is given ".anim" on its own.
                     path = path.Replace(".anim", "");
                     updateNecessaryRef(1);
-                    MResLoader.singleton.GetSharedAssetAsync<AnimationClip>(path, ".anim", animClipLoadCb, tmpShot);
+                    var taskId = MResLoader.singleton.GetSharedAssetAsync<AnimationClip>(path, ".anim", animClipLoadCb, tmpShot);
+                    if (taskId != 0)
+                    {
+                        _taskIds.Add(taskId);
+                    }
                 }
 
                 i++;
