@@ -90,8 +90,8 @@ namespace ZalnoRel
         protected override void OnUpdate(float deltaTime)
         {
             base.OnUpdate(deltaTime);
-            // Advance death is excluded so the body is not faded here.
-            if (Entity.UseMonsterDispear && type != DeadType.AdvanceDead)
+            // Advance death fades too, after its extra visible time.
+            if (Entity.UseMonsterDispear)
             {
                 _duration -= deltaTime;
                 Entity.ChangeAlpha(Alpha);
