@@ -165,8 +165,8 @@ namespace ZalnoRel
                 }
                 else if (type == ChargeType.ClientShow)
                 {
-                    // This uses _totalTime, not a 0 to 1 fraction, as the evaluation point.
-                    float amount = _totalTime;
+                    // This uses the end of the 0 to 1 fraction as the evaluation point.
+                    float amount = 1f;
                     if (_curveZ)
                     {
                         amount = _curveZ.Evaluate(amount);
