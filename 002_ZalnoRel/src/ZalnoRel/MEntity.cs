@@ -557,7 +557,7 @@ namespace ZalnoRel
         {
             if (Buff != null)
             {
-                return Buff.GetBuff(buff_id).Data.Level;
+                return Buff.GetBuff(buff_id)?.Data.Level ?? 0;
             }
             return 0;
         }
@@ -1045,6 +1045,10 @@ namespace ZalnoRel
             _is_houyao = false;
             BattleIdle = false;
             _isSelfy = false;
+            _isShoot = false;
+            _isRideHideVehicle = false;
+            IsFake = false;
+            _eagleUID = 0;
             _teleportFx = -1;
             _carryingItemId = 0;
 
