@@ -468,8 +468,9 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Colour tag for the hair. A buff style's model wins; otherwise the tag comes from the
-        /// resolved HairStyleID row. Empty means no colour.
+        /// Colour tag for the hair. A buff style's model wins, then the colour of a head ornament's
+        /// replacement hair; otherwise the tag comes from the resolved HairStyleID row. Empty means
+        /// no colour.
         /// </summary>
         public string HairColor
         {
@@ -478,6 +479,10 @@ namespace ZalnoRel
                 if (_buffReplaceHairStyleRow != null && !IsNaked)
                 {
                     return _buffReplaceHairStyleRow.BarberModel;
+                }
+                if (_ornHeadReplaceHair != null && !IsNaked)
+                {
+                    return _ornHeadReplaceHairColor;
                 }
                 if (HairStyleID > 0)
                 {
@@ -1212,8 +1217,8 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// The head ornament fields are written directly, which skips CheckOrnHeadReplaceHair. Any
-        /// cached replacement hair therefore stays until the hair or a head ornament is set again.
+        /// The head ornament fields are written directly, and CheckOrnHeadReplaceHair then runs once
+        /// so any cached replacement hair is cleared.
         /// </summary>
         public static void RemoveOrnament(ref MEquipData equipData)
         {
@@ -1229,6 +1234,7 @@ namespace ZalnoRel
             equipData.OrnamentMouthItemID = 0;
             equipData.OrnamentBackItemID = 0;
             equipData.OrnamentTailItemID = 0;
+            equipData.CheckOrnHeadReplaceHair();
         }
 
         /// <summary>
