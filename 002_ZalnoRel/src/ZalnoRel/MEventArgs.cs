@@ -358,8 +358,9 @@ namespace ZalnoRel
         public IEventArg Clone()
         {
             // Clone copies the list contents into the pooled object's own list so both can be
-            // recycled on their own; skillUUID is not copied.
+            // recycled on their own; skillUUID is copied as well.
             MSkillServerEventArgs eventArg = MEventPool<MSkillServerEventArgs>.GetEvent();
+            eventArg.skillUUID = skillUUID;
             eventArg.NoResultIndexList.Clear();
             eventArg.NoResultIndexList.AddRange(NoResultIndexList);
 
