@@ -25,6 +25,10 @@ namespace ZalnoRel
         /// </summary>
         public override void OnDetachFromHost()
         {
+            if (_moveFxId != 0)
+            {
+                MSingleton<MFxMgr>.singleton.DestroyFx(_moveFxId);
+            }
             _moveFxId = 0;
             _moveFxTableId = 0;
             _lastFxSpeed = 1;
