@@ -66,8 +66,7 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Lists go back to the pool and slots become null, so AddRenderer while disabled would
-        /// dereference a null list.
+        /// Lists go back to the pool and slots stay null until the next enable.
         /// </summary>
         protected override void releaseDataWhenDisable()
         {
@@ -87,7 +86,7 @@ namespace ZalnoRel
             var curRendererList = _rendererListArray[colorTypePosID];
             if (!isActiveAndEnabled)
             {
-                curRendererList.Clear();
+                curRendererList?.Clear();
             }
             else if(curRendererList != null)
             {
