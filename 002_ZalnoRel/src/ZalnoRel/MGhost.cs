@@ -119,9 +119,9 @@ namespace ZalnoRel
             _rimColor = rc;
             _rimPower = rp;
             _additive = add;
-            // Resetting this lets the OnEnable that follows AddComponent skip a second
-            // registration.
-            _reactive = false;
+            // Resetting this while not yet enabled lets the OnEnable that follows skip a second
+            // registration; once enabled, later re-enables register again.
+            _reactive = isActiveAndEnabled;
 
             registerToGhostManager(GetInstanceID(), resolveGhostData(ghostMaterial, bc, rc, rp, add, time, interval));
         }
