@@ -247,7 +247,7 @@ namespace ZalnoRel
 			SkillChangeColor = GetSequenceOrVectorString("SkillChangeColor");
 
 			//战力石使用时显示光效
-			string[][] tempStringList = GetVectorSequence("PowerStoneOccupyingEffects");
+			string[][] tempStringList = GetVectorSequence("PowerStoneOccupyingEffects") ?? new string[0][];
 			_powerStoneOccupyingEffects = new Dictionary<int, int>(tempStringList.Length);
 			for (int i = 0; i < tempStringList.Length; i++)
 			{
@@ -255,7 +255,7 @@ namespace ZalnoRel
 			}
 
 			//战力石空闲时显示光效
-			tempStringList = GetVectorSequence("PowerStoneIdleEffects");
+			tempStringList = GetVectorSequence("PowerStoneIdleEffects") ?? new string[0][];
 			_powerStoneIdleEffects = new Dictionary<int, int>(tempStringList.Length);
 			for (int i = 0; i < tempStringList.Length; i++)
 			{
@@ -263,7 +263,7 @@ namespace ZalnoRel
 			}
 
 			//战力石切换状态时显示光效
-			tempStringList = GetVectorSequence("PowerStoneSwitchingEffects");
+			tempStringList = GetVectorSequence("PowerStoneSwitchingEffects") ?? new string[0][];
 			_powerStoneSwitchingEffects = new Dictionary<int, int>(tempStringList.Length);
 			for (int i = 0; i < tempStringList.Length; i++)
 			{
@@ -271,7 +271,7 @@ namespace ZalnoRel
 			}
 
 			//召唤战力石使用时显示光效
-			tempStringList = GetVectorSequence("SummonStoneOccupyingEffects");
+			tempStringList = GetVectorSequence("SummonStoneOccupyingEffects") ?? new string[0][];
 			_summonStoneOccupyingEffects = new Dictionary<int, int>(tempStringList.Length);
 			for (int i = 0; i < tempStringList.Length; i++)
 			{
@@ -279,7 +279,7 @@ namespace ZalnoRel
 			}
 
 			//召唤战力石空闲时显示光效
-			tempStringList = GetVectorSequence("SummonStoneIdleEffects");
+			tempStringList = GetVectorSequence("SummonStoneIdleEffects") ?? new string[0][];
 			_summonStoneIdleEffects = new Dictionary<int, int>(tempStringList.Length);
 			for (int i = 0; i < tempStringList.Length; i++)
 			{
@@ -287,7 +287,7 @@ namespace ZalnoRel
 			}
 
 			//召唤战力石切换完成后显示光效
-			tempStringList = GetVectorSequence("SummonStoneSwitchingEffects");
+			tempStringList = GetVectorSequence("SummonStoneSwitchingEffects") ?? new string[0][];
 			_summonStoneSwitchingEffects = new Dictionary<int, int>(tempStringList.Length);
 			for (int i = 0; i < tempStringList.Length; i++)
 			{
