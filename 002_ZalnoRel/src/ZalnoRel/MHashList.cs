@@ -119,6 +119,11 @@ namespace ZalnoRel
             newNode.data = data;
 
             add(newNode, _head, _head.next);
+            if (newNode.prev == null)
+            {
+                releaseNode(newNode);
+                return null;
+            }
             return newNode;
         }
 
@@ -131,6 +136,11 @@ namespace ZalnoRel
             newNode.data = data;
 
             add(newNode, _head.prev, _head);
+            if (newNode.prev == null)
+            {
+                releaseNode(newNode);
+                return null;
+            }
             return newNode;
         }
 
@@ -697,9 +707,13 @@ namespace ZalnoRel
             }
             else
             {
-                // The key is removed from the map before unlinking. A node of the wrong type is
-                // logged and left linked.
-                _findHash.Remove(customNode.key);
+                // The key is removed from the map before unlinking, when it still maps to this
+                // node. A node of the wrong type is logged and left linked.
+                ListNode mapped;
+                if (customNode.key != null && _findHash.TryGetValue(customNode.key, out mapped) && mapped == customNode)
+                {
+                    _findHash.Remove(customNode.key);
+                }
                 base.delete(customNode, prev, next);
             }
         }
@@ -715,6 +729,10 @@ namespace ZalnoRel
             if (customListNode == null || EqualityComparer<K>.Default.Equals(customListNode.key, default(K)))
             {
                 MSingleton<MDebug>.singleton.AddErrorLogF("ListNode is not CustomListNode or key is default");
+            }
+            else if (_findHash.ContainsKey(customListNode.key))
+            {
+                MSingleton<MDebug>.singleton.AddErrorLogF("duplicate key on Add, key={0}", customListNode.key);
             }
             else
             {
@@ -732,6 +750,10 @@ namespace ZalnoRel
             if (customListNode == null || EqualityComparer<K>.Default.Equals(customListNode.key, default(K)))
             {
                 MSingleton<MDebug>.singleton.AddErrorLogF("ListNode is not CustomListNodeor key is default");
+            }
+            else if (_findHash.ContainsKey(customListNode.key))
+            {
+                MSingleton<MDebug>.singleton.AddErrorLogF("duplicate key on AddTail, key={0}", customListNode.key);
             }
             else
             {
