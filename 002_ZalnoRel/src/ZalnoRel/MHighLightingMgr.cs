@@ -91,8 +91,11 @@ namespace ZalnoRel
                     Material mat = kv.Value;
                     // The texture reference is cleared before the material goes back to the pool,
                     // so the pooled material does not keep a renderer's texture alive.
-                    mat.SetTexture(MPostUber._MainTexID, null);
-                    MResLoader.singleton.DestroyMat(mat, true);
+                    if (mat)
+                    {
+                        mat.SetTexture(MPostUber._MainTexID, null);
+                        MResLoader.singleton.DestroyMat(mat, true);
+                    }
                 }
                 MDictionaryPool<int, Material>.Release(_highlightingMatDict);
                 _highlightingMatDict = null;
@@ -247,9 +250,12 @@ namespace ZalnoRel
                     Material mat;
                     if (_highlightingMatDict.TryGetValue(instanceID, out mat))
                     {
-                        // Unlike in drawHighlightingBuffer, mat is not checked here before use.
-                        mat.SetTexture(MPostUber._MainTexID, null);
-                        MResLoader.singleton.DestroyMat(mat, true);
+                        // As in drawHighlightingBuffer, mat is checked here before use.
+                        if (mat)
+                        {
+                            mat.SetTexture(MPostUber._MainTexID, null);
+                            MResLoader.singleton.DestroyMat(mat, true);
+                        }
                         _highlightingMatDict.Remove(instanceID);
                     }
                     _highlightingRenderers.Remove(renderer);
