@@ -11,7 +11,7 @@ namespace ZalnoRel
     /// Wraps one Image so a sprite loaded by name can be swapped in and later undone, restoring the
     /// sprite, material and color captured in Init.
     /// </summary>
-    public class MImageSetter
+    public partial class MImageSetter
     {
         private Image _img;
         private uint _asyncSpriteTaskId;
