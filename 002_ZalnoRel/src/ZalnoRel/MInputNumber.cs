@@ -183,7 +183,10 @@ namespace ZalnoRel
                         _timer = 0;
                         if (_isAdd)
                         {
-                            changeValue(ChangeInterval);
+                            if (isCanChange)
+                            {
+                                changeValue(ChangeInterval);
+                            }
                         }
                         else
                         {
@@ -204,7 +207,7 @@ namespace ZalnoRel
             // is kept for reuse.
             if (_loadTaskId == 0 && !_numberKeypad)
             {
-                MSingleton<MResLoader>.singleton.CreateObjAsync("UI/Prefabs/KeyboardNumber", (UnityEngine.Object obj, object cbObj, uint taskId) =>
+                _loadTaskId = MSingleton<MResLoader>.singleton.CreateObjAsync("UI/Prefabs/KeyboardNumber", (UnityEngine.Object obj, object cbObj, uint taskId) =>
                 {
                     _loadTaskId = 0;
                     GameObject keypad = obj as GameObject;
