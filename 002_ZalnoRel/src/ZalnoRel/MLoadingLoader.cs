@@ -74,7 +74,7 @@ namespace ZalnoRel
                     preloadSharedObj<Texture>("UI/Texture/PrefabBg/RO_Map_BG1", ".png");
                     preloadSharedObj<Texture>("UI/Texture/PrefabBg/RO_Map_BG2", ".png");
                 }
-                else
+                else if (sceneData.LoadingPic.Length > 0)
                 {
                     preloadSharedObj<Texture>("UI/Texture/PrefabBg/" + sceneData.LoadingPic[randIndex] + "_L", ".png");
                     preloadSharedObj<Texture>("UI/Texture/PrefabBg/" + sceneData.LoadingPic[randIndex] + "_R", ".png");
