@@ -72,6 +72,7 @@ namespace ZalnoRel
             // An empty path counts as done at once and leaves the current texture alone.
             if (string.IsNullOrEmpty(texturePath))
             {
+                resetLoadTask();
                 _isCompleted = true;
                 return;
             }
