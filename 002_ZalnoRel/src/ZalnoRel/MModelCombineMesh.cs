@@ -144,7 +144,7 @@ namespace ZalnoRel
             _loadingPartTex[ECombineMeshPart.EBody] = _model.EquipData.BodyModel;
             _loadingPartTex[ECombineMeshPart.EWeapon] = _model.EquipData.WeaponModel;
             _loadingPartTex[ECombineMeshPart.EWeaponEx] = _model.EquipData.WeaponExModel;
-            _loadingPartTex[ECombineMeshPart.EBody_S] = getSpecialBodyLoadingPart(_model.EquipData.BodyModel_S); 
+            _loadingPartTex[ECombineMeshPart.EBody_S] = getSpecialBodyLoadingPart(_model.EquipData.BodyModel); 
             _loadingPartTex[ECombineMeshPart.EHair_S] = _model.EquipData.HairSpecTex; 
 
             loadAllPart();
