@@ -138,14 +138,11 @@ namespace ZalnoRel
             }
             _alwaysShowHudLogicOr = false;
 
-            // MVP and mini bosses show every HUD part, including both "No" flags, so their name
-            // and bar stay hidden by IsVisibleName and IsVisibleHPBar.
+            // MVP and mini bosses always show their name and bar; the "No" flags stay unset.
             if (level == ROGameLibs.UnitTypeLevel.kUnitTypeLevel_MVP || level == ROGameLibs.UnitTypeLevel.kUnitTypeLevel_Mini)
             {
-                for (int i = 0; i < _alwaysShowHud.Length; i++)
-                {
-                    _alwaysShowHud[i] = true;
-                }
+                _alwaysShowHud[(int)HUDType.HPBar] = true;
+                _alwaysShowHud[(int)HUDType.SpriteName] = true;
                 _alwaysShowHudLogicOr = true;
             }
             else
