@@ -105,8 +105,15 @@ namespace ZalnoRel
             syncInfo.target = MSingleton<MEntityMgr>.singleton.GetEntity(_beHatredEntityUuid, true);
             bool isSkip = syncInfo.target == null;
 
-            // A new event replaces _bullet without destroying the previous one or killing its
+            // A new event replaces _bullet after destroying the previous one and killing its
             // timer.
+            if (_bullet != null)
+            {
+                _bullet.Destroy();
+                _bullet = null;
+            }
+            MSingleton<MTimerMgr>.singleton.KillTimer(_destroyHandler);
+            _destroyHandler = 0;
             _bullet = MSingleton<MBulletMgr>.singleton.CreateBullet(PbLocal.ESkillBulletType.Hatred, isSkip);
             // The sync info is pooled and must be returned on every exit path.
             if (_bullet == null || Entity == null)
