@@ -35,6 +35,7 @@ namespace ZalnoRel
             o.delay = delay;
             o.face = face;
             o.moved = moved;
+            o.isLocalMove = isLocalMove;
             return o;
         }
 
