@@ -491,8 +491,8 @@ namespace ZalnoRel
             _heightsGlb.Clear();
             if (!navGlb.GetHeightByXOZ(x, z, _heightsGlb))
             {
-                // This path returns without calling DelClientNavigation, so the temporary
-                // navigation stays registered.
+                // This path also removes the temporary navigation before returning.
+                _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
                 return false;
             }
             _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
@@ -514,7 +514,8 @@ namespace ZalnoRel
             _heightsGlb.Clear();
             if (!navGlb.GetHeightByXOZ(x, z, _heightsGlb))
             {
-                // This early return also leaves the temporary navigation registered.
+                // This early return also removes the temporary navigation.
+                _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
                 return false;
             }
             _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
@@ -541,7 +542,7 @@ namespace ZalnoRel
         //原点-》路点列表
         public bool TryGetPath(Vector3 orgPos, Vector3 desPos, List<Vector3> path)
         {
-            if (_pathGlb == null || path == null || _halfExtents==null)
+            if (_navGlb == null || _pathGlb == null || path == null || _halfExtents==null)
                 return false;
             // The destination is snapped onto the mesh first; if snapping fails the raw point is
             // used.
