@@ -102,7 +102,7 @@ namespace ZalnoRel
 
         private void TryAddCoupleButton()
         {
-            if (!IsNpcNeedCopule())
+            if (this._buttonInfo == null || !IsNpcNeedCopule())
                 return;
 
             if (MSingleton<MGameContext>.singleton.IsGameEditorMode)
@@ -118,6 +118,9 @@ namespace ZalnoRel
 
         protected override void OnPlayerLeave()
         {
+            if (this._buttonInfo == null)
+                return;
+
             if (MSingleton<MGameContext>.singleton.IsGameEditorMode)
             {
                 var descEvent = MEventPool<MEditorTriggerObjectButtonArgs>.GetEvent();
