@@ -123,6 +123,7 @@ namespace ZalnoRel
                     MSingleton<MComponentMgr>.singleton.RemoveComponent(component);
                 }
                 _componentsList.Clear();
+                _compUidDict.Clear();
             }
 
             Deprecated = true;
