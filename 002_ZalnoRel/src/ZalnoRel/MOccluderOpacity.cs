@@ -252,6 +252,10 @@ namespace ZalnoRel
                                 }
                             }
                         }
+                        else
+                        {
+                            _occluderStateDict[insId] = state;
+                        }
                     }
                 }
             }
