@@ -457,6 +457,12 @@ namespace ZalnoRel
 
         private void clearCacheItemID(uint token, params object[] args)
         {
+            if (MSingleton<MEntityMgr>.singleton.PlayerEntity == null)
+            {
+                _dropItem.Clear();
+                return;
+            }
+
             foreach(var id in _dropItem )
             {
                 MSingleton<MEntityMgr>.singleton.OnPickDrop((ulong)id, MSingleton<MEntityMgr>.singleton.PlayerEntity.UID);
