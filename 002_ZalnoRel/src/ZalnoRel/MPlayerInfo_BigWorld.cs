@@ -51,13 +51,16 @@ namespace ZalnoRel
         
         /// <summary>
         /// The list is cleared before the null check, so a message without event data empties the
-        /// local events without telling Lua.
+        /// local events and then tells Lua.
         /// </summary>
         public void OnRoleWorldEventNtf(PtcG2C_RoleWorldEventNotify roPtc)
         {
             WorldEvents.Clear();
             if (roPtc.Data.Allworldeventdb == null)
+            {
+                MGame.singleton.LuaEngine.CallFunc("ModuleMgr.WorldMapInfoMgr.OnWorldEventUpdate");
                 return;
+            }
             foreach (var worldEvent in roPtc.Data.Allworldeventdb.AllEvents)
             {
                 WorldEvents.Add(worldEvent);
