@@ -389,14 +389,20 @@ namespace ZalnoRel
         {
             if (uid == MPlayerInfo.singleton.UID)
             {
+                List<ulong> memberIDList = MListPool<ulong>.Get();
                 for (int i = 0; i < _teamInfo.teamMemberInfo.Count; i++)
                 {
-                    UpdateHidingState(_teamInfo.teamMemberInfo[i].roleId);
-                    UpdateTeamNameColor(_teamInfo.teamMemberInfo[i].roleId, ENameColorEnum.white);
+                    memberIDList.Add(_teamInfo.teamMemberInfo[i].roleId);
                     MapObjMgr.singleton.RmObj(MapObjType.Teammate, _teamInfo.teamMemberInfo[i].roleId);
                 }
 
                 _teamInfo.teamMemberInfo.Clear();
+                for (int i = 0; i < memberIDList.Count; i++)
+                {
+                    UpdateHidingState(memberIDList[i]);
+                    UpdateTeamNameColor(memberIDList[i], ENameColorEnum.white);
+                }
+                MListPool<ulong>.Release(memberIDList);
                 _teamMemberBasicInfoDic.Clear();
                 _teamMemberBasicInfoDic.Clear();
                 _captain_targets.Clear();
