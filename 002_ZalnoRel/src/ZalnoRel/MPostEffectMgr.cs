@@ -94,7 +94,8 @@ namespace ZalnoRel
             get
             {
                 return MPlayerSetting.singleton.IsShowOutline
-                    && (_postType == MCommandPostType.Normal || _postType == MCommandPostType.UseOutline);
+                    && (_postType == MCommandPostType.Normal || _postType == MCommandPostType.DetailGrade
+                        || _postType == MCommandPostType.UseOutline);
             }
         }
 
