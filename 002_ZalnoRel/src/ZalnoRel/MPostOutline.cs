@@ -93,8 +93,8 @@ namespace ZalnoRel
         {
             if (!isActiveAndEnabled)
             {
-                _rendererOccluderList.Clear();
-                _rendererList.Clear();
+                _rendererOccluderList?.Clear();
+                _rendererList?.Clear();
             }
             else if(_rendererList != null && _rendererOccluderList != null)
             {
