@@ -474,6 +474,7 @@ namespace ZalnoRel
                 {
                     // 同事开两种dof时候，使用底阵failsafe
                     // 2个clip 不能同时开
+                    CalculateFrustDir();
 
                     _pointDofMaterial.SetFloat("_Focus", Focus);
                     _pointDofMaterial.SetFloat("_BackIntensity", BackIntensity);
