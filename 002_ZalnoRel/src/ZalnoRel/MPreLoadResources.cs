@@ -174,12 +174,18 @@ namespace ZalnoRel
             if (type != null)
             {
                 UnityEngine.Object loadedObj = null;
+                bool loadDone = false;
                 MResLoader.singleton.GetSharedAssetAsync(
                     type,
                     location,
                     suffix,
                     (UnityEngine.Object obj, object cbObj, uint taskId) =>
                     {
+                        if (obj == null)
+                        {
+                            loadDone = true;
+                            return;
+                        }
                         if (suffix == ".prefab")
                         {
                             // Prefabs are held in the GoPool so pooled instances outlive the load;
@@ -200,12 +206,13 @@ namespace ZalnoRel
                         MResLoader.singleton.RequestUnloadBundle(obj);
                         _preloadAssets.Add(obj);
                         loadedObj = obj;
+                        loadDone = true;
                     },
                     null);
 
                 // The preloader treats the task as running until the load callback fires; if the
                 // asset never arrives, this loop yields forever.
-                while (loadedObj == null)
+                while (!loadDone)
                 {
                     yield return null;
                 }
