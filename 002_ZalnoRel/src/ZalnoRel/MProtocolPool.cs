@@ -71,7 +71,7 @@ namespace ZalnoRel
             MHashList<MProtocolBase> pool;
             if (!_ProtocolPoolThread.TryGetValue(protoId, out pool))
             {
-                pool = new MHashList<MProtocolBase>();
+                pool = _ProtocolPoolThread.GetOrAdd(protoId, new MHashList<MProtocolBase>());
                 
             }
 
