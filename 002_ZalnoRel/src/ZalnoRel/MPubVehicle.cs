@@ -225,6 +225,15 @@ using Vector3 = UnityEngine.Vector3;
                     MSingleton<MTransferMgr>.singleton.Interrupt(true);
                 }
 
+                for (int i = 0; i < _seats.Count; i++)
+                {
+                    if (!_passengers.Exists(p => p != passenger && p.Model.ParentUObj == _seats[i]))
+                    {
+                        nextIndex = i;
+                        break;
+                    }
+                }
+
                 passenger.Model.SetParent(_seats[nextIndex], Vector3.zero, Quaternion.identity);
             }
 
@@ -258,10 +267,10 @@ using Vector3 = UnityEngine.Vector3;
                 return;
 
             this._passengers.RemoveAt(index);
-            if (this._seats != null && this._seats.Count > index)
+            if (this._seats != null)
             {
-                // The model is unparented only if it still sits on the seat at that index.
-                if (this._seats[index] == passenger.Model.ParentUObj)
+                // The model is unparented only if it still sits on one of the seats.
+                if (this._seats.Exists(s => s == passenger.Model.ParentUObj))
                 {
                     passenger.Model.SetParent(null, Position, Rotation);
                 }
