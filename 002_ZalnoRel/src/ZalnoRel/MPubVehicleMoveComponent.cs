@@ -117,7 +117,7 @@ namespace ZalnoRel
 
         public override void Update(float dt)
         {
-            if (_path == null)
+            if (_path == null || _startTime < 0)
             {
                 return;
             }
