@@ -290,6 +290,7 @@ namespace ZalnoRel
         {
             ClearPlayerSetting();
             CustomGradeData.Reset2Default();
+            _shadowMaskIsDirty = true;
             ApplyCurGradeAndData(_hardwareGradeType);
         }
 
