@@ -223,8 +223,8 @@ namespace ZalnoRel
                 www.downloadHandler = texDl;
                 yield return www.SendWebRequest();
                 
-                // On a network error the coroutine ends without calling the callback.
-                if (www.isNetworkError)
+                // On a network or HTTP error the coroutine ends without calling the callback.
+                if (www.isNetworkError || www.isHttpError)
                 {
                     yield break;
                 }
@@ -237,7 +237,7 @@ namespace ZalnoRel
                 // first.
                 if (!_imageURLToLoc.ContainsKey(URL))
                 {
-                    string location = SharedStringBuilder.Get().Append(PathEx.GetCachePath()).Append("Ad/").Append(suffix).ToString();
+                    string location = SharedStringBuilder.Get().Append(PathEx.GetCachePath()).Append("Ad/").Append(MCommonFunctions.GetHash(URL).ToString("X8")).Append("_").Append(suffix).ToString();
                     FileEx.SaveTexture(texture, location);
                     _imageURLToLoc.Add(URL, location);
                 }
