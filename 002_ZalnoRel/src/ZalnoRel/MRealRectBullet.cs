@@ -71,7 +71,7 @@ namespace ZalnoRel
             _curveZ = null;
             
             _startPos = _position;
-            _totalRotateAngle = _syncFaceDegree;
+            _totalRotateAngle = _data.NeedRevolution ? 0.0f : _syncFaceDegree;
 
             _totalRevolutionDist = 0;
             if (_data.NeedRevolution)
