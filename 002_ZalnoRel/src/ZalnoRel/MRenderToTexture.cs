@@ -179,8 +179,7 @@ namespace ZalnoRel
                         _data.replaceWithOneMaterial = this.useOneMaterial;
                         _data.renderers = renderers;
                         _data.isOneFrame = false;
-                        // Unlike the other cases, the Image case never sets format, so the pooled
-                        // object keeps whatever format it last held.
+                        _data.format = this.format;
                         _data.isEnablePostEffect = false;//摄像头的后处理始终关闭
 
                         RenderTexture _targetTexture = MCBRTFactory.Instance.RenderEx(_data);
@@ -196,8 +195,7 @@ namespace ZalnoRel
                         return _targetTexture;
 
                     case PushType.Graphic:
-                        // Materials whose names start with "Default" are rejected. Unlike the
-                        // other cases, the texture is returned but never assigned to the graphic.
+                        // Materials whose names start with "Default" are rejected.
                         if (targetGraphic == null || !targetGraphic.material || targetGraphic.material.name.StartsWith(DEFAULTMAT))
                             return null;
 
@@ -215,6 +213,7 @@ namespace ZalnoRel
 
                         RenderTexture _targetTexture2 = MCBRTFactory.Instance.RenderEx(_data2);
                         MActionObjectPool<MCBRTFactory.CBRTData>.Release(_data2);
+                        targetGraphic.material.SetTexture(Shader.PropertyToID(materialProperty), _targetTexture2);
                         return _targetTexture2;
 
                     case PushType.Renderer:
@@ -306,7 +305,7 @@ namespace ZalnoRel
             if (MCBRTFactory.Instance)
             {
                 pushType = PushType.Image;
-                if (targetImages == null)
+                if (targetImages == null || targetImages.Length == 0)
                     targetImages = new RawImage[]{ rawImage };
                 else
                     targetImages[0] = rawImage;
@@ -341,8 +340,7 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// The materialProperty argument is not stored, and width and height keep their current
-        /// values.
+        /// Width and height keep their current values.
         /// </summary>
         public RenderTexture Push(Graphic graphic, string materialProperty, MCBRTFactory.CameraMode mode, bool zTest, RenderTextureFormat format, Shader replaceShader, bool useOneMaterial, params Renderer[] renderers)
         {
@@ -350,6 +348,7 @@ namespace ZalnoRel
             {
                 pushType = PushType.Graphic;
                 targetGraphic = graphic;
+                this.materialProperty = materialProperty;
                 this.mode = mode;
                 this.zTest = zTest;
                 this.format = format;
