@@ -37,8 +37,8 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// The parameter named mode hides the field, so the assignments inside the switch change
-        /// only the parameter and never the mode field.
+        /// The parameter named mode hides the field, so the assignments inside the switch go
+        /// through this to set the mode field.
         /// </summary>
         public void ChangeMode(DebugRenderMode mode, Shader replaceShader = null)
         {
@@ -50,7 +50,7 @@ namespace ZalnoRel
             switch (mode)
             {
                 case DebugRenderMode.None:
-                    mode = DebugRenderMode.None;
+                    this.mode = DebugRenderMode.None;
                     // Inside this method shader is the field; replaceShader is used only to set
                     // it.
                     if (shader) Cam.ResetReplacementShader();
@@ -60,7 +60,7 @@ namespace ZalnoRel
                     // clear colour has already changed.
                     if (replaceShader)
                     {
-                        mode = DebugRenderMode.OverDraw;
+                        this.mode = DebugRenderMode.OverDraw;
                         shader = replaceShader;
                         if (shader)
                         {
@@ -72,7 +72,7 @@ namespace ZalnoRel
                 case DebugRenderMode.Mipmap:
                     if (replaceShader)
                     {
-                        mode = DebugRenderMode.Mipmap;
+                        this.mode = DebugRenderMode.Mipmap;
                         shader = replaceShader;
                         // The mipmap texture is built only once and kept until OnDisable.
                         if (!tex) PrepareMipmapTex();
@@ -84,11 +84,11 @@ namespace ZalnoRel
                     }
                     break;
                 case DebugRenderMode.WireFrame:
-                    mode = DebugRenderMode.WireFrame;
+                    this.mode = DebugRenderMode.WireFrame;
                     if (shader) Cam.ResetReplacementShader();
                     break;
                 case DebugRenderMode.CBRTFactory:
-                    mode = DebugRenderMode.CBRTFactory;
+                    this.mode = DebugRenderMode.CBRTFactory;
                     if (shader)
                     {
                         Cam.ResetReplacementShader();
