@@ -26,13 +26,14 @@ public class AIBossTimeline : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIBossTimeline> objPool = new System.Collections.Generic.Queue<AIBossTimeline>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AIBossTimeline GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIBossTimeline ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIBossTimeline_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

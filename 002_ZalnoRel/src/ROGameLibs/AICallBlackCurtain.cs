@@ -36,15 +36,16 @@ namespace ROGameLibs {
         }
             
 	/// <summary>
-	/// Rebinds a pooled wrapper to a new native pointer when one is available. The base class keeps
-	/// whatever upcast pointer it was built with, because only this class's handle and the
-	/// ownership flag are reassigned.
+	/// Rebinds a pooled wrapper to a new native pointer when one is available. The base class gets
+	/// the upcast of the new pointer too, because this class's handle, the base handle and the
+	/// ownership flag are all reassigned.
 	/// </summary>
 	public static AICallBlackCurtain GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
         {
             if (objPool.Count > 0) {
                 AICallBlackCurtain ret = objPool.Dequeue();
                 ret.swigCPtr = swigCPtr;
+                ret.SetBaseHandle(rogamelibsPINVOKE.AICallBlackCurtain_SWIGUpcast(swigCPtr.Handle));
                 ret.swigCMemOwn = cMemoryOwn;
                 return ret; 
             }

@@ -30,14 +30,15 @@ namespace ROGameLibs {
         }
             
 	/// <summary>
-	/// A reused wrapper keeps the base-class pointer from its first construction; only this class's
-	/// handle and ownership flag change.
+	/// A reused wrapper gets its base-class pointer set to the upcast of the new pointer; this
+	/// class's handle and ownership flag change too.
 	/// </summary>
 	public static AICallClientFunction GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
         {
             if (objPool.Count > 0) {
                 AICallClientFunction ret = objPool.Dequeue();
                 ret.swigCPtr = swigCPtr;
+                ret.SetBaseHandle(rogamelibsPINVOKE.AICallClientFunction_SWIGUpcast(swigCPtr.Handle));
                 ret.swigCMemOwn = cMemoryOwn;
                 return ret; 
             }

@@ -29,14 +29,15 @@ namespace ROGameLibs {
         }
             
 	/// <summary>
-	/// A reused wrapper keeps its original base pointer; only the derived handle and ownership flag
-	/// are replaced.
+	/// A reused wrapper gets a new base pointer through the upcast; the derived handle and
+	/// ownership flag are replaced too.
 	/// </summary>
 	public static AICastSkillByList GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
         {
             if (objPool.Count > 0) {
                 AICastSkillByList ret = objPool.Dequeue();
                 ret.swigCPtr = swigCPtr;
+                ret.SetBaseHandle(rogamelibsPINVOKE.AICastSkillByList_SWIGUpcast(swigCPtr.Handle));
                 ret.swigCMemOwn = cMemoryOwn;
                 return ret; 
             }

@@ -39,13 +39,14 @@ public class AIChangeTargetWithHatred : AINodeAction {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper when one exists, otherwise builds a new one; only this class's handle
-  /// and ownership flag are reassigned on reuse, not the base handle.
+  /// Reuses a pooled wrapper when one exists, otherwise builds a new one; this class's handle, the
+  /// base handle and the ownership flag are reassigned on reuse.
   /// </summary>
   public static new AIChangeTargetWithHatred GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0){
       AIChangeTargetWithHatred obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIChangeTargetWithHatred_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else 

@@ -33,13 +33,13 @@ public class AICheckCanSkill : AINodeAction {
   }
 
   /// <summary>
-  /// On reuse only this class's handle and flag change; the base keeps the handle it was built
-  /// with.
+  /// On reuse this class's handle and flag change, and the base gets the upcast of the new handle.
   /// </summary>
   public static new AICheckCanSkill GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0){
       AICheckCanSkill obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AICheckCanSkill_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else 

@@ -30,12 +30,13 @@ public class AICheckProfession : AINodeAction {
   }
 
   /// <summary>
-  /// Reuse rebinds only this class's handle and flag, not the base handle.
+  /// Reuse rebinds this class's handle and flag, and the base handle too.
   /// </summary>
   public static new AICheckProfession GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0){
       AICheckProfession obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AICheckProfession_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else 

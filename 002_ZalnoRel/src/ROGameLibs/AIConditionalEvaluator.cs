@@ -40,14 +40,15 @@ public class AIConditionalEvaluator : AIDecorationNode {
   private static readonly System.Collections.Generic.Queue<AIConditionalEvaluator> objPool = new System.Collections.Generic.Queue<AIConditionalEvaluator>();
   
   /// <summary>
-  /// Reuses a pooled wrapper by swapping in the given pointer and ownership flag; the base part
-  /// keeps whatever pointer it held before, and only an empty pool builds a fresh wrapper.
+  /// Reuses a pooled wrapper by swapping in the given pointer and ownership flag; the base part is
+  /// pointed at the new object too, and only an empty pool builds a fresh wrapper.
   /// </summary>
   public static AIConditionalEvaluator GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if( objPool.Count > 0)
         {
             AIConditionalEvaluator instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.AIConditionalEvaluator_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

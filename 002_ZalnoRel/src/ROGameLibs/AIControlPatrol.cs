@@ -37,13 +37,15 @@ public class AIControlPatrol : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIControlPatrol> objPool = new System.Collections.Generic.Queue<AIControlPatrol>();
   
   /// <summary>
-  /// A reused wrapper gets a new pointer and flag only at this level; its base part is not rebound.
+  /// A reused wrapper gets a new pointer and flag at this level, and its base part is rebound to
+  /// the same object.
   /// </summary>
   public static AIControlPatrol GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if( objPool.Count > 0)
         {
             AIControlPatrol instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.AIControlPatrol_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

@@ -35,14 +35,15 @@ public class AICooldown : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AICooldown> objPool = new System.Collections.Generic.Queue<AICooldown>();
   
   /// <summary>
-  /// Rebinds only this level's pointer and flag; a fresh wrapper is built only when the pool is
-  /// empty.
+  /// Rebinds this level's pointer and flag and the base part's pointer; a fresh wrapper is built
+  /// only when the pool is empty.
   /// </summary>
   public static AICooldown GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if( objPool.Count > 0)
         {
             AICooldown instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.AICooldown_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

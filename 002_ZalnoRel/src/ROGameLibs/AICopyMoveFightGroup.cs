@@ -36,13 +36,15 @@ public class AICopyMoveFightGroup : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AICopyMoveFightGroup> objPool = new System.Collections.Generic.Queue<AICopyMoveFightGroup>();
   
   /// <summary>
-  /// Only this level's pointer and flag are replaced on reuse; the base part keeps its old binding.
+  /// This level's pointer and flag are replaced on reuse, and the base part is rebound to the new
+  /// pointer.
   /// </summary>
   public static AICopyMoveFightGroup GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if( objPool.Count > 0)
         {
             AICopyMoveFightGroup instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.AICopyMoveFightGroup_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

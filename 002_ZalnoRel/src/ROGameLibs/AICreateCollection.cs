@@ -26,13 +26,14 @@ public class AICreateCollection : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AICreateCollection> objPool = new System.Collections.Generic.Queue<AICreateCollection>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AICreateCollection GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AICreateCollection ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AICreateCollection_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,13 +26,14 @@ public class AICreateDynamicCollection : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AICreateDynamicCollection> objPool = new System.Collections.Generic.Queue<AICreateDynamicCollection>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AICreateDynamicCollection GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AICreateDynamicCollection ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AICreateDynamicCollection_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,13 +26,14 @@ public class AICutScene : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AICutScene> objPool = new System.Collections.Generic.Queue<AICutScene>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AICutScene GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AICutScene ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AICutScene_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

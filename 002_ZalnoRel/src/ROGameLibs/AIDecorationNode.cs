@@ -26,6 +26,7 @@ public class AIDecorationNode : AINodeBase {
     if (objPool.Count > 0) {
       AIDecorationNode obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      ((AINodeBase)obj).SetBaseHandle(rogamelibsPINVOKE.AIDecorationNode_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }
@@ -39,6 +40,12 @@ public class AIDecorationNode : AINodeBase {
 
   public AIDecorationNode(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.AIDecorationNode_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  // Points this part, and its own base part, at the new native object of a derived wrapper reused from its pool.
+  internal new void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.SetBaseHandle(rogamelibsPINVOKE.AIDecorationNode_SWIGUpcast(cPtr));
   }
 
   public new HandleRef getPtr() {

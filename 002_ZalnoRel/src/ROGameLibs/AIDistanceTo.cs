@@ -38,9 +38,8 @@ namespace ROGameLibs
 
         private readonly static Queue<AIDistanceTo> objPool = new Queue<AIDistanceTo>();
         /// <summary>
-        /// Reuses a pooled wrapper by swapping in a new handle and ownership flag. Only this
-        /// class's handle is replaced; the base class keeps whatever handle it had when first
-        /// constructed.
+        /// Reuses a pooled wrapper by swapping in a new handle and ownership flag. This class's
+        /// handle is replaced, and the base class gets the upcast of the new handle.
         /// </summary>
         public static AIDistanceTo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -48,6 +47,7 @@ namespace ROGameLibs
             {
                 var tmp = objPool.Dequeue();
                 tmp.swigCPtr = swigCPtr;
+                tmp.SetBaseHandle(rogamelibsPINVOKE.AIDistanceTo_SWIGUpcast(swigCPtr.Handle));
                 tmp.swigCMemOwn = cMemoryOwn;
                 return tmp;
             }

@@ -35,8 +35,7 @@ namespace ROGameLibs
 
         private readonly static Queue<AIDoCastSkill> objPool = new Queue<AIDoCastSkill>();
         /// <summary>
-        /// A reused wrapper gets a new handle only here; the base class handle from the first
-        /// construction stays as it was.
+        /// A reused wrapper gets a new handle here, and the base class handle is set to its upcast.
         /// </summary>
         public static AIDoCastSkill GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -44,6 +43,7 @@ namespace ROGameLibs
             {
                 var tmp = objPool.Dequeue();
                 tmp.swigCPtr = swigCPtr;
+                tmp.SetBaseHandle(rogamelibsPINVOKE.AIDoCastSkill_SWIGUpcast(swigCPtr.Handle));
                 tmp.swigCMemOwn = cMemoryOwn;
                 return tmp;
             }

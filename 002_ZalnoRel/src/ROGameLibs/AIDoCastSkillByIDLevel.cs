@@ -35,8 +35,8 @@ namespace ROGameLibs
 
         private readonly static Queue<AIDoCastSkillByIDLevel> objPool = new Queue<AIDoCastSkillByIDLevel>();
         /// <summary>
-        /// Only this class's handle and ownership flag are swapped on reuse; the base class handle
-        /// from the first construction is left unchanged.
+        /// This class's handle and ownership flag are swapped on reuse, and the base class handle
+        /// is set to the upcast of the new handle.
         /// </summary>
         public static AIDoCastSkillByIDLevel GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -44,6 +44,7 @@ namespace ROGameLibs
             {
                 var tmp = objPool.Dequeue();
                 tmp.swigCPtr = swigCPtr;
+                tmp.SetBaseHandle(rogamelibsPINVOKE.AIDoCastSkillByIDLevel_SWIGUpcast(swigCPtr.Handle));
                 tmp.swigCMemOwn = cMemoryOwn;
                 return tmp;
             }

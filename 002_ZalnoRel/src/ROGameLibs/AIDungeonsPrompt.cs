@@ -33,8 +33,8 @@ public class AIDungeonsPrompt : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIDungeonsPrompt> objPool = new System.Collections.Generic.Queue<AIDungeonsPrompt>();
 
   /// <summary>
-  /// Reuses a pooled wrapper by swapping in the new handle and ownership flag. Only this class's
-  /// pointer is reset, and the base class keeps whatever it held before.
+  /// Reuses a pooled wrapper by swapping in the new handle and ownership flag. This class's pointer
+  /// is reset, and the base class is pointed at the same new object.
   /// </summary>
   public static AIDungeonsPrompt GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -42,6 +42,7 @@ public class AIDungeonsPrompt : AINodeAction {
     {
       AIDungeonsPrompt tmpObj = objPool.Dequeue();
       tmpObj.swigCPtr = swigCPtr;
+      tmpObj.SetBaseHandle(rogamelibsPINVOKE.AIDungeonsPrompt_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     }

@@ -30,8 +30,8 @@ public class AIEmotion : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIEmotion> objPool = new System.Collections.Generic.Queue<AIEmotion>();
 
   /// <summary>
-  /// Only the typed handle and ownership flag are replaced on reuse. A fresh wrapper is built only
-  /// when the pool is empty.
+  /// The typed handle, the base handle and the ownership flag are replaced on reuse. A fresh
+  /// wrapper is built only when the pool is empty.
   /// </summary>
   public static AIEmotion GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +39,7 @@ public class AIEmotion : AINodeAction {
     {
       AIEmotion tmpObj = objPool.Dequeue();
       tmpObj.swigCPtr = swigCPtr;
+      tmpObj.SetBaseHandle(rogamelibsPINVOKE.AIEmotion_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     }

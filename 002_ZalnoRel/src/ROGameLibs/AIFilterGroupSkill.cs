@@ -13,13 +13,14 @@ public class AIFilterGroupSkill : AINodeAction {
 
   /// <summary>
   /// A pooled instance is re-pointed at the new handle without calling the base constructor again,
-  /// so only this class's pointer and ownership flag are refreshed; with an empty pool a fresh
-  /// wrapper is built from the raw handle.
+  /// so this class's pointer, the base pointer (through the upcast) and the ownership flag are
+  /// refreshed here; with an empty pool a fresh wrapper is built from the raw handle.
   /// </summary>
   public new static AIFilterGroupSkill GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIFilterGroupSkill obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIFilterGroupSkill_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return (obj);
     } else {

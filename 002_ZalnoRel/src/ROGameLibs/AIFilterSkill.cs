@@ -12,13 +12,14 @@ public class AIFilterSkill : AINodeAction {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   /// <summary>
-  /// A pooled wrapper is reused by swapping in the new handle and ownership flag; the base part
-  /// keeps whatever it held before it was pooled.
+  /// A pooled wrapper is reused by swapping in the new handle and ownership flag; the base part is
+  /// pointed at the new object too.
   /// </summary>
   public new static AIFilterSkill GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIFilterSkill obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIFilterSkill_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return (obj);
     } else {

@@ -12,13 +12,14 @@ public class AIFindDropItem : AINodeAction {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
   /// <summary>
-  /// A reused wrapper only has its handle and ownership flag replaced; a fresh one is built when
-  /// the pool is empty.
+  /// A reused wrapper has its handle, base handle and ownership flag replaced; a fresh one is built
+  /// when the pool is empty.
   /// </summary>
   public new static AIFindDropItem GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIFindDropItem obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIFindDropItem_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return (obj);
     } else {

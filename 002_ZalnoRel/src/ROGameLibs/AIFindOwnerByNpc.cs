@@ -28,12 +28,13 @@ public class AIFindOwnerByNpc : AINodeAction {
   
   /// <summary>
   /// A pooled shell is rebound to the given handle without calling the base constructor, so the
-  /// base part keeps whatever state it had when pooled.
+  /// base part is pointed at the new object through the upcast here.
   /// </summary>
   public static AIFindOwnerByNpc GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIFindOwnerByNpc_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

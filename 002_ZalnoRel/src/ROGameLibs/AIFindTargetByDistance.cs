@@ -34,6 +34,7 @@ public class AIFindTargetByDistance : AINodeAction {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIFindTargetByDistance_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

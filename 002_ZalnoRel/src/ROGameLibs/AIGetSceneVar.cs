@@ -35,13 +35,14 @@ public class AIGetSceneVar : AINodeAction {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper by rebinding its handle and ownership flag. The base-class pointer set
-  /// in the constructor is not rebound on this path.
+  /// Reuses a pooled wrapper by rebinding its handle and ownership flag. The base-class pointer is
+  /// rebound on this path too, through the same upcast the constructor uses.
   /// </summary>
   public static AIGetSceneVar GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIGetSceneVar obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIGetSceneVar_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

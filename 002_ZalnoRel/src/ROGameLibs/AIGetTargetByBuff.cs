@@ -30,13 +30,14 @@ public class AIGetTargetByBuff : AINodeAction {
   }
 
   /// <summary>
-  /// Rebinds a pooled wrapper's handle and ownership flag. Only a newly built wrapper gets its base
-  /// pointer from the upcast.
+  /// Rebinds a pooled wrapper's handle, base pointer and ownership flag. A reused wrapper gets its
+  /// base pointer from the upcast, as a newly built one does.
   /// </summary>
   public static AIGetTargetByBuff GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIGetTargetByBuff obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIGetTargetByBuff_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -26,13 +26,14 @@ public class AIGetTargetIsDead : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIGetTargetIsDead> objPool = new System.Collections.Generic.Queue<AIGetTargetIsDead>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AIGetTargetIsDead GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIGetTargetIsDead ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIGetTargetIsDead_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

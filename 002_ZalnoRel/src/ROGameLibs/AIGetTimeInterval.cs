@@ -42,9 +42,10 @@ public class AIGetTimeInterval : AINodeAction {
   	if(objPool.Count > 0)
   	{
   		AIGetTimeInterval retObj = objPool.Dequeue();
-  		// Only this class's field is replaced here, so the base class keeps whatever pointer it
-  		// held before pooling.
+  		// This class's field is replaced here, and the base class is pointed at the new object
+  		// too.
   		retObj.swigCPtr = swigCPtr;
+  		retObj.SetBaseHandle(rogamelibsPINVOKE.AIGetTimeInterval_SWIGUpcast(swigCPtr.Handle));
   		retObj.swigCMemOwn = cMemoryOwn;
   		return retObj;
   	}

@@ -39,8 +39,9 @@ public class AIGetWaveByEntity : AINodeAction {
   	if(objPool.Count > 0)
   	{
   		AIGetWaveByEntity retObj = objPool.Dequeue();
-  		// Only this class's field is replaced, so the base class keeps its earlier pointer.
+  		// This class's field is replaced, and the base class gets the upcast of the new pointer.
   		retObj.swigCPtr = swigCPtr;
+  		retObj.SetBaseHandle(rogamelibsPINVOKE.AIGetWaveByEntity_SWIGUpcast(swigCPtr.Handle));
   		retObj.swigCMemOwn = cMemoryOwn;
   		return retObj;
   	}

@@ -40,8 +40,9 @@ public class AIGroupBuffOperator : AINodeAction {
   	if(objPool.Count > 0)
   	{
   		AIGroupBuffOperator retObj = objPool.Dequeue();
-  		// Only this class's pointer is replaced; the base class keeps the pointer it held before.
+  		// This class's pointer is replaced, and the base class is pointed at the new object too.
   		retObj.swigCPtr = swigCPtr;
+  		retObj.SetBaseHandle(rogamelibsPINVOKE.AIGroupBuffOperator_SWIGUpcast(swigCPtr.Handle));
   		retObj.swigCMemOwn = cMemoryOwn;
   		return retObj;
   	}

@@ -29,13 +29,14 @@ public class AIMonsterOutward : AINodeAction {
   }
 
   /// <summary>
-  /// A reused wrapper keeps the base class state from its last use. Only this class's handle and
-  /// the ownership flag are replaced.
+  /// A reused wrapper has its base class pointed at the new object. This class's handle and the
+  /// ownership flag are replaced too.
   /// </summary>
   public static AIMonsterOutward GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIMonsterOutward obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIMonsterOutward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

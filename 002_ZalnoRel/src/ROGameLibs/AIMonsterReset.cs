@@ -28,13 +28,14 @@ public class AIMonsterReset : AINodeAction {
   }
 
   /// <summary>
-  /// A reused wrapper keeps its base class state. Only this level's handle and the ownership flag
-  /// are updated.
+  /// A reused wrapper has its base class pointed at the new object. This level's handle and the
+  /// ownership flag are updated too.
   /// </summary>
   public static AIMonsterReset GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIMonsterReset obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIMonsterReset_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

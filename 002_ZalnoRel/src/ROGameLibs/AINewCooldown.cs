@@ -27,13 +27,14 @@ public class AINewCooldown : AINodeAction {
   }
 
   /// <summary>
-  /// Only the handle and ownership flag change on reuse. Base class state carries over from the
-  /// previous use.
+  /// The handle, the base handle and the ownership flag change on reuse, so the base class does not
+  /// keep the pointer from the previous use.
   /// </summary>
   public static AINewCooldown GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AINewCooldown obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewCooldown_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

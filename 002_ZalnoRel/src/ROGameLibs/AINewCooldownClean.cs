@@ -43,14 +43,14 @@ public class AINewCooldownClean : AINodeAction {
 
     
     /// <summary>
-    /// Reuses a pooled wrapper when one exists. In that case only this class's handle and the
-    /// ownership flag are replaced, and the base class keeps whatever upcast pointer it held
-    /// before.
+    /// Reuses a pooled wrapper when one exists. In that case this class's handle and the ownership
+    /// flag are replaced, and the base class gets the upcast of the new pointer.
     /// </summary>
     public static AINewCooldownClean GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             AINewCooldownClean param = objPool.Dequeue();
             param.swigCPtr = swigCPtr;
+            param.SetBaseHandle(rogamelibsPINVOKE.AINewCooldownClean_SWIGUpcast(swigCPtr.Handle));
             param.swigCMemOwn = cMemoryOwn;
             return param;
         }

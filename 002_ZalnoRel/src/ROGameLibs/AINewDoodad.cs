@@ -39,13 +39,14 @@ public class AINewDoodad : AINodeAction {
 
     
     /// <summary>
-    /// A pooled wrapper gets only this class's handle and ownership replaced. The base-class
-    /// pointer from its earlier use is left unchanged.
+    /// A pooled wrapper gets this class's handle and ownership replaced. The base-class pointer is
+    /// set to the upcast of the new handle.
     /// </summary>
     public static AINewDoodad GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             AINewDoodad param = objPool.Dequeue();
             param.swigCPtr = swigCPtr;
+            param.SetBaseHandle(rogamelibsPINVOKE.AINewDoodad_SWIGUpcast(swigCPtr.Handle));
             param.swigCMemOwn = cMemoryOwn;
             return param;
         }

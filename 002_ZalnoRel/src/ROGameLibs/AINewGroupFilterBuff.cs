@@ -38,13 +38,14 @@ public class AINewGroupFilterBuff : AINodeAction {
 
     
     /// <summary>
-    /// When reusing a pooled wrapper, only the derived handle and ownership are replaced. The
-    /// base-class upcast pointer from earlier use is kept.
+    /// When reusing a pooled wrapper, the derived handle and ownership are replaced. The base-class
+    /// upcast pointer is set from the new handle as well.
     /// </summary>
     public static AINewGroupFilterBuff GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             AINewGroupFilterBuff param = objPool.Dequeue();
             param.swigCPtr = swigCPtr;
+            param.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterBuff_SWIGUpcast(swigCPtr.Handle));
             param.swigCMemOwn = cMemoryOwn;
             return param;
         }

@@ -28,13 +28,14 @@ public class AINewGroupFilterByObjectType : AINodeAction {
   }
   
   /// <summary>
-  /// A pooled wrapper is given the new pointer as is, without the upcast the constructor applies,
-  /// so the base class keeps whatever state it had before.
+  /// A pooled wrapper is given the new pointer as is, and the base class gets the upcast of it, as
+  /// the constructor applies.
   /// </summary>
   public static AINewGroupFilterByObjectType GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AINewGroupFilterByObjectType obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterByObjectType_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else return  new AINewGroupFilterByObjectType(swigCPtr.Handle, cMemoryOwn);

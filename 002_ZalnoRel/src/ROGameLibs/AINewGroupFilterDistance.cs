@@ -28,13 +28,14 @@ public class AINewGroupFilterDistance : AINodeAction {
   }
   
   /// <summary>
-  /// A reused wrapper just takes the given handle and ownership flag with no upcast, and the base
-  /// class keeps its earlier state.
+  /// A reused wrapper takes the given handle and ownership flag, and the base class gets the upcast
+  /// of the new handle.
   /// </summary>
   public static AINewGroupFilterDistance GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AINewGroupFilterDistance obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterDistance_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else return  new AINewGroupFilterDistance(swigCPtr.Handle, cMemoryOwn);

@@ -27,13 +27,14 @@ public class AINewGroupFilterDistanceIncludeCollider : AINodeAction {
   }
   
   /// <summary>
-  /// Pooled reuse skips the upcast the constructor performs, so the base class still refers to its
-  /// previous state.
+  /// Pooled reuse repeats the upcast the constructor performs, so the base class refers to the new
+  /// object.
   /// </summary>
   public static AINewGroupFilterDistanceIncludeCollider GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AINewGroupFilterDistanceIncludeCollider obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterDistanceIncludeCollider_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else return  new AINewGroupFilterDistanceIncludeCollider(swigCPtr.Handle, cMemoryOwn);

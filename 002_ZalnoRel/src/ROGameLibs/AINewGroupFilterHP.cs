@@ -42,9 +42,10 @@ public class AINewGroupFilterHP : AINodeAction {
   public static AINewGroupFilterHP GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var tmp  = objPool.Dequeue();
-      // Only this class's pointer is reset here; the base part set through the upcast when the
-      // proxy was first built is left unchanged.
+      // This class's pointer is reset here, and the base part is set through the upcast of the new
+      // pointer, as when the proxy was first built.
       tmp.swigCPtr = swigCPtr;
+      tmp.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterHP_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     }

@@ -31,13 +31,14 @@ public class AINewGroupFilterVector : AINodeAction {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper when one exists; only the derived handle and ownership flag are
-  /// rebound, the base keeps whatever it held before.
+  /// Reuses a pooled wrapper when one exists; the derived handle and ownership flag are rebound,
+  /// and the base gets the upcast of the new handle.
   /// </summary>
   public static AINewGroupFilterVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterVector_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

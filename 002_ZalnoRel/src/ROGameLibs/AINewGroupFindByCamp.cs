@@ -28,12 +28,13 @@ public class AINewGroupFindByCamp : AINodeAction {
   }
 
   /// <summary>
-  /// Only the derived handle and ownership are reset on reuse; the base part is not rebound.
+  /// The derived handle and ownership are reset on reuse, and the base part is rebound too.
   /// </summary>
   public static AINewGroupFindByCamp GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByCamp_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -28,13 +28,14 @@ public class AINewGroupFindByEntityType : AINodeAction {
   }
 
   /// <summary>
-  /// Reused wrappers get a new derived handle and ownership flag only; the base part keeps its old
-  /// state.
+  /// Reused wrappers get a new derived handle and ownership flag, and the base part is pointed at
+  /// the new object.
   /// </summary>
   public static AINewGroupFindByEntityType GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByEntityType_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

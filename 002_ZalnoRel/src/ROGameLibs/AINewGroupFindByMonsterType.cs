@@ -35,9 +35,10 @@ public class AINewGroupFindByMonsterType : AINodeAction {
   {
     if (objPool.Count > 0) {
       var result = objPool.Dequeue();
-      // Only this field is rebound; the base class keeps whatever upcast handle it had, so calls
-      // routed through the base type can still reach the old native object.
+      // This field is rebound, and the base class gets the upcast of the new handle, so calls
+      // routed through the base type reach the new native object.
       result.swigCPtr = swigCPtr;
+      result.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByMonsterType_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
     }

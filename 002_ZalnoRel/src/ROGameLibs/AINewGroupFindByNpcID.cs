@@ -27,14 +27,15 @@ public class AINewGroupFindByNpcID : AINodeAction {
       new System.Collections.Generic.Queue<AINewGroupFindByNpcID>();
     
   /// <summary>
-  /// A pooled wrapper gets a new handle and ownership flag; its base class keeps its earlier upcast
-  /// handle.
+  /// A pooled wrapper gets a new handle and ownership flag; its base class gets the upcast of the
+  /// new handle.
   /// </summary>
   public static AINewGroupFindByNpcID GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) 
   {
     if (objPool.Count > 0) {
       var result = objPool.Dequeue();
       result.swigCPtr = swigCPtr;
+      result.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByNpcID_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
     }

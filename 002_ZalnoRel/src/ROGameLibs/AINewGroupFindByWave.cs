@@ -26,13 +26,14 @@ public class AINewGroupFindByWave : AINodeAction {
       new System.Collections.Generic.Queue<AINewGroupFindByWave>();
     
   /// <summary>
-  /// Rebinds only this class's handle and flag; the base keeps its earlier upcast pointer.
+  /// Rebinds this class's handle and flag; the base gets the upcast of the new pointer.
   /// </summary>
   public static AINewGroupFindByWave GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) 
   {
     if (objPool.Count > 0) {
       var result = objPool.Dequeue();
       result.swigCPtr = swigCPtr;
+      result.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByWave_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
     }

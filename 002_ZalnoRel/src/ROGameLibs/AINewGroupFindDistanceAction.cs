@@ -31,14 +31,15 @@ public class AINewGroupFindDistance : AINodeAction {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper when one exists, otherwise builds a new one. Only the derived pointer
-  /// and ownership are reset here; the base-class pointer is left as it was.
+  /// Reuses a pooled wrapper when one exists, otherwise builds a new one. The derived pointer and
+  /// ownership are reset here, and the base-class pointer is set to the upcast of the new one.
   /// </summary>
   public static AINewGroupFindDistance GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
     if(objPool.Count > 0) {
       AINewGroupFindDistance instance = objPool.Dequeue();
       instance.swigCPtr = swigCPtr;
+      instance.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindDistance_SWIGUpcast(swigCPtr.Handle));
       instance.swigCMemOwn = cMemoryOwn;
       return instance;
     }

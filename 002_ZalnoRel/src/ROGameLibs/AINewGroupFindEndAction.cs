@@ -27,14 +27,15 @@ public class AINewGroupFindEnd : AINodeAction {
   }
 
   /// <summary>
-  /// Pooled instances get a new derived pointer and ownership only; the base-class pointer is not
-  /// rebound.
+  /// Pooled instances get a new derived pointer and ownership, and the base-class pointer is
+  /// rebound too.
   /// </summary>
   public static AINewGroupFindEnd GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
     if(objPool.Count > 0) {
       AINewGroupFindEnd instance = objPool.Dequeue();
       instance.swigCPtr = swigCPtr;
+      instance.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindEnd_SWIGUpcast(swigCPtr.Handle));
       instance.swigCMemOwn = cMemoryOwn;
       return instance;
     }

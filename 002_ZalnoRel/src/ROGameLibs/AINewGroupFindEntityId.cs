@@ -34,8 +34,8 @@ public class AINewGroupFindEntityId : AINodeAction {
 
   private static readonly Queue<AINewGroupFindEntityId> objPool = new Queue<AINewGroupFindEntityId>();
   /// <summary>
-  /// A reused wrapper only gets its own swigCPtr and ownership reset; the base class keeps whatever
-  /// pointer it was built with.
+  /// A reused wrapper gets its own swigCPtr and ownership reset, and the base class is pointed at
+  /// the new object.
   /// </summary>
   public static AINewGroupFindEntityId GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -43,6 +43,7 @@ public class AINewGroupFindEntityId : AINodeAction {
     {
         AINewGroupFindEntityId obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindEntityId_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }else

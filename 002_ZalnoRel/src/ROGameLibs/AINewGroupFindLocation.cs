@@ -34,8 +34,8 @@ public class AINewGroupFindLocation : AINodeAction {
 
   private static readonly Queue<AINewGroupFindLocation> objPool = new Queue<AINewGroupFindLocation>();
   /// <summary>
-  /// A reused wrapper only gets its own swigCPtr and ownership reset; the base class keeps whatever
-  /// pointer it was built with.
+  /// A reused wrapper gets its own swigCPtr and ownership reset, and the base class is pointed at
+  /// the new object.
   /// </summary>
   public static AINewGroupFindLocation GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -43,6 +43,7 @@ public class AINewGroupFindLocation : AINodeAction {
     {
         AINewGroupFindLocation obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindLocation_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }else

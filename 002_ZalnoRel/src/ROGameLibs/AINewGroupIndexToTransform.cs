@@ -50,9 +50,10 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 AINewGroupIndexToTransform rObj = objPool.Dequeue();
-                // Only the derived handle is replaced on reuse; the base constructor's upcast is
-                // not rerun for pooled objects.
+                // The derived handle is replaced on reuse, and the base gets the upcast of it, as
+                // the base constructor does.
                 rObj.swigCPtr = swigCPtr;
+                rObj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupIndexToTransform_SWIGUpcast(swigCPtr.Handle));
                 rObj.swigCMemOwn = cMemoryOwn;
                 return rObj;
             }

@@ -31,8 +31,8 @@ namespace ROGameLibs
         }
 
         /// <summary>
-        /// Pooled wrappers get the new derived handle and ownership flag but keep whatever base
-        /// handle they had before.
+        /// Pooled wrappers get the new derived handle and ownership flag, and their base handle is
+        /// set to the upcast of the new handle.
         /// </summary>
         public static AINewGroupSequenceList GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -40,6 +40,7 @@ namespace ROGameLibs
             {
                 AINewGroupSequenceList rObj = objPool.Dequeue();
                 rObj.swigCPtr = swigCPtr;
+                rObj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupSequenceList_SWIGUpcast(swigCPtr.Handle));
                 rObj.swigCMemOwn = cMemoryOwn;
                 return rObj;
             }

@@ -32,8 +32,8 @@ namespace ROGameLibs
         }
 
         /// <summary>
-        /// On reuse only the derived handle and ownership flag change; a fresh wrapper is built
-        /// when the pool is empty.
+        /// On reuse the derived handle, the base handle and the ownership flag change; a fresh
+        /// wrapper is built when the pool is empty.
         /// </summary>
         public static AINewGroupUUIDtoTransform GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -41,6 +41,7 @@ namespace ROGameLibs
             {
                 AINewGroupUUIDtoTransform rObj = objPool.Dequeue();
                 rObj.swigCPtr = swigCPtr;
+                rObj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupUUIDtoTransform_SWIGUpcast(swigCPtr.Handle));
                 rObj.swigCMemOwn = cMemoryOwn;
                 return rObj;
             }

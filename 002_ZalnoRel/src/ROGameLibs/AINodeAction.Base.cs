@@ -26,6 +26,7 @@ public class AINodeAction : AINodeBase {
     if (objPool.Count > 0) {
       AINodeAction obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      ((AINodeBase)obj).SetBaseHandle(rogamelibsPINVOKE.AINodeAction_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

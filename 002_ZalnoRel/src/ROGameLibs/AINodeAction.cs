@@ -37,9 +37,10 @@ namespace ROGameLibs
       public static AISetDest2 GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
           AISetDest2 v = objPool.Dequeue();
-          // Only this class's pointer field is reassigned here. The pooled instance keeps whatever
-          // state its base class already had.
+          // This class's pointer field is reassigned here, and the base class part is pointed at
+          // the new object too.
           v.swigCPtr = swigCPtr;
+          v.SetBaseHandle(rogamelibsPINVOKE.AISetDest2_SWIGUpcast(swigCPtr.Handle));
           v.swigCMemOwn = cMemoryOwn;
           return v;
         } else
@@ -489,6 +490,7 @@ namespace ROGameLibs
         if (objPool.Count > 0) {
           AISetFloat v = objPool.Dequeue();
           v.swigCPtr = swigCPtr;
+          v.SetBaseHandle(rogamelibsPINVOKE.AISetFloat_SWIGUpcast(swigCPtr.Handle));
           v.swigCMemOwn = cMemoryOwn;
           return v;
         } else
@@ -704,6 +706,7 @@ namespace ROGameLibs
         if (objPool.Count > 0) {
           AISetHatredStatus v = objPool.Dequeue();
           v.swigCPtr = swigCPtr;
+          v.SetBaseHandle(rogamelibsPINVOKE.AISetHatredStatus_SWIGUpcast(swigCPtr.Handle));
           v.swigCMemOwn = cMemoryOwn;
           return v;
         } else

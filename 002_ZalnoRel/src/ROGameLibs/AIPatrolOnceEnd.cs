@@ -26,13 +26,14 @@ public class AIPatrolOnceEnd : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIPatrolOnceEnd> objPool = new System.Collections.Generic.Queue<AIPatrolOnceEnd>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AIPatrolOnceEnd GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIPatrolOnceEnd ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIPatrolOnceEnd_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,13 +26,14 @@ public class AIPatrolWhthPath : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIPatrolWhthPath> objPool = new System.Collections.Generic.Queue<AIPatrolWhthPath>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AIPatrolWhthPath GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIPatrolWhthPath ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIPatrolWhthPath_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

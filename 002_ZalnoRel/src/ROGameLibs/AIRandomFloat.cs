@@ -30,13 +30,14 @@ public class AIRandomFloat : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIRandomFloat> objPool = new System.Collections.Generic.Queue<AIRandomFloat>();
 
   /// <summary>
-  /// Reuses a pooled wrapper by rebinding only this class's pointer and ownership flag; the base
-  /// class keeps whatever upcast pointer it had before.
+  /// Reuses a pooled wrapper by rebinding this class's pointer and ownership flag; the base class
+  /// gets the upcast of the new pointer.
   /// </summary>
   public static AIRandomFloat GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIRandomFloat ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIRandomFloat_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,13 +26,14 @@ public class AIRandomLinear : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AIRandomLinear> objPool = new System.Collections.Generic.Queue<AIRandomLinear>();
 
   /// <summary>
-  /// A reused wrapper keeps its old base-class pointer; only this class's handle and ownership flag
-  /// are updated.
+  /// A reused wrapper gets its base-class pointer set to the upcast of the new handle; this class's
+  /// handle and ownership flag are updated too.
   /// </summary>
   public static AIRandomLinear GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIRandomLinear ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIRandomLinear_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

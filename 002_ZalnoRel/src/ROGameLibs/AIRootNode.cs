@@ -26,6 +26,7 @@ public class AIRootNode : AINodeBase {
     if (objPool.Count > 0) {
       AIRootNode obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AIRootNode_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

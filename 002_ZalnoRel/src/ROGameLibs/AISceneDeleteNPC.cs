@@ -26,13 +26,14 @@ public class AISceneDeleteNPC : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AISceneDeleteNPC> objPool = new System.Collections.Generic.Queue<AISceneDeleteNPC>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AISceneDeleteNPC GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AISceneDeleteNPC ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AISceneDeleteNPC_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -60,6 +60,7 @@ public class AISendEvent : AINodeAction
 	  // The stored HandleRef is the one passed in, so its wrapper reference is whatever object the
 	  // caller built it with.
 	  t.swigCPtr = swigCPtr;
+	  t.SetBaseHandle(rogamelibsPINVOKE.AISendEvent_SWIGUpcast(swigCPtr.Handle));
 	  t.swigCMemOwn = cMemoryOwn;
 	  return t;
       }

@@ -39,8 +39,8 @@ public class AISendEventToEntity : AINodeAction
   }
 
   /// <summary>
-  /// A pooled wrapper is reused by overwriting its pointer and ownership. With an empty pool a new
-  /// wrapper is built with the native upcast.
+  /// A pooled wrapper is reused by overwriting its pointer, base pointer and ownership. With an
+  /// empty pool a new wrapper is built with the native upcast.
   /// </summary>
   public static AISendEventToEntity GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) 
   {
@@ -48,6 +48,7 @@ public class AISendEventToEntity : AINodeAction
       {
 	  AISendEventToEntity t = objPool.Dequeue();
 	  t.swigCPtr = swigCPtr;
+	  t.SetBaseHandle(rogamelibsPINVOKE.AISendEventToEntity_SWIGUpcast(swigCPtr.Handle));
 	  t.swigCMemOwn = cMemoryOwn;
 	  return t;
       }

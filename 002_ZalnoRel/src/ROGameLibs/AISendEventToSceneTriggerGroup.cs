@@ -37,8 +37,8 @@ public class AISendEventToSceneTriggerGroup : AINodeAction
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper by overwriting its pointer and ownership. Otherwise it constructs a
-  /// new one through the upcast.
+  /// Reuses a pooled wrapper by overwriting its pointer, base pointer and ownership. Otherwise it
+  /// constructs a new one through the upcast.
   /// </summary>
   public static AISendEventToSceneTriggerGroup GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) 
   {
@@ -46,6 +46,7 @@ public class AISendEventToSceneTriggerGroup : AINodeAction
       {
 	  AISendEventToSceneTriggerGroup t = objPool.Dequeue();
 	  t.swigCPtr = swigCPtr;
+	  t.SetBaseHandle(rogamelibsPINVOKE.AISendEventToSceneTriggerGroup_SWIGUpcast(swigCPtr.Handle));
 	  t.swigCMemOwn = cMemoryOwn;
 	  return t;
       }

@@ -26,13 +26,14 @@ public class AISetSelfSpeed : AINodeAction {
   private static readonly System.Collections.Generic.Queue<AISetSelfSpeed> objPool = new System.Collections.Generic.Queue<AISetSelfSpeed>();
 
   /// <summary>
-  /// Only this class's pointer and ownership flag are rebound; the base class keeps its earlier
-  /// upcast pointer.
+  /// This class's pointer and ownership flag are rebound, and the base class pointers are set
+  /// to the upcast of the new pointer.
   /// </summary>
   public static AISetSelfSpeed GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AISetSelfSpeed ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AISetSelfSpeed_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -27,13 +27,14 @@ public class AISetString : AINodeAction {
   }
   
   /// <summary>
-  /// A reused wrapper gets only its own swigCPtr and ownership flag reset; the base keeps whatever
-  /// pointer it last held, while a new wrapper upcasts the handle for the base.
+  /// A reused wrapper gets its own swigCPtr and ownership flag reset, and the base gets the upcast
+  /// of the new handle, as a new wrapper does.
   /// </summary>
   public static AISetString GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AISetString_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

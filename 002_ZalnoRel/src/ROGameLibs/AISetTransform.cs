@@ -25,13 +25,14 @@ public class AISetTransform : AINodeAction {
   }
   
   /// <summary>
-  /// Only swigCPtr and the ownership flag are replaced on reuse. A new wrapper is built only when
-  /// the queue is empty.
+  /// swigCPtr, the base handle and the ownership flag are replaced on reuse. A new wrapper is built
+  /// only when the queue is empty.
   /// </summary>
   public static AISetTransform GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AISetTransform_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -24,13 +24,14 @@ public class AISetWallEnable : AINodeAction {
   }
   
   /// <summary>
-  /// Reuse resets only this class's handle and ownership flag; the base pointer from the first
-  /// construction stays.
+  /// Reuse resets this class's handle and ownership flag, and the base pointer is set to the upcast
+  /// of the new handle.
   /// </summary>
   public static AISetWallEnable GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AISetWallEnable_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,13 +26,14 @@ public class AIShowTVNotice : AINodeAction {
   }
 
   /// <summary>
-  /// Pooled instances take the caller's handle and flag as given. Only an empty pool leads to
-  /// construction, the one path that upcasts for the base class.
+  /// Pooled instances take the caller's handle and flag as given, and the base class gets the
+  /// upcast of the handle. Only an empty pool leads to construction.
   /// </summary>
   public static AIShowTVNotice GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIShowTVNotice temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.AIShowTVNotice_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }

@@ -27,16 +27,16 @@ public class AIShowTeamNotice : AINodeAction {
   }
 
   /// <summary>
-  /// A pooled wrapper is given the caller's handle and ownership flag as they are. A new wrapper is
-  /// built only when the pool is empty, and that path also runs the native upcast for the base
-  /// class.
+  /// A pooled wrapper is given the caller's handle and ownership flag as they are, and its base
+  /// class gets the upcast of that handle. A new wrapper is built only when the pool is empty, and
+  /// that path also runs the native upcast for the base class.
   /// </summary>
   public static AIShowTeamNotice GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIShowTeamNotice temp = objPool.Dequeue();
-      // Only this class's handle is replaced here. The base class keeps whatever state it had
-      // before, because the upcast is not repeated.
+      // This class's handle is replaced here, and the upcast is repeated for the base class.
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.AIShowTeamNotice_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }

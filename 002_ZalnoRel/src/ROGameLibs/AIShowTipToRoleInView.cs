@@ -27,13 +27,14 @@ public class AIShowTipToRoleInView : AINodeAction {
   }
 
   /// <summary>
-  /// A reused wrapper only gets the new handle and ownership flag. The base-class state is not
-  /// upcast again, so it still refers to what it held before.
+  /// A reused wrapper gets the new handle and ownership flag. The base-class state is upcast again,
+  /// so it refers to the new object.
   /// </summary>
   public static AIShowTipToRoleInView GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIShowTipToRoleInView temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.AIShowTipToRoleInView_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }

@@ -32,6 +32,7 @@ public class AIStartCommandScript : AINodeAction {
     if (objPool.Count > 0) {
       AIStartCommandScript ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIStartCommandScript_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -30,6 +30,7 @@ public class AIStringCompare : AINodeAction {
     if (objPool.Count > 0) {
       AIStringCompare ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIStringCompare_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -29,6 +29,7 @@ public class AIStringEqual : AINodeAction {
     if (objPool.Count > 0) {
       AIStringEqual ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.AIStringEqual_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -29,8 +29,8 @@ public class AITriggerQteGuide : AINodeAction {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper when one exists. A reused object keeps the base class pointer it was
-  /// first built with; only this class's handle and the ownership flag are replaced.
+  /// Reuses a pooled wrapper when one exists. A reused object gets its base class pointer set to
+  /// the upcast of the new handle; this class's handle and the ownership flag are replaced too.
   /// </summary>
   public static AITriggerQteGuide GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0) {
@@ -38,6 +38,7 @@ public class AITriggerQteGuide : AINodeAction {
       // When cMemoryOwn is true, ownership passes to the wrapper and it will delete the native
       // node on ReturnPool or Dispose.
       tmp.swigCPtr = swigCPtr;
+      tmp.SetBaseHandle(rogamelibsPINVOKE.AITriggerQteGuide_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     }

@@ -28,13 +28,14 @@ public class AITriggerWeakQteGuide : AINodeAction {
   }
 
   /// <summary>
-  /// A pooled instance keeps the base pointer from its first construction; only this class's handle
-  /// and ownership are swapped in.
+  /// A pooled instance gets its base pointer set to the upcast of the new handle; this class's
+  /// handle and ownership are swapped in too.
   /// </summary>
   public static AITriggerWeakQteGuide GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0) {
       var tmp = objPool.Dequeue();
       tmp.swigCPtr = swigCPtr;
+      tmp.SetBaseHandle(rogamelibsPINVOKE.AITriggerWeakQteGuide_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     }

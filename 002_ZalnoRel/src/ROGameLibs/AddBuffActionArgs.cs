@@ -39,9 +39,10 @@ public class AddBuffActionArgs : ROEvent {
   {
     if (objPool.Count > 0) {
       AddBuffActionArgs obj = objPool.Dequeue();
-      // A pooled instance gets a new derived pointer but its ROEvent base keeps whatever it held
-      // before.
+      // A pooled instance gets a new derived pointer, and its ROEvent base is pointed at the same
+      // object.
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AddBuffActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -37,9 +37,10 @@ public class AddHaloBuff : ROEvent {
   {
     if (objPool.Count > 0) {
       AddHaloBuff obj = objPool.Dequeue();
-      // Only the derived pointer and ownership flag are replaced; the ROEvent base state stays
-      // from the previous use.
+      // The derived pointer, the ROEvent base pointer and the ownership flag are replaced, so no
+      // base pointer stays from the previous use.
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AddHaloBuff_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -26,6 +26,7 @@ public class AttackEventArgs : ROEvent {
     if (objPool.Count > 0) {
       AttackEventArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AttackEventArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -26,6 +26,7 @@ public class AttackerBeHealArgs : ROEvent {
     if (objPool.Count > 0) {
       AttackerBeHealArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AttackerBeHealArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

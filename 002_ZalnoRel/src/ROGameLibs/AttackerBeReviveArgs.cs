@@ -26,6 +26,7 @@ public class AttackerBeReviveArgs : ROEvent {
     if (objPool.Count > 0) {
       AttackerBeReviveArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AttackerBeReviveArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -25,13 +25,14 @@ public class BeAttackEventArgs : ROEvent
   }
 
   /// <summary>
-  /// Reused instances only get this class's handle and ownership flag replaced; the base-class
-  /// pointer set at first construction is left as it was.
+  /// Reused instances get this class's handle and ownership flag replaced, and the base-class
+  /// pointer set to the upcast of the new handle.
   /// </summary>
   public static BeAttackEventArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BeAttackEventArgs _obj = objPool.Dequeue();
               _obj.swigCPtr = swigCPtr;
+              _obj.SetBaseHandle(rogamelibsPINVOKE.BeAttackEventArgs_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

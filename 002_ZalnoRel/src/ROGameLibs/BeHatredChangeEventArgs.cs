@@ -30,6 +30,7 @@ public class BeHatredChangeEventArgs : ROEvent
           if (objPool.Count > 0) {
               BeHatredChangeEventArgs _obj = objPool.Dequeue();
               _obj.swigCPtr = swigCPtr;
+              _obj.SetBaseHandle(rogamelibsPINVOKE.BeHatredChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

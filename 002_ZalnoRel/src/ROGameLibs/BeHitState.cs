@@ -30,6 +30,7 @@ public class BeHitState : StateData {
           if (objPool.Count > 0) {
               BeHitState _obj = objPool.Dequeue();
               _obj.swigCPtr = swigCPtr;
+              _obj.SetBaseHandle(rogamelibsPINVOKE.BeHitState_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

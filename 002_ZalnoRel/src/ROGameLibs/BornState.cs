@@ -29,6 +29,7 @@ public class BornState : StateData
           if (objPool.Count > 0) {
               BornState _obj = objPool.Dequeue();
               _obj.swigCPtr = swigCPtr;
+              _obj.SetBaseHandle(rogamelibsPINVOKE.BornState_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

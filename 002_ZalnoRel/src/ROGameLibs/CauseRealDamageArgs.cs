@@ -32,9 +32,10 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 CauseRealDamageArgs obj = objPool.Dequeue();
-                // Only the derived handle and the shared ownership flag are replaced; the base
-                // handle still refers to the earlier native object.
+                // The derived handle, the base handle and the shared ownership flag are replaced;
+                // the base handle refers to the new native object too.
                 obj.swigCPtr = swigCPtr;
+                obj.SetBaseHandle(rogamelibsPINVOKE.CauseRealDamageArgs_SWIGUpcast(swigCPtr.Handle));
                 obj.swigCMemOwn = cMemoryOwn;
                 return obj;
             }

@@ -29,6 +29,7 @@ public class ChangeBuffTimeByIDActionArgs : ROEvent {
       if (objPool.Count > 0){
           ChangeBuffTimeByIDActionArgs o = objPool.Dequeue();
           o.swigCPtr = swigCPtr;
+          o.SetBaseHandle(rogamelibsPINVOKE.ChangeBuffTimeByIDActionArgs_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;
       }

@@ -29,6 +29,7 @@ public class ChangeSeeRoleCountArgs : ROEvent {
       if (objPool.Count > 0){
           ChangeSeeRoleCountArgs o = objPool.Dequeue();
           o.swigCPtr = swigCPtr;
+          o.SetBaseHandle(rogamelibsPINVOKE.ChangeSeeRoleCountArgs_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;
       }

@@ -30,6 +30,7 @@ public class ClimbState : StateData {
       if (objPool.Count > 0){
           ClimbState o = objPool.Dequeue();
           o.swigCPtr = swigCPtr;
+          o.SetBaseHandle(rogamelibsPINVOKE.ClimbState_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;
       }

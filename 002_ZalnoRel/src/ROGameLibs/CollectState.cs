@@ -29,6 +29,7 @@ public class CollectState : StateData {
       if (objPool.Count > 0){
           CollectState o = objPool.Dequeue();
           o.swigCPtr = swigCPtr;
+          o.SetBaseHandle(rogamelibsPINVOKE.CollectState_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;
       }

@@ -19,6 +19,7 @@ public class DeadState : StateData {
     if (objPool.Count > 0) {
       DeadState pooled_obj = objPool.Dequeue();
       pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeadState_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

@@ -19,6 +19,7 @@ public class DefaultState : StateData {
     if (objPool.Count > 0) {
       DefaultState pooled_obj = objPool.Dequeue();
       pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DefaultState_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

@@ -20,6 +20,7 @@ public class DeleteBuffByEffectActionArgs : ROEvent {
     if (objPool.Count > 0) {
       DeleteBuffByEffectActionArgs pooled_obj = objPool.Dequeue();
       pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByEffectActionArgs_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

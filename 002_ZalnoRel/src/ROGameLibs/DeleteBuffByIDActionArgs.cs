@@ -18,6 +18,7 @@ public class DeleteBuffByIDActionArgs : ROEvent {
     if (objPool.Count > 0) {
       DeleteBuffByIDActionArgs pooled_obj = objPool.Dequeue();
       pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByIDActionArgs_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

@@ -18,6 +18,7 @@ public class DeleteBuffByItemActionArgs : ROEvent {
     if (objPool.Count > 0) {
       DeleteBuffByItemActionArgs pooled_obj = objPool.Dequeue();
       pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByItemActionArgs_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

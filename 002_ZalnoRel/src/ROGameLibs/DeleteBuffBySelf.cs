@@ -18,6 +18,7 @@ public class DeleteBuffBySelf : ROEvent {
     if (objPool.Count > 0) {
       DeleteBuffBySelf pooled_obj = objPool.Dequeue();
       pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffBySelf_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

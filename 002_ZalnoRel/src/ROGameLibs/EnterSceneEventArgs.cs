@@ -23,6 +23,7 @@ public class EnterSceneEventArgs : ROEvent {
         if (objPool.Count > 0) {
             EnterSceneEventArgs tmpObj = objPool.Dequeue();
             tmpObj.swigCPtr = swigCPtr;
+            tmpObj.SetBaseHandle(rogamelibsPINVOKE.EnterSceneEventArgs_SWIGUpcast(swigCPtr.Handle));
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;
         }

@@ -24,12 +24,13 @@ public class EntityBeatBackArgs : ROEvent {
         if (objPool.Count > 0) {
             EntityBeatBackArgs tmpObj = objPool.Dequeue();
             tmpObj.swigCPtr = swigCPtr;
+            tmpObj.SetBaseHandle(rogamelibsPINVOKE.EntityBeatBackArgs_SWIGUpcast(swigCPtr.Handle));
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;
         }
 
         // A new wrapper goes through the constructor, which also sets the base pointer; the pooled
-        // path assigns only the derived handle.
+        // path assigns the derived handle and sets the base pointer through the same upcast.
         return new EntityBeatBackArgs(swigCPtr.Handle, cMemoryOwn);
       }
 

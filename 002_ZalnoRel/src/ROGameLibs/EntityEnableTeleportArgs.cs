@@ -27,6 +27,7 @@ public class EntityEnableTeleportArgs : ROEvent {
         if (objPool.Count > 0) {
             EntityEnableTeleportArgs tmpObj = objPool.Dequeue();
             tmpObj.swigCPtr = swigCPtr;
+            tmpObj.SetBaseHandle(rogamelibsPINVOKE.EntityEnableTeleportArgs_SWIGUpcast(swigCPtr.Handle));
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;
         }

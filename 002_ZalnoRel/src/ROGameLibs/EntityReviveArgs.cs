@@ -29,8 +29,8 @@ public class EntityReviveArgs : ROEvent {
 
   private static Queue<EntityReviveArgs> objPool = new Queue<EntityReviveArgs>();
   /// <summary>
-  /// Rebinding sets only this class's pointer. The base ROEvent handle is not recomputed through
-  /// the upcast, so it keeps pointing at whatever object the wrapper first wrapped.
+  /// Rebinding sets this class's pointer. The base ROEvent handle is recomputed through the upcast,
+  /// so it points at the new object too.
   /// </summary>
   public static EntityReviveArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -38,6 +38,7 @@ public class EntityReviveArgs : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.EntityReviveArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

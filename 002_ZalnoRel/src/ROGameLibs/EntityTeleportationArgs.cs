@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Event data for teleporting an entity. Its ownership and pooling follow the same rules as
-/// EntityReviveArgs, including the base handle that is left stale on reuse.
+/// EntityReviveArgs, including the base handle that is pointed at the new object on reuse.
 /// </summary>
 public class EntityTeleportationArgs : ROEvent {
   private HandleRef swigCPtr;
@@ -29,8 +29,8 @@ public class EntityTeleportationArgs : ROEvent {
 
   private static Queue<EntityTeleportationArgs> objPool = new Queue<EntityTeleportationArgs>();
   /// <summary>
-  /// A reused wrapper keeps the base ROEvent handle from its first use, because only swigCPtr is
-  /// rebound.
+  /// A reused wrapper gets its base ROEvent handle set to the upcast of the new pointer, along with
+  /// swigCPtr.
   /// </summary>
   public static EntityTeleportationArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -38,6 +38,7 @@ public class EntityTeleportationArgs : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.EntityTeleportationArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

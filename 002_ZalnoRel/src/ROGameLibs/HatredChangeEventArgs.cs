@@ -26,13 +26,14 @@ public class HatredChangeEventArgs : ROEvent {
   }
   /// <summary>
   /// A reused instance keeps the HandleRef passed in as is, while a new instance wraps only its
-  /// Handle with itself as wrapper. The base ROEvent pointer set in the constructor is not updated
-  /// on reuse.
+  /// Handle with itself as wrapper. The base ROEvent pointer is set to the upcast of the new handle
+  /// on reuse too.
   /// </summary>
   public static HatredChangeEventArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
           tmp.swigCPtr = swigCPtr;
+          tmp.SetBaseHandle(rogamelibsPINVOKE.HatredChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

@@ -22,13 +22,14 @@ public class HatredChangeTargetArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// On reuse only the pointer and ownership flag change. The ROEvent base keeps whatever it held
-  /// from the instance's first construction.
+  /// On reuse the pointer and ownership flag change. The ROEvent base is pointed at the new object
+  /// too.
   /// </summary>
   public static HatredChangeTargetArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
           tmp.swigCPtr = swigCPtr;
+          tmp.SetBaseHandle(rogamelibsPINVOKE.HatredChangeTargetArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

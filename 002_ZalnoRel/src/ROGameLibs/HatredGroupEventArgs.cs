@@ -29,6 +29,7 @@ public class HatredGroupEventArgs : ROEvent {
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
           tmp.swigCPtr = swigCPtr;
+          tmp.SetBaseHandle(rogamelibsPINVOKE.HatredGroupEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

@@ -29,6 +29,7 @@ public class HatredSetEventArgs : ROEvent {
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
           tmp.swigCPtr = swigCPtr;
+          tmp.SetBaseHandle(rogamelibsPINVOKE.HatredSetEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

@@ -22,13 +22,14 @@ public class HealHatredChangeEventArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused instance keeps the base ROEvent state from its first construction. Only the derived
-  /// handle and the ownership flag are replaced.
+  /// A reused instance gets its base ROEvent pointer set to the upcast of the new handle. The
+  /// derived handle and the ownership flag are replaced too.
   /// </summary>
   public static HealHatredChangeEventArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
           tmp.swigCPtr = swigCPtr;
+          tmp.SetBaseHandle(rogamelibsPINVOKE.HealHatredChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

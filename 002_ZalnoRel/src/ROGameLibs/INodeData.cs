@@ -49,6 +49,11 @@ public class INodeData : IDisposable {
     swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
   }
 
+  // Points this part at the new native object of a derived wrapper reused from its pool.
+  internal void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
   public System.Runtime.InteropServices.HandleRef getPtr() {
     return getCPtr(this);
   }

@@ -26,6 +26,7 @@ public class KillEntityActionArgs : ROEvent {
     if (objPool.Count > 0) {
       KillEntityActionArgs ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.KillEntityActionArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else {

@@ -26,6 +26,7 @@ public class MedalChangeActionArgs : ROEvent {
     if (objPool.Count > 0) {
       MedalChangeActionArgs ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.MedalChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else {

@@ -26,6 +26,7 @@ public class MedalLoginChangeActionArgs : ROEvent {
     if (objPool.Count > 0) {
       MedalLoginChangeActionArgs ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.MedalLoginChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else {

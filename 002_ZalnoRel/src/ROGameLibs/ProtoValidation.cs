@@ -29,14 +29,15 @@ namespace ROGameLibs {
   }
   private static readonly Queue<RONetEventTakeBattleVehicle> objPool = new Queue<RONetEventTakeBattleVehicle>();
   /// <summary>
-  /// A reused wrapper takes the given HandleRef as is, and only this class's pointer and ownership
-  /// flag are set. A new wrapper is built from the raw handle, and its constructor wraps it in a
-  /// HandleRef that points back to the new object.
+  /// A reused wrapper takes the given HandleRef as is, and this class's pointer, the base pointer
+  /// and the ownership flag are set. A new wrapper is built from the raw handle, and its
+  /// constructor wraps it in a HandleRef that points back to the new object.
   /// </summary>
   public static RONetEventTakeBattleVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTakeBattleVehicle obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTakeBattleVehicle_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -151,6 +152,7 @@ public class RONetEventTakeCommonVehicle : RONetEventBroadcast {
     if (objPool.Count > 0) {
       RONetEventTakeCommonVehicle obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTakeCommonVehicle_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -235,6 +237,7 @@ public class RONetEventTakeVehicle : RONetEventBroadcast {
     if (objPool.Count > 0) {
       RONetEventTakeVehicle obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTakeVehicle_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -324,6 +327,7 @@ public class RONetEventTeamChanged : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventTeamChanged obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTeamChanged_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -405,6 +409,7 @@ public class RONetEventThemePartyMirrorCreate : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventThemePartyMirrorCreate obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventThemePartyMirrorCreate_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -487,6 +492,7 @@ public class RONetEventTowerDefenseRoleRevive : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventTowerDefenseRoleRevive obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerDefenseRoleRevive_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -564,6 +570,7 @@ public class RONetEventTowerDefenseSyncMonster : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventTowerDefenseSyncMonster obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerDefenseSyncMonster_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

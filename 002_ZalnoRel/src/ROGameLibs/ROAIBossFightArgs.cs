@@ -38,6 +38,7 @@ namespace ROGameLibs
             {
                 var temp = objPool.Dequeue();
                 temp.swigCPtr = swigCPtr;
+                temp.SetBaseHandle(rogamelibsPINVOKE.ROAIBossFightArgs_SWIGUpcast(swigCPtr.Handle));
                 temp.swigCMemOwn = cMemoryOwn;
                 return temp;
             }

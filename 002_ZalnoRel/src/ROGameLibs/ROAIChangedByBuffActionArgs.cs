@@ -29,8 +29,8 @@ namespace ROGameLibs
         }
 
         /// <summary>
-        /// Reused wrappers skip the constructor, so only the handle and ownership flag are
-        /// refreshed.
+        /// Reused wrappers skip the constructor, so the handle, the base handle and the ownership
+        /// flag are refreshed here.
         /// </summary>
         public static ROAIChangedByBuffActionArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -38,6 +38,7 @@ namespace ROGameLibs
             {
                 var temp = objPool.Dequeue();
                 temp.swigCPtr = swigCPtr;
+                temp.SetBaseHandle(rogamelibsPINVOKE.ROAIChangedByBuffActionArgs_SWIGUpcast(swigCPtr.Handle));
                 temp.swigCMemOwn = cMemoryOwn;
                 return temp;
             }

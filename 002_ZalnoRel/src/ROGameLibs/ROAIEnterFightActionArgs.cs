@@ -18,10 +18,10 @@ public class ROAIEnterFightActionArgs : ROEvent {
   		/// </summary>
   		public void ReturnPool(){				if (swigCPtr.Handle != IntPtr.Zero) {          if (swigCMemOwn) {            swigCMemOwn = false;            rogamelibsPINVOKE.delete_ROAIEnterFightActionArgs(swigCPtr);          }          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;        }		objPool.Enqueue (this); }
 		/// <summary>
-		/// A reused wrapper only swaps this class's own pointer and ownership flag. The base class
-		/// keeps whatever pointer it held before.
+		/// A reused wrapper swaps this class's own pointer and ownership flag. The base class gets
+		/// the upcast of the new pointer.
 		/// </summary>
-		public  static ROAIEnterFightActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEnterFightActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEnterFightActionArgs(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAIEnterFightActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEnterFightActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEnterFightActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEnterFightActionArgs(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

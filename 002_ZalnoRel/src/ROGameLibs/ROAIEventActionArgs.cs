@@ -17,10 +17,10 @@ public class ROAIEventActionArgs : ROEvent {
   		/// </summary>
   		public void ReturnPool(){				if (swigCPtr.Handle != IntPtr.Zero) {          if (swigCMemOwn) {            swigCMemOwn = false;            rogamelibsPINVOKE.delete_ROAIEventActionArgs(swigCPtr);          }          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;        }		objPool.Enqueue (this); }
 		/// <summary>
-		/// Reuse resets only the derived pointer and ownership. The base ROEvent pointer set at
-		/// first construction stays as it was.
+		/// Reuse resets the derived pointer and ownership. The base ROEvent pointer is set to the
+		/// upcast of the new one.
 		/// </summary>
-		public  static ROAIEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEventActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEventActionArgs(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAIEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEventActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEventActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEventActionArgs(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

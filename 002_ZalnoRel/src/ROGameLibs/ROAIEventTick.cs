@@ -16,10 +16,10 @@ public class ROAIEventTick : ROEvent {
   		/// </summary>
   		public void ReturnPool(){				if (swigCPtr.Handle != IntPtr.Zero) {          if (swigCMemOwn) {            swigCMemOwn = false;            rogamelibsPINVOKE.delete_ROAIEventTick(swigCPtr);          }          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;        }		objPool.Enqueue (this); }
 		/// <summary>
-		/// A pooled instance keeps its old base pointer. Only this class's pointer and ownership
-		/// are replaced.
+		/// A pooled instance gets its base pointer set to the upcast of the new one. This class's
+		/// pointer and ownership are replaced too.
 		/// </summary>
-		public  static ROAIEventTick GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEventTick obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEventTick(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAIEventTick GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEventTick obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEventTick_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEventTick(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

@@ -16,10 +16,10 @@ public class ROAIReceiveEventTick : ROEvent {
   		/// </summary>
   		public void ReturnPool(){				if (swigCPtr.Handle != IntPtr.Zero) {          if (swigCMemOwn) {            swigCMemOwn = false;            rogamelibsPINVOKE.delete_ROAIReceiveEventTick(swigCPtr);          }          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;        }		objPool.Enqueue (this); }
 		/// <summary>
-		/// A reused wrapper gets a new derived pointer and ownership flag, but its base pointer is
-		/// not reset.
+		/// A reused wrapper gets a new derived pointer and ownership flag, and its base pointer is
+		/// reset to the upcast of it.
 		/// </summary>
-		public  static ROAIReceiveEventTick GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIReceiveEventTick obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIReceiveEventTick(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAIReceiveEventTick GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIReceiveEventTick obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIReceiveEventTick_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIReceiveEventTick(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

@@ -17,10 +17,10 @@ public class ROAISceneEventActionArgs : ROEventEntityArgs {
   		/// </summary>
   		public void ReturnPool(){				if (swigCPtr.Handle != IntPtr.Zero) {          if (swigCMemOwn) {            swigCMemOwn = false;            rogamelibsPINVOKE.delete_ROAISceneEventActionArgs(swigCPtr);          }          swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;        }		objPool.Enqueue (this); }
 		/// <summary>
-		/// Pool reuse sets only this class's pointer and ownership. The base entity-args pointer
-		/// keeps its earlier value.
+		/// Pool reuse sets this class's pointer and ownership. The base entity-args pointer is set
+		/// to the upcast of the new one.
 		/// </summary>
-		public  static ROAISceneEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAISceneEventActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAISceneEventActionArgs(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAISceneEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAISceneEventActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAISceneEventActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAISceneEventActionArgs(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

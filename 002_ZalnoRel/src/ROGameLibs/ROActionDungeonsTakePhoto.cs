@@ -39,6 +39,7 @@ public class ROActionDungeonsTakePhoto : ROEvent {
         {
             ROActionDungeonsTakePhoto ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionDungeonsTakePhoto_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

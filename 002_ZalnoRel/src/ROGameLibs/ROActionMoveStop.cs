@@ -38,6 +38,7 @@ public class ROActionMoveStop : ROEvent {
         {
             ROActionMoveStop ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionMoveStop_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

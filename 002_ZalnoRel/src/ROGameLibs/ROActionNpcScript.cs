@@ -38,6 +38,7 @@ public class ROActionNpcScript : ROEvent {
         {
             ROActionNpcScript ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionNpcScript_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

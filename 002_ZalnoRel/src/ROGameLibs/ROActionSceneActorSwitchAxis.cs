@@ -37,6 +37,7 @@ public class ROActionSceneActorSwitchAxis : ROEvent {
         {
             ROActionSceneActorSwitchAxis ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionSceneActorSwitchAxis_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

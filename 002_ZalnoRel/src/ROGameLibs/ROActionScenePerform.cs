@@ -36,6 +36,7 @@ public class ROActionScenePerform : ROEvent {
         {
             ROActionScenePerform ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionScenePerform_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

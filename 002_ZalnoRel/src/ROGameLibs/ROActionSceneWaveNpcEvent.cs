@@ -38,6 +38,7 @@ public class ROActionSceneWaveNpcEvent : ROEvent {
         {
             ROActionSceneWaveNpcEvent ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionSceneWaveNpcEvent_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

@@ -39,6 +39,7 @@ public class ROActionStopByTriggerArgs : ROEvent {
         {
             ROActionStopByTriggerArgs ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.ROActionStopByTriggerArgs_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

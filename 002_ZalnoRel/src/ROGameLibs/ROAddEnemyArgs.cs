@@ -31,8 +31,8 @@ namespace ROGameLibs
         }
 
         /// <summary>
-        /// A reused wrapper gets the new pointer and ownership flag directly, so its base-class
-        /// pointer is not re-derived through the upcast the constructor uses.
+        /// A reused wrapper gets the new pointer and ownership flag directly, and its base-class
+        /// pointer is re-derived through the upcast the constructor uses.
         /// </summary>
         public static ROAddEnemyArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -40,6 +40,7 @@ namespace ROGameLibs
             {
                 var temp = objPool.Dequeue();
                 temp.swigCPtr = swigCPtr;
+                temp.SetBaseHandle(rogamelibsPINVOKE.ROAddEnemyArgs_SWIGUpcast(swigCPtr.Handle));
                 temp.swigCMemOwn = cMemoryOwn;
                 return temp;
             }

@@ -28,13 +28,14 @@ public class ROAttachSkillArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuses a pooled wrapper by rebinding it to the given pointer; the base class handle is not
-  /// rebound here, only this class's own handle.
+  /// Reuses a pooled wrapper by rebinding it to the given pointer; the base class handle is rebound
+  /// here too, along with this class's own handle.
   /// </summary>
   public static ROAttachSkillArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROAttachSkillArgs curArgs = objPool.Dequeue();
       curArgs.swigCPtr = swigCPtr;
+      curArgs.SetBaseHandle(rogamelibsPINVOKE.ROAttachSkillArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

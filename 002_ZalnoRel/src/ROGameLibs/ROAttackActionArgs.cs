@@ -35,6 +35,7 @@ public class ROAttackActionArgs : ROEvent {
     if (objPool.Count > 0) {
       ROAttackActionArgs curArgs = objPool.Dequeue();
       curArgs.swigCPtr = swigCPtr;
+      ((ROEvent)curArgs).SetBaseHandle(rogamelibsPINVOKE.ROAttackActionArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }
@@ -49,6 +50,12 @@ public class ROAttackActionArgs : ROEvent {
 
   public ROAttackActionArgs(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.ROAttackActionArgs_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  // Points this part, and its own base part, at the new native object of a derived wrapper reused from its pool.
+  internal new void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.SetBaseHandle(rogamelibsPINVOKE.ROAttackActionArgs_SWIGUpcast(cPtr));
   }
 
   public HandleRef getPtr() {

@@ -23,13 +23,14 @@ public class ROBeHitStartActionArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A recycled instance keeps whatever the base class last held; only this class's handle and
-  /// ownership flag are reset.
+  /// A recycled instance gets its base class pointed at the new object; this class's handle and
+  /// ownership flag are reset too.
   /// </summary>
   public static ROBeHitStartActionArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROBeHitStartActionArgs curArgs = objPool.Dequeue();
       curArgs.swigCPtr = swigCPtr;
+      curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBeHitStartActionArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

@@ -29,6 +29,7 @@ public class ROBeSingingArgs : ROEvent {
     if (objPool.Count > 0) {
       ROBeSingingArgs curArgs = objPool.Dequeue();
       curArgs.swigCPtr = swigCPtr;
+      curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBeSingingArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

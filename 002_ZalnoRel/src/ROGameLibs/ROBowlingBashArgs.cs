@@ -29,6 +29,7 @@ public class ROBowlingBashArgs : ROEvent {
     if (objPool.Count > 0) {
       ROBowlingBashArgs curArgs = objPool.Dequeue();
       curArgs.swigCPtr = swigCPtr;
+      curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBowlingBashArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

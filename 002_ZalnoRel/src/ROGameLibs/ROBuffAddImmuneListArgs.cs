@@ -30,6 +30,7 @@ public class ROBuffAddImmuneListArgs : ROEvent {
     if (objPool.Count > 0) {
       ROBuffAddImmuneListArgs curArgs = objPool.Dequeue();
       curArgs.swigCPtr = swigCPtr;
+      curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddImmuneListArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

@@ -31,13 +31,14 @@ public class ROBuffAddReleaseSkillInAbnormalStateListArgs : ROEvent {
 }
 
   /// <summary>
-  /// A reused item gets the new handle and ownership flag, but the handle held by the ROEvent base
-  /// is left as the old one.
+  /// A reused item gets the new handle and ownership flag, and the handle held by the ROEvent base
+  /// is set to the upcast of the new one.
   /// </summary>
   public static ROBuffAddReleaseSkillInAbnormalStateListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffAddReleaseSkillInAbnormalStateListArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddReleaseSkillInAbnormalStateListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

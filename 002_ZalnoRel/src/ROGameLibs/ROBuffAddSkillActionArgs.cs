@@ -27,13 +27,14 @@ public class ROBuffAddSkillActionArgs : ROAttackActionArgs {
 }
 
   /// <summary>
-  /// The base class keeps the handle it was built with, and only this class's handle is replaced on
-  /// reuse.
+  /// The base class handle is set to the upcast of the new pointer, and this class's handle is
+  /// replaced on reuse too.
   /// </summary>
   public static ROBuffAddSkillActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffAddSkillActionArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddSkillActionArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

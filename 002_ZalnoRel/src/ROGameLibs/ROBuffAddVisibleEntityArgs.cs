@@ -26,12 +26,14 @@ public class ROBuffAddVisibleEntityArgs : ROEvent {
 }
 
   /// <summary>
-  /// Reuse swaps in a new handle and owner flag without rebuilding the base part.
+  /// Reuse swaps in a new handle and owner flag without rebuilding the base part, whose handle is
+  /// set to the upcast of the new one.
   /// </summary>
   public static ROBuffAddVisibleEntityArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffAddVisibleEntityArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddVisibleEntityArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

@@ -26,13 +26,14 @@ public class ROBuffClearImmuneListArgs : ROEvent {
 }
 
   /// <summary>
-  /// A pooled wrapper keeps its old base handle, and only this class's handle takes the new
-  /// pointer.
+  /// A pooled wrapper gets its base handle set to the upcast of the new pointer, and this class's
+  /// handle takes the new pointer.
   /// </summary>
   public static ROBuffClearImmuneListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffClearImmuneListArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffClearImmuneListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

@@ -25,12 +25,13 @@ public class ROBuffClearReleaseSkillInAbnormalStateListArgs : ROEvent {
 }
 
   /// <summary>
-  /// Hands out a queued wrapper when there is one. The base keeps the handle it was built with.
+  /// Hands out a queued wrapper when there is one. The base gets the upcast of the new handle.
   /// </summary>
   public static ROBuffClearReleaseSkillInAbnormalStateListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffClearReleaseSkillInAbnormalStateListArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffClearReleaseSkillInAbnormalStateListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

@@ -25,13 +25,14 @@ public class ROBuffClearVisibleListArgs : ROEvent {
 }
 
   /// <summary>
-  /// Reuse sets only this class's handle and owner flag, and the ROEvent part keeps its earlier
+  /// Reuse sets this class's handle and owner flag, and the ROEvent part gets the upcast of the new
   /// pointer.
   /// </summary>
   public static ROBuffClearVisibleListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffClearVisibleListArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffClearVisibleListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

@@ -27,12 +27,14 @@ public class ROBuffStopStateSingingArgs : ROEvent {
 }
 
   /// <summary>
-  /// A reused wrapper gets the new handle and owner flag, but the base part keeps its old pointer.
+  /// A reused wrapper gets the new handle and owner flag, and the base part is pointed at the same
+  /// object.
   /// </summary>
   public static ROBuffStopStateSingingArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffStopStateSingingArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffStopStateSingingArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

@@ -27,12 +27,13 @@ public class ROBuffTimingArgs : ROEvent {
 }
 
   /// <summary>
-  /// The base part keeps its original handle when a wrapper is reused.
+  /// The base part gets the upcast of the new handle when a wrapper is reused.
   /// </summary>
   public static ROBuffTimingArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffTimingArgs curItem= objPool.Dequeue();
     curItem.swigCPtr = swigCPtr;
+    curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffTimingArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;
   }

@@ -26,6 +26,7 @@ public class ROChangePassive : ROEvent {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
     temp.swigCPtr = swigCPtr;
+    temp.SetBaseHandle(rogamelibsPINVOKE.ROChangePassive_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
     return temp;
     }

@@ -25,6 +25,7 @@ public class ROClimbingFinishArgs : ROEvent {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
     temp.swigCPtr = swigCPtr;
+    temp.SetBaseHandle(rogamelibsPINVOKE.ROClimbingFinishArgs_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
     return temp;
     }

@@ -25,6 +25,7 @@ public class ROCollectArgs : ROEvent {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
     temp.swigCPtr = swigCPtr;
+    temp.SetBaseHandle(rogamelibsPINVOKE.ROCollectArgs_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
     return temp;
     }

@@ -30,13 +30,14 @@ public class ROCollectCostNumArgs : ROEvent {
   private static readonly Queue<ROCollectCostNumArgs> objPool = new Queue<ROCollectCostNumArgs>();
 
   /// <summary>
-  /// Reuses a pooled wrapper when there is one. Only this class's handle and ownership flag are
-  /// reset, so the base ROEvent keeps whatever pointer it last held.
+  /// Reuses a pooled wrapper when there is one. This class's handle and ownership flag are reset,
+  /// and the base ROEvent gets the upcast of the new pointer.
   /// </summary>
   public static ROCollectCostNumArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       global::ROGameLibs.ROCollectCostNumArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROCollectCostNumArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -29,13 +29,14 @@ public class ROCollectSuccessEvent : ROEvent {
   private static readonly Queue<ROCollectSuccessEvent> objPool = new Queue<ROCollectSuccessEvent>();
 
   /// <summary>
-  /// Only the derived handle and the ownership flag are reset. The base ROEvent state carries over
-  /// from the wrapper's previous use.
+  /// The derived handle and the ownership flag are reset. The base ROEvent pointer is set to the
+  /// upcast of the new handle, so none carries over from the wrapper's previous use.
   /// </summary>
   public static ROCollectSuccessEvent GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       global::ROGameLibs.ROCollectSuccessEvent obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROCollectSuccessEvent_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

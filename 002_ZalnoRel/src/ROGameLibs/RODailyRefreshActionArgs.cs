@@ -28,13 +28,14 @@ public class RODailyRefreshActionArgs : ROEvent {
   private static readonly Queue<RODailyRefreshActionArgs> objPool = new Queue<RODailyRefreshActionArgs>();
 
   /// <summary>
-  /// A pooled wrapper gets a new handle and ownership flag. The base event pointer is left as it
-  /// was.
+  /// A pooled wrapper gets a new handle and ownership flag. The base event pointer is set to the
+  /// upcast of the new handle.
   /// </summary>
   public static RODailyRefreshActionArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       global::ROGameLibs.RODailyRefreshActionArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODailyRefreshActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -28,12 +28,13 @@ public class RODanceArgs : ROEvent {
   private static readonly Queue<RODanceArgs> objPool = new Queue<RODanceArgs>();
 
   /// <summary>
-  /// Reuse resets only the derived handle and the ownership flag, not the base ROEvent pointer.
+  /// Reuse resets the derived handle, the ownership flag and the base ROEvent pointer.
   /// </summary>
   public static RODanceArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       global::ROGameLibs.RODanceArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODanceArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -28,13 +28,14 @@ public class RODanceCompleteArgs : ROEvent {
   private static readonly Queue<RODanceCompleteArgs> objPool = new Queue<RODanceCompleteArgs>();
 
   /// <summary>
-  /// Only the handle and the ownership flag are replaced. The base ROEvent pointer is not updated
-  /// on reuse.
+  /// The handle and the ownership flag are replaced. The base ROEvent pointer is updated on reuse
+  /// too.
   /// </summary>
   public static RODanceCompleteArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       global::ROGameLibs.RODanceCompleteArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODanceCompleteArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -30,13 +30,14 @@ public class RODeadArgs : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODeadArgs> objPool = new System.Collections.Generic.Queue<RODeadArgs>();
 
   /// <summary>
-  /// A reused instance takes the handle as passed, including its wrapper field, and does not rerun
-  /// the upcast, so the base keeps its old handle value.
+  /// A reused instance takes the handle as passed, including its wrapper field, and reruns the
+  /// upcast, so the base gets the new handle value.
   /// </summary>
   public static RODeadArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODeadArgs obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODeadArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -27,12 +27,13 @@ public class RODetachBuffSkillArgs : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODetachBuffSkillArgs> objPool = new System.Collections.Generic.Queue<RODetachBuffSkillArgs>();
 
   /// <summary>
-  /// Reuse skips the upcast, so the base handle stays from the earlier use.
+  /// Reuse repeats the upcast, so the base handle points at the new object.
   /// </summary>
   public static RODetachBuffSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODetachBuffSkillArgs obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODetachBuffSkillArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -25,12 +25,13 @@ public class RODetachSkillArgs : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODetachSkillArgs> objPool = new System.Collections.Generic.Queue<RODetachSkillArgs>();
 
   /// <summary>
-  /// A reused instance keeps the base handle from before, because the upcast is not repeated.
+  /// A reused instance gets a new base handle, because the upcast is repeated.
   /// </summary>
   public static RODetachSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODetachSkillArgs obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODetachSkillArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

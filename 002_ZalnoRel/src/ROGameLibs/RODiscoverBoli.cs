@@ -26,12 +26,13 @@ public class RODiscoverBoli : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODiscoverBoli> objPool = new System.Collections.Generic.Queue<RODiscoverBoli>();
 
   /// <summary>
-  /// Reuse keeps the old base handle because the upcast is skipped on this path.
+  /// Reuse sets a new base handle because the upcast is repeated on this path.
   /// </summary>
   public static RODiscoverBoli GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODiscoverBoli obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODiscoverBoli_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -26,12 +26,14 @@ public class RODoubleActionClipArgs : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODoubleActionClipArgs> objPool = new System.Collections.Generic.Queue<RODoubleActionClipArgs>();
 
   /// <summary>
-  /// A pooled instance keeps its earlier base handle, since only this class's handle is replaced.
+  /// A pooled instance gets a new base handle through the upcast, and this class's handle is
+  /// replaced.
   /// </summary>
   public static RODoubleActionClipArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODoubleActionClipArgs obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODoubleActionClipArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

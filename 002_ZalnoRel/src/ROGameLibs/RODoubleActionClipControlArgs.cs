@@ -26,12 +26,13 @@ public class RODoubleActionClipControlArgs : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODoubleActionClipControlArgs> objPool = new System.Collections.Generic.Queue<RODoubleActionClipControlArgs>();
 
   /// <summary>
-  /// Reuse does not repeat the upcast, so the base handle stays from the last use.
+  /// Reuse repeats the upcast, so the base handle points at the new object.
   /// </summary>
   public static RODoubleActionClipControlArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODoubleActionClipControlArgs obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODoubleActionClipControlArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

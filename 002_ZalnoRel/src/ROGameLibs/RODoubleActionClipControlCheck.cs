@@ -25,12 +25,13 @@ public class RODoubleActionClipControlCheck : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODoubleActionClipControlCheck> objPool = new System.Collections.Generic.Queue<RODoubleActionClipControlCheck>();
 
   /// <summary>
-  /// The base handle is left from the earlier use, because the upcast is skipped.
+  /// The base handle is set to the new object, because the upcast is repeated.
   /// </summary>
   public static RODoubleActionClipControlCheck GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODoubleActionClipControlCheck obj = objPool.Dequeue(); 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODoubleActionClipControlCheck_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -27,13 +27,14 @@ public class RODropItemArgs : ROEvent {
   }
   
   /// <summary>
-  /// A reused instance skips the constructor, so only this class's handle is reset here; the base
-  /// handle stays as set at first construction.
+  /// A reused instance skips the constructor, so this class's handle and the base handle are reset
+  /// here, the base one through the same upcast.
   /// </summary>
   public new static RODropItemArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODropItemArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RODropItemArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

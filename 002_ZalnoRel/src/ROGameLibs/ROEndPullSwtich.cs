@@ -31,6 +31,7 @@ public class ROEndPullSwtich : ROEvent {
     if (objPool.Count > 0) {
       ROEndPullSwtich obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROEndPullSwtich_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -25,12 +25,13 @@ public class ROEndTransfigureEventArgs : ROEvent {
   }
   
   /// <summary>
-  /// A reused instance skips the constructor, so the base handle stays from its first use.
+  /// A reused instance skips the constructor, so the base handle is set here through the upcast.
   /// </summary>
   public new static ROEndTransfigureEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROEndTransfigureEventArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROEndTransfigureEventArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

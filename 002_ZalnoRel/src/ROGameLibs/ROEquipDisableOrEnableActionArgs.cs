@@ -35,6 +35,7 @@ public class ROEquipDisableOrEnableActionArgs : ROEvent {
     {
       ROEquipDisableOrEnableActionArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROEquipDisableOrEnableActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -31,13 +31,14 @@ public class ROEventAIEnable : global::ROGameLibs.ROEvent {
   }
   
   /// <summary>
-  /// Reuses a pooled wrapper when one is available; only this class's pointer and ownership are
-  /// reset, so the base ROEvent fields keep whatever the earlier use left there.
+  /// Reuses a pooled wrapper when one is available; this class's pointer and ownership are reset,
+  /// and the base ROEvent pointer is set to the upcast of the new one.
   /// </summary>
   new static public ROEventAIEnable GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROEventAIEnable obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROEventAIEnable_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -31,12 +31,14 @@ public class ROEventEntityArgs : global::ROGameLibs.ROEvent {
   }
   
   /// <summary>
-  /// Reused wrappers get a new handle and ownership flag, but base ROEvent state is not reset here.
+  /// Reused wrappers get a new handle and ownership flag, and the base ROEvent pointer is reset
+  /// here too.
   /// </summary>
   new static public ROEventEntityArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROEventEntityArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      ((ROEvent)obj).SetBaseHandle(rogamelibsPINVOKE.ROEventEntityArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {
@@ -54,6 +56,12 @@ public class ROEventEntityArgs : global::ROGameLibs.ROEvent {
   
   public ROEventEntityArgs (IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.ROEventEntityArgs_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  // Points this part, and its own base part, at the new native object of a derived wrapper reused from its pool.
+  internal new void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.SetBaseHandle(rogamelibsPINVOKE.ROEventEntityArgs_SWIGUpcast(cPtr));
   }
 
   public HandleRef getPtr() { return getCPtr(this); }

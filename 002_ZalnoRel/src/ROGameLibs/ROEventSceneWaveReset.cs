@@ -30,13 +30,14 @@ public class ROEventSceneWaveReset : global::ROGameLibs.ROEvent {
   }
   
   /// <summary>
-  /// Reuse path. Base-class pointer state is left untouched, and only this class's handle and
-  /// ownership are replaced.
+  /// Reuse path. The base-class pointer is set to the upcast of the new handle, and this class's
+  /// handle and ownership are replaced.
   /// </summary>
   new static public ROEventSceneWaveReset GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROEventSceneWaveReset obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROEventSceneWaveReset_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -23,13 +23,14 @@ public class ROFishThrowEvent : ROEvent {
   }
 
   /// <summary>
-  /// A pooled instance gets the new handle and ownership flag; the native pointer is not upcast
-  /// again here, so only the base class's pointer comes from construction.
+  /// A pooled instance gets the new handle and ownership flag; the native pointer is upcast again
+  /// here, so the base class's pointer follows the new object.
   /// </summary>
   public static ROFishThrowEvent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROFishThrowEvent t = objPool.Dequeue();
       t.swigCPtr = swigCPtr;
+      t.SetBaseHandle(rogamelibsPINVOKE.ROFishThrowEvent_SWIGUpcast(swigCPtr.Handle));
       t.swigCMemOwn = cMemoryOwn;
       return t;
     }

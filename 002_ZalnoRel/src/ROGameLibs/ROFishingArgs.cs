@@ -29,13 +29,14 @@ public class ROFishingArgs : global::ROGameLibs.ROEvent {
   }
   
   /// <summary>
-  /// Reused wrappers keep any base ROEvent state from their previous use; only this class's pointer
-  /// and ownership are reset.
+  /// Reused wrappers get their base ROEvent pointer set to the upcast of the new one; this class's
+  /// pointer and ownership are reset too.
   /// </summary>
   new static public ROFishingArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROFishingArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROFishingArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -22,14 +22,14 @@ public class AIBuffOperator : AINodeAction {
   }
   // 对象池靠此方法获取。不允许使用new即构造函数
   public static AIBuffOperator GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
-      // A reused instance only has its handle and ownership flag overwritten here. The base
-      // AINodeAction keeps whatever pointer it held before, because only the constructor runs the
-      // upcast that sets it.
+      // A reused instance has its handle and ownership flag overwritten here. The base AINodeAction
+      // gets the upcast of the new pointer too, as the constructor sets it.
       if (objPool.Count > 0) {
         AIBuffOperator ret = objPool.Dequeue();
         // The caller's HandleRef is stored as it is, so its wrapper field points at whatever
         // object the caller built it with, not at this instance.
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.AIBuffOperator_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       } else return new AIBuffOperator(swigCPtr.Handle, cMemoryOwn);
@@ -413,9 +413,10 @@ public class AIBuffOperatorByScene : AINodeAction {
   public static AIBuffOperatorByScene GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         AIBuffOperatorByScene ret = objPool.Dequeue();
-        // The base class pointer is not refreshed for a pooled instance, only this subclass handle
-        // and its ownership flag.
+        // The base class pointer is refreshed for a pooled instance, along with this subclass
+        // handle and its ownership flag.
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.AIBuffOperatorByScene_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       } else return new AIBuffOperatorByScene(swigCPtr.Handle, cMemoryOwn);
@@ -663,8 +664,8 @@ public class AICalDistance : AINodeAction {
         }
         swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;
       }
-      // A pooled instance keeps a stale base pointer until GetFromPool assigns a new handle. Only
-      // this class's handle is replaced when it is reused.
+      // A pooled instance keeps a stale base pointer until GetFromPool assigns a new handle. This
+      // class's handle and the base pointer are both replaced when it is reused.
       objPool.Enqueue(this);
   }
   // 对象池靠此方法获取。不允许使用new即构造函数
@@ -672,6 +673,7 @@ public class AICalDistance : AINodeAction {
       if (objPool.Count > 0) {
         AICalDistance ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.AICalDistance_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       } else return new AICalDistance(swigCPtr.Handle, cMemoryOwn);

@@ -31,10 +31,11 @@ public class AISetBool : AINodeAction {
   public static AISetBool GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
-      // A pooled wrapper is rebound by assigning the handle directly, without the SWIGUpcast step
-      // the constructor runs, so the base class keeps whatever state it had from before; only this
-      // class's handle and ownership flag are refreshed.
+      // A pooled wrapper is rebound by assigning the handle directly and the SWIGUpcast of it to
+      // the base class, as the constructor does; this class's handle, the base handle and the
+      // ownership flag are refreshed.
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AISetBool_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }
@@ -281,6 +282,7 @@ public class AISetDest : AINodeAction {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.AISetDest_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

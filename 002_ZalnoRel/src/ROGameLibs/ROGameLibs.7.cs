@@ -419,13 +419,14 @@ public class ROEntityEnterViewLayerArgs : ROEvent {
   }
 
   /// <summary>
-  /// A reused instance gets only this class's handle replaced. The base handle is set only in the
-  /// constructor path.
+  /// A reused instance gets this class's handle replaced. The base handle is set to the upcast of
+  /// the new one, as in the constructor path.
   /// </summary>
   public static ROEntityEnterViewLayerArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROEntityEnterViewLayerArgs result = objPool.Dequeue();
       result.swigCPtr = swigCPtr;
+      result.SetBaseHandle(rogamelibsPINVOKE.ROEntityEnterViewLayerArgs_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else return new ROEntityEnterViewLayerArgs(swigCPtr.Handle, cMemoryOwn);
@@ -535,6 +536,7 @@ public class ROEntityLeaveViewLayerArgs : ROEvent {
     if (objPool.Count > 0) {
       ROEntityLeaveViewLayerArgs result = objPool.Dequeue();
       result.swigCPtr = swigCPtr;
+      result.SetBaseHandle(rogamelibsPINVOKE.ROEntityLeaveViewLayerArgs_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else return new ROEntityLeaveViewLayerArgs(swigCPtr.Handle, cMemoryOwn);

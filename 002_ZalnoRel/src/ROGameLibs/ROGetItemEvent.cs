@@ -26,13 +26,14 @@ public class ROGetItemEvent : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Only the derived pointer is rebound. The base ROEvent pointer from the first construction
-  /// stays in place, so base members of a reused object may act on the old native object.
+  /// The derived pointer is rebound. The base ROEvent pointer is set to the upcast of the new one,
+  /// so base members of a reused object act on the new native object.
   /// </summary>
   public static new ROGetItemEvent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROGetItemEvent obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROGetItemEvent_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -25,13 +25,14 @@ public class ROGuildDinnerActiveStartArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Rebinds only the derived pointer. The base pointer still refers to the native object this
-  /// instance was first built with.
+  /// Rebinds the derived pointer. The base pointer is set to the upcast of it, so it refers to the
+  /// new native object.
   /// </summary>
   public static new ROGuildDinnerActiveStartArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROGuildDinnerActiveStartArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerActiveStartArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

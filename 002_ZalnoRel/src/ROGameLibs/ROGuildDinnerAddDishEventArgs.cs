@@ -24,12 +24,13 @@ public class ROGuildDinnerAddDishEventArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused instance gets a new derived pointer but keeps its original base pointer.
+  /// A reused instance gets a new derived pointer and a new base pointer.
   /// </summary>
   public static new ROGuildDinnerAddDishEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROGuildDinnerAddDishEventArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerAddDishEventArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -38,6 +38,7 @@ public class ROGuildDinnerCookingStartArgs : ROEvent {
     if (ROGuildDinnerCookingStartArgs.objPool.Count > 0) {
       ROGuildDinnerCookingStartArgs oldArgs = ROGuildDinnerCookingStartArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerCookingStartArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

@@ -37,6 +37,7 @@ public class ROGuildDinnerDishPrepareArgs : ROEvent {
     if (ROGuildDinnerDishPrepareArgs.objPool.Count > 0) {
       ROGuildDinnerDishPrepareArgs oldArgs = ROGuildDinnerDishPrepareArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerDishPrepareArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

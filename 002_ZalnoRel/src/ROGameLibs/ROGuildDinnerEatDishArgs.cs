@@ -38,6 +38,7 @@ public class ROGuildDinnerEatDishArgs : ROEvent {
     if (ROGuildDinnerEatDishArgs.objPool.Count > 0) {
       ROGuildDinnerEatDishArgs oldArgs = ROGuildDinnerEatDishArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerEatDishArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

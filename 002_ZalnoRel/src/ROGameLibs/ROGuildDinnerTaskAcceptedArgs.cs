@@ -36,6 +36,7 @@ public class ROGuildDinnerTaskAcceptedArgs : ROEvent {
     if (ROGuildDinnerTaskAcceptedArgs.objPool.Count > 0) {
       ROGuildDinnerTaskAcceptedArgs oldArgs = ROGuildDinnerTaskAcceptedArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerTaskAcceptedArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

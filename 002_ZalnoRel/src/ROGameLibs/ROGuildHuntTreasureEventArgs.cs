@@ -38,6 +38,7 @@ public class ROGuildHuntTreasureEventArgs : ROEvent {
     if (ROGuildHuntTreasureEventArgs.objPool.Count > 0) {
       ROGuildHuntTreasureEventArgs oldArgs = ROGuildHuntTreasureEventArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildHuntTreasureEventArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

@@ -38,6 +38,7 @@ public class ROHealActionArgs : ROEvent {
     if (ROHealActionArgs.objPool.Count > 0) {
       ROHealActionArgs oldArgs = ROHealActionArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROHealActionArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

@@ -38,6 +38,7 @@ public class ROHitBySkillArgs : ROEvent {
     if (ROHitBySkillArgs.objPool.Count > 0) {
       ROHitBySkillArgs oldArgs = ROHitBySkillArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROHitBySkillArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

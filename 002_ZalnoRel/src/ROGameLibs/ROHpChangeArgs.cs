@@ -37,6 +37,7 @@ public class ROHpChangeArgs : ROEvent {
     if (ROHpChangeArgs.objPool.Count > 0) {
       ROHpChangeArgs oldArgs = ROHpChangeArgs.objPool.Dequeue();
       oldArgs.swigCPtr = swigCPtr;
+      oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROHpChangeArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;
     }

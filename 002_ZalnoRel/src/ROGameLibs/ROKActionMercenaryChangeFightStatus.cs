@@ -40,6 +40,7 @@ public static ROKActionMercenaryChangeFightStatus GetFromPool(HandleRef swigCPtr
   if(objPool.Count > 0){
     ROKActionMercenaryChangeFightStatus v = objPool.Dequeue();
     v.swigCPtr = swigCPtr;
+    v.SetBaseHandle(rogamelibsPINVOKE.ROKActionMercenaryChangeFightStatus_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;
   }

@@ -34,6 +34,7 @@ public static ROKillMonsterActionArgs GetFromPool(HandleRef swigCPtr, bool cMemo
   if(objPool.Count > 0){
     ROKillMonsterActionArgs v = objPool.Dequeue();
     v.swigCPtr = swigCPtr;
+    v.SetBaseHandle(rogamelibsPINVOKE.ROKillMonsterActionArgs_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;
   }

@@ -26,14 +26,15 @@ public void ReturnPool(){
   objPool.Enqueue(this);
 }
 /// <summary>
-/// A reused wrapper keeps its old base-level pointer. Only the derived handle and the ownership
-/// flag are replaced.
+/// A reused wrapper gets its base-level pointer set to the upcast of the new one. The derived
+/// handle and the ownership flag are replaced too.
 /// </summary>
 public static ROLeaveSceneEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 {
   if(objPool.Count > 0){
     ROLeaveSceneEventArgs v = objPool.Dequeue();
     v.swigCPtr = swigCPtr;
+    v.SetBaseHandle(rogamelibsPINVOKE.ROLeaveSceneEventArgs_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;
   }

@@ -33,6 +33,7 @@ public static ROLeaveWallArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   if(objPool.Count > 0){
     ROLeaveWallArgs v = objPool.Dequeue();
     v.swigCPtr = swigCPtr;
+    v.SetBaseHandle(rogamelibsPINVOKE.ROLeaveWallArgs_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;
   }

@@ -30,6 +30,7 @@ public static ROLifeSkillEvent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   if(objPool.Count > 0){
     ROLifeSkillEvent v = objPool.Dequeue();
     v.swigCPtr = swigCPtr;
+    v.SetBaseHandle(rogamelibsPINVOKE.ROLifeSkillEvent_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;
   }

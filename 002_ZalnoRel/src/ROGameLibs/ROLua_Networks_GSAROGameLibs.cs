@@ -77,8 +77,10 @@ public class RONetEventCollectAward : RONetEvent {
     {
       RONetEventCollectAward temp = objPool.Dequeue();
       // The caller's HandleRef is stored as given, so its wrapper object is whatever the caller
-      // passed, not this instance. Only this class's pointer and flag are reassigned here.
+      // passed, not this instance. This class's pointer and flag are reassigned here, and the base
+      // pointer is set to the upcast of the new one.
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCollectAward_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }
@@ -260,7 +262,7 @@ public class RONetEventCollectionStateChange : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// A pooled instance is reused as is. Only the pointer and ownership flag are replaced.
+  /// A pooled instance is reused as is. Its pointer, base pointer and ownership flag are replaced.
   /// </summary>
   public static RONetEventCollectionStateChange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -268,6 +270,7 @@ public class RONetEventCollectionStateChange : RONetEventBroadcast {
     {
       RONetEventCollectionStateChange temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCollectionStateChange_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }
@@ -387,6 +390,7 @@ public class RONetEventCollectionView : RONetEvent {
     {
       RONetEventCollectionView temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCollectionView_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }
@@ -501,6 +505,7 @@ public class RONetEventConsumeLifeSkillItem : RONetEvent {
     {
       RONetEventConsumeLifeSkillItem temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventConsumeLifeSkillItem_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }
@@ -610,6 +615,7 @@ public class RONetEventCookDungeonFinished : RONetEvent {
     {
       RONetEventCookDungeonFinished temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCookDungeonFinished_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }
@@ -803,6 +809,7 @@ public class RONetEventCookImmediateFinish : RONetEvent {
     {
       RONetEventCookImmediateFinish temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCookImmediateFinish_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }
@@ -904,6 +911,7 @@ public class RONetEventCookNotRequireFood : RONetEvent {
     {
       RONetEventCookNotRequireFood temp = objPool.Dequeue();
       temp.swigCPtr = swigCPtr;
+      temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCookNotRequireFood_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }

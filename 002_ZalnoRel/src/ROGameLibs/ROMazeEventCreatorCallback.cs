@@ -29,9 +29,10 @@ public class ROMazeEventCreatorCallback : ROEvent {
   public static ROMazeEventCreatorCallback GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
     ROMazeEventCreatorCallback reObj = objPool.Dequeue();
-    // Only this class's pointer is replaced; the base ROEvent pointer set at construction is not
-    // changed.
+    // This class's pointer is replaced, and the base ROEvent pointer is set to the upcast of the
+    // new one.
     reObj.swigCPtr = swigCPtr;
+    reObj.SetBaseHandle(rogamelibsPINVOKE.ROMazeEventCreatorCallback_SWIGUpcast(swigCPtr.Handle));
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;
   } else {

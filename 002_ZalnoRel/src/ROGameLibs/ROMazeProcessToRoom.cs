@@ -30,6 +30,7 @@ public class ROMazeProcessToRoom : ROEvent {
     if (objPool.Count > 0) {
     ROMazeProcessToRoom reObj = objPool.Dequeue();
     reObj.swigCPtr = swigCPtr;
+    reObj.SetBaseHandle(rogamelibsPINVOKE.ROMazeProcessToRoom_SWIGUpcast(swigCPtr.Handle));
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;
   } else {

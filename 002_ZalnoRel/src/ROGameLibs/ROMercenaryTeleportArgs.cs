@@ -36,9 +36,10 @@ public class ROMercenaryTeleportArgs : ROEvent {
     if (objPool.Count > 0)
     {
       ROMercenaryTeleportArgs retv = objPool.Dequeue();
-      // Only this class's handle and the ownership flag are replaced. The base handle set by the
-      // constructor through the upcast is left as it was.
+      // This class's handle and the ownership flag are replaced. The base handle is set through the
+      // upcast, as the constructor does.
       retv.swigCPtr = swigCPtr;
+      retv.SetBaseHandle(rogamelibsPINVOKE.ROMercenaryTeleportArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

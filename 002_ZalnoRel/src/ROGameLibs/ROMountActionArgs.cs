@@ -32,9 +32,9 @@ public class ROMountActionArgs : ROEvent {
     if (objPool.Count > 0)
     {
       ROMountActionArgs retv = objPool.Dequeue();
-      // Only the derived handle is rebound here. The base ROEvent keeps the handle set at
-      // construction.
+      // The derived handle is rebound here. The base ROEvent gets the upcast of the new handle.
       retv.swigCPtr = swigCPtr;
+      retv.SetBaseHandle(rogamelibsPINVOKE.ROMountActionArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

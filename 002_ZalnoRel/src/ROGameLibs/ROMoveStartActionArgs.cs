@@ -34,9 +34,10 @@ public class ROMoveStartActionArgs : ROEvent {
     if (objPool.Count > 0)
     {
       ROMoveStartActionArgs retv = objPool.Dequeue();
-      // The fields read only the derived handle, so pooled reuse works for property access even
-      // though the base handle is left as it was.
+      // The fields read only the derived handle, and the base handle is set to the upcast of the
+      // new pointer as well.
       retv.swigCPtr = swigCPtr;
+      retv.SetBaseHandle(rogamelibsPINVOKE.ROMoveStartActionArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

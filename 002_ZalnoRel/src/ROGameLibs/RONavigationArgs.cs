@@ -32,8 +32,9 @@ public class RONavigationArgs : ROEvent {
     if (objPool.Count > 0)
     {
       RONavigationArgs retv = objPool.Dequeue();
-      // The base ROEvent handle is not rebound, so only this class's members see the new pointer.
+      // The base ROEvent handle is rebound too, so base members see the new pointer as well.
       retv.swigCPtr = swigCPtr;
+      retv.SetBaseHandle(rogamelibsPINVOKE.RONavigationArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

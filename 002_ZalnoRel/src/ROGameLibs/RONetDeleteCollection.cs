@@ -32,9 +32,10 @@ public class RONetDeleteCollection : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetDeleteCollection retv = objPool.Dequeue();
-      // The derived handle is replaced while the RONetEvent base keeps its original pointer, so
-      // base methods such as GetEventID act on the old object.
+      // The derived handle is replaced and the RONetEvent base gets the upcast pointer, so base
+      // methods such as GetEventID act on the new object.
       retv.swigCPtr = swigCPtr;
+      retv.SetBaseHandle(rogamelibsPINVOKE.RONetDeleteCollection_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

@@ -32,9 +32,10 @@ public class RONetEvenDisPlayDynamicNpc : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEvenDisPlayDynamicNpc retv = objPool.Dequeue();
-      // The base RONetEvent handle stays at the pointer given at construction. Base calls such as
-      // GetEntityUUID therefore read that object and not the new one.
+      // The base RONetEvent handle is set to the upcast of the new pointer. Base calls such as
+      // GetEntityUUID therefore read the new object.
       retv.swigCPtr = swigCPtr;
+      retv.SetBaseHandle(rogamelibsPINVOKE.RONetEvenDisPlayDynamicNpc_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

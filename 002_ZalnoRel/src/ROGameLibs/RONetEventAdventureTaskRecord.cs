@@ -28,13 +28,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// Reuses a pooled wrapper when one exists, otherwise builds a new one. A reused wrapper only
-    /// gets this class's pointer rebound; the base-class state is left as it was.
+    /// Reuses a pooled wrapper when one exists, otherwise builds a new one. A reused wrapper gets
+    /// this class's pointer rebound, and the base-class pointer set to the upcast of it.
     /// </summary>
     public static RONetEventAdventureTaskRecord GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAdventureTaskRecord packet = objPool.Dequeue();
         packet.swigCPtr = swigCPtr;
+        packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAdventureTaskRecord_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;
       } else {

@@ -28,13 +28,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// Pooled reuse skips the constructor, so the base-class handle is not reset to the new
-    /// pointer.
+    /// Pooled reuse skips the constructor, so the base-class handle is reset to the upcast of the
+    /// new pointer here.
     /// </summary>
     public static RONetEventAttachEquipBuffSkill GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAttachEquipBuffSkill packet = objPool.Dequeue();
         packet.swigCPtr = swigCPtr;
+        packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAttachEquipBuffSkill_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;
       } else {

@@ -35,6 +35,7 @@ namespace ROGameLibs {
       if (objPool.Count > 0) {
         RONetEventAttrChange packet = objPool.Dequeue();
         packet.swigCPtr = swigCPtr;
+        packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAttrChange_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;
       } else {

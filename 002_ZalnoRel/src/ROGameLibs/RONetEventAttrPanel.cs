@@ -33,6 +33,7 @@ namespace ROGameLibs {
       if (objPool.Count > 0) {
         RONetEventAttrPanel packet = objPool.Dequeue();
         packet.swigCPtr = swigCPtr;
+        packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAttrPanel_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;
       } else {

@@ -93,6 +93,7 @@ public class RONetEventAutoCollectEnd : RONetEvent {
         {
             var obj = objPool.Dequeue();
             obj.swigCPtr = swigCPtr;
+            obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventAutoCollectEnd_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

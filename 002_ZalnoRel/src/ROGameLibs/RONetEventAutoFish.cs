@@ -92,6 +92,7 @@ public class RONetEventAutoFish : RONetEventBroadcast {
         {
             var obj = objPool.Dequeue();
             obj.swigCPtr = swigCPtr;
+            obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventAutoFish_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

@@ -69,6 +69,7 @@ public class RONetEventBeHatredDisappear : RONetEvent {
         {
             var obj = objPool.Dequeue();
             obj.swigCPtr = swigCPtr;
+            obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBeHatredDisappear_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

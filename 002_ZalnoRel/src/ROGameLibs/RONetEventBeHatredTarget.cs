@@ -113,6 +113,7 @@ public class RONetEventBeHatredTarget : RONetEvent {
         {
             var obj = objPool.Dequeue();
             obj.swigCPtr = swigCPtr;
+            obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBeHatredTarget_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

@@ -130,6 +130,7 @@ public class RONetEventBeatBack : RONetEventBroadcast {
         {
             var obj = objPool.Dequeue();
             obj.swigCPtr = swigCPtr;
+            obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBeatBack_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

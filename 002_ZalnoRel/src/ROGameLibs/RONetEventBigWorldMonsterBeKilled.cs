@@ -92,6 +92,7 @@ public class RoNetEventBigWorldMonsterBeKilled : RONetEvent {
         {
             var obj = objPool.Dequeue();
             obj.swigCPtr = swigCPtr;
+            obj.SetBaseHandle(rogamelibsPINVOKE.RoNetEventBigWorldMonsterBeKilled_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

@@ -31,10 +31,11 @@ namespace ROGameLibs
     {
         if(objPool.Count > 0)
         {
-            // A reused instance gets a new derived pointer, but the base-class pointer set by the
-            // constructor is left unchanged.
+            // A reused instance gets a new derived pointer, and the base-class pointer is set
+            // through the upcast, as the constructor does.
             var instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBossTimeline_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

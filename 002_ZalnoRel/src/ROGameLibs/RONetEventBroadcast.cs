@@ -27,6 +27,7 @@ namespace ROGameLibs
         {
             var instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            ((RONetEvent)instance).SetBaseHandle(rogamelibsPINVOKE.RONetEventBroadcast_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

@@ -31,6 +31,7 @@ namespace ROGameLibs
             // The caller's ownership flag replaces the old one, so a pooled shell can change from
             // owner to borrower.
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffAdd_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

@@ -26,8 +26,9 @@ namespace ROGameLibs
         if(objPool.Count > 0)
         {
             var instance = objPool.Dequeue();
-            // Only the derived pointer changes on reuse; the base pointer stays as it was.
+            // The derived pointer and the base pointer change on reuse.
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffRemove_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

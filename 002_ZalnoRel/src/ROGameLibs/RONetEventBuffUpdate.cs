@@ -28,6 +28,7 @@ namespace ROGameLibs
             var instance = objPool.Dequeue();
             // The ownership flag is taken from the caller each time the shell is reused.
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffUpdate_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

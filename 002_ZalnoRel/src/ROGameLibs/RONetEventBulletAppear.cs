@@ -27,8 +27,9 @@ namespace ROGameLibs
         if(objPool.Count > 0)
         {
             var instance = objPool.Dequeue();
-            // After reuse the base pointer is still the one set when this shell was first built.
+            // After reuse the base pointer is set to the upcast of the new one.
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBulletAppear_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

@@ -39,9 +39,10 @@ public class RONetEventBulletBoom : RONetEventBroadcast {
       if(objPool.Count > 0)
       {
           RONetEventBulletBoom obj = objPool.Dequeue();
-          // A reused wrapper gets only this class's handle replaced. The base-class pointer set at
-          // first construction is left as it was.
+          // A reused wrapper gets this class's handle replaced. The base-class pointer is set to
+          // the upcast of the new handle.
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBulletBoom_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

@@ -36,9 +36,10 @@ public class RONetEventBulletDestroy : RONetEventBroadcast {
       if(objPool.Count > 0)
       {
           RONetEventBulletDestroy obj = objPool.Dequeue();
-          // Only the derived handle is reassigned on reuse. The base handle from the first
-          // construction stays.
+          // The derived handle is reassigned on reuse, and the base handle is set to the upcast of
+          // it.
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBulletDestroy_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

@@ -37,6 +37,7 @@ public class RONetEventCallBlackCurtain : RONetEvent {
       {
           RONetEventCallBlackCurtain obj = objPool.Dequeue();
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCallBlackCurtain_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

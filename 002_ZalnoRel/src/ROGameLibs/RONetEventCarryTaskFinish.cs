@@ -35,9 +35,9 @@ public class RONetEventCarryTaskFinish : RONetEvent {
       if(objPool.Count > 0)
       {
           RONetEventCarryTaskFinish obj = objPool.Dequeue();
-          // Only this class's handle is rebound. The base pointer from the first construction
-          // remains.
+          // This class's handle is rebound, and the base pointer is set to the upcast of it.
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCarryTaskFinish_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

@@ -35,8 +35,9 @@ public class RONetEventChangeDungeons : RONetEvent {
       if(objPool.Count > 0)
       {
           RONetEventChangeDungeons obj = objPool.Dequeue();
-          // Only this handle is reassigned. The base handle stays from the first construction.
+          // This handle is reassigned, and the base handle is set to the upcast of it.
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventChangeDungeons_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

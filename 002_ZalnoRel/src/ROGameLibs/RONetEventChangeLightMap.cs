@@ -36,6 +36,7 @@ public class RONetEventChangeLightMap : RONetEventBroadcast {
       {
           RONetEventChangeLightMap obj = objPool.Dequeue();
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventChangeLightMap_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

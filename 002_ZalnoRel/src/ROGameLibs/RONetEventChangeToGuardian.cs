@@ -36,6 +36,7 @@ public class RONetEventChangeToGuardian : RONetEvent {
       {
           RONetEventChangeToGuardian obj = objPool.Dequeue();
           obj.swigCPtr = swigCPtr;
+          obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventChangeToGuardian_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;
       }

@@ -26,13 +26,14 @@ public class RONetEventCustomSendGuildAnnounce : RONetEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A pooled instance gets the new handle and ownership flag directly, without the upcast the
-  /// constructor does, so the base keeps whatever pointer it held before.
+  /// A pooled instance gets the new handle and ownership flag directly, and the base gets the same
+  /// upcast the constructor does, so it points at the new object.
   /// </summary>
   public static RONetEventCustomSendGuildAnnounce GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RONetEventCustomSendGuildAnnounce obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCustomSendGuildAnnounce_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

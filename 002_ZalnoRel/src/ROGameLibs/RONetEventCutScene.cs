@@ -33,6 +33,7 @@ public class RONetEventCutScene : RONetEventBroadcast {
     if(objPool.Count > 0) {
       RONetEventCutScene obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCutScene_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

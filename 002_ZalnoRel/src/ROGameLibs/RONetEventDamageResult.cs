@@ -29,6 +29,7 @@ public class RONetEventDamageResult : RONetEventBroadcast {
     if(objPool.Count > 0) {
       RONetEventDamageResult obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDamageResult_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

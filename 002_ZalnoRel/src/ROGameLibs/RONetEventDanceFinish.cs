@@ -32,6 +32,7 @@ public class RONetEventDanceFinish : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventDanceFinish obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDanceFinish_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

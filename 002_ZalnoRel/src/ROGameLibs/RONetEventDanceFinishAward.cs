@@ -33,6 +33,7 @@ public class RONetEventDanceFinishAward : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventDanceFinishAward obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDanceFinishAward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

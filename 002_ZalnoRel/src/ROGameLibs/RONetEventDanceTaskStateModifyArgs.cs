@@ -29,6 +29,7 @@ public class RONetEventDanceTaskStateModifyArgs : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventDanceTaskStateModifyArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDanceTaskStateModifyArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -29,6 +29,7 @@ public class RONetEventDevice : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventDevice obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDevice_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

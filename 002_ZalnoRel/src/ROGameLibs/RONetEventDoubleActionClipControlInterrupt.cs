@@ -30,6 +30,7 @@ public class RONetEventDoubleActionClipControlInterrupt : RONetEvent {
     if (objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDoubleActionClipControlInterrupt_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -27,13 +27,14 @@ public class RONetEventDoubleActionClipControlStart : RONetEvent {
   }
 
   /// <summary>
-  /// A recycled wrapper takes the given handle as-is; the base class handle is not updated here, so
-  /// base members still use whatever pointer they held before.
+  /// A recycled wrapper takes the given handle as-is; the base class handle is set to the upcast of
+  /// it here, so base members use the new pointer.
   /// </summary>
   public static RONetEventDoubleActionClipControlStart GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDoubleActionClipControlStart_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -32,6 +32,7 @@ public class RONetEventDungeonWeatherChange : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventDungeonWeatherChange obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDungeonWeatherChange_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -30,13 +30,14 @@ public class RONetEventDungeonsResult : RONetEvent {
   }
 
   /// <summary>
-  /// A pooled wrapper gets only this class's handle and ownership flag reassigned; the base class
-  /// fields are not updated, and the handle's wrapper reference stays as the caller passed it.
+  /// A pooled wrapper gets this class's handle, the base handle and the ownership flag reassigned,
+  /// and the handle's wrapper reference stays as the caller passed it.
   /// </summary>
   public static RONetEventDungeonsResult GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventDungeonsResult obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDungeonsResult_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

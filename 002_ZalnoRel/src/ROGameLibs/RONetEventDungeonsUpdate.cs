@@ -26,13 +26,14 @@ public class RONetEventDungeonsUpdate : RONetEvent {
   }
 
   /// <summary>
-  /// Reused wrappers keep their old base-class pointer; only this class's handle and ownership flag
-  /// change.
+  /// Reused wrappers get their base-class pointer set to the upcast of the new handle; this class's
+  /// handle and ownership flag change too.
   /// </summary>
   public static RONetEventDungeonsUpdate GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventDungeonsUpdate obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDungeonsUpdate_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

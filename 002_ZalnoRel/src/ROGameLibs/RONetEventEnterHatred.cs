@@ -24,12 +24,13 @@ public class RONetEventEnterHatred : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// Pooled instances keep the base pointer from their first construction.
+  /// Pooled instances get the base pointer set to the upcast of the new handle.
   /// </summary>
   public static RONetEventEnterHatred GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventEnterHatred obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventEnterHatred_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -31,6 +31,7 @@ public class RONetEventEnterLastScene : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventEnterLastScene obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventEnterLastScene_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

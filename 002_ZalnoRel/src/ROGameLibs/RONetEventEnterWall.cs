@@ -25,13 +25,13 @@ public class RONetEventEnterWall : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// Only the derived handle and ownership flag are reset on reuse; the base class pointer is left
-  /// as before.
+  /// The derived handle, the base class pointer and the ownership flag are reset on reuse.
   /// </summary>
   public static RONetEventEnterWall GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventEnterWall obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventEnterWall_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

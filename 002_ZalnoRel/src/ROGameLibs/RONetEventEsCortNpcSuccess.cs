@@ -27,13 +27,14 @@ namespace ROGameLibs
     }
 
     /// <summary>
-    /// A reused instance gets the new handle and ownership flag, but its base-class pointer is left
-    /// as it was. Only a fresh instance passes the handle through the upcast.
+    /// A reused instance gets the new handle and ownership flag, and its base-class pointer is set
+    /// to the upcast of the handle, as for a fresh instance.
     /// </summary>
     public static RONetEventEsCortNpcSuccess GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventEsCortNpcSuccess t = objPool.Dequeue();
             t.swigCPtr = swigCPtr;
+            t.SetBaseHandle(rogamelibsPINVOKE.RONetEventEsCortNpcSuccess_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;
         } else {

@@ -26,13 +26,14 @@ namespace ROGameLibs
     }
 
     /// <summary>
-    /// Pooled instances take the raw handle without the base upcast. Only the constructor path
-    /// performs that upcast.
+    /// Pooled instances take the raw handle and the base upcast of it, as the constructor path
+    /// does.
     /// </summary>
     public static RONetEventExplosionHead GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventExplosionHead t = objPool.Dequeue();
             t.swigCPtr = swigCPtr;
+            t.SetBaseHandle(rogamelibsPINVOKE.RONetEventExplosionHead_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;
         } else {

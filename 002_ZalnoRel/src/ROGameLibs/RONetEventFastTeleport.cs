@@ -26,13 +26,14 @@ namespace ROGameLibs
     }
 
     /// <summary>
-    /// On reuse, only this class's handle and flag are replaced. The base-class pointer still holds
-    /// its earlier value.
+    /// On reuse, this class's handle and flag are replaced. The base-class pointer is set to the
+    /// upcast of the new handle.
     /// </summary>
     public static RONetEventFastTeleport GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventFastTeleport t = objPool.Dequeue();
             t.swigCPtr = swigCPtr;
+            t.SetBaseHandle(rogamelibsPINVOKE.RONetEventFastTeleport_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;
         } else {

@@ -26,13 +26,14 @@ namespace ROGameLibs
     }
 
     /// <summary>
-    /// A reused instance keeps its old base-class pointer. Only the handle and ownership flag are
-    /// refreshed.
+    /// A reused instance gets its base-class pointer set to the upcast of the new handle. The
+    /// handle and ownership flag are refreshed too.
     /// </summary>
     public static RONetEventFinishElite GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventFinishElite t = objPool.Dequeue();
             t.swigCPtr = swigCPtr;
+            t.SetBaseHandle(rogamelibsPINVOKE.RONetEventFinishElite_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;
         } else {

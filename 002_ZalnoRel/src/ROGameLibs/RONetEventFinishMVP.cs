@@ -26,13 +26,14 @@ namespace ROGameLibs
     }
 
     /// <summary>
-    /// Reuse sets only this class's handle and flag. The base-class pointer is not updated to the
-    /// new handle.
+    /// Reuse sets this class's handle and flag. The base-class pointer is updated to the upcast of
+    /// the new handle.
     /// </summary>
     public static RONetEventFinishMVP GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventFinishMVP t = objPool.Dequeue();
             t.swigCPtr = swigCPtr;
+            t.SetBaseHandle(rogamelibsPINVOKE.RONetEventFinishMVP_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;
         } else {

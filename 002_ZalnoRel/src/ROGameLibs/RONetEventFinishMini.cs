@@ -26,13 +26,14 @@ namespace ROGameLibs
     }
 
     /// <summary>
-    /// Only the handle and ownership flag are replaced on reuse. The base class still holds the
-    /// pointer it was built with.
+    /// The handle and ownership flag are replaced on reuse. The base class pointer is set to the
+    /// upcast of the new handle.
     /// </summary>
     public static RONetEventFinishMini GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventFinishMini t = objPool.Dequeue();
             t.swigCPtr = swigCPtr;
+            t.SetBaseHandle(rogamelibsPINVOKE.RONetEventFinishMini_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;
         } else {

@@ -28,13 +28,14 @@ namespace ROGameLibs {
 
     /// <summary>
     /// Reuses a pooled wrapper when one is free, otherwise builds a new one. A reused item gets
-    /// only this class's handle and ownership flag; the base class's upcast handle is not refreshed
-    /// here.
+    /// this class's handle and ownership flag, and the base class's upcast handle is refreshed here
+    /// too.
     /// </summary>
     public static RONetEventFinishOrder GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFinishOrder item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFinishOrder_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

@@ -26,13 +26,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// A pooled item gets only the new handle and ownership flag. The base class keeps whatever
-    /// upcast handle it held before.
+    /// A pooled item gets the new handle and ownership flag. The base class gets the upcast of the
+    /// new handle.
     /// </summary>
     public static RONetEventFishingAward GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFishingAward item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFishingAward_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

@@ -25,13 +25,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// A reused item takes the new handle and ownership flag; its base-class handle is left
-    /// unchanged.
+    /// A reused item takes the new handle and ownership flag; its base-class handle is set to the
+    /// upcast of it.
     /// </summary>
     public static RONetEventFishpondWaterArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFishpondWaterArgs item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFishpondWaterArgs_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

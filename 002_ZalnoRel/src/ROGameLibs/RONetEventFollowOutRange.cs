@@ -25,13 +25,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// Reuses a pooled wrapper by replacing only its own handle and ownership; the base handle is
-    /// not updated.
+    /// Reuses a pooled wrapper by replacing its own handle and ownership; the base handle is
+    /// updated too.
     /// </summary>
     public static RONetEventFollowOutRange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFollowOutRange item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFollowOutRange_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

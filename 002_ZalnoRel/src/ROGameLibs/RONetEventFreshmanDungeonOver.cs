@@ -26,13 +26,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// A pooled item gets the new handle and ownership flag. The base-class upcast handle stays as
-    /// it was.
+    /// A pooled item gets the new handle and ownership flag. The base-class upcast handle is set
+    /// from the new handle.
     /// </summary>
     public static RONetEventFreshmanDungeonOver GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFreshmanDungeonOver item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFreshmanDungeonOver_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

@@ -24,13 +24,13 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// A reused item has only this class's handle and ownership reset; the base handle is not
-    /// refreshed.
+    /// A reused item has this class's handle and ownership reset; the base handle is refreshed too.
     /// </summary>
     public static RONetEventGuardianAppear GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventGuardianAppear item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuardianAppear_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

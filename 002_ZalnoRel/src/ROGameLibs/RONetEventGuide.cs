@@ -25,13 +25,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// A pooled item gets a new handle and ownership flag, while the RONetEventBroadcast base keeps
-    /// its old upcast handle.
+    /// A pooled item gets a new handle and ownership flag, and the RONetEventBroadcast base gets
+    /// the upcast of the new handle.
     /// </summary>
     public static RONetEventGuide GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventGuide item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuide_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

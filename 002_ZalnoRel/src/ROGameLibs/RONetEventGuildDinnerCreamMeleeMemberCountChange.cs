@@ -25,13 +25,14 @@ namespace ROGameLibs {
     }
 
     /// <summary>
-    /// Reuses a pooled wrapper by resetting only this class's handle and ownership; the base-class
-    /// handle is left as it was.
+    /// Reuses a pooled wrapper by resetting this class's handle and ownership; the base-class
+    /// handle is set to the upcast of the new one.
     /// </summary>
     public static RONetEventGuildDinnerCreamMeleeMemberCountChange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventGuildDinnerCreamMeleeMemberCountChange item = objPool.Dequeue();
         item.swigCPtr = swigCPtr;
+        item.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerCreamMeleeMemberCountChange_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;
       } else {

@@ -31,9 +31,10 @@ namespace ROGameLibs {
 		    if (objPool.Count > 0)
 		    {
 		        RONetEventGuildDinnerCreamMeleeResult content = objPool.Dequeue();
-		        // A pooled wrapper takes the new pointer directly, skipping the upcast done in the
-		        // constructor, so the base class still holds whatever pointer it had before.
+		        // A pooled wrapper takes the new pointer directly, and the base class gets the
+		        // upcast of it, as in the constructor.
 		        content.swigCPtr = swigCPtr;
+		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerCreamMeleeResult_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;
 		    }

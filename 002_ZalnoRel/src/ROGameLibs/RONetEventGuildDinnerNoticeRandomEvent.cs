@@ -28,9 +28,9 @@ namespace ROGameLibs {
       if (objPool.Count > 0)
       {
           RONetEventGuildDinnerNoticeRandomEvent content = objPool.Dequeue();
-          // Only this class's pointer is replaced; the base keeps the pointer from when the
-          // instance was first built.
+          // This class's pointer is replaced, and the base pointer is set to the upcast of it.
           content.swigCPtr = swigCPtr;
+          content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerNoticeRandomEvent_SWIGUpcast(swigCPtr.Handle));
           content.swigCMemOwn = cMemoryOwn;
           return content;
       }

@@ -32,6 +32,7 @@ namespace ROGameLibs {
 		        // The handle replaces the old one without freeing it; ReturnPool must have run
 		        // first or an owned object leaks.
 		        content.swigCPtr = swigCPtr;
+		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerSceneEvent_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;
 		    }

@@ -31,6 +31,7 @@ namespace ROGameLibs {
           // A fresh handle and ownership flag are set on a reused wrapper; the earlier values must
           // already have been released by ReturnPool.
           content.swigCPtr = swigCPtr;
+          content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerToCertainPersonEvent_SWIGUpcast(swigCPtr.Handle));
           content.swigCMemOwn = cMemoryOwn;
           return content;
       }

@@ -30,6 +30,7 @@ namespace ROGameLibs {
 		        // The incoming handle is stored as given, so a zero handle yields a wrapper whose
 		        // properties hit a null native pointer.
 		        content.swigCPtr = swigCPtr;
+		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildSceneCreamMeleeStart_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;
 		    }

@@ -28,9 +28,9 @@ namespace ROGameLibs {
 		    if (objPool.Count > 0)
 		    {
 		        RONetEventGuildSceneReward content = objPool.Dequeue();
-		        // Pool reuse sets only this class's handle; the base pointer from first
-		        // construction is left unchanged.
+		        // Pool reuse sets this class's handle, and the base pointer to the upcast of it.
 		        content.swigCPtr = swigCPtr;
+		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildSceneReward_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;
 		    }

@@ -31,6 +31,7 @@ namespace ROGameLibs {
 		        // Both handle and ownership are overwritten; anything still owned from before must
 		        // already be freed.
 		        content.swigCPtr = swigCPtr;
+		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventHealthyTimeChange_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;
 		    }

@@ -28,9 +28,10 @@ namespace ROGameLibs {
 		    if (objPool.Count > 0)
 		    {
 		        RONetEventHymnTrialPraiseCaptain content = objPool.Dequeue();
-		        // Reused wrappers keep the base pointer from their first construction; only this
-		        // class's handle is replaced.
+		        // Reused wrappers get the base pointer set to the upcast of the new handle; this
+		        // class's handle is replaced too.
 		        content.swigCPtr = swigCPtr;
+		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventHymnTrialPraiseCaptain_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;
 		    }

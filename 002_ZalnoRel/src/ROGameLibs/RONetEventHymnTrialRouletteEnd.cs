@@ -26,8 +26,8 @@ public class RONetEventHymnTrialRouletteEnd : RONetEventBroadcast {
   }
   
   /// <summary>
-  /// A pooled instance is rebound to the new pointer without rerunning the constructor, so the base
-  /// class keeps whatever pointer it held before.
+  /// A pooled instance is rebound to the new pointer without rerunning the constructor, and the
+  /// base class is pointed at the upcast of it.
   /// </summary>
   public static RONetEventHymnTrialRouletteEnd GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -35,6 +35,7 @@ public class RONetEventHymnTrialRouletteEnd : RONetEventBroadcast {
       {
         RONetEventHymnTrialRouletteEnd ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventHymnTrialRouletteEnd_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

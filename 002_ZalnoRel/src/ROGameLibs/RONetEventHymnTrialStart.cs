@@ -35,6 +35,7 @@ public class RONetEventHymnTrialStart : RONetEventBroadcast {
       {
         RONetEventHymnTrialStart ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventHymnTrialStart_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

@@ -28,6 +28,7 @@ public class RONetEventJumpWord : RONetEventBroadcast {
       {
         RONetEventJumpWord ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventJumpWord_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

@@ -31,6 +31,7 @@ public class RONetEventLeaveWall : RONetEvent {
       {
         RONetEventLeaveWall ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventLeaveWall_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

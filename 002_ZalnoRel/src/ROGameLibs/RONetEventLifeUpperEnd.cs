@@ -29,6 +29,7 @@ public class RONetEventLifeUpperEnd : RONetEvent {
       {
         RONetEventLifeUpperEnd ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventLifeUpperEnd_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

@@ -30,6 +30,7 @@ public class RONetEventMazeEndRoomSync : RONetEvent {
       {
         RONetEventMazeEndRoomSync ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeEndRoomSync_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

@@ -30,14 +30,15 @@ public class RONetEventMazeIncreaseRoomSync : RONetEvent {
   
   private static readonly Queue<RONetEventMazeIncreaseRoomSync> objPool = new Queue<RONetEventMazeIncreaseRoomSync>();
   /// <summary>
-  /// A reused wrapper gets the new handle and ownership flag here. The base class keeps whatever
-  /// pointer it was built with, because only a freshly constructed wrapper runs the upcast.
+  /// A reused wrapper gets the new handle and ownership flag here. The base class gets the upcast
+  /// of the new handle, as a freshly constructed wrapper does.
   /// </summary>
   public static RONetEventMazeIncreaseRoomSync GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0)
 	{
 		RONetEventMazeIncreaseRoomSync retObj = objPool.Dequeue();
 		retObj.swigCPtr = swigCPtr;
+		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeIncreaseRoomSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;
 	}

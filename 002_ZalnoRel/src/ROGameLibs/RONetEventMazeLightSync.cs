@@ -29,7 +29,7 @@ public class RONetEventMazeLightSync : RONetEventBroadcast {
   
   private static readonly Queue<RONetEventMazeLightSync> objPool = new Queue<RONetEventMazeLightSync>();
   /// <summary>
-  /// A pooled instance skips the SWIGUpcast done in the constructor, and its base pointer is not
+  /// A pooled instance repeats the SWIGUpcast done in the constructor, and its base pointer is
   /// refreshed.
   /// </summary>
   public static RONetEventMazeLightSync GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
@@ -37,6 +37,7 @@ public class RONetEventMazeLightSync : RONetEventBroadcast {
 	{
 		RONetEventMazeLightSync retObj = objPool.Dequeue();
 		retObj.swigCPtr = swigCPtr;
+		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeLightSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;
 	}

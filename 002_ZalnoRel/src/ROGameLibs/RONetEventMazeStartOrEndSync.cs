@@ -36,6 +36,7 @@ public class RONetEventMazeStartOrEndSync : RONetEvent {
 	{
 		RONetEventMazeStartOrEndSync retObj = objPool.Dequeue();
 		retObj.swigCPtr = swigCPtr;
+		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeStartOrEndSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;
 	}

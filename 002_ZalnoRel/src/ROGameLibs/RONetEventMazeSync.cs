@@ -37,6 +37,7 @@ public class RONetEventMazeSync : RONetEvent {
 	{
 		RONetEventMazeSync retObj = objPool.Dequeue();
 		retObj.swigCPtr = swigCPtr;
+		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;
 	}

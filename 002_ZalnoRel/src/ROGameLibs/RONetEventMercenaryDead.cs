@@ -37,6 +37,7 @@ public class RONetEventMercenaryDead : RONetEvent {
 	{
 		RONetEventMercenaryDead retObj = objPool.Dequeue();
 		retObj.swigCPtr = swigCPtr;
+		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMercenaryDead_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;
 	}

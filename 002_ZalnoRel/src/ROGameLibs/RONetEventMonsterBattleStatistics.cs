@@ -33,12 +33,13 @@ public class RONetEventMonsterBattleStatistics : RONetEvent {
   public static RONetEventMonsterBattleStatistics GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
     // A pooled wrapper is reused by swapping in the new handle and ownership flag. The base class
-    // keeps whatever handle it had before, because only the constructor passes one to the base.
+    // gets the upcast of the new handle, as the constructor passes one to the base.
     if (objPool.Count > 0)
     {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMonsterBattleStatistics_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

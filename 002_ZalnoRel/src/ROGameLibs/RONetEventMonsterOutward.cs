@@ -30,8 +30,7 @@ public class RONetEventMonsterOutward : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// A reused wrapper's base handle is not updated, so base class members still see the pointer
-  /// from when it was first built.
+  /// A reused wrapper's base handle is updated, so base class members see the new pointer.
   /// </summary>
   public static RONetEventMonsterOutward GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -40,6 +39,7 @@ public class RONetEventMonsterOutward : RONetEventBroadcast {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMonsterOutward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

@@ -29,8 +29,8 @@ public class RONetEventNotifyRoleLeaveState : RONetEvent {
   }
 
   /// <summary>
-  /// Reuse keeps the base handle from the wrapper's first construction, since only the derived
-  /// handle and the flag are replaced.
+  /// Reuse sets the base handle to the upcast of the new one, and the derived handle and the flag
+  /// are replaced.
   /// </summary>
   public static RONetEventNotifyRoleLeaveState GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +39,7 @@ public class RONetEventNotifyRoleLeaveState : RONetEvent {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventNotifyRoleLeaveState_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

@@ -28,8 +28,7 @@ public class RONetEventNpcDie : RONetEvent {
   }
 
   /// <summary>
-  /// A pooled wrapper gets the new derived handle, but the base class keeps the one it was built
-  /// with.
+  /// A pooled wrapper gets the new derived handle, and the base class gets the upcast of it.
   /// </summary>
   public static RONetEventNpcDie GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -38,6 +37,7 @@ public class RONetEventNpcDie : RONetEvent {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventNpcDie_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

@@ -33,8 +33,8 @@ namespace ROGameLibs
         private static readonly System.Collections.Generic.Queue<RONetEventPVPBroadcast> objPool = new System.Collections.Generic.Queue<RONetEventPVPBroadcast>();
 
         /// <summary>
-        /// Reuse overwrites only this class's handle and flag. The base wrapper keeps its earlier
-        /// pointer.
+        /// Reuse overwrites this class's handle and flag. The base wrapper gets the upcast of the
+        /// new pointer.
         /// </summary>
         public static RONetEventPVPBroadcast GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -42,6 +42,7 @@ namespace ROGameLibs
             {
                 RONetEventPVPBroadcast evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventPVPBroadcast_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

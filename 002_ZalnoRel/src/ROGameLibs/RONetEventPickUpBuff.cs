@@ -39,6 +39,7 @@ public class RONetEventPickUpBuff : RONetEventBroadcast {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPickUpBuff_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

@@ -28,8 +28,7 @@ public class RONetEventPickUpItem : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// On reuse only the derived handle and the ownership flag change; the base class still holds its
-  /// first handle.
+  /// On reuse the derived handle, the base handle and the ownership flag change.
   /// </summary>
   public static RONetEventPickUpItem GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -38,6 +37,7 @@ public class RONetEventPickUpItem : RONetEventBroadcast {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPickUpItem_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

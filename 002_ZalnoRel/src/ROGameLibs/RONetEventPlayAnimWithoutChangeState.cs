@@ -28,8 +28,7 @@ public class RONetEventPlayAnimWithoutChangeState : RONetEvent {
   }
 
   /// <summary>
-  /// The base class handle is not refreshed on reuse, so base members use the pointer from first
-  /// construction.
+  /// The base class handle is refreshed on reuse, so base members use the new pointer.
   /// </summary>
   public static RONetEventPlayAnimWithoutChangeState GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -38,6 +37,7 @@ public class RONetEventPlayAnimWithoutChangeState : RONetEvent {
       var obj = objPool.Dequeue();
 
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPlayAnimWithoutChangeState_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 
       return obj;

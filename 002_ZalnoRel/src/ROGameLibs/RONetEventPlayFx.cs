@@ -31,6 +31,7 @@ public class RONetEventPlayFx : RONetEventBroadcast {
     if (objPool.Count > 0) {
       RONetEventPlayFx newObj = objPool.Dequeue();
       newObj.swigCPtr = swigCPtr;
+      newObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPlayFx_SWIGUpcast(swigCPtr.Handle));
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;
     }

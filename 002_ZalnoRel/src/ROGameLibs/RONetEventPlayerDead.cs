@@ -30,10 +30,11 @@ public class RONetEventPlayerDead : RONetEvent {
   /*! \brief 从池子中快速分配一个对象; 池子使用静态变量，跨代码文件共享 */
   public static RONetEventPlayerDead GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
-      // A reused object gets only this class's pointer and ownership; the base wrapper's own
-      // pointer is not updated here.
+      // A reused object gets this class's pointer and ownership, and the base wrapper's own pointer
+      // is updated here too.
       RONetEventPlayerDead newObj = objPool.Dequeue();
       newObj.swigCPtr = swigCPtr;
+      newObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPlayerDead_SWIGUpcast(swigCPtr.Handle));
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;
     }

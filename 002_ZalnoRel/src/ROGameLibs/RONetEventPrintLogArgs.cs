@@ -31,6 +31,7 @@ public class RONetEventPrintLogArgs : RONetEvent {
       // The caller decides ownership; passing true makes this wrapper responsible for freeing the
       // native object.
       newObj.swigCPtr = swigCPtr;
+      newObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPrintLogArgs_SWIGUpcast(swigCPtr.Handle));
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;
     }

@@ -34,9 +34,9 @@ namespace ROGameLibs
         private static readonly System.Collections.Generic.Queue<RONetEventPushNewOrder> objPool = new System.Collections.Generic.Queue<RONetEventPushNewOrder>();
 
         /// <summary>
-        /// A reused object only swaps its derived handle and ownership flag. The base handle set by
-        /// the constructor is left as it was, so base-class members still see the first native
-        /// pointer.
+        /// A reused object swaps its derived handle and ownership flag. The base handle is set to
+        /// the upcast of the new one, as the constructor does, so base-class members see the new
+        /// native pointer.
         /// </summary>
         public static RONetEventPushNewOrder GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -44,6 +44,7 @@ namespace ROGameLibs
             {
                 RONetEventPushNewOrder evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventPushNewOrder_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

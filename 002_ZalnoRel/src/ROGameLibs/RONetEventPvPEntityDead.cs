@@ -31,8 +31,8 @@ namespace ROGameLibs
         private static readonly System.Collections.Generic.Queue<RONetEventPvPEntityDead> objPool = new System.Collections.Generic.Queue<RONetEventPvPEntityDead>();
 
         /// <summary>
-        /// Reuse replaces the derived handle and flag only. Base-class state still refers to the
-        /// first wrapped pointer.
+        /// Reuse replaces the derived handle and flag. Base-class state is set to the upcast of the
+        /// new pointer.
         /// </summary>
         public static RONetEventPvPEntityDead GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -40,6 +40,7 @@ namespace ROGameLibs
             {
                 RONetEventPvPEntityDead evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventPvPEntityDead_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

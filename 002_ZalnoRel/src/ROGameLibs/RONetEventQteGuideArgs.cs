@@ -39,6 +39,7 @@ namespace ROGameLibs
             {
                 RONetEventQteGuideArgs evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventQteGuideArgs_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

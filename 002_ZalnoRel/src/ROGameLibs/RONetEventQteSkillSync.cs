@@ -33,7 +33,7 @@ namespace ROGameLibs
 
         /// <summary>
         /// A pooled object takes on the new pointer and ownership without re-running the base
-        /// constructor.
+        /// constructor; the base pointer is set to the upcast of the new one.
         /// </summary>
         public static RONetEventQteSkillSync GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -41,6 +41,7 @@ namespace ROGameLibs
             {
                 RONetEventQteSkillSync evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventQteSkillSync_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

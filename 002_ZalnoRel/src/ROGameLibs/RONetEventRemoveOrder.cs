@@ -30,8 +30,8 @@ namespace ROGameLibs
         private static readonly System.Collections.Generic.Queue<RONetEventRemoveOrder> objPool = new System.Collections.Generic.Queue<RONetEventRemoveOrder>();
 
         /// <summary>
-        /// Hands back a recycled object when one exists. Otherwise it builds a new wrapper, whose
-        /// base is bound through the upcast pointer.
+        /// Hands back a recycled object when one exists, whose base is rebound through the upcast
+        /// pointer. Otherwise it builds a new wrapper, whose base is bound the same way.
         /// </summary>
         public static RONetEventRemoveOrder GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -39,6 +39,7 @@ namespace ROGameLibs
             {
                 RONetEventRemoveOrder evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventRemoveOrder_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

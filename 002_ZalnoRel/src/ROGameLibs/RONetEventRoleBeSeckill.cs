@@ -31,7 +31,7 @@ namespace ROGameLibs
         private static readonly System.Collections.Generic.Queue<RONetEventRoleBeSeckill> objPool = new System.Collections.Generic.Queue<RONetEventRoleBeSeckill>();
 
         /// <summary>
-        /// Reuse leaves base-class state bound to the first pointer this object wrapped.
+        /// Reuse binds base-class state to the new pointer too.
         /// </summary>
         public static RONetEventRoleBeSeckill GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -39,6 +39,7 @@ namespace ROGameLibs
             {
                 RONetEventRoleBeSeckill evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleBeSeckill_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

@@ -31,8 +31,8 @@ namespace ROGameLibs
         private static readonly System.Collections.Generic.Queue<RONetEventRoleCarryThing> objPool = new System.Collections.Generic.Queue<RONetEventRoleCarryThing>();
 
         /// <summary>
-        /// Recycled objects keep their first base pointer, because only the derived handle is
-        /// reassigned.
+        /// Recycled objects get a new base pointer, because the base handle is reassigned along
+        /// with the derived one.
         /// </summary>
         public static RONetEventRoleCarryThing GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
         {
@@ -40,6 +40,7 @@ namespace ROGameLibs
             {
                 RONetEventRoleCarryThing evt = objPool.Dequeue();
                 evt.swigCPtr = swigCPtr;
+                evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleCarryThing_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;
             }

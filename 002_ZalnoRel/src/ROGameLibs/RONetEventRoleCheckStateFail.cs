@@ -28,13 +28,14 @@ public class RONetEventRoleCheckStateFail : RONetEvent {
   }
 
   /// <summary>
-  /// A pooled wrapper keeps the base class pointer from its first construction; only this class's
-  /// pointer and the ownership flag are replaced here.
+  /// A pooled wrapper gets the base class pointer set to the upcast of the new one; this class's
+  /// pointer and the ownership flag are replaced here too.
   /// </summary>
   public static RONetEventRoleCheckStateFail GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRoleCheckStateFail ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleCheckStateFail_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

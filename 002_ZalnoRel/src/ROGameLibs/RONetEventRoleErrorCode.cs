@@ -28,12 +28,13 @@ public class RONetEventRoleErrorCode : RONetEvent {
 
   /// <summary>
   /// Reuses a pooled wrapper by swapping in the new pointer and ownership flag. The base class
-  /// pointer set at first construction is not updated.
+  /// pointer is updated to the upcast of the new one.
   /// </summary>
   public static RONetEventRoleErrorCode GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRoleErrorCode ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleErrorCode_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,12 +26,13 @@ public class RONetEventRoleKillAffixMonster : RONetEvent {
   }
 
   /// <summary>
-  /// The pooled wrapper's base class pointer still refers to the object it was first built for.
+  /// The pooled wrapper's base class pointer is set to the object it is reused for.
   /// </summary>
   public static RONetEventRoleKillAffixMonster GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRoleKillAffixMonster ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleKillAffixMonster_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

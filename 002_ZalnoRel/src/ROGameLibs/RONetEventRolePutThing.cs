@@ -26,13 +26,14 @@ public class RONetEventRolePutThing : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// Only this class's pointer is replaced on reuse. The base class pointer from first construction
-  /// remains.
+  /// This class's pointer is replaced on reuse. The base class pointer is set to the upcast of the
+  /// new one.
   /// </summary>
   public static RONetEventRolePutThing GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRolePutThing ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRolePutThing_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,12 +26,14 @@ public class RONetEventRoleRevive : RONetEvent {
   }
 
   /// <summary>
-  /// Reused wrappers receive a new derived pointer, but their base class pointer is left as it was.
+  /// Reused wrappers receive a new derived pointer, and their base class pointer is set to the
+  /// upcast of it.
   /// </summary>
   public static RONetEventRoleRevive GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRoleRevive ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleRevive_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

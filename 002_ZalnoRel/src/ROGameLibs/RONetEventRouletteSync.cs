@@ -25,13 +25,14 @@ public class RONetEventRouletteSync : RONetEvent {
   }
 
   /// <summary>
-  /// The base class pointer is not refreshed on reuse; only this class's pointer and the ownership
-  /// flag are.
+  /// The base class pointer is refreshed on reuse, as are this class's pointer and the ownership
+  /// flag.
   /// </summary>
   public static RONetEventRouletteSync GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRouletteSync ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRouletteSync_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -27,12 +27,13 @@ public class RONetEventSceneDeliver : RONetEvent {
   }
 
   /// <summary>
-  /// The base class pointer from first construction remains after reuse.
+  /// The base class pointer is set to the new object on reuse.
   /// </summary>
   public static RONetEventSceneDeliver GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSceneDeliver ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventSceneDeliver_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -26,12 +26,13 @@ public class RONetEventSceneKickOut : RONetEvent {
   }
 
   /// <summary>
-  /// Reuse replaces only this class's pointer and the ownership flag, not the base class pointer.
+  /// Reuse replaces this class's pointer, the ownership flag and the base class pointer.
   /// </summary>
   public static RONetEventSceneKickOut GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSceneKickOut ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventSceneKickOut_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -35,6 +35,7 @@ public class RONetEventSceneTriggerCtlClient : RONetEventBroadcast {
     {
       RONetEventSceneTriggerCtlClient item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSceneTriggerCtlClient_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

@@ -35,6 +35,7 @@ public class RONetEventSceneTriggerReset : RONetEvent {
     {
       RONetEventSceneTriggerReset item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSceneTriggerReset_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

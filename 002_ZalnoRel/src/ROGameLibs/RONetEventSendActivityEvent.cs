@@ -35,6 +35,7 @@ public class RONetEventSendActivityEvent : RONetEvent {
     {
       RONetEventSendActivityEvent item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSendActivityEvent_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

@@ -35,6 +35,7 @@ public class RONetEventSendGuildAnnounce : RONetEvent {
     {
       RONetEventSendGuildAnnounce item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSendGuildAnnounce_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

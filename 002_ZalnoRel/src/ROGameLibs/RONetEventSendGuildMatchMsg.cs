@@ -35,6 +35,7 @@ public class RONetEventSendGuildMatchMsg : RONetEvent {
     {
       RONetEventSendGuildMatchMsg item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSendGuildMatchMsg_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

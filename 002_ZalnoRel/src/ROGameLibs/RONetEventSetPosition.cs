@@ -35,6 +35,7 @@ public class RONetEventSetPosition : RONetEventBroadcast {
     {
       RONetEventSetPosition item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSetPosition_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

@@ -35,6 +35,7 @@ public class RONetEventSetSkillSlot : RONetEvent {
     {
       RONetEventSetSkillSlot item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSetSkillSlot_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }

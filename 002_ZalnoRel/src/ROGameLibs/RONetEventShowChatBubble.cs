@@ -28,13 +28,14 @@ public class RONetEventShowChatBubble : RONetEventBroadcast {
 
   /// <summary>
   /// When the pool is empty a new wrapper is built from the raw handle; otherwise the base handle
-  /// keeps its old value.
+  /// is set to the upcast of the new one.
   /// </summary>
   public static new RONetEventShowChatBubble GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0)
     {
         RONetEventShowChatBubble obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowChatBubble_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

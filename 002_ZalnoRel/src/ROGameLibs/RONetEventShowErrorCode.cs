@@ -37,6 +37,7 @@ public class RONetEventShowErrorCode : RONetEvent {
     {
         RONetEventShowErrorCode obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowErrorCode_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

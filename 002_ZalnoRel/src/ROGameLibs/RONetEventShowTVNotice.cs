@@ -35,6 +35,7 @@ public class RONetEventShowTVNotice : RONetEvent {
     {
         RONetEventShowTVNotice obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowTVNotice_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -28,13 +28,14 @@ public class RONetEventShowTipToRole : RONetEvent {
   }
 
   /// <summary>
-  /// Reused wrappers keep the base class pointer from their first construction.
+  /// Reused wrappers get the base class pointer set to the upcast of the new handle.
   /// </summary>
   public static new RONetEventShowTipToRole GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0)
     {
         RONetEventShowTipToRole obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowTipToRole_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

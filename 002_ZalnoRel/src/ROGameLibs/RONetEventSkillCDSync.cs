@@ -35,6 +35,7 @@ public class RONetEventSkillCDSync : RONetEventBroadcast {
     {
         RONetEventSkillCDSync obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSkillCDSync_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -28,13 +28,14 @@ public class RONetEventSkillEnd : RONetEventBroadcast {
   }
 
   /// <summary>
-  /// Reuse sets only this class's handle and ownership flag.
+  /// Reuse sets this class's handle, the base handle and the ownership flag.
   /// </summary>
   public static new RONetEventSkillEnd GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0)
     {
         RONetEventSkillEnd obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSkillEnd_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

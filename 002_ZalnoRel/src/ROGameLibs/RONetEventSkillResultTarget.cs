@@ -27,13 +27,14 @@ public class RONetEventSkillResultTarget : RONetEventBroadcast {
 
   static private System.Collections.Generic.Queue<RONetEventSkillResultTarget> objPool = new System.Collections.Generic.Queue<RONetEventSkillResultTarget>();
   /// <summary>
-  /// A pooled wrapper gets only its own pointer and ownership flag reset. The base-class pointer
-  /// set by the constructor is left as it was.
+  /// A pooled wrapper gets its own pointer and ownership flag reset. The base-class pointer is set
+  /// to the upcast of the new one, as the constructor does.
   /// </summary>
   public static RONetEventSkillResultTarget GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSkillResultTarget obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSkillResultTarget_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -28,12 +28,13 @@ public class RONetEventSkillStart : RONetEventBroadcast {
   static private System.Collections.Generic.Queue<RONetEventSkillStart> objPool = new System.Collections.Generic.Queue<RONetEventSkillStart>();
   /// <summary>
   /// When the pool is empty, a new wrapper is built from the raw handle. Otherwise the queued
-  /// wrapper keeps its earlier base-class pointer.
+  /// wrapper gets its base-class pointer set to the upcast of the new one.
   /// </summary>
   public static RONetEventSkillStart GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSkillStart obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSkillStart_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -33,6 +33,7 @@ public class RONetEventStateSync : RONetEventBroadcast {
     if (objPool.Count > 0) {
       RONetEventStateSync obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventStateSync_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -33,6 +33,7 @@ public class RONetEventStealMonster : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventStealMonster obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventStealMonster_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

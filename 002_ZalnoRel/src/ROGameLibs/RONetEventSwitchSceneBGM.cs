@@ -26,12 +26,14 @@ public class RONetEventSwitchSceneBGM : RONetEvent {
 
   static private System.Collections.Generic.Queue<RONetEventSwitchSceneBGM> objPool = new System.Collections.Generic.Queue<RONetEventSwitchSceneBGM>();
   /// <summary>
-  /// Reused wrappers skip the constructor, so only swigCPtr and swigCMemOwn are refreshed here.
+  /// Reused wrappers skip the constructor, so swigCPtr, the base handle and swigCMemOwn are
+  /// refreshed here.
   /// </summary>
   public static RONetEventSwitchSceneBGM GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSwitchSceneBGM obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSwitchSceneBGM_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

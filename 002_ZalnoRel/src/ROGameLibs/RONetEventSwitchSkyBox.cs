@@ -32,6 +32,7 @@ public class RONetEventSwitchSkyBox : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventSwitchSkyBox obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSwitchSkyBox_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -32,6 +32,7 @@ public class RONetEventSwitchWatchPlayer : RONetEvent {
     if (objPool.Count > 0) {
       RONetEventSwitchWatchPlayer obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSwitchWatchPlayer_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -33,6 +33,7 @@ public class RONetEventSyncBuffEffectTrigger : RONetEventBroadcast {
     if (objPool.Count > 0) {
       RONetEventSyncBuffEffectTrigger obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSyncBuffEffectTrigger_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

@@ -26,13 +26,14 @@ public class RONetEventSyncMemberPos : RONetEvent {
   }
 
   /// <summary>
-  /// A reused object gets the new pointer and ownership flag directly, so its base-class pointer is
-  /// left as it was; only a freshly built object runs the upcast.
+  /// A reused object gets the new pointer and ownership flag directly, and its base-class pointer
+  /// runs through the upcast, as for a freshly built object.
   /// </summary>
   public static RONetEventSyncMemberPos GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSyncMemberPos_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

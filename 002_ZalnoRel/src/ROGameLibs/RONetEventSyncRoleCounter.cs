@@ -25,13 +25,14 @@ public class RONetEventSyncRoleCounter : RONetEvent {
   }
 
   /// <summary>
-  /// Reuse skips the constructor, so the pointer held by the base class is not updated for reused
+  /// Reuse skips the constructor, so the pointer held by the base class is updated here for reused
   /// objects.
   /// </summary>
   public static RONetEventSyncRoleCounter GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSyncRoleCounter_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -30,8 +30,8 @@ public class RONetEventTowerDefenseWaveBegin : RONetEvent {
   
   /// <summary>
   /// Reuses a pooled wrapper by swapping in the new handle and ownership flag. The base class
-  /// pointer is left as it was, so only members that read this class's own handle see the new
-  /// object.
+  /// pointer is set to the upcast of it, so members that read the base handle see the new object
+  /// too.
   /// </summary>
   public static RONetEventTowerDefenseWaveBegin GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +39,7 @@ public class RONetEventTowerDefenseWaveBegin : RONetEvent {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerDefenseWaveBegin_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

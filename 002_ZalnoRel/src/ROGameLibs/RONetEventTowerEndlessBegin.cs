@@ -28,8 +28,8 @@ public class RONetEventTowerEndlessBegin : RONetEvent {
   }
   
   /// <summary>
-  /// A reused wrapper only gets this class's handle and ownership flag replaced. The upcast pointer
-  /// held by the base class stays from its earlier use.
+  /// A reused wrapper gets this class's handle and ownership flag replaced. The upcast pointer held
+  /// by the base class is set from the new handle.
   /// </summary>
   public static RONetEventTowerEndlessBegin GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -37,6 +37,7 @@ public class RONetEventTowerEndlessBegin : RONetEvent {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerEndlessBegin_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -27,8 +27,8 @@ public class RONetEventTransfigure : RONetEvent {
   }
   
   /// <summary>
-  /// Reuse replaces only this class's handle and ownership flag. When the pool is empty, a new
-  /// wrapper is built instead.
+  /// Reuse replaces this class's handle, the base handle and the ownership flag. When the pool is
+  /// empty, a new wrapper is built instead.
   /// </summary>
   public static RONetEventTransfigure GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -36,6 +36,7 @@ public class RONetEventTransfigure : RONetEvent {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTransfigure_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -28,8 +28,8 @@ public class RONetEventTreasureHunterDestorySurveyor : RONetEvent {
   }
   
   /// <summary>
-  /// A dequeued wrapper is rebound to the given handle and ownership flag, while the base class
-  /// keeps its earlier upcast pointer.
+  /// A dequeued wrapper is rebound to the given handle and ownership flag, and the base class gets
+  /// the upcast of the new handle.
   /// </summary>
   public static RONetEventTreasureHunterDestorySurveyor GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -37,6 +37,7 @@ public class RONetEventTreasureHunterDestorySurveyor : RONetEvent {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTreasureHunterDestorySurveyor_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -27,8 +27,8 @@ public class RONetEventTreasureHunterShowSurveyBtn : RONetEventBroadcast {
   }
   
   /// <summary>
-  /// Reuse rebinds only this class's handle and ownership flag. A new wrapper is created when the
-  /// pool is empty.
+  /// Reuse rebinds this class's handle, the base handle and the ownership flag. A new wrapper is
+  /// created when the pool is empty.
   /// </summary>
   public static RONetEventTreasureHunterShowSurveyBtn GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -36,6 +36,7 @@ public class RONetEventTreasureHunterShowSurveyBtn : RONetEventBroadcast {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTreasureHunterShowSurveyBtn_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -27,8 +27,8 @@ public class RONetEventTriggerAddBufferToSkill : RONetEvent {
   }
   
   /// <summary>
-  /// A pooled wrapper gets only this class's handle and ownership flag replaced. The base class
-  /// pointer is not updated on reuse.
+  /// A pooled wrapper gets this class's handle and ownership flag replaced. The base class pointer
+  /// is updated on reuse too.
   /// </summary>
   public static RONetEventTriggerAddBufferToSkill GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -36,6 +36,7 @@ public class RONetEventTriggerAddBufferToSkill : RONetEvent {
     {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerAddBufferToSkill_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

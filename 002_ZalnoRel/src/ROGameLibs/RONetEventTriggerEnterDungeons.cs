@@ -44,6 +44,7 @@ public class RONetEventTriggerEnterDungeons : RONetEvent {
         {
             RONetEventTriggerEnterDungeons instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerEnterDungeons_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 
             return instance;

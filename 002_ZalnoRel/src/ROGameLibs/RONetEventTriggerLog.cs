@@ -40,6 +40,7 @@ public class RONetEventTriggerLog : RONetEvent {
         {
             RONetEventTriggerLog instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerLog_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 
             return instance;

@@ -40,6 +40,7 @@ public class RONetEventTriggerToClientGroup : RONetEvent {
         {
             RONetEventTriggerToClientGroup instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerToClientGroup_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 
             return instance;

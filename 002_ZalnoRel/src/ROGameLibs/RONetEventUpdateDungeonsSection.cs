@@ -39,6 +39,7 @@ public class RONetEventUpdateDungeonsSection : RONetEventBroadcast {
         {
             RONetEventUpdateDungeonsSection instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventUpdateDungeonsSection_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 
             return instance;

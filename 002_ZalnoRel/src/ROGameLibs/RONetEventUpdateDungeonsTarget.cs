@@ -38,6 +38,7 @@ public class RONetEventUpdateDungeonsTarget : RONetEventBroadcast {
         {
             RONetEventUpdateDungeonsTarget instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventUpdateDungeonsTarget_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 
             return instance;

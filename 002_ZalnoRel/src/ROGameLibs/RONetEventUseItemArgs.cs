@@ -39,6 +39,7 @@ public class RONetEventUseItemArgs : RONetEvent {
         {
             RONetEventUseItemArgs instance = objPool.Dequeue();
             instance.swigCPtr = swigCPtr;
+            instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventUseItemArgs_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 
             return instance;

@@ -27,12 +27,13 @@ public class RONetEventWallStatusChanged : RONetEventBroadcast {
   private static readonly Queue<RONetEventWallStatusChanged> objPool = new Queue<RONetEventWallStatusChanged>();
   /// <summary>
   /// A reused object takes the new pointer and ownership flag directly; the base class's upcast
-  /// pointer is not reset here.
+  /// pointer is reset here too.
   /// </summary>
   public static RONetEventWallStatusChanged GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RONetEventWallStatusChanged obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventWallStatusChanged_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

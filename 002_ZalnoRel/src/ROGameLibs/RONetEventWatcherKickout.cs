@@ -32,6 +32,7 @@ public class RONetEventWatcherKickout : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventWatcherKickout obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventWatcherKickout_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

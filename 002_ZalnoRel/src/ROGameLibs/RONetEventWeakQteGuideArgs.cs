@@ -28,6 +28,7 @@ public class RONetEventWeakQteGuideArgs : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventWeakQteGuideArgs obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventWeakQteGuideArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -28,6 +28,7 @@ public class RONetEventYahahaRegionAward : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventYahahaRegionAward obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventYahahaRegionAward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

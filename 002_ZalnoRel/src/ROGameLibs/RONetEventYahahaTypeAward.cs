@@ -27,6 +27,7 @@ public class RONetEventYahahaTypeAward : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventYahahaTypeAward obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventYahahaTypeAward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

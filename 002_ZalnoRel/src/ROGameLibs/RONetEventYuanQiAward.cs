@@ -25,6 +25,7 @@ public class RONetEventYuanQiAward : RONetEvent {
     if(objPool.Count > 0) {
       RONetEventYuanQiAward obj = objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventYuanQiAward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

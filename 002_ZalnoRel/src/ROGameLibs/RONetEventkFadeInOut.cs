@@ -29,6 +29,7 @@ public class RONetEventkFadeInOut : RONetEvent {
       {
         RONetEventkFadeInOut ret = objPool.Dequeue();
         ret.swigCPtr = swigCPtr;
+        ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventkFadeInOut_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
       }

@@ -31,9 +31,10 @@ public class ROPVPBattleArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // Only this level's handle is replaced on reuse; the ROEvent part still points at the old
-      // native object.
+      // This level's handle is replaced on reuse, and the ROEvent part is pointed at the new native
+      // object.
       _o.swigCPtr = swigCPtr;
+      ((ROEvent)_o).SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }
@@ -53,6 +54,12 @@ public class ROPVPBattleArgs : ROEvent {
   /// </summary>
   public ROPVPBattleArgs(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.ROPVPBattleArgs_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  // Points this part, and its own base part, at the new native object of a derived wrapper reused from its pool.
+  internal new void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+    base.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleArgs_SWIGUpcast(cPtr));
   }
 
   public HandleRef getPtr() {

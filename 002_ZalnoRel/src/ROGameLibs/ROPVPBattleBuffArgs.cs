@@ -29,9 +29,10 @@ public class ROPVPBattleBuffArgs : ROPVPBattleArgs {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // Only this class's handle is updated on reuse; the ROPVPBattleArgs and ROEvent handles keep
-      // their old values.
+      // This class's handle is updated on reuse, and the ROPVPBattleArgs and ROEvent handles get
+      // the upcast of the new one.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleBuffArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

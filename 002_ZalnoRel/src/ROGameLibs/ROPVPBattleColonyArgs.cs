@@ -32,6 +32,7 @@ public class ROPVPBattleColonyArgs : ROEvent {
       // A reused instance takes the caller's ownership flag, so false means it will never free the
       // new pointer.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleColonyArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

@@ -29,8 +29,9 @@ public class ROPVPBattleHPArgs : ROPVPBattleArgs {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // Base-class handles are not rebound on reuse, so target_ reads through the old pointer.
+      // Base-class handles are rebound on reuse, so target_ reads through the new pointer.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleHPArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

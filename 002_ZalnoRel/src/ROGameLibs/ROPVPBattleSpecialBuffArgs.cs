@@ -29,9 +29,9 @@ public class ROPVPBattleSpecialBuffArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // The ROEvent part is not rebound, so fields read through the base still use the old
-      // pointer.
+      // The ROEvent part is rebound, so fields read through the base use the new pointer.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleSpecialBuffArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

@@ -29,9 +29,10 @@ public class ROPVPBattleUpdatePVPArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // Only the derived handle is swapped on reuse; the ROEvent handle still refers to the
-      // earlier native object.
+      // The derived handle is swapped on reuse, and the ROEvent handle refers to the new native
+      // object too.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleUpdatePVPArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

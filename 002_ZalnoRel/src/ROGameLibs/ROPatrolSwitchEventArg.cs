@@ -24,13 +24,14 @@ public class ROPatrolSwitchEventArg : ROEvent {
   }
 
   /// <summary>
-  /// Rebinds only this class's handle and ownership. The ROEvent part is set only when a new
-  /// wrapper is constructed.
+  /// Rebinds this class's handle and ownership. The ROEvent part is set through the upcast both on
+  /// reuse and when a new wrapper is constructed.
   /// </summary>
   public static ROPatrolSwitchEventArg GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPatrolSwitchEventArg pooledObj = objPool.Dequeue();
       pooledObj.swigCPtr = swigCPtr;
+      pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPatrolSwitchEventArg_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;
     }

@@ -24,13 +24,14 @@ public class ROPickUpItemArgs : ROEvent {
   }
 
   /// <summary>
-  /// A reused wrapper gets only this class's handle and ownership updated. A new one also sets up
-  /// ROEvent through the upcast pointer.
+  /// A reused wrapper gets this class's handle and ownership updated, and ROEvent set through the
+  /// upcast pointer, as a new one does.
   /// </summary>
   public static ROPickUpItemArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPickUpItemArgs pooledObj = objPool.Dequeue();
       pooledObj.swigCPtr = swigCPtr;
+      pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPickUpItemArgs_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;
     }

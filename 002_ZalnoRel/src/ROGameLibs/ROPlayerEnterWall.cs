@@ -23,13 +23,14 @@ public class ROPlayerEnterWall : ROEvent {
   }
 
   /// <summary>
-  /// Rebinds only this class's handle and ownership on reuse. With an empty pool it constructs a
-  /// new wrapper.
+  /// Rebinds this class's handle, the base handle and ownership on reuse. With an empty pool it
+  /// constructs a new wrapper.
   /// </summary>
   public static ROPlayerEnterWall GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPlayerEnterWall pooledObj = objPool.Dequeue();
       pooledObj.swigCPtr = swigCPtr;
+      pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPlayerEnterWall_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;
     }

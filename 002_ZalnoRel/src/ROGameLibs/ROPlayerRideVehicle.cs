@@ -24,13 +24,14 @@ public class ROPlayerRideVehicle : ROEvent {
   }
 
   /// <summary>
-  /// A reused wrapper has only this class's handle and ownership replaced. A new one also builds
-  /// the ROEvent part.
+  /// A reused wrapper has this class's handle and ownership replaced, and its ROEvent part pointed
+  /// at the new object. A new one also builds the ROEvent part.
   /// </summary>
   public static ROPlayerRideVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPlayerRideVehicle pooledObj = objPool.Dequeue();
       pooledObj.swigCPtr = swigCPtr;
+      pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPlayerRideVehicle_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;
     }

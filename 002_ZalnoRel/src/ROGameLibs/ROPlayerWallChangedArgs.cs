@@ -34,9 +34,9 @@ public class ROPlayerWallChangedArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // A reused instance gets only the derived handle; the base ROEvent keeps whatever pointer it
-      // held before.
+      // A reused instance gets the derived handle, and the base ROEvent gets the upcast of it.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.ROPlayerWallChangedArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

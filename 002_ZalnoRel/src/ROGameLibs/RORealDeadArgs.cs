@@ -30,8 +30,9 @@ public class RORealDeadArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var _o = objPool.Dequeue();
-      // The ROEvent handle is not reset on reuse, so base calls still use the earlier pointer.
+      // The ROEvent handle is reset on reuse, so base calls use the new pointer.
       _o.swigCPtr = swigCPtr;
+      _o.SetBaseHandle(rogamelibsPINVOKE.RORealDeadArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }

@@ -30,9 +30,10 @@ public class ROReloadCurveArgs : ROEvent {
     if(objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      // A reused instance only gets this class's handle; the base ROEvent keeps whatever handle it
-      // had before, so base members may see a stale pointer.
+      // A reused instance gets this class's handle, and the base ROEvent gets the upcast of it, so
+      // base members see the new pointer.
       ret.swigCPtr=swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROReloadCurveArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;
     }

@@ -28,9 +28,10 @@ public class RORemoveEnemyArgs : ROEvent {
     if(objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      // Only the derived handle is replaced on reuse; the ROEvent base keeps its old pointer and
-      // ownership flag.
+      // The derived handle and the ROEvent base's pointer are replaced on reuse, along with the
+      // shared ownership flag.
       ret.swigCPtr=swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RORemoveEnemyArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;
     }

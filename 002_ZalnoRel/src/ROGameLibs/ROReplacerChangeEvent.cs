@@ -30,9 +30,9 @@ public class ROReplacerChangeEvent : ROEvent {
     if(objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      // Reuse swaps only this handle; the base ROEvent pointer from the earlier use stays in
-      // place.
+      // Reuse swaps this handle, and the base ROEvent pointer is set to the upcast of it.
       ret.swigCPtr=swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROReplacerChangeEvent_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;
     }

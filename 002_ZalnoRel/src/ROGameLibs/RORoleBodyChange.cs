@@ -28,9 +28,10 @@ public class RORoleBodyChange : ROEvent {
     if(objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      // On reuse the base ROEvent keeps its previous pointer; only this wrapper's handle is
+      // On reuse the base ROEvent gets the upcast of the new pointer, and this wrapper's handle is
       // swapped in.
       ret.swigCPtr=swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RORoleBodyChange_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;
     }

@@ -28,9 +28,10 @@ public class RORoleCarryThing : ROEvent {
     if(objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      // Only the derived handle changes on reuse; the base ROEvent pointer is still the one from
-      // the earlier use.
+      // The derived handle changes on reuse, and the base ROEvent pointer is set to the upcast of
+      // it.
       ret.swigCPtr=swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.RORoleCarryThing_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;
     }

@@ -28,12 +28,13 @@ public class RORoleCreamMeleeDie : RONetEvent {
 
   /// <summary>
   /// A pooled instance is given the new pointer and ownership flag without running the constructor
-  /// again, so the base class keeps whatever pointer it held before.
+  /// again, and the base class gets the upcast of the new pointer.
   /// </summary>
   static public RORoleCreamMeleeDie GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RORoleCreamMeleeDie inst = objPool.Dequeue();
       inst.swigCPtr = swigCPtr;
+      inst.SetBaseHandle(rogamelibsPINVOKE.RORoleCreamMeleeDie_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

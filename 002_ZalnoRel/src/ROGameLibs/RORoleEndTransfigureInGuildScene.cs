@@ -27,13 +27,14 @@ public class RORoleEndTransfigureInGuildScene : ROEvent {
   }
 
   /// <summary>
-  /// Reused instances take the caller's pointer and ownership as given; the base part is not
-  /// rebound to the new pointer.
+  /// Reused instances take the caller's pointer and ownership as given; the base part is rebound to
+  /// the new pointer too.
   /// </summary>
   static public RORoleEndTransfigureInGuildScene GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RORoleEndTransfigureInGuildScene inst = objPool.Dequeue();
       inst.swigCPtr = swigCPtr;
+      inst.SetBaseHandle(rogamelibsPINVOKE.RORoleEndTransfigureInGuildScene_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

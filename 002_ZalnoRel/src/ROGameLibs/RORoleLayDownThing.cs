@@ -30,6 +30,7 @@ public class RORoleLayDownThing : ROEvent {
     if(objPool.Count > 0) {
       RORoleLayDownThing inst = objPool.Dequeue();
       inst.swigCPtr = swigCPtr;
+      inst.SetBaseHandle(rogamelibsPINVOKE.RORoleLayDownThing_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

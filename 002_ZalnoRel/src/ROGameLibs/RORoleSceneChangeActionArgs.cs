@@ -30,6 +30,7 @@ public class RORoleSceneChangeActionArgs : ROEvent {
     if(objPool.Count > 0) {
       RORoleSceneChangeActionArgs inst = objPool.Dequeue();
       inst.swigCPtr = swigCPtr;
+      inst.SetBaseHandle(rogamelibsPINVOKE.RORoleSceneChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

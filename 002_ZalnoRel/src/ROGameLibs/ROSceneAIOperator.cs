@@ -26,13 +26,14 @@ public class ROSceneAIOperator : ROEvent {
   }
 
   /// <summary>
-  /// Reuse skips the SWIGUpcast step the constructor performs, so only the derived handle is
-  /// refreshed.
+  /// Reuse repeats the SWIGUpcast step the constructor performs, so the derived handle and the base
+  /// handle are refreshed.
   /// </summary>
   static public ROSceneAIOperator GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSceneAIOperator inst = objPool.Dequeue();
       inst.swigCPtr = swigCPtr;
+      inst.SetBaseHandle(rogamelibsPINVOKE.ROSceneAIOperator_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

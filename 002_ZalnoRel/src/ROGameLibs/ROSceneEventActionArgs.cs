@@ -30,11 +30,12 @@ public class ROSceneEventActionArgs : ROEvent {
 
   public static ROSceneEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
-    // A pooled wrapper is rebound to the new pointer without calling the constructor, so the
-    // base-class handle set through the upcast in the constructor keeps the value it had before.
+    // A pooled wrapper is rebound to the new pointer without calling the constructor, and the
+    // base-class handle is set through the same upcast the constructor uses.
     if(ROSceneEventActionArgs.objPool.Count > 0) {
       var obj = ROSceneEventActionArgs.objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneEventActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

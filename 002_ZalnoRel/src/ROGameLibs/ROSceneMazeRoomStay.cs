@@ -40,11 +40,12 @@ public class ROSceneMazeRoomStay : ROEvent {
 
   public static ROSceneMazeRoomStay GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
-    // A reused wrapper gets a new pointer and ownership flag, but its base-class handle is not
-    // rebound the way the constructor does it.
+    // A reused wrapper gets a new pointer and ownership flag, and its base-class handle is rebound
+    // the way the constructor does it.
     if(ROSceneMazeRoomStay.objPool.Count > 0) {
       var obj = ROSceneMazeRoomStay.objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneMazeRoomStay_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -29,11 +29,12 @@ public class ROSceneObjAnimation : ROEvent {
 
   public static ROSceneObjAnimation GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
-    // Reuse keeps the base handle from the earlier binding, because only this class's pointer and
-    // flag are reassigned.
+    // Reuse sets the base handle to the upcast of the new pointer, along with this class's pointer
+    // and flag.
     if(ROSceneObjAnimation.objPool.Count > 0) {
       var obj = ROSceneObjAnimation.objPool.Dequeue();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneObjAnimation_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -36,6 +36,7 @@ public class ROSceneObjPrizeArgs : ROEvent {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneObjPrizeArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else

@@ -32,6 +32,7 @@ public class ROSceneSkillPowerUpArgs : ROEvent {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneSkillPowerUpArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else

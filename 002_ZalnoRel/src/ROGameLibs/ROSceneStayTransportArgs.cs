@@ -27,13 +27,14 @@ public class ROSceneStayTransportArgs : ROEvent {
   }
 
   /// <summary>
-  /// A pooled wrapper comes back without passing through the constructor, so its base part is not
-  /// re-upcast for the new pointer.
+  /// A pooled wrapper comes back without passing through the constructor, so its base part is
+  /// re-upcast here for the new pointer.
   /// </summary>
   public static ROSceneStayTransportArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneStayTransportArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else

@@ -25,12 +25,13 @@ namespace ROGameLibs {
    }
  
    /// <summary>
-   /// A reused wrapper gets a new derived pointer but keeps the base pointer from its previous use.
+   /// A reused wrapper gets a new derived pointer and a base pointer upcast from it.
    /// </summary>
    public static ROSceneTriggerRecordSceneTriggerStateArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerRecordSceneTriggerStateArgs obj = objPool.Dequeue();
        obj.swigCPtr = swigCPtr;
+       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerRecordSceneTriggerStateArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;
      }

@@ -25,13 +25,13 @@ namespace ROGameLibs {
    }
  
    /// <summary>
-   /// Only the derived pointer and the ownership flag are reset on reuse; the base pointer from the
-   /// earlier use stays.
+   /// The derived pointer, the base pointer and the ownership flag are reset on reuse.
    /// </summary>
    public static ROSceneTriggerRecordSceneTriggerStateIndividualArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerRecordSceneTriggerStateIndividualArgs obj = objPool.Dequeue();
        obj.swigCPtr = swigCPtr;
+       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerRecordSceneTriggerStateIndividualArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;
      }

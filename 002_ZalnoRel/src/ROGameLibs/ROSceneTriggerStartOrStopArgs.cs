@@ -24,13 +24,14 @@ namespace ROGameLibs {
    }
  
    /// <summary>
-   /// A reused wrapper keeps its previous base pointer; only the derived pointer and the ownership
-   /// flag are replaced.
+   /// A reused wrapper gets its base pointer set to the upcast of the new one; the derived pointer
+   /// and the ownership flag are replaced too.
    /// </summary>
    public static ROSceneTriggerStartOrStopArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerStartOrStopArgs obj = objPool.Dequeue();
        obj.swigCPtr = swigCPtr;
+       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerStartOrStopArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;
      }

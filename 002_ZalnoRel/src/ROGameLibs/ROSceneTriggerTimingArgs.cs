@@ -23,12 +23,13 @@ namespace ROGameLibs {
    }
  
    /// <summary>
-   /// On reuse only the derived pointer and the ownership flag are replaced.
+   /// On reuse the derived pointer, the base pointer and the ownership flag are replaced.
    /// </summary>
    public static ROSceneTriggerTimingArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerTimingArgs obj = objPool.Dequeue();
        obj.swigCPtr = swigCPtr;
+       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerTimingArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;
      }

@@ -34,8 +34,8 @@ public class ROSceneWaveBeginCreate : ROEvent {
   private static readonly Queue<ROSceneWaveBeginCreate> objPool = new Queue<ROSceneWaveBeginCreate>();
 
   /// <summary>
-  /// A reused instance just takes the new pointer and ownership flag. The base ROEvent part keeps
-  /// whatever it held before, because only the constructor sets it through the upcast.
+  /// A reused instance takes the new pointer and ownership flag. The base ROEvent part is set
+  /// through the upcast, as the constructor sets it.
   /// </summary>
   public static ROSceneWaveBeginCreate GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -43,6 +43,7 @@ public class ROSceneWaveBeginCreate : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveBeginCreate_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -32,8 +32,8 @@ public class ROSceneWaveCollection : ROEvent {
   private static readonly Queue<ROSceneWaveCollection> objPool = new Queue<ROSceneWaveCollection>();
 
   /// <summary>
-  /// A pooled instance gets a new pointer and flag, but its base ROEvent state is left from its
-  /// earlier use.
+  /// A pooled instance gets a new pointer and flag, and its base ROEvent pointer is set to the
+  /// upcast of the new one.
   /// </summary>
   public static ROSceneWaveCollection GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,6 +41,7 @@ public class ROSceneWaveCollection : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveCollection_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

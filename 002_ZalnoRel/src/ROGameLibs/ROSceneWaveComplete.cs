@@ -32,8 +32,8 @@ public class ROSceneWaveComplete : ROEvent {
   private static readonly Queue<ROSceneWaveComplete> objPool = new Queue<ROSceneWaveComplete>();
 
   /// <summary>
-  /// Reuse changes only swigCPtr and ownership. The base ROEvent pointer from the constructor stays
-  /// as it was.
+  /// Reuse changes swigCPtr and ownership. The base ROEvent pointer is set to the upcast of the new
+  /// one.
   /// </summary>
   public static ROSceneWaveComplete GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,6 +41,7 @@ public class ROSceneWaveComplete : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveComplete_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

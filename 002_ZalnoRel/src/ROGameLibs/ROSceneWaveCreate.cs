@@ -32,8 +32,8 @@ public class ROSceneWaveCreate : ROEvent {
   private static readonly Queue<ROSceneWaveCreate> objPool = new Queue<ROSceneWaveCreate>();
 
   /// <summary>
-  /// Reused wrappers take the new pointer and flag, while their base ROEvent part still comes from
-  /// the first construction.
+  /// Reused wrappers take the new pointer and flag, and their base ROEvent part is pointed at the
+  /// same object.
   /// </summary>
   public static ROSceneWaveCreate GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,6 +41,7 @@ public class ROSceneWaveCreate : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveCreate_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

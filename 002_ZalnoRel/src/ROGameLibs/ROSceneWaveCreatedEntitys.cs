@@ -31,7 +31,7 @@ public class ROSceneWaveCreatedEntitys : ROEvent {
   private static readonly Queue<ROSceneWaveCreatedEntitys> objPool = new Queue<ROSceneWaveCreatedEntitys>();
 
   /// <summary>
-  /// The wrapper is reused with a new pointer and flag. Base ROEvent state is not refreshed.
+  /// The wrapper is reused with a new pointer and flag. Base ROEvent state is refreshed too.
   /// </summary>
   public static ROSceneWaveCreatedEntitys GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +39,7 @@ public class ROSceneWaveCreatedEntitys : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveCreatedEntitys_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -31,7 +31,8 @@ public class ROSceneWaveCreatedMonsters : ROEvent {
   private static readonly Queue<ROSceneWaveCreatedMonsters> objPool = new Queue<ROSceneWaveCreatedMonsters>();
 
   /// <summary>
-  /// Reuse swaps only the pointer and ownership flag. The base ROEvent part keeps its old pointer.
+  /// Reuse swaps the pointer and ownership flag. The base ROEvent part gets the upcast of the new
+  /// pointer.
   /// </summary>
   public static ROSceneWaveCreatedMonsters GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +40,7 @@ public class ROSceneWaveCreatedMonsters : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveCreatedMonsters_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -32,8 +32,8 @@ public class ROSceneWaveDropBuff : ROEvent {
   private static readonly Queue<ROSceneWaveDropBuff> objPool = new Queue<ROSceneWaveDropBuff>();
 
   /// <summary>
-  /// A reused wrapper takes the new pointer and flag. Its base ROEvent part stays from earlier
-  /// construction.
+  /// A reused wrapper takes the new pointer and flag. Its base ROEvent part is pointed at the same
+  /// object.
   /// </summary>
   public static ROSceneWaveDropBuff GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,6 +41,7 @@ public class ROSceneWaveDropBuff : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveDropBuff_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -31,7 +31,7 @@ public class ROSceneWaveEnd : ROEvent {
   private static readonly Queue<ROSceneWaveEnd> objPool = new Queue<ROSceneWaveEnd>();
 
   /// <summary>
-  /// Reuse assigns only the pointer and ownership. Base ROEvent state from earlier use remains.
+  /// Reuse assigns the pointer and ownership, and the base ROEvent pointer to the upcast of it.
   /// </summary>
   public static ROSceneWaveEnd GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -39,6 +39,7 @@ public class ROSceneWaveEnd : ROEvent {
     {
       var ret = objPool.Dequeue();
       ret.swigCPtr = swigCPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveEnd_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -24,13 +24,14 @@ public class ROSingingStartArgs : ROEvent {
   }
 
   /// <summary>
-  /// A pooled wrapper is reused by just replacing its handle and ownership flag; a new wrapper is
-  /// created only when the pool is empty.
+  /// A pooled wrapper is reused by replacing its handle, base handle and ownership flag; a new
+  /// wrapper is created only when the pool is empty.
   /// </summary>
   static public ROSingingStartArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROSingingStartArgs tmp = objPool.Dequeue ();
       tmp.swigCPtr = swigCPtr;
+      tmp.SetBaseHandle(rogamelibsPINVOKE.ROSingingStartArgs_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     }

@@ -37,7 +37,8 @@ namespace ROGameLibs
 
         private static readonly System.Collections.Generic.Queue<ROSkillEndArgs> objPool = new System.Collections.Generic.Queue<ROSkillEndArgs>();
         /// <summary>
-        /// A reused item gets only its handle and ownership flag reassigned; no constructor runs.
+        /// A reused item gets its handle, base handle and ownership flag reassigned; no constructor
+        /// runs.
         /// </summary>
         public static ROSkillEndArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn)
         {
@@ -45,6 +46,7 @@ namespace ROGameLibs
             {
                 var item = objPool.Dequeue();
                     item.swigCPtr = swigCPtr;
+                    item.SetBaseHandle(rogamelibsPINVOKE.ROSkillEndArgs_SWIGUpcast(swigCPtr.Handle));
                     item.swigCMemOwn = cMemoryOwn;
                 return item;
             }

@@ -34,7 +34,8 @@ namespace ROGameLibs
 
         private static readonly System.Collections.Generic.Queue<ROSkillStartArgs> objPool = new System.Collections.Generic.Queue<ROSkillStartArgs>();
         /// <summary>
-        /// Reuse sets only this class's handle and ownership flag; no constructor runs.
+        /// Reuse sets this class's handle, the base handle and the ownership flag; no constructor
+        /// runs.
         /// </summary>
         public static ROSkillStartArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn)
         {
@@ -42,6 +43,7 @@ namespace ROGameLibs
             {
                 var item = objPool.Dequeue();
                     item.swigCPtr = swigCPtr;
+                    item.SetBaseHandle(rogamelibsPINVOKE.ROSkillStartArgs_SWIGUpcast(swigCPtr.Handle));
                     item.swigCMemOwn = cMemoryOwn;
                 return item;
             }

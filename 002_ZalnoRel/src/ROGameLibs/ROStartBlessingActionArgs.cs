@@ -33,7 +33,7 @@ namespace ROGameLibs
 
         private static readonly System.Collections.Generic.Queue<ROStartBlessingActionArgs> objPool = new System.Collections.Generic.Queue<ROStartBlessingActionArgs>();
         /// <summary>
-        /// Reuse only reassigns this class's handle and ownership flag.
+        /// Reuse reassigns this class's handle, the base handle and the ownership flag.
         /// </summary>
         public static ROStartBlessingActionArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn)
         {
@@ -41,6 +41,7 @@ namespace ROGameLibs
             {
                 var item = objPool.Dequeue();
                     item.swigCPtr = swigCPtr;
+                    item.SetBaseHandle(rogamelibsPINVOKE.ROStartBlessingActionArgs_SWIGUpcast(swigCPtr.Handle));
                     item.swigCMemOwn = cMemoryOwn;
                 return item;
             }

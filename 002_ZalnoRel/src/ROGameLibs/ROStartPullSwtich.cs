@@ -32,7 +32,7 @@ namespace ROGameLibs
 
         private static readonly System.Collections.Generic.Queue<ROStartPullSwtich> objPool = new System.Collections.Generic.Queue<ROStartPullSwtich>();
         /// <summary>
-        /// A reused item gets only its handle and ownership flag reassigned.
+        /// A reused item gets its handle, base handle and ownership flag reassigned.
         /// </summary>
         public static ROStartPullSwtich GetFromPool(HandleRef swigCPtr,bool cMemoryOwn)
         {
@@ -40,6 +40,7 @@ namespace ROGameLibs
             {
                 var item = objPool.Dequeue();
                     item.swigCPtr = swigCPtr;
+                    item.SetBaseHandle(rogamelibsPINVOKE.ROStartPullSwtich_SWIGUpcast(swigCPtr.Handle));
                     item.swigCMemOwn = cMemoryOwn;
                 return item;
             }

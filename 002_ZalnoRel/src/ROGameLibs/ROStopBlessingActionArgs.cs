@@ -27,10 +27,11 @@ public  void ReturnPool() {
   public static ROStopBlessingActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
       // Reuses a pooled instance by rebinding its pointer and ownership flag; the upcast pointer
-      // held by the base class is not refreshed here.
+      // held by the base class is refreshed here too.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.ROStopBlessingActionArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

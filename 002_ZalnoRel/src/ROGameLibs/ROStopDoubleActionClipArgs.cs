@@ -31,6 +31,7 @@ public  void ReturnPool() {
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.ROStopDoubleActionClipArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

@@ -25,11 +25,12 @@ public  void ReturnPool() {
   }
   public static ROStopStateArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
-      // Pooled instances are rebound to the given pointer; only this class's pointer and the
-      // ownership flag are set.
+      // Pooled instances are rebound to the given pointer; this class's pointer, the base pointer
+      // and the ownership flag are set.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.ROStopStateArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

@@ -25,11 +25,12 @@ public  void ReturnPool() {
   }
   public static ROSwitchDanceBGMArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
-      // Rebinds a pooled instance to the caller's pointer and ownership flag; only a new wrapper
-      // also passes the upcast pointer to the base.
+      // Rebinds a pooled instance to the caller's pointer and ownership flag, and passes the upcast
+      // pointer to the base, as a new wrapper does.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.ROSwitchDanceBGMArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

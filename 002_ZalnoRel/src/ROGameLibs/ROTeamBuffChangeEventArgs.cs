@@ -25,10 +25,11 @@ public  void ReturnPool() {
   }
   public static ROTeamBuffChangeEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
-      // Pooled instances only get this class's pointer and ownership flag rebound.
+      // Pooled instances get this class's pointer, the base pointer and the ownership flag rebound.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.ROTeamBuffChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

@@ -30,13 +30,14 @@ public class ROTeamCaptainRideVehicle : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuses a pooled wrapper if one exists; only the derived pointer and ownership flag are
-  /// rebound, the base pointer keeps whatever it held before.
+  /// Reuses a pooled wrapper if one exists; the derived pointer and ownership flag are rebound, and
+  /// the base pointer is set to the upcast of the new one.
   /// </summary>
   public static ROTeamCaptainRideVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTeamCaptainRideVehicle o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROTeamCaptainRideVehicle_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROTeamCaptainRideVehicle(swigCPtr.Handle, cMemoryOwn);

@@ -26,13 +26,14 @@ public class ROTeamInfoChangeActionArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A pooled instance gets only its derived pointer and ownership rebound; a new wrapper is built
-  /// when the pool is empty.
+  /// A pooled instance gets its derived pointer, base pointer and ownership rebound; a new wrapper
+  /// is built when the pool is empty.
   /// </summary>
   public static ROTeamInfoChangeActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTeamInfoChangeActionArgs o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROTeamInfoChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROTeamInfoChangeActionArgs(swigCPtr.Handle, cMemoryOwn);

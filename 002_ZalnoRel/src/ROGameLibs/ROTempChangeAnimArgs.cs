@@ -26,13 +26,14 @@ public class ROTempChangeAnimArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused wrapper keeps its old base pointer; only swigCPtr and the ownership flag are
-  /// replaced.
+  /// A reused wrapper gets its base pointer set to the upcast of the new one; swigCPtr and the
+  /// ownership flag are replaced too.
   /// </summary>
   public static ROTempChangeAnimArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTempChangeAnimArgs o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROTempChangeAnimArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROTempChangeAnimArgs(swigCPtr.Handle, cMemoryOwn);

@@ -32,6 +32,7 @@ public class ROThemePartyEventArgs : ROEvent {
     if (objPool.Count > 0) {
       ROThemePartyEventArgs o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROThemePartyEventArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROThemePartyEventArgs(swigCPtr.Handle, cMemoryOwn);

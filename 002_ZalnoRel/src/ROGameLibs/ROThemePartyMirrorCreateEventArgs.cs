@@ -24,13 +24,14 @@ public class ROThemePartyMirrorCreateEventArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Only the derived pointer and ownership are rebound on reuse; the base keeps its earlier
-  /// pointer.
+  /// The derived pointer and ownership are rebound on reuse, and the base gets the upcast of the
+  /// new pointer.
   /// </summary>
   public static ROThemePartyMirrorCreateEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROThemePartyMirrorCreateEventArgs o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROThemePartyMirrorCreateEventArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROThemePartyMirrorCreateEventArgs(swigCPtr.Handle, cMemoryOwn);

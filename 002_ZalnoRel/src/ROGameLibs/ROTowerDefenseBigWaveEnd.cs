@@ -30,6 +30,7 @@ public class ROTowerDefenseBigWaveEnd : ROEvent {
     if (objPool.Count > 0) {
       ROTowerDefenseBigWaveEnd o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROTowerDefenseBigWaveEnd_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROTowerDefenseBigWaveEnd(swigCPtr.Handle, cMemoryOwn);

@@ -24,13 +24,14 @@ public class ROTriggerClose : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused instance keeps its old base pointer; only swigCPtr and the ownership flag are
-  /// rebound.
+  /// A reused instance gets its base pointer set to the upcast of the new one; swigCPtr and the
+  /// ownership flag are rebound too.
   /// </summary>
   public static ROTriggerClose GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTriggerClose o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROTriggerClose_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROTriggerClose(swigCPtr.Handle, cMemoryOwn);

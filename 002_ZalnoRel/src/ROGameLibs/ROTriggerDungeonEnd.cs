@@ -25,13 +25,14 @@ public class ROTriggerDungeonEnd : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuse rebinds only the derived pointer and ownership; a new wrapper is created when none are
-  /// pooled.
+  /// Reuse rebinds the derived pointer, the base pointer and ownership; a new wrapper is created
+  /// when none are pooled.
   /// </summary>
   public static ROTriggerDungeonEnd GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTriggerDungeonEnd o = objPool.Dequeue();
       o.swigCPtr = swigCPtr;
+      o.SetBaseHandle(rogamelibsPINVOKE.ROTriggerDungeonEnd_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;
     } else return new ROTriggerDungeonEnd(swigCPtr.Handle, cMemoryOwn);

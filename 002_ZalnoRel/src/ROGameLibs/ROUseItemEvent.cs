@@ -30,13 +30,14 @@ public class ROUseItemEvent : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused wrapper gets only this class's handle and ownership flag; the base fields keep
-  /// whatever they held before.
+  /// A reused wrapper gets this class's handle and ownership flag, and the base handle is set to
+  /// the upcast of the new one.
   /// </summary>
   public static new ROUseItemEvent GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROUseItemEvent_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

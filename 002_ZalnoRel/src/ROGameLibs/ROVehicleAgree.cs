@@ -27,13 +27,14 @@ public class ROVehicleAgree : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Only this class's handle and ownership flag are reset on reuse; base fields are left as they
-  /// were.
+  /// This class's handle and ownership flag are reset on reuse, and the base handle is set to the
+  /// upcast of the new one.
   /// </summary>
   public static new ROVehicleAgree GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleAgree_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -27,13 +27,14 @@ public class ROVehicleChangeOutlook : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused wrapper gets only this class's handle and ownership; base fields keep their earlier
-  /// values.
+  /// A reused wrapper gets this class's handle and ownership, and the base handle is set to the
+  /// upcast of the new one.
   /// </summary>
   public static new ROVehicleChangeOutlook GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleChangeOutlook_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -27,12 +27,13 @@ public class ROVehicleGetOff : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// On reuse only this class's handle and ownership flag are set; base fields are not refreshed.
+  /// On reuse this class's handle and ownership flag are set, and the base handle is refreshed too.
   /// </summary>
   public static new ROVehicleGetOff GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleGetOff_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -27,12 +27,14 @@ public class ROVehicleGetOn : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Only this class's handle and ownership are replaced on reuse; base fields stay stale.
+  /// This class's handle and ownership are replaced on reuse, and the base handle is set to the
+  /// upcast of the new one.
   /// </summary>
   public static new ROVehicleGetOn GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleGetOn_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

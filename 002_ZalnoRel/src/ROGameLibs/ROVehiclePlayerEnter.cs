@@ -26,12 +26,14 @@ public class ROVehiclePlayerEnter : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuse sets only this class's handle and ownership; base fields keep their old values.
+  /// Reuse sets this class's handle and ownership, and the base handle to the upcast of the new
+  /// one.
   /// </summary>
   public static new ROVehiclePlayerEnter GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehiclePlayerEnter_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -27,12 +27,13 @@ public class ROVehiclePlayerLeave : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Only this class's handle and ownership are reset on reuse, not the base's.
+  /// This class's handle and ownership are reset on reuse, and so is the base's handle.
   /// </summary>
   public static new ROVehiclePlayerLeave GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehiclePlayerLeave_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

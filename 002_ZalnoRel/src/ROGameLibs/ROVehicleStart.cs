@@ -27,12 +27,14 @@ public class ROVehicleStart : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuse replaces only this class's handle and ownership; base fields are left stale.
+  /// Reuse replaces this class's handle and ownership, and the base handle is set to the upcast of
+  /// the new one.
   /// </summary>
   public static new ROVehicleStart GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleStart_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

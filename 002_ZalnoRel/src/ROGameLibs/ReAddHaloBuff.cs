@@ -28,12 +28,14 @@ public class ReAddHaloBuff : ROEvent {
   }
 
   /// <summary>
-  /// A reused object gets a new derived handle, but its base ROEvent handle is not reassigned.
+  /// A reused object gets a new derived handle, and its base ROEvent handle is reassigned to the
+  /// upcast of it.
   /// </summary>
   public static ReAddHaloBuff GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ReAddHaloBuff obj = objPool.Dequeue ();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.ReAddHaloBuff_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

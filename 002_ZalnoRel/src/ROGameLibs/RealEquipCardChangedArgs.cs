@@ -28,12 +28,13 @@ public class RealEquipCardChangedArgs : ROEvent {
   }
 
   /// <summary>
-  /// A reused object gets a new derived handle, while the base handle stays whatever it was before.
+  /// A reused object gets a new derived handle, and the base handle is set to the upcast of it.
   /// </summary>
   public static RealEquipCardChangedArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RealEquipCardChangedArgs obj = objPool.Dequeue ();
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RealEquipCardChangedArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -33,9 +33,10 @@ public class RealEquipChangeActionArgs : ROEvent {
   public static RealEquipChangeActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RealEquipChangeActionArgs obj = objPool.Dequeue();
-      // A reused wrapper gets only the derived pointer; the pointer held by the base ROEvent is
-      // not updated here.
+      // A reused wrapper gets the derived pointer, and the pointer held by the base ROEvent is
+      // updated here too.
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RealEquipChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -31,9 +31,9 @@ public class RealEquipChangeActiveSkillArgs : ROEvent {
   public static RealEquipChangeActiveSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RealEquipChangeActiveSkillArgs obj = objPool.Dequeue();
-      // Only the derived pointer is replaced on reuse; the base ROEvent keeps whatever pointer it
-      // had.
+      // The derived pointer is replaced on reuse, and the base ROEvent gets the upcast of it.
       obj.swigCPtr = swigCPtr;
+      obj.SetBaseHandle(rogamelibsPINVOKE.RealEquipChangeActiveSkillArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -31,7 +31,7 @@ public class RemoveHaloBuff : ROEvent {
 
     /// <summary>
     /// A pooled instance is rebound to the given handle and ownership; only an empty pool allocates
-    /// a new wrapper. The base class pointer is not rebound here.
+    /// a new wrapper. The base class pointer is rebound here too.
     /// </summary>
     public static RemoveHaloBuff GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
     {
@@ -39,6 +39,7 @@ public class RemoveHaloBuff : ROEvent {
         {
             RemoveHaloBuff ret = objPool.Dequeue();
             ret.swigCPtr = swigCPtr;
+            ret.SetBaseHandle(rogamelibsPINVOKE.RemoveHaloBuff_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;
         }

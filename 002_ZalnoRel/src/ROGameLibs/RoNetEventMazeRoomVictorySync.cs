@@ -37,6 +37,7 @@ public class RoNetEventMazeRoomVictorySync : RONetEvent {
 	{
 		RoNetEventMazeRoomVictorySync retObj = objPool.Dequeue();
 		retObj.swigCPtr = swigCPtr;
+		retObj.SetBaseHandle(rogamelibsPINVOKE.RoNetEventMazeRoomVictorySync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;
 	}

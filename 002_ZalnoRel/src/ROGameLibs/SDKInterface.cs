@@ -26,13 +26,14 @@ namespace ROGameLibs
   }
   /// <summary>
   /// Reuses a pooled wrapper when one is queued, so rebinding avoids a managed allocation. A reused
-  /// item gets the new pointer and ownership but never goes through the constructor, so any
-  /// base-class state from its earlier life is not reset here.
+  /// item gets the new pointer and ownership but never goes through the constructor, so its
+  /// base-class pointer is set here to the upcast of the new one.
   /// </summary>
   public static ROObject GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROObject_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     } else
@@ -362,6 +363,7 @@ public class ROObjectTransportInitArgs : ROEvent {
     if(objPool.Count > 0) {
       var item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROObjectTransportInitArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     } else

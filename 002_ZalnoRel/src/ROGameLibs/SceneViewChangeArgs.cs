@@ -30,9 +30,10 @@ public void ReturnPool()
   {
   if(objPool.Count>0) {
                     SceneViewChangeArgs obj = objPool.Dequeue();
-    // Only this class's handle is replaced; the base handle set in the constructor stays as it
-    // was.
+    // This class's handle is replaced, and the base handle is set to the upcast of it, as in the
+    // constructor.
     obj.swigCPtr = swigCPtr;
+    obj.SetBaseHandle(rogamelibsPINVOKE.SceneViewChangeArgs_SWIGUpcast(swigCPtr.Handle));
     obj.swigCMemOwn = cMemoryOwn;
     return obj;
   }else return new SceneViewChangeArgs(swigCPtr.Handle, cMemoryOwn);

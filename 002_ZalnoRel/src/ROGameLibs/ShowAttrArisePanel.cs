@@ -33,13 +33,14 @@ public class ShowAttrArisePanel : AINodeAction {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuses a pooled wrapper by rebinding its handle and ownership. The base class handle is not
-  /// rebound here, so only the constructor path upcasts the new pointer.
+  /// Reuses a pooled wrapper by rebinding its handle and ownership. The base class handle is
+  /// rebound here too, so both paths upcast the new pointer.
   /// </summary>
   public static ShowAttrArisePanel GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0){
       ShowAttrArisePanel r = objPool.Dequeue();
       r.swigCPtr = swigCPtr;
+      r.SetBaseHandle(rogamelibsPINVOKE.ShowAttrArisePanel_SWIGUpcast(swigCPtr.Handle));
       r.swigCMemOwn = cMemoryOwn;
       return r;
     }

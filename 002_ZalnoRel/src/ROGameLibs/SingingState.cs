@@ -26,13 +26,14 @@ public class SingingState : StateData {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A pooled wrapper keeps whatever base handle it had before, and only its derived handle and
-  /// ownership are replaced.
+  /// A pooled wrapper gets its base handle set to the upcast of the new one, and its derived handle
+  /// and ownership are replaced.
   /// </summary>
   public static SingingState GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0){
       SingingState r = objPool.Dequeue();
       r.swigCPtr = swigCPtr;
+      r.SetBaseHandle(rogamelibsPINVOKE.SingingState_SWIGUpcast(swigCPtr.Handle));
       r.swigCMemOwn = cMemoryOwn;
       return r;
     }

@@ -30,9 +30,9 @@ public class SpecialState : StateData {
   public static SpecialState GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      // Only the derived pointer is rebound, so the base pointer still holds whatever it had
-      // before.
+      // The derived pointer is rebound, and the base pointer is set to the upcast of it.
       rtn.swigCPtr = swigCPtr;
+      rtn.SetBaseHandle(rogamelibsPINVOKE.SpecialState_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

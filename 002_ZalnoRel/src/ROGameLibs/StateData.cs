@@ -54,6 +54,11 @@ public class StateData : IDisposable {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  // Points this part at the new native object of a derived wrapper reused from its pool.
+  internal void SetBaseHandle(IntPtr cPtr) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   public HandleRef getPtr() {
     return getCPtr(this);
   }

@@ -671,9 +671,9 @@ namespace ROGameLibs
       objPool.Enqueue(this);
     }
     /// <summary>
-    /// Reuses a pooled shell when one is available. A reused shell gets only the derived handle
-    /// rebound, not the base-class handle that was set at construction, so the base part can point
-    /// at an earlier native object.
+    /// Reuses a pooled shell when one is available. A reused shell gets the derived handle rebound,
+    /// and the base-class handle set to the upcast of it, so the base part points at the new native
+    /// object.
     /// </summary>
     public static RORoleCookingOppertionArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
     {
@@ -681,6 +681,7 @@ namespace ROGameLibs
        {
         var obj = objPool.Dequeue();
         obj.swigCPtr = swigCPtr;
+        obj.SetBaseHandle(rogamelibsPINVOKE.RORoleCookingOppertionArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
        }

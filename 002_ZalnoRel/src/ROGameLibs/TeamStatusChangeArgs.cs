@@ -36,8 +36,7 @@ public class TeamStatusChangeArgs : ROEvent {
   }
 
   /// <summary>
-  /// Reuse sets this class's handle only. The base-class pointer still refers to whatever object
-  /// the instance wrapped before.
+  /// Reuse sets this class's handle and the base-class pointer, which refers to the new object too.
   /// </summary>
   static public TeamStatusChangeArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) 
   {
@@ -45,6 +44,7 @@ public class TeamStatusChangeArgs : ROEvent {
     {
       TeamStatusChangeArgs tmpObj = TeamStatusChangeArgs.objPool.Dequeue();
       tmpObj.swigCPtr = swigCPtr;
+      tmpObj.SetBaseHandle(rogamelibsPINVOKE.TeamStatusChangeArgs_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     } 

@@ -36,7 +36,7 @@ public class TeleportCheckTriggerCollisionInViewEventArgs : ROEvent {
   }
 
   /// <summary>
-  /// On reuse only the derived handle and the ownership flag change. The base pointer stays stale.
+  /// On reuse the derived handle, the base pointer and the ownership flag change.
   /// </summary>
   static public TeleportCheckTriggerCollisionInViewEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) 
   {
@@ -44,6 +44,7 @@ public class TeleportCheckTriggerCollisionInViewEventArgs : ROEvent {
     {
       TeleportCheckTriggerCollisionInViewEventArgs tmpObj = TeleportCheckTriggerCollisionInViewEventArgs.objPool.Dequeue();
       tmpObj.swigCPtr = swigCPtr;
+      tmpObj.SetBaseHandle(rogamelibsPINVOKE.TeleportCheckTriggerCollisionInViewEventArgs_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     } 

@@ -32,8 +32,8 @@ public class EquipChangeActionArgs : ROEvent {
   }
 
   /// <summary>
-  /// A pooled wrapper only has this class's handle and ownership flag replaced. A new wrapper is
-  /// built only when the pool is empty.
+  /// A pooled wrapper has this class's handle, the base handle and the ownership flag replaced. A
+  /// new wrapper is built only when the pool is empty.
   /// </summary>
   public new static EquipChangeActionArgs
   GetFromPool(global::System.Runtime.InteropServices.HandleRef cPtr,
@@ -41,6 +41,7 @@ public class EquipChangeActionArgs : ROEvent {
     if (objPool.Count > 0) {
       EquipChangeActionArgs ret = objPool.Dequeue();
       ret.swigCPtr = cPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.EquipChangeActionArgs_SWIGUpcast(cPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -198,8 +199,8 @@ public class EquipLoginChangeActionArgs : ROEvent {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper when one is available. Only the handle and the ownership flag are
-  /// replaced.
+  /// Reuses a pooled wrapper when one is available. The handle, the base handle and the ownership
+  /// flag are replaced.
   /// </summary>
   public new static EquipLoginChangeActionArgs
   GetFromPool(global::System.Runtime.InteropServices.HandleRef cPtr,
@@ -207,6 +208,7 @@ public class EquipLoginChangeActionArgs : ROEvent {
     if (objPool.Count > 0) {
       EquipLoginChangeActionArgs ret = objPool.Dequeue();
       ret.swigCPtr = cPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.EquipLoginChangeActionArgs_SWIGUpcast(cPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -783,6 +785,7 @@ public class FishingState : StateData {
     if (objPool.Count > 0) {
       FishingState ret = objPool.Dequeue();
       ret.swigCPtr = cPtr;
+      ret.SetBaseHandle(rogamelibsPINVOKE.FishingState_SWIGUpcast(cPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -38,6 +38,7 @@ public class ROSceneWaveKillWaves : ROEvent {
       // No lock here and none around the queue, so the pool is meant for a single thread; the
       // pool's Queue is not safe for concurrent Enqueue and Dequeue.
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveKillWaves_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }
@@ -164,6 +165,7 @@ public class ROSceneWeatherChangeArgs : ROEvent {
     if(objPool.Count > 0) {
       ROSceneWeatherChangeArgs item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROSceneWeatherChangeArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }
@@ -254,6 +256,7 @@ public class ROSetMoving : ROEvent {
     if(objPool.Count > 0) {
       ROSetMoving item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROSetMoving_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }
@@ -337,6 +340,7 @@ public class ROSeverRequestCastSkillArgs : ROEvent {
     if(objPool.Count > 0) {
       ROSeverRequestCastSkillArgs item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROSeverRequestCastSkillArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }
@@ -456,6 +460,7 @@ public class ROShareHPArgs : ROEvent {
     if(objPool.Count > 0) {
       ROShareHPArgs item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROShareHPArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }
@@ -554,6 +559,7 @@ public class ROSingingArgs : ROEvent {
     if(objPool.Count > 0) {
       ROSingingArgs item = objPool.Dequeue();
       item.swigCPtr = swigCPtr;
+      item.SetBaseHandle(rogamelibsPINVOKE.ROSingingArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
     }
