@@ -208,13 +208,12 @@ using ROGameLibs;
     }
 	
     /// <summary>
-    /// Refills the shared keyList from a native iterator, reading exactly Count keys. Returned
-    /// collection is the same instance every call.
+    /// Fills a new list from a native iterator, reading exactly Count keys, so a caller holding an
+    /// earlier Keys result does not see it change.
     /// </summary>
     public System.Collections.Generic.ICollection<int> Keys {
       get {
-        // keys and keyList are one list, so clearing keyList also empties keys.
-        ICollection<int> keys = keyList;
+        ICollection<int> keys = new List<int>();
         keyList.Clear();
         int size = Count;
         if (size > 0) {
@@ -230,7 +229,7 @@ using ROGameLibs;
     }
 
     /// <summary>
-    /// Refills the shared valueList by enumerating, which itself rebuilds keyList through Keys.
+    /// Refills the shared valueList by enumerating, which itself reads Keys.
     /// </summary>
     public System.Collections.Generic.ICollection<float> Values {
       get {
