@@ -130,11 +130,11 @@ public class AttrTypeValueMap : IDisposable, IDictionary<AttrType, int> {
   }
     
   /// <summary>
-  /// Returns one shared list that is cleared on each call; copy it before calling Keys again.
+  /// Returns a new list on each call, so an earlier result does not change.
   /// </summary>
   public ICollection<AttrType> Keys {
     get {
-      ICollection<AttrType> keys = keyList;
+      ICollection<AttrType> keys = new List<AttrType>();
       keyList.Clear();
       // Exactly Count keys are read from one native iterator, so the map must stay unchanged until
       // it is destroyed.
@@ -178,10 +178,10 @@ public class AttrTypeValueMap : IDisposable, IDictionary<AttrType, int> {
   }
 
   /// <summary>
-  /// No ContainsKey check first, so a missing key takes getitem's miss path.
+  /// A missing key yields false.
   /// </summary>
   public bool Contains(KeyValuePair<AttrType, int> item) {
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value) {
       return true;
     } else {
       return false;
