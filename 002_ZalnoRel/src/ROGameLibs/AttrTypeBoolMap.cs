@@ -140,12 +140,12 @@ public class AttrTypeBoolMap : IDisposable, IDictionary<AttrType, bool> {
   }
     
   /// <summary>
-  /// Returns the same cached list on every call and clears it first, so a caller holding an earlier
-  /// result sees it change; copy it to keep it.
+  /// Returns a new list on every call, so a caller holding an earlier result does not see it
+  /// change.
   /// </summary>
   public ICollection<AttrType> Keys {
     get {
-      ICollection<AttrType> keys = keyList;
+      ICollection<AttrType> keys = new List<AttrType>();
       keyList.Clear();
       // The count is read once and exactly that many keys are pulled, so the native map must not
       // change while the iterator is open.
@@ -190,11 +190,10 @@ public class AttrTypeBoolMap : IDisposable, IDictionary<AttrType, bool> {
   }
 
   /// <summary>
-  /// Indexes by key with no ContainsKey check, so a missing key takes whatever path getitem takes
-  /// on a miss.
+  /// A missing key yields false.
   /// </summary>
   public bool Contains(KeyValuePair<AttrType, bool> item) {
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value) {
       return true;
     } else {
       return false;
