@@ -143,7 +143,7 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
       {
         // A native iterator is walked exactly Count times, then destroyed. An exception inside the
         // loop leaves the iterator undestroyed.
-        var collection = keyList;
+        var collection = new List<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t>();
         collection.Clear();
         int numElements = Count;
         if (numElements > 0)
@@ -191,10 +191,9 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
 
     public bool Contains(KeyValuePair<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t, SkillInfo> item)
     {
-      // This compares wrapper references. getitem makes a new SkillInfo on every call, so two
-      // distinct wrappers never compare equal even when they point at the same native value. A
-      // missing key goes through getitem, which throws rather than returning false.
-      if (this[item.Key] == item.Value)
+      // This compares native addresses, as getitem makes a new SkillInfo wrapper on every call. A
+      // missing key yields false.
+      if (ContainsKey(item.Key) && SkillInfo.getCPtr(this[item.Key]).Handle == SkillInfo.getCPtr(item.Value).Handle)
       {
         return true;
       }
