@@ -32,7 +32,7 @@ public class AIActionMove : AINodeAction {
   public static AIActionMove GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIActionMove ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIActionMove_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -32,7 +32,7 @@ public class AIActionRotate : AINodeAction {
   public static AIActionRotate GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIActionRotate ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIActionRotate_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

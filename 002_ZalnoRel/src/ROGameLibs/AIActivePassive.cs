@@ -32,7 +32,7 @@ public class AIActivePassive : AINodeAction {
   public static AIActivePassive GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIActivePassive ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIActivePassive_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -32,7 +32,7 @@ public class AIAttrCompare : AINodeAction {
   public static AIAttrCompare GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIAttrCompare ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIAttrCompare_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

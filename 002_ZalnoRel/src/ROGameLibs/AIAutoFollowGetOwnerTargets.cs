@@ -32,7 +32,7 @@ public class AIAutoFollowGetOwnerTargets : AINodeAction {
   public static AIAutoFollowGetOwnerTargets GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIAutoFollowGetOwnerTargets ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIAutoFollowGetOwnerTargets_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

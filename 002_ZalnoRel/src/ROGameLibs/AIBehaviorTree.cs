@@ -26,7 +26,7 @@ public class AIBehaviorTree : IDisposable {
   public static AIBehaviorTree GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIBehaviorTree obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

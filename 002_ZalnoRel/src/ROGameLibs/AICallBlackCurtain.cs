@@ -44,7 +44,7 @@ namespace ROGameLibs {
         {
             if (objPool.Count > 0) {
                 AICallBlackCurtain ret = objPool.Dequeue();
-                ret.swigCPtr = swigCPtr;
+                ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
                 ret.SetBaseHandle(rogamelibsPINVOKE.AICallBlackCurtain_SWIGUpcast(swigCPtr.Handle));
                 ret.swigCMemOwn = cMemoryOwn;
                 return ret; 

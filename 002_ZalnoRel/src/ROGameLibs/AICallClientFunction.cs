@@ -37,7 +37,7 @@ namespace ROGameLibs {
         {
             if (objPool.Count > 0) {
                 AICallClientFunction ret = objPool.Dequeue();
-                ret.swigCPtr = swigCPtr;
+                ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
                 ret.SetBaseHandle(rogamelibsPINVOKE.AICallClientFunction_SWIGUpcast(swigCPtr.Handle));
                 ret.swigCMemOwn = cMemoryOwn;
                 return ret; 

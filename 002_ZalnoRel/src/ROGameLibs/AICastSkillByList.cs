@@ -36,7 +36,7 @@ namespace ROGameLibs {
         {
             if (objPool.Count > 0) {
                 AICastSkillByList ret = objPool.Dequeue();
-                ret.swigCPtr = swigCPtr;
+                ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
                 ret.SetBaseHandle(rogamelibsPINVOKE.AICastSkillByList_SWIGUpcast(swigCPtr.Handle));
                 ret.swigCMemOwn = cMemoryOwn;
                 return ret; 

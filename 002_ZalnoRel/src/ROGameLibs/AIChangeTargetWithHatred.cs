@@ -45,7 +45,7 @@ public class AIChangeTargetWithHatred : AINodeAction {
   public static new AIChangeTargetWithHatred GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0){
       AIChangeTargetWithHatred obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AIChangeTargetWithHatred_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -38,7 +38,7 @@ public class AICheckCanSkill : AINodeAction {
   public static new AICheckCanSkill GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0){
       AICheckCanSkill obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AICheckCanSkill_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -35,7 +35,7 @@ public class AICheckProfession : AINodeAction {
   public static new AICheckProfession GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0){
       AICheckProfession obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AICheckProfession_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -32,7 +32,7 @@ public class AICheckWaveMonsterAllDie : AINodeAction {
   public static AICheckWaveMonsterAllDie GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AICheckWaveMonsterAllDie ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AICheckWaveMonsterAllDie_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

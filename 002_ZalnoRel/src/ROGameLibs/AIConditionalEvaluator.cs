@@ -47,7 +47,7 @@ public class AIConditionalEvaluator : AIDecorationNode {
     if( objPool.Count > 0)
         {
             AIConditionalEvaluator instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.AIConditionalEvaluator_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

@@ -44,7 +44,7 @@ public class AIControlPatrol : AINodeAction {
     if( objPool.Count > 0)
         {
             AIControlPatrol instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.AIControlPatrol_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

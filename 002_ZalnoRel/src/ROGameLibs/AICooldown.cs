@@ -42,7 +42,7 @@ public class AICooldown : AINodeAction {
     if( objPool.Count > 0)
         {
             AICooldown instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.AICooldown_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

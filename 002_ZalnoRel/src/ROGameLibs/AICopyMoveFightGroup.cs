@@ -43,7 +43,7 @@ public class AICopyMoveFightGroup : AINodeAction {
     if( objPool.Count > 0)
         {
             AICopyMoveFightGroup instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.AICopyMoveFightGroup_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

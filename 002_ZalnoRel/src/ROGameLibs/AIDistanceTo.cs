@@ -46,7 +46,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var tmp = objPool.Dequeue();
-                tmp.swigCPtr = swigCPtr;
+                tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
                 tmp.SetBaseHandle(rogamelibsPINVOKE.AIDistanceTo_SWIGUpcast(swigCPtr.Handle));
                 tmp.swigCMemOwn = cMemoryOwn;
                 return tmp;

@@ -43,7 +43,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var tmp = objPool.Dequeue();
-                tmp.swigCPtr = swigCPtr;
+                tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
                 tmp.SetBaseHandle(rogamelibsPINVOKE.AIDoCastSkillByIDLevel_SWIGUpcast(swigCPtr.Handle));
                 tmp.swigCMemOwn = cMemoryOwn;
                 return tmp;

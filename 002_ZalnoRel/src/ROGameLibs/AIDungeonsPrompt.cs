@@ -41,7 +41,7 @@ public class AIDungeonsPrompt : AINodeAction {
     if(objPool.Count > 0)
     {
       AIDungeonsPrompt tmpObj = objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.SetBaseHandle(rogamelibsPINVOKE.AIDungeonsPrompt_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;

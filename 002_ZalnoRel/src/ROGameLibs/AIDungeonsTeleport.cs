@@ -38,7 +38,7 @@ public class AIDungeonsTeleport : AINodeAction {
     if(objPool.Count > 0)
     {
       AIDungeonsTeleport tmpObj = objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.SetBaseHandle(rogamelibsPINVOKE.AIDungeonsTeleport_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;

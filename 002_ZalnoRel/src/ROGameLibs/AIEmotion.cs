@@ -38,7 +38,7 @@ public class AIEmotion : AINodeAction {
     if(objPool.Count > 0)
     {
       AIEmotion tmpObj = objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.SetBaseHandle(rogamelibsPINVOKE.AIEmotion_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;

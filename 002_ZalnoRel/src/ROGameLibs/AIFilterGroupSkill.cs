@@ -19,7 +19,7 @@ public class AIFilterGroupSkill : AINodeAction {
   public new static AIFilterGroupSkill GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIFilterGroupSkill obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AIFilterGroupSkill_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return (obj);

@@ -18,7 +18,7 @@ public class AIFilterSkill : AINodeAction {
   public new static AIFilterSkill GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIFilterSkill obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AIFilterSkill_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return (obj);

@@ -27,13 +27,13 @@ public class AIFindTargetByDistance : AINodeAction {
   }
   
   /// <summary>
-  /// Reused shells take the caller's handle as given, including its wrapper object, rather than
-  /// building a new HandleRef around themselves.
+  /// Reused shells build a new HandleRef around themselves from the caller's handle, as the
+  /// constructor does.
   /// </summary>
   public static AIFindTargetByDistance GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AIFindTargetByDistance_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

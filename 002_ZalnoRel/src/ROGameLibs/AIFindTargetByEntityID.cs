@@ -27,12 +27,13 @@ public class AIFindTargetByEntityID : AINodeAction {
   }
   
   /// <summary>
-  /// The shell gets the caller's HandleRef as is, along with whatever wrapper object it names.
+  /// The shell gets a new HandleRef around itself for the caller's handle, so the shell is kept
+  /// alive during native calls.
   /// </summary>
   public static AIFindTargetByEntityID GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AIFindTargetByEntityID_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -32,7 +32,7 @@ public class AIFindTargetByHatredLimitLevel : AINodeAction {
   public static AIFindTargetByHatredLimitLevel GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIFindTargetByHatredLimitLevel ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIFindTargetByHatredLimitLevel_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -32,7 +32,7 @@ public class AIGetOwnerRadiusSpeed : AINodeAction {
   public static AIGetOwnerRadiusSpeed GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIGetOwnerRadiusSpeed ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIGetOwnerRadiusSpeed_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -44,7 +44,7 @@ public class AIGetTimeInterval : AINodeAction {
   		AIGetTimeInterval retObj = objPool.Dequeue();
   		// This class's field is replaced here, and the base class is pointed at the new object
   		// too.
-  		retObj.swigCPtr = swigCPtr;
+  		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
   		retObj.SetBaseHandle(rogamelibsPINVOKE.AIGetTimeInterval_SWIGUpcast(swigCPtr.Handle));
   		retObj.swigCMemOwn = cMemoryOwn;
   		return retObj;

@@ -40,7 +40,7 @@ public class AIGetWaveByEntity : AINodeAction {
   	{
   		AIGetWaveByEntity retObj = objPool.Dequeue();
   		// This class's field is replaced, and the base class gets the upcast of the new pointer.
-  		retObj.swigCPtr = swigCPtr;
+  		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
   		retObj.SetBaseHandle(rogamelibsPINVOKE.AIGetWaveByEntity_SWIGUpcast(swigCPtr.Handle));
   		retObj.swigCMemOwn = cMemoryOwn;
   		return retObj;

@@ -41,7 +41,7 @@ public class AIGroupBuffOperator : AINodeAction {
   	{
   		AIGroupBuffOperator retObj = objPool.Dequeue();
   		// This class's pointer is replaced, and the base class is pointed at the new object too.
-  		retObj.swigCPtr = swigCPtr;
+  		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
   		retObj.SetBaseHandle(rogamelibsPINVOKE.AIGroupBuffOperator_SWIGUpcast(swigCPtr.Handle));
   		retObj.swigCMemOwn = cMemoryOwn;
   		return retObj;

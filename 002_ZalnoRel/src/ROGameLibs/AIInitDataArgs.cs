@@ -26,7 +26,7 @@ public class AIInitDataArgs : IDisposable {
   public static AIInitDataArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIInitDataArgs obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

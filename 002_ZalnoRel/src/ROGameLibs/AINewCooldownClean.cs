@@ -49,7 +49,7 @@ public class AINewCooldownClean : AINodeAction {
     public static AINewCooldownClean GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             AINewCooldownClean param = objPool.Dequeue();
-            param.swigCPtr = swigCPtr;
+            param.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(param, swigCPtr.Handle);
             param.SetBaseHandle(rogamelibsPINVOKE.AINewCooldownClean_SWIGUpcast(swigCPtr.Handle));
             param.swigCMemOwn = cMemoryOwn;
             return param;

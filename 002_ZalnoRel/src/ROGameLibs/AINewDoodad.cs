@@ -45,7 +45,7 @@ public class AINewDoodad : AINodeAction {
     public static AINewDoodad GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             AINewDoodad param = objPool.Dequeue();
-            param.swigCPtr = swigCPtr;
+            param.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(param, swigCPtr.Handle);
             param.SetBaseHandle(rogamelibsPINVOKE.AINewDoodad_SWIGUpcast(swigCPtr.Handle));
             param.swigCMemOwn = cMemoryOwn;
             return param;

@@ -44,7 +44,7 @@ public class AINewGroupFilterBuff : AINodeAction {
     public static AINewGroupFilterBuff GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             AINewGroupFilterBuff param = objPool.Dequeue();
-            param.swigCPtr = swigCPtr;
+            param.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(param, swigCPtr.Handle);
             param.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterBuff_SWIGUpcast(swigCPtr.Handle));
             param.swigCMemOwn = cMemoryOwn;
             return param;

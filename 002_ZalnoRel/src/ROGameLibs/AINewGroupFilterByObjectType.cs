@@ -34,7 +34,7 @@ public class AINewGroupFilterByObjectType : AINodeAction {
   public static AINewGroupFilterByObjectType GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AINewGroupFilterByObjectType obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterByObjectType_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

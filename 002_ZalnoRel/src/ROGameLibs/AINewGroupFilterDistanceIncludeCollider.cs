@@ -33,7 +33,7 @@ public class AINewGroupFilterDistanceIncludeCollider : AINodeAction {
   public static AINewGroupFilterDistanceIncludeCollider GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AINewGroupFilterDistanceIncludeCollider obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterDistanceIncludeCollider_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -35,16 +35,15 @@ public class AINewGroupFilterHP : AINodeAction {
   private static readonly Queue<AINewGroupFilterHP> objPool = new Queue<AINewGroupFilterHP>();
 
   /// <summary>
-  /// A reused proxy keeps the HandleRef exactly as passed, so its wrapper field is whatever the
-  /// caller supplied. A new one wraps only the raw handle. Ownership follows cMemoryOwn in both
-  /// cases.
+  /// A reused proxy wraps the passed handle in a new HandleRef around itself. A new one wraps only
+  /// the raw handle. Ownership follows cMemoryOwn in both cases.
   /// </summary>
   public static AINewGroupFilterHP GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var tmp  = objPool.Dequeue();
       // This class's pointer is reset here, and the base part is set through the upcast of the new
       // pointer, as when the proxy was first built.
-      tmp.swigCPtr = swigCPtr;
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterHP_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;

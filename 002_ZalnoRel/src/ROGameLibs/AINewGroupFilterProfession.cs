@@ -32,13 +32,13 @@ public class AINewGroupFilterProfession : AINodeAction {
   private static readonly Queue<AINewGroupFilterProfession> objPool = new Queue<AINewGroupFilterProfession>();
 
   /// <summary>
-  /// Reusing a pooled proxy swaps in the caller's HandleRef and ownership flag, and sets the
-  /// base-class pointer to the upcast of the new handle.
+  /// Reusing a pooled proxy swaps in a HandleRef around itself for the caller's handle and the
+  /// ownership flag, and sets the base-class pointer to the upcast of the new handle.
   /// </summary>
   public static AINewGroupFilterProfession GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var tmp  = objPool.Dequeue();
-      tmp.swigCPtr = swigCPtr;
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFilterProfession_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;

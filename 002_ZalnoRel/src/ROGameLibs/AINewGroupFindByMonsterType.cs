@@ -37,7 +37,7 @@ public class AINewGroupFindByMonsterType : AINodeAction {
       var result = objPool.Dequeue();
       // This field is rebound, and the base class gets the upcast of the new handle, so calls
       // routed through the base type reach the new native object.
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByMonsterType_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;

@@ -34,7 +34,7 @@ public class AINewGroupFindByNpcID : AINodeAction {
   {
     if (objPool.Count > 0) {
       var result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByNpcID_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;

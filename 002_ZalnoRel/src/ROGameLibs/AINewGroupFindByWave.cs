@@ -32,7 +32,7 @@ public class AINewGroupFindByWave : AINodeAction {
   {
     if (objPool.Count > 0) {
       var result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindByWave_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;

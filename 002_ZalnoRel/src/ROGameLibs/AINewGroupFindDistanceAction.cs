@@ -38,7 +38,7 @@ public class AINewGroupFindDistance : AINodeAction {
   {
     if(objPool.Count > 0) {
       AINewGroupFindDistance instance = objPool.Dequeue();
-      instance.swigCPtr = swigCPtr;
+      instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
       instance.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindDistance_SWIGUpcast(swigCPtr.Handle));
       instance.swigCMemOwn = cMemoryOwn;
       return instance;

@@ -34,7 +34,7 @@ public class AINewGroupFindEnd : AINodeAction {
   {
     if(objPool.Count > 0) {
       AINewGroupFindEnd instance = objPool.Dequeue();
-      instance.swigCPtr = swigCPtr;
+      instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
       instance.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindEnd_SWIGUpcast(swigCPtr.Handle));
       instance.swigCMemOwn = cMemoryOwn;
       return instance;

@@ -42,7 +42,7 @@ public class AINewGroupFindEntityId : AINodeAction {
     if(objPool.Count > 0)
     {
         AINewGroupFindEntityId obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindEntityId_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -42,7 +42,7 @@ public class AINewGroupFindLocation : AINodeAction {
     if(objPool.Count > 0)
     {
         AINewGroupFindLocation obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupFindLocation_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

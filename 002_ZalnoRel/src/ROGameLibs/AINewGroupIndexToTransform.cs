@@ -52,7 +52,7 @@ namespace ROGameLibs
                 AINewGroupIndexToTransform rObj = objPool.Dequeue();
                 // The derived handle is replaced on reuse, and the base gets the upcast of it, as
                 // the base constructor does.
-                rObj.swigCPtr = swigCPtr;
+                rObj.swigCPtr = new HandleRef(rObj, swigCPtr.Handle);
                 rObj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupIndexToTransform_SWIGUpcast(swigCPtr.Handle));
                 rObj.swigCMemOwn = cMemoryOwn;
                 return rObj;

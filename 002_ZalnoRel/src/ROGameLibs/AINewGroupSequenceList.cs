@@ -39,7 +39,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 AINewGroupSequenceList rObj = objPool.Dequeue();
-                rObj.swigCPtr = swigCPtr;
+                rObj.swigCPtr = new HandleRef(rObj, swigCPtr.Handle);
                 rObj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupSequenceList_SWIGUpcast(swigCPtr.Handle));
                 rObj.swigCMemOwn = cMemoryOwn;
                 return rObj;

@@ -40,7 +40,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 AINewGroupUUIDtoTransform rObj = objPool.Dequeue();
-                rObj.swigCPtr = swigCPtr;
+                rObj.swigCPtr = new HandleRef(rObj, swigCPtr.Handle);
                 rObj.SetBaseHandle(rogamelibsPINVOKE.AINewGroupUUIDtoTransform_SWIGUpcast(swigCPtr.Handle));
                 rObj.swigCMemOwn = cMemoryOwn;
                 return rObj;

@@ -39,7 +39,7 @@ namespace ROGameLibs
           AISetDest2 v = objPool.Dequeue();
           // This class's pointer field is reassigned here, and the base class part is pointed at
           // the new object too.
-          v.swigCPtr = swigCPtr;
+          v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
           v.SetBaseHandle(rogamelibsPINVOKE.AISetDest2_SWIGUpcast(swigCPtr.Handle));
           v.swigCMemOwn = cMemoryOwn;
           return v;
@@ -489,7 +489,7 @@ namespace ROGameLibs
       public static AISetFloat GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
           AISetFloat v = objPool.Dequeue();
-          v.swigCPtr = swigCPtr;
+          v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
           v.SetBaseHandle(rogamelibsPINVOKE.AISetFloat_SWIGUpcast(swigCPtr.Handle));
           v.swigCMemOwn = cMemoryOwn;
           return v;
@@ -705,7 +705,7 @@ namespace ROGameLibs
       public static AISetHatredStatus GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
           AISetHatredStatus v = objPool.Dequeue();
-          v.swigCPtr = swigCPtr;
+          v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
           v.SetBaseHandle(rogamelibsPINVOKE.AISetHatredStatus_SWIGUpcast(swigCPtr.Handle));
           v.swigCMemOwn = cMemoryOwn;
           return v;

@@ -26,7 +26,7 @@ public class AINodeBase : IDisposable {
   public static AINodeBase GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AINodeBase obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

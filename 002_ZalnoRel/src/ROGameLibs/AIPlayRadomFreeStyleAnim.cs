@@ -32,7 +32,7 @@ public class AIPlayRadomFreeStyleAnim : AINodeAction {
   public static AIPlayRadomFreeStyleAnim GetFromPool (HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIPlayRadomFreeStyleAnim ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.AIPlayRadomFreeStyleAnim_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

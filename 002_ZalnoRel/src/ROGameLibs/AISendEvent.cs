@@ -57,9 +57,9 @@ public class AISendEvent : AINodeAction
       if (objPool.Count > 0)
       {
 	  AISendEvent t = objPool.Dequeue();
-	  // The stored HandleRef is the one passed in, so its wrapper reference is whatever object the
-	  // caller built it with.
-	  t.swigCPtr = swigCPtr;
+	  // The stored HandleRef is rebuilt around this wrapper from the one passed in, so it keeps
+	  // this wrapper alive during native calls.
+	  t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
 	  t.SetBaseHandle(rogamelibsPINVOKE.AISendEvent_SWIGUpcast(swigCPtr.Handle));
 	  t.swigCMemOwn = cMemoryOwn;
 	  return t;

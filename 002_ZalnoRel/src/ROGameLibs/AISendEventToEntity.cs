@@ -47,7 +47,7 @@ public class AISendEventToEntity : AINodeAction
       if (objPool.Count > 0)
       {
 	  AISendEventToEntity t = objPool.Dequeue();
-	  t.swigCPtr = swigCPtr;
+	  t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
 	  t.SetBaseHandle(rogamelibsPINVOKE.AISendEventToEntity_SWIGUpcast(swigCPtr.Handle));
 	  t.swigCMemOwn = cMemoryOwn;
 	  return t;

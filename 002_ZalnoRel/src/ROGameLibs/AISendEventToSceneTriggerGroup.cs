@@ -45,7 +45,7 @@ public class AISendEventToSceneTriggerGroup : AINodeAction
       if (objPool.Count > 0)
       {
 	  AISendEventToSceneTriggerGroup t = objPool.Dequeue();
-	  t.swigCPtr = swigCPtr;
+	  t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
 	  t.SetBaseHandle(rogamelibsPINVOKE.AISendEventToSceneTriggerGroup_SWIGUpcast(swigCPtr.Handle));
 	  t.swigCMemOwn = cMemoryOwn;
 	  return t;

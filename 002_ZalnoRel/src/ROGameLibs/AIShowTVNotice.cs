@@ -32,7 +32,7 @@ public class AIShowTVNotice : AINodeAction {
   public static AIShowTVNotice GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIShowTVNotice temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.AIShowTVNotice_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;

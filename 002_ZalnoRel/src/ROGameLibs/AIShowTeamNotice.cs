@@ -35,7 +35,7 @@ public class AIShowTeamNotice : AINodeAction {
     if(objPool.Count > 0) {
       AIShowTeamNotice temp = objPool.Dequeue();
       // This class's handle is replaced here, and the upcast is repeated for the base class.
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.AIShowTeamNotice_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;

@@ -33,7 +33,7 @@ public class AIShowTipToRoleInView : AINodeAction {
   public static AIShowTipToRoleInView GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       AIShowTipToRoleInView temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.AIShowTipToRoleInView_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;

@@ -45,9 +45,9 @@ namespace ROGameLibs
                 // Dequeue is first-in, first-out, so the wrapper returned longest ago is reused
                 // first.
                 SWIGTYPE_p_ROGameLibs__DungeonsWatch pooled = objPool.Dequeue();
-                // The caller's HandleRef is stored unchanged, so on this path its wrapper field is
-                // whatever object the caller passed, not this instance.
-                pooled.swigCPtr = swigCPtr;
+                // The caller's handle is stored in a new HandleRef around this instance, so on this
+                // path too its wrapper field is this instance.
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             // On this path the HandleRef is rebuilt around the new instance, and futureUse reaches
@@ -133,15 +133,15 @@ namespace ROGameLibs
             objPool.Enqueue(this);
         }
         /// <summary>
-        /// Reuses a pooled wrapper when one is available, storing the caller's HandleRef unchanged.
-        /// Otherwise it builds a new wrapper.
+        /// Reuses a pooled wrapper when one is available, storing the caller's handle in a
+        /// HandleRef around that wrapper. Otherwise it builds a new wrapper.
         /// </summary>
         public static SWIGTYPE_p_ROGameLibs__EntitySnapshot GetFromPool(HandleRef swigCPtr, bool futureUse)
         {
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__EntitySnapshot pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__EntitySnapshot(swigCPtr.Handle, futureUse);
@@ -207,7 +207,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__Grid pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__Grid(swigCPtr.Handle, futureUse);
@@ -266,7 +266,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__IAIPatrolArgs pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__IAIPatrolArgs(swigCPtr.Handle, futureUse);
@@ -326,7 +326,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__IArgs pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__IArgs(swigCPtr.Handle, futureUse);
@@ -386,7 +386,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__IDungeons pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__IDungeons(swigCPtr.Handle, futureUse);
@@ -445,7 +445,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__IROSceneTriggerComponent pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__IROSceneTriggerComponent(swigCPtr.Handle, futureUse);
@@ -504,7 +504,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__ISceneTrigger pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__ISceneTrigger(swigCPtr.Handle, futureUse);
@@ -563,7 +563,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__ITimerValidCheckArgs pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__ITimerValidCheckArgs(swigCPtr.Handle, futureUse);
@@ -622,7 +622,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__LuaScriptData pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__LuaScriptData(swigCPtr.Handle, futureUse);
@@ -681,7 +681,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__OwnerAppearanceInfo pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__OwnerAppearanceInfo(swigCPtr.Handle, futureUse);
@@ -740,7 +740,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__ROComponent pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__ROComponent(swigCPtr.Handle, futureUse);
@@ -799,7 +799,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__ROEntityLuaEnviornment pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__ROEntityLuaEnviornment(swigCPtr.Handle, futureUse);
@@ -858,7 +858,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 SWIGTYPE_p_ROGameLibs__ROEquipInfo pooled = objPool.Dequeue();
-                pooled.swigCPtr = swigCPtr;
+                pooled.swigCPtr = new HandleRef(pooled, swigCPtr.Handle);
                 return pooled;
             }
             return new SWIGTYPE_p_ROGameLibs__ROEquipInfo(swigCPtr.Handle, futureUse);

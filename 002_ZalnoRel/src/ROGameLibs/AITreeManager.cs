@@ -26,7 +26,7 @@ public class AITreeManager : IDisposable {
   public static AITreeManager GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AITreeManager obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

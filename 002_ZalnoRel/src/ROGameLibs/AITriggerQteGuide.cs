@@ -37,7 +37,7 @@ public class AITriggerQteGuide : AINodeAction {
       var tmp = objPool.Dequeue();
       // When cMemoryOwn is true, ownership passes to the wrapper and it will delete the native
       // node on ReturnPool or Dispose.
-      tmp.swigCPtr = swigCPtr;
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.SetBaseHandle(rogamelibsPINVOKE.AITriggerQteGuide_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;

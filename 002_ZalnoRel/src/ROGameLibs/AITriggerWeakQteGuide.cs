@@ -34,7 +34,7 @@ public class AITriggerWeakQteGuide : AINodeAction {
   public static AITriggerWeakQteGuide GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0) {
       var tmp = objPool.Dequeue();
-      tmp.swigCPtr = swigCPtr;
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.SetBaseHandle(rogamelibsPINVOKE.AITriggerWeakQteGuide_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;

@@ -33,7 +33,7 @@ public class AIUtil : IDisposable {
   public static AIUtil GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0) {
       var tmp = objPool.Dequeue();
-      tmp.swigCPtr = swigCPtr;
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     }

@@ -41,7 +41,7 @@ public class AddBuffActionArgs : ROEvent {
       AddBuffActionArgs obj = objPool.Dequeue();
       // A pooled instance gets a new derived pointer, and its ROEvent base is pointed at the same
       // object.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AddBuffActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -39,7 +39,7 @@ public class AddHaloBuff : ROEvent {
       AddHaloBuff obj = objPool.Dequeue();
       // The derived pointer, the ROEvent base pointer and the ownership flag are replaced, so no
       // base pointer stays from the previous use.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AddHaloBuff_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -41,7 +41,7 @@ public class AddShieldBuffParam : IDisposable {
       AddShieldBuffParam obj = objPool.Dequeue();
       // The reused wrapper adopts the caller's ownership flag; passing true for a borrowed pointer
       // would free memory the event still uses.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -26,7 +26,7 @@ public class AfterCheckTriggerParam : IDisposable {
   public static AfterCheckTriggerParam GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AfterCheckTriggerParam obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -37,7 +37,7 @@ public class AttrCompareInfo : global::System.IDisposable {
     if (objPool.Count > 0)
     {
         AttrCompareInfo obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

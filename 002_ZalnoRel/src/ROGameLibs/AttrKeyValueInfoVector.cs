@@ -26,7 +26,7 @@ public class AttrKeyValueInfoVector : IDisposable, System.Collections.IEnumerabl
   public static AttrKeyValueInfoVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AttrKeyValueInfoVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

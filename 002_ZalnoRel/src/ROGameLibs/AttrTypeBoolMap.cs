@@ -31,13 +31,13 @@ public class AttrTypeBoolMap : IDisposable, IDictionary<AttrType, bool> {
   }
 
   /// <summary>
-  /// Reuses a pooled wrapper by swapping in the new handle; a reused wrapper keeps its own
-  /// HandleRef wrapper field rather than the one built by the constructor.
+  /// Reuses a pooled wrapper by swapping in the new handle; a reused wrapper gets a HandleRef
+  /// around itself, as the constructor builds one.
   /// </summary>
   public static AttrTypeBoolMap GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0){
 	AttrTypeBoolMap value = objPool.Dequeue();
-	value.swigCPtr = swigCPtr;
+	value.swigCPtr = new HandleRef(value, swigCPtr.Handle);
 	value.swigCMemOwn = cMemoryOwn;
 	return value;
     }else

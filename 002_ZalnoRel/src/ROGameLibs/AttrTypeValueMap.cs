@@ -34,7 +34,7 @@ public class AttrTypeValueMap : IDisposable, IDictionary<AttrType, int> {
   public static AttrTypeValueMap GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0){
 	AttrTypeValueMap value = objPool.Dequeue();
-	value.swigCPtr = swigCPtr;
+	value.swigCPtr = new HandleRef(value, swigCPtr.Handle);
 	value.swigCMemOwn = cMemoryOwn;
 	return value;
     }else

@@ -31,8 +31,8 @@ public class AttributeComponent : IDisposable {
 
   /// <summary>
   /// Reuses a pooled wrapper when one is available and otherwise allocates one. A reused wrapper
-  /// keeps the HandleRef exactly as passed in, including whatever wrapper object it references. A
-  /// new wrapper builds its own HandleRef around this instance from the raw handle.
+  /// gets a new HandleRef around itself for the passed handle. A new wrapper builds its own
+  /// HandleRef around this instance from the raw handle.
   /// </summary>
   public static AttributeComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
@@ -41,7 +41,7 @@ public class AttributeComponent : IDisposable {
     if(objPool.Count > 0)
     {
       AttributeComponent obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

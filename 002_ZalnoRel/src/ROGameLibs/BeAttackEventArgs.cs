@@ -31,7 +31,7 @@ public class BeAttackEventArgs : ROEvent
   public static BeAttackEventArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BeAttackEventArgs _obj = objPool.Dequeue();
-              _obj.swigCPtr = swigCPtr;
+              _obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(_obj, swigCPtr.Handle);
               _obj.SetBaseHandle(rogamelibsPINVOKE.BeAttackEventArgs_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;

@@ -29,7 +29,7 @@ public class BeHatredChangeEventArgs : ROEvent
   public static BeHatredChangeEventArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BeHatredChangeEventArgs _obj = objPool.Dequeue();
-              _obj.swigCPtr = swigCPtr;
+              _obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(_obj, swigCPtr.Handle);
               _obj.SetBaseHandle(rogamelibsPINVOKE.BeHatredChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;

@@ -29,7 +29,7 @@ public class BoolArray : IDisposable {
   public static BoolArray GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0){
 	BoolArray value = objPool.Dequeue();
-	value.swigCPtr = swigCPtr;
+	value.swigCPtr = new HandleRef(value, swigCPtr.Handle);
 	value.swigCMemOwn = cMemoryOwn;
 	return value;
     }else

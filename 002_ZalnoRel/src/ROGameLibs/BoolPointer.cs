@@ -28,7 +28,7 @@ public class BoolPointer : IDisposable {
   public static BoolPointer GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0){
 	BoolPointer value = objPool.Dequeue();
-	value.swigCPtr = swigCPtr;
+	value.swigCPtr = new HandleRef(value, swigCPtr.Handle);
 	value.swigCMemOwn = cMemoryOwn;
 	return value;
     }else

@@ -29,9 +29,9 @@ namespace ROGameLibs
 		if(BoolSequence.objPool.Count > 0)
 		{
 			BoolSequence tmp = BoolSequence.objPool.Dequeue();
-			// A reused wrapper's handle wraps the caller's HandleRef as is, so its wrapper object
-			// is not this instance, unlike the constructor path.
-			tmp.swigCPtr = swigCPtr;
+			// A reused wrapper's handle is rewrapped around this instance, as on the constructor
+			// path.
+			tmp.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
 			tmp.swigCMemOwn = cMemoryOwn;
 
 			return tmp;

@@ -26,7 +26,7 @@ public class BoolSequenceVector : IDisposable, System.Collections.IEnumerable, I
   public static BoolSequenceVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       BoolSequenceVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

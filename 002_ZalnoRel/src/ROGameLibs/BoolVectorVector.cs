@@ -26,7 +26,7 @@ public class BoolVectorVector : IDisposable, System.Collections.IEnumerable, IEn
   public static BoolVectorVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       BoolVectorVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -28,7 +28,7 @@ public class BornState : StateData
   public static BornState GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BornState _obj = objPool.Dequeue();
-              _obj.swigCPtr = swigCPtr;
+              _obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(_obj, swigCPtr.Handle);
               _obj.SetBaseHandle(rogamelibsPINVOKE.BornState_SWIGUpcast(swigCPtr.Handle));
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;

@@ -31,7 +31,7 @@ public class BuffAttrData : IDisposable
   public static BuffAttrData GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BuffAttrData _obj = objPool.Dequeue();
-              _obj.swigCPtr = swigCPtr;
+              _obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(_obj, swigCPtr.Handle);
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

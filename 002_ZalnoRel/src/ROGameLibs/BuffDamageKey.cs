@@ -30,7 +30,7 @@ public class BuffDamageKey : IDisposable
   public static BuffDamageKey GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BuffDamageKey _obj = objPool.Dequeue();
-              _obj.swigCPtr = swigCPtr;
+              _obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(_obj, swigCPtr.Handle);
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

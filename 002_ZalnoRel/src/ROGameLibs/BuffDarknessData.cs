@@ -29,7 +29,7 @@ public class BuffDarknessData : IDisposable
   public static BuffDarknessData GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
           if (objPool.Count > 0) {
               BuffDarknessData _obj = objPool.Dequeue();
-              _obj.swigCPtr = swigCPtr;
+              _obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(_obj, swigCPtr.Handle);
               _obj.swigCMemOwn = cMemoryOwn;
               return _obj;
           }

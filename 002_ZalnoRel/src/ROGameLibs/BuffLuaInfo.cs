@@ -43,9 +43,9 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 BuffLuaInfo obj = objPool.Dequeue();
-                // Assigns the HandleRef as given, so its wrapper field stays whatever object the
-                // caller built it with rather than this reused instance.
-                obj.swigCPtr = swigCPtr;
+                // Assigns a new HandleRef around this reused instance, so it keeps the instance
+                // alive during native calls.
+                obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
                 obj.swigCMemOwn = cMemoryOwn;
                 return obj;
             }

@@ -36,7 +36,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 CarryItem obj = objPool.Dequeue();
-                obj.swigCPtr = swigCPtr;
+                obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
                 obj.swigCMemOwn = cMemoryOwn;
                 return obj;
             }

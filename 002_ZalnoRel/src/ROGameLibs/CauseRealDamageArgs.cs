@@ -34,7 +34,7 @@ namespace ROGameLibs
                 CauseRealDamageArgs obj = objPool.Dequeue();
                 // The derived handle, the base handle and the shared ownership flag are replaced;
                 // the base handle refers to the new native object too.
-                obj.swigCPtr = swigCPtr;
+                obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
                 obj.SetBaseHandle(rogamelibsPINVOKE.CauseRealDamageArgs_SWIGUpcast(swigCPtr.Handle));
                 obj.swigCMemOwn = cMemoryOwn;
                 return obj;

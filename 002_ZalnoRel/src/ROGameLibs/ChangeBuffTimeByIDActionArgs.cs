@@ -28,7 +28,7 @@ public class ChangeBuffTimeByIDActionArgs : ROEvent {
   public static ChangeBuffTimeByIDActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0){
           ChangeBuffTimeByIDActionArgs o = objPool.Dequeue();
-          o.swigCPtr = swigCPtr;
+          o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
           o.SetBaseHandle(rogamelibsPINVOKE.ChangeBuffTimeByIDActionArgs_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;

@@ -28,7 +28,7 @@ public class ChangeSeeRoleCountArgs : ROEvent {
   public static ChangeSeeRoleCountArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0){
           ChangeSeeRoleCountArgs o = objPool.Dequeue();
-          o.swigCPtr = swigCPtr;
+          o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
           o.SetBaseHandle(rogamelibsPINVOKE.ChangeSeeRoleCountArgs_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;

@@ -36,9 +36,8 @@ public class CharArray : IDisposable {
     if (objPool.Count > 0)
     {
       CharArray obj = objPool.Dequeue();
-      // The pooled object gets the given HandleRef as is, so its wrapper is whatever the caller
-      // built, not this object.
-      obj.swigCPtr = swigCPtr;
+      // The pooled object gets a HandleRef rebuilt around itself from the given handle.
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

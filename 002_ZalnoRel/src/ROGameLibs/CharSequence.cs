@@ -28,15 +28,15 @@ public class CharSequence : IDisposable {
     new Queue<CharSequence>();
 
   /// <summary>
-  /// Reuses a pooled wrapper when one exists; otherwise builds a new one whose HandleRef wraps it
-  /// rather than the caller's wrapper.
+  /// Reuses a pooled wrapper when one exists; otherwise builds a new one. Either way the HandleRef
+  /// wraps the returned object rather than the caller's wrapper.
   /// </summary>
   public static CharSequence GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
     if (objPool.Count > 0)
     {
       CharSequence obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

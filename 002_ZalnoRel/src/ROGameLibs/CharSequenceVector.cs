@@ -26,7 +26,7 @@ public class CharSequenceVector : IDisposable, System.Collections.IEnumerable, I
   public static CharSequenceVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       CharSequenceVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

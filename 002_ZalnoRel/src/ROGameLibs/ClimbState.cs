@@ -29,7 +29,7 @@ public class ClimbState : StateData {
   public static ClimbState GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0){
           ClimbState o = objPool.Dequeue();
-          o.swigCPtr = swigCPtr;
+          o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
           o.SetBaseHandle(rogamelibsPINVOKE.ClimbState_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;

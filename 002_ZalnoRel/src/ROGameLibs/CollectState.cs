@@ -28,7 +28,7 @@ public class CollectState : StateData {
   public static CollectState GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0){
           CollectState o = objPool.Dequeue();
-          o.swigCPtr = swigCPtr;
+          o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
           o.SetBaseHandle(rogamelibsPINVOKE.CollectState_SWIGUpcast(swigCPtr.Handle));
           o.swigCMemOwn = cMemoryOwn;
           return o;

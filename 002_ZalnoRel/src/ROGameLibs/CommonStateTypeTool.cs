@@ -42,7 +42,7 @@ public void ReturnPool()
      if (objPool.Count > 0)
       {
           CommonStateTypeTool item = objPool.Dequeue() ;
-          item.swigCPtr = swigCPtr;
+          item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
           item.swigCMemOwn = cMemoryOwn;
           return item;
       }

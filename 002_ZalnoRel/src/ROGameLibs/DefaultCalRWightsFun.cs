@@ -22,7 +22,7 @@ public class DefaultCalRWightsFun : System.IDisposable {
   public static DefaultCalRWightsFun GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       DefaultCalRWightsFun pooled_obj = objPool.Dequeue();
-      pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(pooled_obj, swigCPtr.Handle);
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;
     }

@@ -18,7 +18,7 @@ public class DefaultState : StateData {
   public static DefaultState GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       DefaultState pooled_obj = objPool.Dequeue();
-      pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(pooled_obj, swigCPtr.Handle);
       pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DefaultState_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;

@@ -19,7 +19,7 @@ public class DeleteBuffByEffectActionArgs : ROEvent {
   public static DeleteBuffByEffectActionArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       DeleteBuffByEffectActionArgs pooled_obj = objPool.Dequeue();
-      pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(pooled_obj, swigCPtr.Handle);
       pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByEffectActionArgs_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;

@@ -17,7 +17,7 @@ public class DeleteBuffByItemActionArgs : ROEvent {
   public static DeleteBuffByItemActionArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       DeleteBuffByItemActionArgs pooled_obj = objPool.Dequeue();
-      pooled_obj.swigCPtr = swigCPtr;
+      pooled_obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(pooled_obj, swigCPtr.Handle);
       pooled_obj.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByItemActionArgs_SWIGUpcast(swigCPtr.Handle));
       pooled_obj.swigCMemOwn = cMemoryOwn;
       return pooled_obj;

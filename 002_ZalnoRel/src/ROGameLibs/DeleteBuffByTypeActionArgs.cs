@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 public class DeleteBuffByTypeActionArgs : ROEvent {
   private HandleRef swigCPtr;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DeleteBuffByTypeActionArgs(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DeleteBuffByTypeActionArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DeleteBuffByTypeActionArgs dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByTypeActionArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DeleteBuffByTypeActionArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DeleteBuffByTypeActionArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DeleteBuffByTypeActionArgs dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.SetBaseHandle(rogamelibsPINVOKE.DeleteBuffByTypeActionArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DeleteBuffByTypeActionArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DeleteBuffByTypeActionArgs(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.DeleteBuffByTypeActionArgs_SWIGUpcast(cPtr), cMemoryOwn) {

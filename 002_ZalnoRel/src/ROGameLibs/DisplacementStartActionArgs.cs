@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 public class DisplacementStartActionArgs : ROEvent {
   private HandleRef swigCPtr;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DisplacementStartActionArgs(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DisplacementStartActionArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DisplacementStartActionArgs dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.SetBaseHandle(rogamelibsPINVOKE.DisplacementStartActionArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DisplacementStartActionArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DisplacementStartActionArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DisplacementStartActionArgs dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.SetBaseHandle(rogamelibsPINVOKE.DisplacementStartActionArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DisplacementStartActionArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DisplacementStartActionArgs(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.DisplacementStartActionArgs_SWIGUpcast(cPtr), cMemoryOwn) {

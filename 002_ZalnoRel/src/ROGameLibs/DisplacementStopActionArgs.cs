@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 public class DisplacementStopActionArgs : ROEvent {
   private HandleRef swigCPtr;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DisplacementStopActionArgs(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DisplacementStopActionArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DisplacementStopActionArgs dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.SetBaseHandle(rogamelibsPINVOKE.DisplacementStopActionArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DisplacementStopActionArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DisplacementStopActionArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DisplacementStopActionArgs dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.SetBaseHandle(rogamelibsPINVOKE.DisplacementStopActionArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DisplacementStopActionArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DisplacementStopActionArgs(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.DisplacementStopActionArgs_SWIGUpcast(cPtr), cMemoryOwn) {

@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 public class DoTransfigureArgs : ROEvent {
   private HandleRef swigCPtr;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DoTransfigureArgs(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DoTransfigureArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DoTransfigureArgs dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.SetBaseHandle(rogamelibsPINVOKE.DoTransfigureArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DoTransfigureArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DoTransfigureArgs GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DoTransfigureArgs dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.SetBaseHandle(rogamelibsPINVOKE.DoTransfigureArgs_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DoTransfigureArgs(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DoTransfigureArgs(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.DoTransfigureArgs_SWIGUpcast(cPtr), cMemoryOwn) {

@@ -17,7 +17,7 @@ using System.Runtime.InteropServices;
 public class DoubleActionClipState : StateData {
   private HandleRef swigCPtr;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DoubleActionClipState(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DoubleActionClipState GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DoubleActionClipState dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.SetBaseHandle(rogamelibsPINVOKE.DoubleActionClipState_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DoubleActionClipState(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DoubleActionClipState GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DoubleActionClipState dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.SetBaseHandle(rogamelibsPINVOKE.DoubleActionClipState_SWIGUpcast(swigCPtr.Handle));    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DoubleActionClipState(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DoubleActionClipState(IntPtr cPtr, bool cMemoryOwn) : base(rogamelibsPINVOKE.DoubleActionClipState_SWIGUpcast(cPtr), cMemoryOwn) {

@@ -40,7 +40,7 @@ public void ReturnPool()
      if (objPool.Count > 0)
       {
           DoubleSequence item = objPool.Dequeue() ;
-          item.swigCPtr = swigCPtr;
+          item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
           item.swigCMemOwn = cMemoryOwn;
           return item;
       }

@@ -26,7 +26,7 @@ public class DoubleSequenceVector : IDisposable, System.Collections.IEnumerable,
   public static DoubleSequenceVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       DoubleSequenceVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

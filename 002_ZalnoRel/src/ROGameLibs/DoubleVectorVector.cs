@@ -26,7 +26,7 @@ public class DoubleVectorVector : IDisposable, System.Collections.IEnumerable, I
   public static DoubleVectorVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       DoubleVectorVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -18,7 +18,7 @@ public class DungeonsTargetUpdateInfo : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DungeonsTargetUpdateInfo(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DungeonsTargetUpdateInfo GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DungeonsTargetUpdateInfo dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DungeonsTargetUpdateInfo(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DungeonsTargetUpdateInfo GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DungeonsTargetUpdateInfo dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DungeonsTargetUpdateInfo(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DungeonsTargetUpdateInfo(IntPtr cPtr, bool cMemoryOwn) {

@@ -18,7 +18,7 @@ public class DynamicArg : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   public void ReturnPool() {  if (swigCPtr.Handle != IntPtr.Zero) {   if (swigCMemOwn) {    swigCMemOwn = false;    rogamelibsPINVOKE.delete_DynamicArg(swigCPtr);   }   swigCPtr = rogamelibsPINVOKE.NULL_HANDLEREF;  }  objPool.Enqueue(this);  }
-  public static DynamicArg GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DynamicArg dd = objPool.Dequeue();    dd.swigCPtr = swigCPtr;    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DynamicArg(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
+  public static DynamicArg GetFromPool( HandleRef swigCPtr, bool cMemoryOwn) {   if (objPool.Count > 0) {    DynamicArg dd = objPool.Dequeue();    dd.swigCPtr = new HandleRef(dd, swigCPtr.Handle);    dd.swigCMemOwn = cMemoryOwn;    return dd;   }   else return new DynamicArg(swigCPtr.Handle, cMemoryOwn);  } // ClearPool() will using for Dispose delete event, so we cannot Dispose this instance again
   public static void ClearPool() {   while (objPool.Count > 0) {    objPool.Dequeue().Dispose();   }  } 
 
   public DynamicArg(IntPtr cPtr, bool cMemoryOwn) {

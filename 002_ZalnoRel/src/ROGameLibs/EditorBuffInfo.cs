@@ -29,13 +29,13 @@ public class EditorBuffInfo : IDisposable {
   }
 
       /// <summary>
-      /// Reuses a pooled wrapper when one exists; the handle's wrapper field is kept as passed
-      /// rather than rebuilt around the reused object.
+      /// Reuses a pooled wrapper when one exists; the handle is rebuilt around the reused object
+      /// rather than kept with the wrapper field as passed.
       /// </summary>
       public static EditorBuffInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             EditorBuffInfo tmpObj = objPool.Dequeue();
-            tmpObj.swigCPtr = swigCPtr;
+            tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;
         }

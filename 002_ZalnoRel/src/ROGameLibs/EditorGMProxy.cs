@@ -29,7 +29,7 @@ public class EditorGMProxy : IDisposable {
       public static EditorGMProxy GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             EditorGMProxy tmpObj = objPool.Dequeue();
-            tmpObj.swigCPtr = swigCPtr;
+            tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;
         }

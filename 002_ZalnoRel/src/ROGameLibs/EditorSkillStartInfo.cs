@@ -32,7 +32,7 @@ public class EditorSkillStartInfo : IDisposable {
       public static EditorSkillStartInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             EditorSkillStartInfo tmpObj = objPool.Dequeue();
-            tmpObj.swigCPtr = swigCPtr;
+            tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;
         }

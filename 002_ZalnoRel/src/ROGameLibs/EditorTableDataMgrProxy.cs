@@ -32,15 +32,14 @@ namespace ROGameLibs
 		}
 		
 		/// <summary>
-		/// A reused wrapper takes the given HandleRef as is, so its wrapper field may point at
-		/// another object; a new one re-wraps the handle with itself.
+		/// A reused wrapper re-wraps the given handle with itself, as a new one does.
 		/// </summary>
 		public static EditorTableDataMgrProxy GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 		{
 			if (objPool.Count > 0)
 			{
 				var obj = objPool.Dequeue();
-				obj.swigCPtr = swigCPtr;
+				obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
 				obj.swigCMemOwn = cMemoryOwn;
 				return obj;
 			}

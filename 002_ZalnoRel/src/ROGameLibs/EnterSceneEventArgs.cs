@@ -22,7 +22,7 @@ public class EnterSceneEventArgs : ROEvent {
       public static EnterSceneEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             EnterSceneEventArgs tmpObj = objPool.Dequeue();
-            tmpObj.swigCPtr = swigCPtr;
+            tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
             tmpObj.SetBaseHandle(rogamelibsPINVOKE.EnterSceneEventArgs_SWIGUpcast(swigCPtr.Handle));
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;

@@ -23,7 +23,7 @@ public class EntityBeatBackArgs : ROEvent {
       public static EntityBeatBackArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             EntityBeatBackArgs tmpObj = objPool.Dequeue();
-            tmpObj.swigCPtr = swigCPtr;
+            tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
             tmpObj.SetBaseHandle(rogamelibsPINVOKE.EntityBeatBackArgs_SWIGUpcast(swigCPtr.Handle));
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;

@@ -26,7 +26,7 @@ public class EntityEnableTeleportArgs : ROEvent {
       public static EntityEnableTeleportArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             EntityEnableTeleportArgs tmpObj = objPool.Dequeue();
-            tmpObj.swigCPtr = swigCPtr;
+            tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
             tmpObj.SetBaseHandle(rogamelibsPINVOKE.EntityEnableTeleportArgs_SWIGUpcast(swigCPtr.Handle));
             tmpObj.swigCMemOwn = cMemoryOwn;
             return tmpObj;

@@ -38,15 +38,14 @@ public class EntityManager : IDisposable {
   private static Queue<EntityManager> objPool = new Queue<EntityManager>();
   /// <summary>
   /// Reuses a pooled wrapper when one is available and rebinds it to the given pointer and
-  /// ownership flag. The stored HandleRef keeps the wrapper that created it as its wrapper object,
-  /// not the reused one.
+  /// ownership flag. The stored HandleRef is rebuilt with the reused wrapper as its wrapper object.
   /// </summary>
   public static EntityManager GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
     if (objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -37,7 +37,7 @@ public class EntityReviveArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.EntityReviveArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -37,7 +37,7 @@ public class EntityTeleportationArgs : ROEvent {
     if (objPool.Count > 0)
     {
       var ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.EntityTeleportationArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

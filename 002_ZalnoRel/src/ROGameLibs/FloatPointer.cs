@@ -34,7 +34,7 @@ namespace ROGameLibs
 			if (objPool.Count > 0)
 			{
 				var obj = objPool.Dequeue();
-				obj.swigCPtr = swigCPtr;
+				obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
 				obj.swigCMemOwn = cMemoryOwn;
 				return obj;
 			}

@@ -29,14 +29,14 @@ namespace ROGameLibs
 		}
 		
 		/// <summary>
-		/// The pooled wrapper adopts the HandleRef unchanged, including its wrapper field.
+		/// The pooled wrapper gets a new HandleRef with itself in the wrapper field.
 		/// </summary>
 		public static FloatSequence GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 		{
 			if (objPool.Count > 0)
 			{
 				var obj = objPool.Dequeue();
-				obj.swigCPtr = swigCPtr;
+				obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
 				obj.swigCMemOwn = cMemoryOwn;
 				return obj;
 			}

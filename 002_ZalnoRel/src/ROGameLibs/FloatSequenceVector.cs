@@ -26,7 +26,7 @@ public class FloatSequenceVector : IDisposable, System.Collections.IEnumerable, 
   public static FloatSequenceVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       FloatSequenceVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -25,14 +25,13 @@ public class HatredChangeEventArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused instance keeps the HandleRef passed in as is, while a new instance wraps only its
-  /// Handle with itself as wrapper. The base ROEvent pointer is set to the upcast of the new handle
-  /// on reuse too.
+  /// A reused instance wraps the passed Handle in a new HandleRef with itself as wrapper, as a new
+  /// instance does. The base ROEvent pointer is set to the upcast of the new handle on reuse too.
   /// </summary>
   public static HatredChangeEventArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
-          tmp.swigCPtr = swigCPtr;
+          tmp.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
           tmp.SetBaseHandle(rogamelibsPINVOKE.HatredChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;

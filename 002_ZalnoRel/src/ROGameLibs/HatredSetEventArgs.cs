@@ -22,13 +22,13 @@ public class HatredSetEventArgs : ROEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// The pooled path keeps the HandleRef's wrapper object as given, while the allocation path
-  /// rebinds the handle to the new instance.
+  /// The pooled path rebinds the handle to the pooled instance, as the allocation path rebinds it
+  /// to the new instance.
   /// </summary>
   public static HatredSetEventArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
-          tmp.swigCPtr = swigCPtr;
+          tmp.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
           tmp.SetBaseHandle(rogamelibsPINVOKE.HatredSetEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;

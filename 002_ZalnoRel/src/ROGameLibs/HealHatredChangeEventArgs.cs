@@ -28,7 +28,7 @@ public class HealHatredChangeEventArgs : ROEvent {
   public static HealHatredChangeEventArgs GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
-          tmp.swigCPtr = swigCPtr;
+          tmp.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
           tmp.SetBaseHandle(rogamelibsPINVOKE.HealHatredChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;

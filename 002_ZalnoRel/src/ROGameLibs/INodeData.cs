@@ -21,13 +21,13 @@ public class INodeData : IDisposable {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Instances created through the constructor bind the handle to themselves, and reused ones keep
-  /// the caller's HandleRef.
+  /// Instances created through the constructor bind the handle to themselves, and reused ones bind
+  /// the caller's handle to themselves too.
   /// </summary>
   public static INodeData GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
-          tmp.swigCPtr = swigCPtr;
+          tmp.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

@@ -27,7 +27,7 @@ public class ISkillCore : IDisposable {
   public static ISkillCore GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
-          tmp.swigCPtr = swigCPtr;
+          tmp.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

@@ -22,13 +22,12 @@ public class IStateTransform : IDisposable {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// A reused instance keeps the HandleRef as given. Only a new one wraps the raw handle with
-  /// itself.
+  /// A reused instance wraps the given handle with itself, as a new one wraps the raw handle.
   /// </summary>
   public static IStateTransform GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn){
       if(objPool.Count > 0) {
             var tmp =  objPool.Dequeue();
-          tmp.swigCPtr = swigCPtr;
+          tmp.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmp, swigCPtr.Handle);
           tmp.swigCMemOwn = cMemoryOwn;
           return tmp;
       } else {

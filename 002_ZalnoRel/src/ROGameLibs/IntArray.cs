@@ -38,7 +38,7 @@ public class IntArray : System.IDisposable {
         if (objPool.Count > 0)
         {
             IntArray pooledObj = objPool.Dequeue();
-            pooledObj.swigCPtr = swigCPtr;
+            pooledObj.swigCPtr = new System.Runtime.InteropServices.HandleRef(pooledObj, swigCPtr.Handle);
             pooledObj.swigCMemOwn = cMemoryOwn;
             return pooledObj;
         }

@@ -117,7 +117,7 @@ using ROGameLibs;
         if (objPool.Count > 0)
         {
             IntFloatMap pooledObj = objPool.Dequeue();
-            pooledObj.swigCPtr = swigCPtr;
+            pooledObj.swigCPtr = new System.Runtime.InteropServices.HandleRef(pooledObj, swigCPtr.Handle);
             pooledObj.swigCMemOwn = cMemoryOwn;
             return pooledObj;
         }

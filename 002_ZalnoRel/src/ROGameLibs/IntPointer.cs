@@ -34,7 +34,7 @@ public class IntPointer : System.IDisposable {
         if (objPool.Count > 0)
         {
             IntPointer pooledObj = objPool.Dequeue();
-            pooledObj.swigCPtr = swigCPtr;
+            pooledObj.swigCPtr = new System.Runtime.InteropServices.HandleRef(pooledObj, swigCPtr.Handle);
             pooledObj.swigCMemOwn = cMemoryOwn;
             return pooledObj;
         }

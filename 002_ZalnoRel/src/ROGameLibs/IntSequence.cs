@@ -25,9 +25,9 @@ public class IntSequence : IDisposable
 	public static IntSequence GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
 		if (objPool.Count > 0) {
 			IntSequence item = objPool.Dequeue ();
-			// A pooled item takes the given HandleRef as it is, whereas the constructor wraps the
-			// raw pointer with this object as its wrapper.
-			item.swigCPtr = swigCPtr;
+			// A pooled item wraps the given handle with itself as its wrapper, as the constructor
+			// does with the raw pointer.
+			item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
 			item.swigCMemOwn = cMemoryOwn;
 			return item;
 		} else {

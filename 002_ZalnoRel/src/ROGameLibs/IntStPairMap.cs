@@ -30,9 +30,9 @@ public class IntStPairMap : IDisposable
 	public static IntStPairMap GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
 		if (objPool.Count > 0) {
 			IntStPairMap item = objPool.Dequeue ();
-			// The pooled wrapper takes this HandleRef as given, whereas the constructor wraps the
-			// pointer with itself as the handle's wrapper.
-			item.swigCPtr = swigCPtr;
+			// The pooled wrapper rewraps this handle with itself as the handle's wrapper, as the
+			// constructor does.
+			item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
 			item.swigCMemOwn = cMemoryOwn;
 			return item;
 		} else {

@@ -25,7 +25,7 @@ public class KillEntityActionArgs : ROEvent {
   {
     if (objPool.Count > 0) {
       KillEntityActionArgs ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.KillEntityActionArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

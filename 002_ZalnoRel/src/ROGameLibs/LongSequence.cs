@@ -30,9 +30,8 @@ public class LongSequence : IDisposable {
   public static LongSequence GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var tmp = objPool.Dequeue();
-      // A reused wrapper keeps the HandleRef passed in, whose wrapper reference may be another
-      // object rather than tmp.
-      tmp.swigCPtr = swigCPtr;
+      // A reused wrapper gets a HandleRef rebuilt around tmp from the one passed in.
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     }

@@ -26,7 +26,7 @@ public class LuaCommonSkillCritAttr : IDisposable {
   {
     if (objPool.Count > 0) {
       LuaCommonSkillCritAttr ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else {

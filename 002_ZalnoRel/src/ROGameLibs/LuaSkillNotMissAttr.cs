@@ -26,7 +26,7 @@ public class LuaSkillNotMissAttr : IDisposable {
   {
     if (objPool.Count > 0) {
       LuaSkillNotMissAttr ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     } else {

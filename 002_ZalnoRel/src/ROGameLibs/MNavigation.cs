@@ -32,11 +32,11 @@ public class MNavigation : IDisposable {
   /// 从资源池中获取
   /// </summary>
   public static MNavigation GetFromPool(HandleRef swigCPtr,bool cMemoryOwn) {
-    // A reused wrapper keeps whatever HandleRef the caller passes, including its wrapper field,
-    // while a new one builds its own HandleRef bound to itself from the raw pointer.
+    // A reused wrapper builds a HandleRef bound to itself from the caller's handle, as a new one
+    // does from the raw pointer.
     if (_objPool.Count > 0) {
       MNavigation ret = _objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -35,13 +35,13 @@ public class MVPRankInfo : IDisposable {
   }
 
   /// <summary>
-  /// Reuses a queued wrapper by overwriting its pointer and ownership flag; the HandleRef passed in
-  /// is stored as given.
+  /// Reuses a queued wrapper by overwriting its pointer and ownership flag; the handle passed in is
+  /// stored in a HandleRef around that wrapper.
   /// </summary>
   public static MVPRankInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       MVPRankInfo result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else

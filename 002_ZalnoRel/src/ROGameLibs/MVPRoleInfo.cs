@@ -39,7 +39,7 @@ public class MVPRoleInfo : IDisposable {
   public static MVPRoleInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       MVPRoleInfo result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else

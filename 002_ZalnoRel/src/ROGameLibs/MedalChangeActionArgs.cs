@@ -25,7 +25,7 @@ public class MedalChangeActionArgs : ROEvent {
   {
     if (objPool.Count > 0) {
       MedalChangeActionArgs ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.MedalChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -25,7 +25,7 @@ public class MedalLoginChangeActionArgs : ROEvent {
   {
     if (objPool.Count > 0) {
       MedalLoginChangeActionArgs ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.MedalLoginChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

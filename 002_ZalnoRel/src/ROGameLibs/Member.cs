@@ -29,13 +29,13 @@ public class Member : IDisposable {
   }
   
   /// <summary>
-  /// Reuses a pooled wrapper by swapping in the handle and ownership flag; the HandleRef keeps
-  /// whatever wrapper it was built for as its owner.
+  /// Reuses a pooled wrapper by swapping in the handle and ownership flag; the handle is rewrapped
+  /// with the pooled wrapper as its owner.
   /// </summary>
   public static Member GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       Member obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

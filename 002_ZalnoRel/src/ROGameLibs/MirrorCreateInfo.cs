@@ -31,7 +31,7 @@ public class MirrorCreateInfo : IDisposable {
   public static MirrorCreateInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       MirrorCreateInfo obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

@@ -31,7 +31,7 @@ public class MonsterUnitInfo : IDisposable {
   public static MonsterUnitInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       MonsterUnitInfo obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

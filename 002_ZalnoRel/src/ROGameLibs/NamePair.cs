@@ -38,7 +38,7 @@ public class NamePair : IDisposable {
   public static NamePair GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       NamePair result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else

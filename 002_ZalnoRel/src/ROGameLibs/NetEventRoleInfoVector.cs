@@ -26,7 +26,7 @@ public class NetEventRoleInfoVector : IDisposable, System.Collections.IEnumerabl
   public static NetEventRoleInfoVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       NetEventRoleInfoVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

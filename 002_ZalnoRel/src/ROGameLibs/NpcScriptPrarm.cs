@@ -40,7 +40,7 @@ public class NpcScriptPrarm : IDisposable {
   public static NpcScriptPrarm GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       NpcScriptPrarm result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else

@@ -29,13 +29,13 @@ public class PVPBaseData : IDisposable {
   }
 
   /// <summary>
-  /// A pooled object gets the caller's HandleRef unchanged. A fresh one wraps the raw pointer with
-  /// itself as the rooted owner.
+  /// A pooled object wraps the caller's handle with itself as the rooted owner, as a fresh one does
+  /// with the raw pointer.
   /// </summary>
   public static PVPBaseData GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       PVPBaseData obj = objPool.Dequeue ();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -30,7 +30,7 @@ public class PVPTypeData : IDisposable {
   public static PVPTypeData GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       PVPTypeData obj = objPool.Dequeue ();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -29,13 +29,13 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
   }
 
   /// <summary>
-  /// A reused object takes the handle as given. A new one is built from the raw pointer, so its
-  /// HandleRef is rooted to itself.
+  /// A reused object takes the given handle in a HandleRef rooted to itself. A new one is built
+  /// from the raw pointer, so its HandleRef is rooted to itself too.
   /// </summary>
   public static PairUIntSkillInfoMap GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       PairUIntSkillInfoMap obj = objPool.Dequeue ();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

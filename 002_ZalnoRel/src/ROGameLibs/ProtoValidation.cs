@@ -29,14 +29,15 @@ namespace ROGameLibs {
   }
   private static readonly Queue<RONetEventTakeBattleVehicle> objPool = new Queue<RONetEventTakeBattleVehicle>();
   /// <summary>
-  /// A reused wrapper takes the given HandleRef as is, and this class's pointer, the base pointer
-  /// and the ownership flag are set. A new wrapper is built from the raw handle, and its
-  /// constructor wraps it in a HandleRef that points back to the new object.
+  /// A reused wrapper wraps the given handle in a HandleRef that points back to itself, and this
+  /// class's pointer, the base pointer and the ownership flag are set. A new wrapper is built from
+  /// the raw handle, and its constructor wraps it in a HandleRef that points back to the new
+  /// object.
   /// </summary>
   public static RONetEventTakeBattleVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTakeBattleVehicle obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTakeBattleVehicle_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -151,7 +152,7 @@ public class RONetEventTakeCommonVehicle : RONetEventBroadcast {
   public static RONetEventTakeCommonVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTakeCommonVehicle obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTakeCommonVehicle_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -236,7 +237,7 @@ public class RONetEventTakeVehicle : RONetEventBroadcast {
   public static RONetEventTakeVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTakeVehicle obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTakeVehicle_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -326,7 +327,7 @@ public class RONetEventTeamChanged : RONetEvent {
   public static RONetEventTeamChanged GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTeamChanged obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTeamChanged_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -408,7 +409,7 @@ public class RONetEventThemePartyMirrorCreate : RONetEvent {
   public static RONetEventThemePartyMirrorCreate GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventThemePartyMirrorCreate obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventThemePartyMirrorCreate_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -491,7 +492,7 @@ public class RONetEventTowerDefenseRoleRevive : RONetEvent {
   public static RONetEventTowerDefenseRoleRevive GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTowerDefenseRoleRevive obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerDefenseRoleRevive_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -569,7 +570,7 @@ public class RONetEventTowerDefenseSyncMonster : RONetEvent {
   public static RONetEventTowerDefenseSyncMonster GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventTowerDefenseSyncMonster obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerDefenseSyncMonster_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

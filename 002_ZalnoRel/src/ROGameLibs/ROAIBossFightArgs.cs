@@ -37,7 +37,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var temp = objPool.Dequeue();
-                temp.swigCPtr = swigCPtr;
+                temp.swigCPtr = new System.Runtime.InteropServices.HandleRef(temp, swigCPtr.Handle);
                 temp.SetBaseHandle(rogamelibsPINVOKE.ROAIBossFightArgs_SWIGUpcast(swigCPtr.Handle));
                 temp.swigCMemOwn = cMemoryOwn;
                 return temp;

@@ -21,7 +21,7 @@ public class ROAIEnterFightActionArgs : ROEvent {
 		/// A reused wrapper swaps this class's own pointer and ownership flag. The base class gets
 		/// the upcast of the new pointer.
 		/// </summary>
-		public  static ROAIEnterFightActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEnterFightActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEnterFightActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEnterFightActionArgs(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAIEnterFightActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEnterFightActionArgs obj = objPool.Dequeue();				obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEnterFightActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEnterFightActionArgs(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

@@ -20,7 +20,7 @@ public class ROAIEventActionArgs : ROEvent {
 		/// Reuse resets the derived pointer and ownership. The base ROEvent pointer is set to the
 		/// upcast of the new one.
 		/// </summary>
-		public  static ROAIEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEventActionArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEventActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEventActionArgs(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAIEventActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAIEventActionArgs obj = objPool.Dequeue();				obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);				obj.SetBaseHandle(rogamelibsPINVOKE.ROAIEventActionArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAIEventActionArgs(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

@@ -20,7 +20,7 @@ public class ROAIUtility : IDisposable {
 	/// <summary>
 	/// Reuse swaps the pointer and ownership flag on an existing instance.
 	/// </summary>
-	public  static ROAIUtility GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){		if (objPool.Count > 0) {			ROAIUtility obj = objPool.Dequeue();			obj.swigCPtr = swigCPtr;			obj.swigCMemOwn = cMemoryOwn;			return obj;		}		return new ROAIUtility(swigCPtr.Handle, cMemoryOwn); }
+	public  static ROAIUtility GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){		if (objPool.Count > 0) {			ROAIUtility obj = objPool.Dequeue();			obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);			obj.swigCMemOwn = cMemoryOwn;			return obj;		}		return new ROAIUtility(swigCPtr.Handle, cMemoryOwn); }
 	public static void ClearPool(){		while (objPool.Count > 0) {			objPool.Dequeue().Dispose();		}	}
 
 

@@ -38,7 +38,7 @@ public class ROActionDungeonsTakePhoto : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionDungeonsTakePhoto ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionDungeonsTakePhoto_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

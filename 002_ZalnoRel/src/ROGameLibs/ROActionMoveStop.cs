@@ -37,7 +37,7 @@ public class ROActionMoveStop : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionMoveStop ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionMoveStop_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

@@ -37,7 +37,7 @@ public class ROActionNpcScript : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionNpcScript ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionNpcScript_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

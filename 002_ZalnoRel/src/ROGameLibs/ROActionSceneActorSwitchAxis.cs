@@ -36,7 +36,7 @@ public class ROActionSceneActorSwitchAxis : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionSceneActorSwitchAxis ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionSceneActorSwitchAxis_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

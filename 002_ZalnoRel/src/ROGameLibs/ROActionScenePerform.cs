@@ -35,7 +35,7 @@ public class ROActionScenePerform : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionScenePerform ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionScenePerform_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

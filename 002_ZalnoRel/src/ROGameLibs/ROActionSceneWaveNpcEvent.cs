@@ -37,7 +37,7 @@ public class ROActionSceneWaveNpcEvent : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionSceneWaveNpcEvent ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionSceneWaveNpcEvent_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

@@ -38,7 +38,7 @@ public class ROActionStopByTriggerArgs : ROEvent {
         if (objPool.Count > 0)
         {
             ROActionStopByTriggerArgs ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.ROActionStopByTriggerArgs_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

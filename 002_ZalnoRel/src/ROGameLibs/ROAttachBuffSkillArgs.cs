@@ -19,7 +19,7 @@ public class ROAttachBuffSkillArgs : ROEvent {
 		/// Reuse sets the base pointer to the upcast of the new one and replaces this class's
 		/// pointer and ownership.
 		/// </summary>
-		public  static ROAttachBuffSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAttachBuffSkillArgs obj = objPool.Dequeue();				obj.swigCPtr = swigCPtr;				obj.SetBaseHandle(rogamelibsPINVOKE.ROAttachBuffSkillArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAttachBuffSkillArgs(swigCPtr.Handle, cMemoryOwn); }
+		public  static ROAttachBuffSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){			if (objPool.Count > 0) {				ROAttachBuffSkillArgs obj = objPool.Dequeue();				obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);				obj.SetBaseHandle(rogamelibsPINVOKE.ROAttachBuffSkillArgs_SWIGUpcast(swigCPtr.Handle));				obj.swigCMemOwn = cMemoryOwn;				return obj;			}			return new ROAttachBuffSkillArgs(swigCPtr.Handle, cMemoryOwn); }
 		public static void ClearPool(){			while (objPool.Count > 0) {				objPool.Dequeue().Dispose();			}		}
 
 

@@ -34,7 +34,7 @@ public class ROAttachSkillArgs : ROEvent {
   public static ROAttachSkillArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROAttachSkillArgs curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = swigCPtr;
+      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
       curArgs.SetBaseHandle(rogamelibsPINVOKE.ROAttachSkillArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;

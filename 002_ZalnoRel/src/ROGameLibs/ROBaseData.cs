@@ -30,7 +30,7 @@ public class ROBaseData : IDisposable {
   public static ROBaseData GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROBaseData curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = swigCPtr;
+      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

@@ -29,7 +29,7 @@ public class ROBeHitStartActionArgs : ROEvent {
   public static ROBeHitStartActionArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROBeHitStartActionArgs curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = swigCPtr;
+      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
       curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBeHitStartActionArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;

@@ -28,7 +28,7 @@ public class ROBeSingingArgs : ROEvent {
   public static ROBeSingingArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROBeSingingArgs curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = swigCPtr;
+      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
       curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBeSingingArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;

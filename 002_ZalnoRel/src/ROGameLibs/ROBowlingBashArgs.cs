@@ -28,7 +28,7 @@ public class ROBowlingBashArgs : ROEvent {
   public static ROBowlingBashArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROBowlingBashArgs curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = swigCPtr;
+      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
       curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBowlingBashArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;

@@ -29,7 +29,7 @@ public class ROBuffAddImmuneListArgs : ROEvent {
   public static ROBuffAddImmuneListArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROBuffAddImmuneListArgs curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = swigCPtr;
+      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
       curArgs.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddImmuneListArgs_SWIGUpcast(swigCPtr.Handle));
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;

@@ -37,7 +37,7 @@ public class ROBuffAddReleaseSkillInAbnormalStateListArgs : ROEvent {
   public static ROBuffAddReleaseSkillInAbnormalStateListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffAddReleaseSkillInAbnormalStateListArgs curItem= objPool.Dequeue();
-    curItem.swigCPtr = swigCPtr;
+    curItem.swigCPtr = new HandleRef(curItem, swigCPtr.Handle);
     curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddReleaseSkillInAbnormalStateListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;

@@ -33,7 +33,7 @@ public class ROBuffAddSkillActionArgs : ROAttackActionArgs {
   public static ROBuffAddSkillActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffAddSkillActionArgs curItem= objPool.Dequeue();
-    curItem.swigCPtr = swigCPtr;
+    curItem.swigCPtr = new HandleRef(curItem, swigCPtr.Handle);
     curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddSkillActionArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;

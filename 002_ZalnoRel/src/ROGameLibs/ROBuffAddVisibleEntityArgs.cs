@@ -32,7 +32,7 @@ public class ROBuffAddVisibleEntityArgs : ROEvent {
   public static ROBuffAddVisibleEntityArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffAddVisibleEntityArgs curItem= objPool.Dequeue();
-    curItem.swigCPtr = swigCPtr;
+    curItem.swigCPtr = new HandleRef(curItem, swigCPtr.Handle);
     curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffAddVisibleEntityArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;

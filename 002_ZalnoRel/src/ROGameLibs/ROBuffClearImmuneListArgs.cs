@@ -32,7 +32,7 @@ public class ROBuffClearImmuneListArgs : ROEvent {
   public static ROBuffClearImmuneListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffClearImmuneListArgs curItem= objPool.Dequeue();
-    curItem.swigCPtr = swigCPtr;
+    curItem.swigCPtr = new HandleRef(curItem, swigCPtr.Handle);
     curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffClearImmuneListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;

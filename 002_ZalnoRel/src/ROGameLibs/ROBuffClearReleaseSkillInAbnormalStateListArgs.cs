@@ -30,7 +30,7 @@ public class ROBuffClearReleaseSkillInAbnormalStateListArgs : ROEvent {
   public static ROBuffClearReleaseSkillInAbnormalStateListArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
   if(objPool.Count > 0){
     ROBuffClearReleaseSkillInAbnormalStateListArgs curItem= objPool.Dequeue();
-    curItem.swigCPtr = swigCPtr;
+    curItem.swigCPtr = new HandleRef(curItem, swigCPtr.Handle);
     curItem.SetBaseHandle(rogamelibsPINVOKE.ROBuffClearReleaseSkillInAbnormalStateListArgs_SWIGUpcast(swigCPtr.Handle));
     curItem.swigCMemOwn =  cMemoryOwn;
     return curItem;

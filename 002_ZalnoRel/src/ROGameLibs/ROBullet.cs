@@ -30,9 +30,9 @@ public class ROBullet : IDisposable {
   public static ROBullet GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
-    // A reused wrapper takes the passed HandleRef as it is, so its wrapper slot may point at
-    // whatever object the caller built it with rather than this instance.
-    temp.swigCPtr = swigCPtr;
+    // A reused wrapper gets a HandleRef rebuilt from the passed one, so its wrapper slot points at
+    // this instance.
+    temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.swigCMemOwn = cMemoryOwn;
     return temp;
     }

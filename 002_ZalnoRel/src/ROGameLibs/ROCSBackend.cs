@@ -92,7 +92,7 @@ public class NpcTalkArgs : ROGameLibs.ROEvent {
     if (objPool.Count > 0)
 	{
       ROGameLibs.NpcTalkArgs ret = objPool.Dequeue();
-	  ret.swigCPtr = swigCPtr;
+	  ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
 	  ret.SetBaseHandle(rogamelibsPINVOKE.NpcTalkArgs_SWIGUpcast(swigCPtr.Handle));
 	  ret.swigCMemOwn = cMemoryOwn;
       return ret;
@@ -210,7 +210,7 @@ public class ObjectManager : global::System.IDisposable {
     if (objPool.Count > 0)
 	{
       ROGameLibs.ObjectManager ret = objPool.Dequeue();
-	  ret.swigCPtr = swigCPtr;
+	  ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
 	  ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -572,7 +572,7 @@ public class ObjectRangeType : global::System.IDisposable {
     if (objPool.Count > 0)
 	{
       ROGameLibs.ObjectRangeType ret = objPool.Dequeue();
-	  ret.swigCPtr = swigCPtr;
+	  ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
 	  ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -670,7 +670,7 @@ public class OutHaloBuff : ROGameLibs.ROEvent {
     if (objPool.Count > 0)
 	{
       ROGameLibs.OutHaloBuff ret = objPool.Dequeue();
-	  ret.swigCPtr = swigCPtr;
+	  ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
 	  ret.SetBaseHandle(rogamelibsPINVOKE.OutHaloBuff_SWIGUpcast(swigCPtr.Handle));
 	  ret.swigCMemOwn = cMemoryOwn;
       return ret;

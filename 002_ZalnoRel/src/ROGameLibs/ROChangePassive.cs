@@ -25,7 +25,7 @@ public class ROChangePassive : ROEvent {
   public static ROChangePassive GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
-    temp.swigCPtr = swigCPtr;
+    temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
     temp.SetBaseHandle(rogamelibsPINVOKE.ROChangePassive_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
     return temp;

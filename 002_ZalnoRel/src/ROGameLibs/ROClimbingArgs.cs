@@ -25,7 +25,7 @@ public class ROClimbingArgs : ROEvent {
   public static ROClimbingArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
-    temp.swigCPtr = swigCPtr;
+    temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
     temp.SetBaseHandle(rogamelibsPINVOKE.ROClimbingArgs_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
     return temp;

@@ -24,7 +24,7 @@ public class ROClimbingFinishArgs : ROEvent {
   public static ROClimbingFinishArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
     var temp = objPool.Dequeue();
-    temp.swigCPtr = swigCPtr;
+    temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
     temp.SetBaseHandle(rogamelibsPINVOKE.ROClimbingFinishArgs_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
     return temp;

@@ -30,13 +30,13 @@ public class RODeadArgs : ROEvent {
   private static readonly System.Collections.Generic.Queue<RODeadArgs> objPool = new System.Collections.Generic.Queue<RODeadArgs>();
 
   /// <summary>
-  /// A reused instance takes the handle as passed, including its wrapper field, and reruns the
-  /// upcast, so the base gets the new handle value.
+  /// A reused instance rewraps the passed handle around itself and reruns the upcast, so the base
+  /// gets the new handle value.
   /// </summary>
   public static RODeadArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODeadArgs obj = objPool.Dequeue(); 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RODeadArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

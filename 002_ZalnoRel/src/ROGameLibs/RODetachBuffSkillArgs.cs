@@ -32,7 +32,7 @@ public class RODetachBuffSkillArgs : ROEvent {
   public static RODetachBuffSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODetachBuffSkillArgs obj = objPool.Dequeue(); 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RODetachBuffSkillArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

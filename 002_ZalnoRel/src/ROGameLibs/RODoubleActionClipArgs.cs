@@ -32,7 +32,7 @@ public class RODoubleActionClipArgs : ROEvent {
   public static RODoubleActionClipArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODoubleActionClipArgs obj = objPool.Dequeue(); 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RODoubleActionClipArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

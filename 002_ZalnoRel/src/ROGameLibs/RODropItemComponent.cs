@@ -27,13 +27,12 @@ public class RODropItemComponent : global::System.IDisposable {
   }
   
   /// <summary>
-  /// The handle passed in is reused as is, including its wrapper reference; ownership follows
-  /// cMemoryOwn.
+  /// The handle passed in is rewrapped around the pooled wrapper; ownership follows cMemoryOwn.
   /// </summary>
   public static RODropItemComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RODropItemComponent obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

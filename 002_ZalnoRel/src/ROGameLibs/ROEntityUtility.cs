@@ -37,16 +37,15 @@ public class ROEntityUtility : IDisposable {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// Reuses a pooled wrapper when there is one, otherwise builds a new one. The reused path keeps
-  /// the caller's HandleRef as given, wrapper field included, while the new path rewraps only the
-  /// raw pointer.
+  /// Reuses a pooled wrapper when there is one, otherwise builds a new one. The reused path rewraps
+  /// the caller's handle around the pooled wrapper, as the new path rewraps the raw pointer.
   /// </summary>
   public static ROEntityUtility GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
   {
     if (objPool.Count > 0)
     {
       ROEntityUtility obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -34,7 +34,7 @@ public class ROEquipDisableOrEnableActionArgs : ROEvent {
     if (objPool.Count > 0)
     {
       ROEquipDisableOrEnableActionArgs obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.ROEquipDisableOrEnableActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

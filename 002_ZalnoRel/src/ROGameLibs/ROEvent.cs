@@ -30,7 +30,7 @@ public class ROEvent : IDisposable {
     if (objPool.Count > 0)
     {
       ROEvent obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -29,7 +29,7 @@ public class ROFishThrowEvent : ROEvent {
   public static ROFishThrowEvent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROFishThrowEvent t = objPool.Dequeue();
-      t.swigCPtr = swigCPtr;
+      t.swigCPtr = new HandleRef(t, swigCPtr.Handle);
       t.SetBaseHandle(rogamelibsPINVOKE.ROFishThrowEvent_SWIGUpcast(swigCPtr.Handle));
       t.swigCMemOwn = cMemoryOwn;
       return t;

@@ -31,10 +31,10 @@ public class SWIGTYPE_p_TALNEVEX__TeamBriefInfo {
     // An empty pool, for example after ClearPool, falls through to a new allocation.
     if (objPool.Count > 0) {
       SWIGTYPE_p_TALNEVEX__TeamBriefInfo tmpRet = objPool.Dequeue();
-            // The pooled path stores the caller's HandleRef unchanged, including its wrapper
-            // object. The allocating path builds a new HandleRef whose wrapper is the new
+            // The pooled path stores the caller's handle in a new HandleRef whose wrapper is the
+            // pooled instance. The allocating path builds a new HandleRef whose wrapper is the new
             // instance.
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_TALNEVEX__TeamBriefInfo(swigCPtr.Handle, futureUse);
@@ -114,13 +114,13 @@ public class SWIGTYPE_p_TALNEVEX__UnitAppearance {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// The pooled path keeps the caller's HandleRef as given; the allocating path rebuilds it around
-  /// the new instance.
+  /// The pooled path rebuilds the caller's HandleRef around the pooled instance; the allocating
+  /// path rebuilds it around the new instance.
   /// </summary>
   public static SWIGTYPE_p_TALNEVEX__UnitAppearance GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TALNEVEX__UnitAppearance tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_TALNEVEX__UnitAppearance(swigCPtr.Handle, futureUse);
@@ -174,7 +174,7 @@ public class SWIGTYPE_p_TALNEVEX__WallData {
   public static SWIGTYPE_p_TALNEVEX__WallData GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TALNEVEX__WallData tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_TALNEVEX__WallData(swigCPtr.Handle, futureUse);
@@ -228,7 +228,7 @@ public class SWIGTYPE_p_TALNEVEX__WeatherType {
   public static SWIGTYPE_p_TALNEVEX__WeatherType GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TALNEVEX__WeatherType tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_TALNEVEX__WeatherType(swigCPtr.Handle, futureUse);
@@ -283,7 +283,7 @@ public class SWIGTYPE_p_LifeSkillItemPos {
   public static SWIGTYPE_p_LifeSkillItemPos GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_LifeSkillItemPos tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_LifeSkillItemPos(swigCPtr.Handle, futureUse);
@@ -332,12 +332,12 @@ public class SWIGTYPE_p_LifeSkillPackage {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// The pooled path reuses the caller's HandleRef as given, without wrapping it again.
+  /// The pooled path wraps the caller's handle again, around the pooled instance.
   /// </summary>
   public static SWIGTYPE_p_LifeSkillPackage GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_LifeSkillPackage tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_LifeSkillPackage(swigCPtr.Handle, futureUse);
@@ -385,7 +385,7 @@ public class SWIGTYPE_p_LifeSkillT {
   public static SWIGTYPE_p_LifeSkillT GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_LifeSkillT tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_LifeSkillT(swigCPtr.Handle, futureUse);
@@ -440,7 +440,7 @@ public class SWIGTYPE_p_MazeDungeonData {
   public static SWIGTYPE_p_MazeDungeonData GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_MazeDungeonData tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_MazeDungeonData(swigCPtr.Handle, futureUse);
@@ -491,7 +491,7 @@ public class SWIGTYPE_p_MazeRoomDirection {
   public static SWIGTYPE_p_MazeRoomDirection GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_MazeRoomDirection tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_MazeRoomDirection(swigCPtr.Handle, futureUse);
@@ -545,7 +545,7 @@ public class SWIGTYPE_p_MedalSingle {
   public static SWIGTYPE_p_MedalSingle GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_MedalSingle tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_MedalSingle(swigCPtr.Handle, futureUse);
@@ -593,7 +593,7 @@ public class SWIGTYPE_p_ObjectType {
   public static SWIGTYPE_p_ObjectType GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ObjectType tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_ObjectType(swigCPtr.Handle, futureUse);
@@ -648,7 +648,7 @@ public class SWIGTYPE_p_PbLocal__ESkillBulletType {
   public static SWIGTYPE_p_PbLocal__ESkillBulletType GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__ESkillBulletType tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_PbLocal__ESkillBulletType(swigCPtr.Handle, futureUse);
@@ -699,7 +699,7 @@ public class SWIGTYPE_p_PbLocal__MSceneTriggerResultObjAnimation {
   public static SWIGTYPE_p_PbLocal__MSceneTriggerResultObjAnimation GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__MSceneTriggerResultObjAnimation tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_PbLocal__MSceneTriggerResultObjAnimation(swigCPtr.Handle, futureUse);
@@ -747,7 +747,7 @@ public class SWIGTYPE_p_PbLocal__MSkillData {
   public static SWIGTYPE_p_PbLocal__MSkillData GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__MSkillData tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_PbLocal__MSkillData(swigCPtr.Handle, futureUse);
@@ -799,7 +799,7 @@ public class SWIGTYPE_p_PbLocal__MSkillMobUnitData {
   public static SWIGTYPE_p_PbLocal__MSkillMobUnitData GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__MSkillMobUnitData tmpRet = objPool.Dequeue();
-            tmpRet.swigCPtr = swigCPtr;
+            tmpRet.swigCPtr = new System.Runtime.InteropServices.HandleRef(tmpRet, swigCPtr.Handle);
             return tmpRet;
     }
     else return new SWIGTYPE_p_PbLocal__MSkillMobUnitData(swigCPtr.Handle, futureUse);

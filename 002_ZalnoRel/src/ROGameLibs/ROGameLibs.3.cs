@@ -26,9 +26,9 @@ public class AIBuffOperator : AINodeAction {
       // gets the upcast of the new pointer too, as the constructor sets it.
       if (objPool.Count > 0) {
         AIBuffOperator ret = objPool.Dequeue();
-        // The caller's HandleRef is stored as it is, so its wrapper field points at whatever
-        // object the caller built it with, not at this instance.
-        ret.swigCPtr = swigCPtr;
+        // The caller's handle is stored in a new HandleRef, so its wrapper field points at this
+        // instance.
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.AIBuffOperator_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
@@ -415,7 +415,7 @@ public class AIBuffOperatorByScene : AINodeAction {
         AIBuffOperatorByScene ret = objPool.Dequeue();
         // The base class pointer is refreshed for a pooled instance, along with this subclass
         // handle and its ownership flag.
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.AIBuffOperatorByScene_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;
@@ -672,7 +672,7 @@ public class AICalDistance : AINodeAction {
   public static AICalDistance GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         AICalDistance ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.AICalDistance_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

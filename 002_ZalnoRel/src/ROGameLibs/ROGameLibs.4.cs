@@ -34,7 +34,7 @@ public class AISetBool : AINodeAction {
       // A pooled wrapper is rebound by assigning the handle directly and the SWIGUpcast of it to
       // the base class, as the constructor does; this class's handle, the base handle and the
       // ownership flag are refreshed.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AISetBool_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
@@ -281,7 +281,7 @@ public class AISetDest : AINodeAction {
   public static AISetDest GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       var obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.AISetDest_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

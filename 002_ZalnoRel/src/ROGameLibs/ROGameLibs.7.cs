@@ -38,7 +38,7 @@ public class ROEntityComponent : IDisposable {
   public static ROEntityComponent GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROEntityComponent result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(result, swigCPtr.Handle);
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else return new ROEntityComponent(swigCPtr.Handle, cMemoryOwn);
@@ -425,7 +425,7 @@ public class ROEntityEnterViewLayerArgs : ROEvent {
   public static ROEntityEnterViewLayerArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROEntityEnterViewLayerArgs result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(result, swigCPtr.Handle);
       result.SetBaseHandle(rogamelibsPINVOKE.ROEntityEnterViewLayerArgs_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
@@ -535,7 +535,7 @@ public class ROEntityLeaveViewLayerArgs : ROEvent {
   public static ROEntityLeaveViewLayerArgs GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROEntityLeaveViewLayerArgs result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(result, swigCPtr.Handle);
       result.SetBaseHandle(rogamelibsPINVOKE.ROEntityLeaveViewLayerArgs_SWIGUpcast(swigCPtr.Handle));
       result.swigCMemOwn = cMemoryOwn;
       return result;
@@ -637,7 +637,7 @@ public class ROEntityPointer : IDisposable {
   public static ROEntityPointer GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROEntityPointer result = objPool.Dequeue();
-      result.swigCPtr = swigCPtr;
+      result.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(result, swigCPtr.Handle);
       result.swigCMemOwn = cMemoryOwn;
       return result;
     } else return new ROEntityPointer(swigCPtr.Handle, cMemoryOwn);

@@ -41,14 +41,14 @@ using ROGameLibs;
   private static System.Collections.Generic.Queue<ROSkillComponent> objPool = new System.Collections.Generic.Queue<ROSkillComponent>();
 
     /// <summary>
-    /// Reuses a pooled wrapper if one exists, else builds a new one. A pooled wrapper keeps the
-    /// HandleRef passed in as it is, so its wrapper slot names whatever object the caller used
-    /// rather than the pooled instance; the new-object path rebuilds the HandleRef around itself.
+    /// Reuses a pooled wrapper if one exists, else builds a new one. A pooled wrapper rebuilds the
+    /// HandleRef passed in around itself, so its wrapper slot names the pooled instance, as the
+    /// new-object path rebuilds the HandleRef around itself.
     /// </summary>
     public static ROSkillComponent GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0){
         ROSkillComponent o = objPool.Dequeue();
-        o.swigCPtr=swigCPtr;
+        o.swigCPtr=new System.Runtime.InteropServices.HandleRef(o, swigCPtr.Handle);
         o.swigCMemOwn=cMemoryOwn;
         return o;
       }
@@ -549,13 +549,13 @@ using ROGameLibs;
   private static System.Collections.Generic.Queue<ROSkillData> objPool = new System.Collections.Generic.Queue<ROSkillData>();
 
     /// <summary>
-    /// Same reuse behaviour as ROSkillComponent.GetFromPool, including the HandleRef being stored
-    /// unchanged.
+    /// Same reuse behaviour as ROSkillComponent.GetFromPool, including the HandleRef being rebuilt
+    /// around the pooled instance.
     /// </summary>
     public static ROSkillData GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0){
         ROSkillData o = objPool.Dequeue();
-        o.swigCPtr=swigCPtr;
+        o.swigCPtr=new System.Runtime.InteropServices.HandleRef(o, swigCPtr.Handle);
         o.swigCMemOwn=cMemoryOwn;
         return o;
       }

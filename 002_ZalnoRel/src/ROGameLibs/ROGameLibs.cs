@@ -42,10 +42,9 @@ public class LuaSkillConditionArgs : global::System.IDisposable {
     {
         if (objPool.Count > 0) {
             var r = objPool.Dequeue();
-            // A reused wrapper keeps the HandleRef passed in, so its wrapper field is whatever the
-            // caller built, not this object; the constructor path, by contrast, wraps the handle
-            // with the new object itself.
-            r.swigCPtr = swigCPtr;
+            // A reused wrapper rewraps the handle passed in with this object, as the constructor
+            // path wraps the handle with the new object itself.
+            r.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(r, swigCPtr.Handle);
             r.swigCMemOwn = cMemoryOwn;
             return r;
         }
@@ -161,7 +160,7 @@ public class MBaseDefine : global::System.IDisposable {
     {
         if (objPool.Count > 0) {
             var r = objPool.Dequeue();
-            r.swigCPtr = swigCPtr;
+            r.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(r, swigCPtr.Handle);
             r.swigCMemOwn = cMemoryOwn;
             return r;
         }

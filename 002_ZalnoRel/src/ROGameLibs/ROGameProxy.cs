@@ -38,9 +38,9 @@ public class ROGameProxy : IDisposable {
   public static ROGameProxy GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROGameProxy obj = objPool.Dequeue();
-      // The HandleRef is stored as passed in, so its wrapper field refers to whatever the caller
-      // supplied rather than this object.
-      obj.swigCPtr = swigCPtr;
+      // The HandleRef is rebuilt from the one passed in, so its wrapper field refers to this
+      // object.
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else

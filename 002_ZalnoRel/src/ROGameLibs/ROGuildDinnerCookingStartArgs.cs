@@ -37,7 +37,7 @@ public class ROGuildDinnerCookingStartArgs : ROEvent {
   public static ROGuildDinnerCookingStartArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROGuildDinnerCookingStartArgs.objPool.Count > 0) {
       ROGuildDinnerCookingStartArgs oldArgs = ROGuildDinnerCookingStartArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerCookingStartArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

@@ -36,7 +36,7 @@ public class ROGuildDinnerDishPrepareArgs : ROEvent {
   public static ROGuildDinnerDishPrepareArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROGuildDinnerDishPrepareArgs.objPool.Count > 0) {
       ROGuildDinnerDishPrepareArgs oldArgs = ROGuildDinnerDishPrepareArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerDishPrepareArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

@@ -37,7 +37,7 @@ public class ROGuildDinnerEatDishArgs : ROEvent {
   public static ROGuildDinnerEatDishArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROGuildDinnerEatDishArgs.objPool.Count > 0) {
       ROGuildDinnerEatDishArgs oldArgs = ROGuildDinnerEatDishArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerEatDishArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

@@ -35,7 +35,7 @@ public class ROGuildDinnerTaskAcceptedArgs : ROEvent {
   public static ROGuildDinnerTaskAcceptedArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROGuildDinnerTaskAcceptedArgs.objPool.Count > 0) {
       ROGuildDinnerTaskAcceptedArgs oldArgs = ROGuildDinnerTaskAcceptedArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildDinnerTaskAcceptedArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

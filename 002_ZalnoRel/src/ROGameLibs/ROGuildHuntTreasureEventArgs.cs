@@ -37,7 +37,7 @@ public class ROGuildHuntTreasureEventArgs : ROEvent {
   public static ROGuildHuntTreasureEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROGuildHuntTreasureEventArgs.objPool.Count > 0) {
       ROGuildHuntTreasureEventArgs oldArgs = ROGuildHuntTreasureEventArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROGuildHuntTreasureEventArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

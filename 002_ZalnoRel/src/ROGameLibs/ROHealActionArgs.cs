@@ -37,7 +37,7 @@ public class ROHealActionArgs : ROEvent {
   public static ROHealActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROHealActionArgs.objPool.Count > 0) {
       ROHealActionArgs oldArgs = ROHealActionArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROHealActionArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

@@ -37,7 +37,7 @@ public class ROHitBySkillArgs : ROEvent {
   public static ROHitBySkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROHitBySkillArgs.objPool.Count > 0) {
       ROHitBySkillArgs oldArgs = ROHitBySkillArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROHitBySkillArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

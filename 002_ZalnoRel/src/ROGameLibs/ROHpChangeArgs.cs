@@ -36,7 +36,7 @@ public class ROHpChangeArgs : ROEvent {
   public static ROHpChangeArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (ROHpChangeArgs.objPool.Count > 0) {
       ROHpChangeArgs oldArgs = ROHpChangeArgs.objPool.Dequeue();
-      oldArgs.swigCPtr = swigCPtr;
+      oldArgs.swigCPtr = new HandleRef(oldArgs, swigCPtr.Handle);
       oldArgs.SetBaseHandle(rogamelibsPINVOKE.ROHpChangeArgs_SWIGUpcast(swigCPtr.Handle));
       oldArgs.swigCMemOwn = cMemoryOwn;
       return oldArgs;

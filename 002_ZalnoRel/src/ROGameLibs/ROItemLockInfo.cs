@@ -29,14 +29,14 @@ public void ReturnPool(){
   objPool.Enqueue(this);
 }
 /// <summary>
-/// A pooled instance takes the caller's HandleRef as it is. Only a fresh instance builds a new
-/// HandleRef around the raw handle.
+/// A pooled instance builds a new HandleRef around itself from the caller's handle, as a fresh
+/// instance does around the raw handle.
 /// </summary>
 public static ROItemLockInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 {
   if(objPool.Count > 0){
     ROItemLockInfo v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.swigCMemOwn = cMemoryOwn;
     return v;
   }

@@ -39,7 +39,7 @@ public static ROKActionMercenaryChangeFightStatus GetFromPool(HandleRef swigCPtr
 {
   if(objPool.Count > 0){
     ROKActionMercenaryChangeFightStatus v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.SetBaseHandle(rogamelibsPINVOKE.ROKActionMercenaryChangeFightStatus_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;

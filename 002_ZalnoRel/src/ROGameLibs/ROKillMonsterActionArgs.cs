@@ -26,14 +26,14 @@ public void ReturnPool(){
   objPool.Enqueue(this);
 }
 /// <summary>
-/// Returns a pooled wrapper when one exists. It takes the caller's HandleRef and ownership flag in
-/// place of its old ones.
+/// Returns a pooled wrapper when one exists. It takes a HandleRef around itself for the caller's
+/// handle, and the caller's ownership flag, in place of its old ones.
 /// </summary>
 public static ROKillMonsterActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 {
   if(objPool.Count > 0){
     ROKillMonsterActionArgs v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.SetBaseHandle(rogamelibsPINVOKE.ROKillMonsterActionArgs_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;

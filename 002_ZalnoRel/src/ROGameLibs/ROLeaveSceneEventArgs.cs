@@ -33,7 +33,7 @@ public static ROLeaveSceneEventArgs GetFromPool(HandleRef swigCPtr, bool cMemory
 {
   if(objPool.Count > 0){
     ROLeaveSceneEventArgs v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.SetBaseHandle(rogamelibsPINVOKE.ROLeaveSceneEventArgs_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;

@@ -32,7 +32,7 @@ public static ROLeaveWallArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 {
   if(objPool.Count > 0){
     ROLeaveWallArgs v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.SetBaseHandle(rogamelibsPINVOKE.ROLeaveWallArgs_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;

@@ -29,7 +29,7 @@ public static ROLifeEquipEvent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn)
 {
   if(objPool.Count > 0){
     ROLifeEquipEvent v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.SetBaseHandle(rogamelibsPINVOKE.ROLifeEquipEvent_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;

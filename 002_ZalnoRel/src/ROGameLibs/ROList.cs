@@ -29,11 +29,10 @@ public class ROList : IDisposable {
 }
   // static get from queue, use this as constructor
   public static ROList GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
-    // A reused instance keeps the HandleRef exactly as passed in, while a new one wraps the handle
-    // with itself as owner.
+    // A reused instance wraps the passed handle with itself as owner, as a new one does.
     if (objPool.Count > 0) {
     ROList reObj = objPool.Dequeue();
-    reObj.swigCPtr = swigCPtr;
+    reObj.swigCPtr = new HandleRef(reObj, swigCPtr.Handle);
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;
   } else {

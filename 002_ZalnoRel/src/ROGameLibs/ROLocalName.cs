@@ -27,7 +27,7 @@ public class ROLocalName : IDisposable {
   public static ROLocalName GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
     ROLocalName reObj = objPool.Dequeue();
-    reObj.swigCPtr = swigCPtr;
+    reObj.swigCPtr = new HandleRef(reObj, swigCPtr.Handle);
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;
   } else {

@@ -26,7 +26,7 @@ public class ROLocationUtility : IDisposable {
   public static ROLocationUtility GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
     ROLocationUtility reObj = objPool.Dequeue();
-    reObj.swigCPtr = swigCPtr;
+    reObj.swigCPtr = new HandleRef(reObj, swigCPtr.Handle);
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;
   } else {

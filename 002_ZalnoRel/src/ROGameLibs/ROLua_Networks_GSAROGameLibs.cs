@@ -76,10 +76,10 @@ public class RONetEventCollectAward : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEventCollectAward temp = objPool.Dequeue();
-      // The caller's HandleRef is stored as given, so its wrapper object is whatever the caller
-      // passed, not this instance. This class's pointer and flag are reassigned here, and the base
-      // pointer is set to the upcast of the new one.
-      temp.swigCPtr = swigCPtr;
+      // The caller's handle is stored in a new HandleRef, so its wrapper object is this instance.
+      // This class's pointer and flag are reassigned here, and the base pointer is set to the
+      // upcast of the new one.
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCollectAward_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
@@ -269,7 +269,7 @@ public class RONetEventCollectionStateChange : RONetEventBroadcast {
     if (objPool.Count > 0)
     {
       RONetEventCollectionStateChange temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCollectionStateChange_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
@@ -389,7 +389,7 @@ public class RONetEventCollectionView : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEventCollectionView temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCollectionView_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
@@ -504,7 +504,7 @@ public class RONetEventConsumeLifeSkillItem : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEventConsumeLifeSkillItem temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventConsumeLifeSkillItem_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
@@ -614,7 +614,7 @@ public class RONetEventCookDungeonFinished : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEventCookDungeonFinished temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCookDungeonFinished_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
@@ -808,7 +808,7 @@ public class RONetEventCookImmediateFinish : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEventCookImmediateFinish temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCookImmediateFinish_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
@@ -910,7 +910,7 @@ public class RONetEventCookNotRequireFood : RONetEvent {
     if (objPool.Count > 0)
     {
       RONetEventCookNotRequireFood temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.SetBaseHandle(rogamelibsPINVOKE.RONetEventCookNotRequireFood_SWIGUpcast(swigCPtr.Handle));
       temp.swigCMemOwn = cMemoryOwn;
       return temp;

@@ -31,7 +31,7 @@ public class ROMazeEventCreatorCallback : ROEvent {
     ROMazeEventCreatorCallback reObj = objPool.Dequeue();
     // This class's pointer is replaced, and the base ROEvent pointer is set to the upcast of the
     // new one.
-    reObj.swigCPtr = swigCPtr;
+    reObj.swigCPtr = new HandleRef(reObj, swigCPtr.Handle);
     reObj.SetBaseHandle(rogamelibsPINVOKE.ROMazeEventCreatorCallback_SWIGUpcast(swigCPtr.Handle));
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;

@@ -29,7 +29,7 @@ public class ROMazeProcessToRoom : ROEvent {
   public static ROMazeProcessToRoom GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
     ROMazeProcessToRoom reObj = objPool.Dequeue();
-    reObj.swigCPtr = swigCPtr;
+    reObj.swigCPtr = new HandleRef(reObj, swigCPtr.Handle);
     reObj.SetBaseHandle(rogamelibsPINVOKE.ROMazeProcessToRoom_SWIGUpcast(swigCPtr.Handle));
     reObj.swigCMemOwn = cMemoryOwn;
     return reObj;

@@ -38,7 +38,7 @@ public class ROMercenaryTeleportArgs : ROEvent {
       ROMercenaryTeleportArgs retv = objPool.Dequeue();
       // This class's handle and the ownership flag are replaced. The base handle is set through the
       // upcast, as the constructor does.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.SetBaseHandle(rogamelibsPINVOKE.ROMercenaryTeleportArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;

@@ -37,7 +37,7 @@ public class ROMonsterComponent : IDisposable {
       ROMonsterComponent retv = objPool.Dequeue();
       // The new handle and ownership replace the old ones without freeing anything. Whatever the
       // previous handle held was released in ReturnPool.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

@@ -33,7 +33,7 @@ public class ROMountActionArgs : ROEvent {
     {
       ROMountActionArgs retv = objPool.Dequeue();
       // The derived handle is rebound here. The base ROEvent gets the upcast of the new handle.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.SetBaseHandle(rogamelibsPINVOKE.ROMountActionArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;

@@ -36,7 +36,7 @@ public class ROMoveStartActionArgs : ROEvent {
       ROMoveStartActionArgs retv = objPool.Dequeue();
       // The fields read only the derived handle, and the base handle is set to the upcast of the
       // new pointer as well.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.SetBaseHandle(rogamelibsPINVOKE.ROMoveStartActionArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;

@@ -33,7 +33,7 @@ public class RONavigationArgs : ROEvent {
     {
       RONavigationArgs retv = objPool.Dequeue();
       // The base ROEvent handle is rebound too, so base members see the new pointer as well.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.SetBaseHandle(rogamelibsPINVOKE.RONavigationArgs_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;

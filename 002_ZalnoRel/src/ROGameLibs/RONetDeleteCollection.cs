@@ -34,7 +34,7 @@ public class RONetDeleteCollection : RONetEvent {
       RONetDeleteCollection retv = objPool.Dequeue();
       // The derived handle is replaced and the RONetEvent base gets the upcast pointer, so base
       // methods such as GetEventID act on the new object.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.SetBaseHandle(rogamelibsPINVOKE.RONetDeleteCollection_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;

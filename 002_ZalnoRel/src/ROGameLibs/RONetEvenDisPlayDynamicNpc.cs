@@ -34,7 +34,7 @@ public class RONetEvenDisPlayDynamicNpc : RONetEvent {
       RONetEvenDisPlayDynamicNpc retv = objPool.Dequeue();
       // The base RONetEvent handle is set to the upcast of the new pointer. Base calls such as
       // GetEntityUUID therefore read the new object.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.SetBaseHandle(rogamelibsPINVOKE.RONetEvenDisPlayDynamicNpc_SWIGUpcast(swigCPtr.Handle));
       retv.swigCMemOwn = cMemoryOwn;
       return retv;

@@ -35,7 +35,7 @@ public class RONetEvent : IDisposable {
       RONetEvent retv = objPool.Dequeue();
       // The handle and ownership are rebound without freeing anything. The old object was released
       // in ReturnPool.
-      retv.swigCPtr = swigCPtr;
+      retv.swigCPtr = new HandleRef(retv, swigCPtr.Handle);
       retv.swigCMemOwn = cMemoryOwn;
       return retv;
     }

@@ -34,7 +34,7 @@ namespace ROGameLibs {
     public static RONetEventAIStartCommandScript GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAIStartCommandScript packet = objPool.Dequeue();
-        packet.swigCPtr = swigCPtr;
+        packet.swigCPtr = new HandleRef(packet, swigCPtr.Handle);
         packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAIStartCommandScript_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;

@@ -34,7 +34,7 @@ namespace ROGameLibs {
     public static RONetEventAdventureTaskRecord GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAdventureTaskRecord packet = objPool.Dequeue();
-        packet.swigCPtr = swigCPtr;
+        packet.swigCPtr = new HandleRef(packet, swigCPtr.Handle);
         packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAdventureTaskRecord_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;

@@ -34,7 +34,7 @@ namespace ROGameLibs {
     public static RONetEventAttachEquipBuffSkill GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAttachEquipBuffSkill packet = objPool.Dequeue();
-        packet.swigCPtr = swigCPtr;
+        packet.swigCPtr = new HandleRef(packet, swigCPtr.Handle);
         packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAttachEquipBuffSkill_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;

@@ -34,7 +34,7 @@ namespace ROGameLibs {
     public static RONetEventAttrChange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAttrChange packet = objPool.Dequeue();
-        packet.swigCPtr = swigCPtr;
+        packet.swigCPtr = new HandleRef(packet, swigCPtr.Handle);
         packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAttrChange_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;

@@ -32,7 +32,7 @@ namespace ROGameLibs {
     public static RONetEventAttrPanel GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0) {
         RONetEventAttrPanel packet = objPool.Dequeue();
-        packet.swigCPtr = swigCPtr;
+        packet.swigCPtr = new HandleRef(packet, swigCPtr.Handle);
         packet.SetBaseHandle(rogamelibsPINVOKE.RONetEventAttrPanel_SWIGUpcast(swigCPtr.Handle));
         packet.swigCMemOwn = cMemoryOwn;
         return packet;

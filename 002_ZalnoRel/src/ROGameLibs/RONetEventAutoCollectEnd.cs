@@ -92,7 +92,7 @@ public class RONetEventAutoCollectEnd : RONetEvent {
         if (objPool.Count > 0)
         {
             var obj = objPool.Dequeue();
-            obj.swigCPtr = swigCPtr;
+            obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
             obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventAutoCollectEnd_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;

@@ -68,7 +68,7 @@ public class RONetEventBeHatredDisappear : RONetEvent {
         if (objPool.Count > 0)
         {
             var obj = objPool.Dequeue();
-            obj.swigCPtr = swigCPtr;
+            obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
             obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBeHatredDisappear_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;

@@ -112,7 +112,7 @@ public class RONetEventBeHatredTarget : RONetEvent {
         if (objPool.Count > 0)
         {
             var obj = objPool.Dequeue();
-            obj.swigCPtr = swigCPtr;
+            obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
             obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBeHatredTarget_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;

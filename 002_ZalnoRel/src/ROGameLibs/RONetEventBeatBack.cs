@@ -129,7 +129,7 @@ public class RONetEventBeatBack : RONetEventBroadcast {
         if (objPool.Count > 0)
         {
             var obj = objPool.Dequeue();
-            obj.swigCPtr = swigCPtr;
+            obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
             obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBeatBack_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;

@@ -91,7 +91,7 @@ public class RoNetEventBigWorldMonsterBeKilled : RONetEvent {
         if (objPool.Count > 0)
         {
             var obj = objPool.Dequeue();
-            obj.swigCPtr = swigCPtr;
+            obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
             obj.SetBaseHandle(rogamelibsPINVOKE.RoNetEventBigWorldMonsterBeKilled_SWIGUpcast(swigCPtr.Handle));
             obj.swigCMemOwn = cMemoryOwn;
             return obj;

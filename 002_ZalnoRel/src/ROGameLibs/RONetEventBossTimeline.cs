@@ -34,7 +34,7 @@ namespace ROGameLibs
             // A reused instance gets a new derived pointer, and the base-class pointer is set
             // through the upcast, as the constructor does.
             var instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBossTimeline_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

@@ -30,7 +30,7 @@ namespace ROGameLibs
             var instance = objPool.Dequeue();
             // The caller's ownership flag replaces the old one, so a pooled shell can change from
             // owner to borrower.
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffAdd_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

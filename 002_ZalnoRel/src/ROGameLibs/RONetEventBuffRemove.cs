@@ -27,7 +27,7 @@ namespace ROGameLibs
         {
             var instance = objPool.Dequeue();
             // The derived pointer and the base pointer change on reuse.
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffRemove_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

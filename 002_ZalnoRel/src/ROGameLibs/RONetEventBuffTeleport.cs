@@ -27,7 +27,7 @@ namespace ROGameLibs
         {
             var instance = objPool.Dequeue();
             // Reuse takes the new pointer as it is; it is not checked for zero.
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffTeleport_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

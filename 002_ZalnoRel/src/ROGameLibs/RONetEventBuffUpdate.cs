@@ -27,7 +27,7 @@ namespace ROGameLibs
         {
             var instance = objPool.Dequeue();
             // The ownership flag is taken from the caller each time the shell is reused.
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBuffUpdate_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

@@ -28,7 +28,7 @@ namespace ROGameLibs
         {
             var instance = objPool.Dequeue();
             // After reuse the base pointer is set to the upcast of the new one.
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventBulletAppear_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
             return instance;

@@ -41,7 +41,7 @@ public class RONetEventBulletBoom : RONetEventBroadcast {
           RONetEventBulletBoom obj = objPool.Dequeue();
           // A reused wrapper gets this class's handle replaced. The base-class pointer is set to
           // the upcast of the new handle.
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBulletBoom_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

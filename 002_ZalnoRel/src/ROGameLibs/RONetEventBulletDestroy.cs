@@ -38,7 +38,7 @@ public class RONetEventBulletDestroy : RONetEventBroadcast {
           RONetEventBulletDestroy obj = objPool.Dequeue();
           // The derived handle is reassigned on reuse, and the base handle is set to the upcast of
           // it.
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventBulletDestroy_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

@@ -36,7 +36,7 @@ public class RONetEventCallBlackCurtain : RONetEvent {
       if(objPool.Count > 0)
       {
           RONetEventCallBlackCurtain obj = objPool.Dequeue();
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCallBlackCurtain_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

@@ -36,7 +36,7 @@ public class RONetEventCarryTaskFinish : RONetEvent {
       {
           RONetEventCarryTaskFinish obj = objPool.Dequeue();
           // This class's handle is rebound, and the base pointer is set to the upcast of it.
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCarryTaskFinish_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

@@ -36,7 +36,7 @@ public class RONetEventChangeDungeons : RONetEvent {
       {
           RONetEventChangeDungeons obj = objPool.Dequeue();
           // This handle is reassigned, and the base handle is set to the upcast of it.
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventChangeDungeons_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

@@ -35,7 +35,7 @@ public class RONetEventChangeLightMap : RONetEventBroadcast {
       if(objPool.Count > 0)
       {
           RONetEventChangeLightMap obj = objPool.Dequeue();
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventChangeLightMap_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

@@ -35,7 +35,7 @@ public class RONetEventChangeToGuardian : RONetEvent {
       if(objPool.Count > 0)
       {
           RONetEventChangeToGuardian obj = objPool.Dequeue();
-          obj.swigCPtr = swigCPtr;
+          obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
           obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventChangeToGuardian_SWIGUpcast(swigCPtr.Handle));
           obj.swigCMemOwn = cMemoryOwn;
           return obj;

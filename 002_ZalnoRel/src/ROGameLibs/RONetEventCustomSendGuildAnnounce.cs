@@ -32,7 +32,7 @@ public class RONetEventCustomSendGuildAnnounce : RONetEvent {
   public static RONetEventCustomSendGuildAnnounce GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RONetEventCustomSendGuildAnnounce obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventCustomSendGuildAnnounce_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

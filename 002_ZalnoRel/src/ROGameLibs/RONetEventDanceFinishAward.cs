@@ -26,13 +26,12 @@ public class RONetEventDanceFinishAward : RONetEvent {
     objPool.Enqueue(this);
   }
   /// <summary>
-  /// The handle passed in is stored as given; its Wrapper field is not updated to the pooled
-  /// object.
+  /// The handle passed in is stored in a new HandleRef whose Wrapper field is the pooled object.
   /// </summary>
   public static RONetEventDanceFinishAward GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RONetEventDanceFinishAward obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDanceFinishAward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

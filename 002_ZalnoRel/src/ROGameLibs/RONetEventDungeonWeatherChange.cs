@@ -25,13 +25,13 @@ public class RONetEventDungeonWeatherChange : RONetEvent {
   }
 
   /// <summary>
-  /// The handle is reassigned without rebuilding the HandleRef, so the wrapper it names is whatever
-  /// the caller supplied.
+  /// The handle is reassigned by rebuilding the HandleRef, so the wrapper it names is the pooled
+  /// object.
   /// </summary>
   public static RONetEventDungeonWeatherChange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventDungeonWeatherChange obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDungeonWeatherChange_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

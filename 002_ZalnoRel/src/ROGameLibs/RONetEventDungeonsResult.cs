@@ -31,12 +31,12 @@ public class RONetEventDungeonsResult : RONetEvent {
 
   /// <summary>
   /// A pooled wrapper gets this class's handle, the base handle and the ownership flag reassigned,
-  /// and the handle's wrapper reference stays as the caller passed it.
+  /// and the handle's wrapper reference is set to the pooled wrapper.
   /// </summary>
   public static RONetEventDungeonsResult GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventDungeonsResult obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventDungeonsResult_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

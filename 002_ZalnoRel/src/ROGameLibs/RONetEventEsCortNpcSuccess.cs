@@ -33,7 +33,7 @@ namespace ROGameLibs
     public static RONetEventEsCortNpcSuccess GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventEsCortNpcSuccess t = objPool.Dequeue();
-            t.swigCPtr = swigCPtr;
+            t.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
             t.SetBaseHandle(rogamelibsPINVOKE.RONetEventEsCortNpcSuccess_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;

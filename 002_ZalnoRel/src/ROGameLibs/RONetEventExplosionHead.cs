@@ -32,7 +32,7 @@ namespace ROGameLibs
     public static RONetEventExplosionHead GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventExplosionHead t = objPool.Dequeue();
-            t.swigCPtr = swigCPtr;
+            t.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
             t.SetBaseHandle(rogamelibsPINVOKE.RONetEventExplosionHead_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;

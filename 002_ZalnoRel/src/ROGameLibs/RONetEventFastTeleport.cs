@@ -32,7 +32,7 @@ namespace ROGameLibs
     public static RONetEventFastTeleport GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventFastTeleport t = objPool.Dequeue();
-            t.swigCPtr = swigCPtr;
+            t.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
             t.SetBaseHandle(rogamelibsPINVOKE.RONetEventFastTeleport_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;

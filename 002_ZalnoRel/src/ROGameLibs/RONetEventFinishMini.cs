@@ -32,7 +32,7 @@ namespace ROGameLibs
     public static RONetEventFinishMini GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
         if (objPool.Count > 0) {
             RONetEventFinishMini t = objPool.Dequeue();
-            t.swigCPtr = swigCPtr;
+            t.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
             t.SetBaseHandle(rogamelibsPINVOKE.RONetEventFinishMini_SWIGUpcast(swigCPtr.Handle));
             t.swigCMemOwn = cMemoryOwn;
             return t;

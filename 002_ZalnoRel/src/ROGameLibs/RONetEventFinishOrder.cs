@@ -34,7 +34,7 @@ namespace ROGameLibs {
     public static RONetEventFinishOrder GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFinishOrder item = objPool.Dequeue();
-        item.swigCPtr = swigCPtr;
+        item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
         item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFinishOrder_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;

@@ -32,7 +32,7 @@ namespace ROGameLibs {
     public static RONetEventFishingAward GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFishingAward item = objPool.Dequeue();
-        item.swigCPtr = swigCPtr;
+        item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
         item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFishingAward_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;

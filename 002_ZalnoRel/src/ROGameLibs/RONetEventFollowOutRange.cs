@@ -31,7 +31,7 @@ namespace ROGameLibs {
     public static RONetEventFollowOutRange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFollowOutRange item = objPool.Dequeue();
-        item.swigCPtr = swigCPtr;
+        item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
         item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFollowOutRange_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;

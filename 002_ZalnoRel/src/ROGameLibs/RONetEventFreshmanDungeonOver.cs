@@ -32,7 +32,7 @@ namespace ROGameLibs {
     public static RONetEventFreshmanDungeonOver GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventFreshmanDungeonOver item = objPool.Dequeue();
-        item.swigCPtr = swigCPtr;
+        item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
         item.SetBaseHandle(rogamelibsPINVOKE.RONetEventFreshmanDungeonOver_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;

@@ -29,7 +29,7 @@ namespace ROGameLibs {
     public static RONetEventGuardianAppear GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventGuardianAppear item = objPool.Dequeue();
-        item.swigCPtr = swigCPtr;
+        item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
         item.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuardianAppear_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;

@@ -31,7 +31,7 @@ namespace ROGameLibs {
     public static RONetEventGuildDinnerCreamMeleeMemberCountChange GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if(objPool.Count > 0) {
         RONetEventGuildDinnerCreamMeleeMemberCountChange item = objPool.Dequeue();
-        item.swigCPtr = swigCPtr;
+        item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
         item.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerCreamMeleeMemberCountChange_SWIGUpcast(swigCPtr.Handle));
         item.swigCMemOwn = cMemoryOwn;
         return item;

@@ -33,7 +33,7 @@ namespace ROGameLibs {
 		        RONetEventGuildDinnerCreamMeleeResult content = objPool.Dequeue();
 		        // A pooled wrapper takes the new pointer directly, and the base class gets the
 		        // upcast of it, as in the constructor.
-		        content.swigCPtr = swigCPtr;
+		        content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
 		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerCreamMeleeResult_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;

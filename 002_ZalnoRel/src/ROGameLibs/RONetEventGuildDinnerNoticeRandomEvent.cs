@@ -29,7 +29,7 @@ namespace ROGameLibs {
       {
           RONetEventGuildDinnerNoticeRandomEvent content = objPool.Dequeue();
           // This class's pointer is replaced, and the base pointer is set to the upcast of it.
-          content.swigCPtr = swigCPtr;
+          content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
           content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerNoticeRandomEvent_SWIGUpcast(swigCPtr.Handle));
           content.swigCMemOwn = cMemoryOwn;
           return content;

@@ -31,7 +31,7 @@ namespace ROGameLibs {
 		        RONetEventGuildDinnerSceneEvent content = objPool.Dequeue();
 		        // The handle replaces the old one without freeing it; ReturnPool must have run
 		        // first or an owned object leaks.
-		        content.swigCPtr = swigCPtr;
+		        content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
 		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerSceneEvent_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;

@@ -30,7 +30,7 @@ namespace ROGameLibs {
           RONetEventGuildDinnerToCertainPersonEvent content = objPool.Dequeue();
           // A fresh handle and ownership flag are set on a reused wrapper; the earlier values must
           // already have been released by ReturnPool.
-          content.swigCPtr = swigCPtr;
+          content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
           content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildDinnerToCertainPersonEvent_SWIGUpcast(swigCPtr.Handle));
           content.swigCMemOwn = cMemoryOwn;
           return content;

@@ -29,7 +29,7 @@ namespace ROGameLibs {
 		        RONetEventGuildSceneCreamMeleeStart content = objPool.Dequeue();
 		        // The incoming handle is stored as given, so a zero handle yields a wrapper whose
 		        // properties hit a null native pointer.
-		        content.swigCPtr = swigCPtr;
+		        content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
 		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildSceneCreamMeleeStart_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;

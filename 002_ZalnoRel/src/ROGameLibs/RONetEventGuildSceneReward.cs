@@ -29,7 +29,7 @@ namespace ROGameLibs {
 		    {
 		        RONetEventGuildSceneReward content = objPool.Dequeue();
 		        // Pool reuse sets this class's handle, and the base pointer to the upcast of it.
-		        content.swigCPtr = swigCPtr;
+		        content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
 		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventGuildSceneReward_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;

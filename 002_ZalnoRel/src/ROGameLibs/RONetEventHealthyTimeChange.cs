@@ -30,7 +30,7 @@ namespace ROGameLibs {
 		        RONetEventHealthyTimeChange content = objPool.Dequeue();
 		        // Both handle and ownership are overwritten; anything still owned from before must
 		        // already be freed.
-		        content.swigCPtr = swigCPtr;
+		        content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
 		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventHealthyTimeChange_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;

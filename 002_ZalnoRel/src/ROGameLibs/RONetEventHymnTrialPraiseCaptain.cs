@@ -30,7 +30,7 @@ namespace ROGameLibs {
 		        RONetEventHymnTrialPraiseCaptain content = objPool.Dequeue();
 		        // Reused wrappers get the base pointer set to the upcast of the new handle; this
 		        // class's handle is replaced too.
-		        content.swigCPtr = swigCPtr;
+		        content.swigCPtr = new System.Runtime.InteropServices.HandleRef(content, swigCPtr.Handle);
 		        content.SetBaseHandle(rogamelibsPINVOKE.RONetEventHymnTrialPraiseCaptain_SWIGUpcast(swigCPtr.Handle));
 		        content.swigCMemOwn = cMemoryOwn;
 		        return content;

@@ -34,7 +34,7 @@ public class RONetEventHymnTrialRouletteEnd : RONetEventBroadcast {
       if (objPool.Count > 0)
       {
         RONetEventHymnTrialRouletteEnd ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventHymnTrialRouletteEnd_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

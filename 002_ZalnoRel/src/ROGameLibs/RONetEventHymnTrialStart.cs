@@ -34,7 +34,7 @@ public class RONetEventHymnTrialStart : RONetEventBroadcast {
       if (objPool.Count > 0)
       {
         RONetEventHymnTrialStart ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventHymnTrialStart_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

@@ -27,7 +27,7 @@ public class RONetEventJumpWord : RONetEventBroadcast {
       if (objPool.Count > 0)
       {
         RONetEventJumpWord ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventJumpWord_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

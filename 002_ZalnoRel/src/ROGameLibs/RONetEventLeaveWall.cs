@@ -30,7 +30,7 @@ public class RONetEventLeaveWall : RONetEvent {
       if (objPool.Count > 0)
       {
         RONetEventLeaveWall ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventLeaveWall_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

@@ -28,7 +28,7 @@ public class RONetEventLifeUpperEnd : RONetEvent {
       if (objPool.Count > 0)
       {
         RONetEventLifeUpperEnd ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventLifeUpperEnd_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

@@ -29,7 +29,7 @@ public class RONetEventMazeEndRoomSync : RONetEvent {
       if (objPool.Count > 0)
       {
         RONetEventMazeEndRoomSync ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeEndRoomSync_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

@@ -37,7 +37,7 @@ public class RONetEventMazeIncreaseRoomSync : RONetEvent {
     if (objPool.Count > 0)
 	{
 		RONetEventMazeIncreaseRoomSync retObj = objPool.Dequeue();
-		retObj.swigCPtr = swigCPtr;
+		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
 		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeIncreaseRoomSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;

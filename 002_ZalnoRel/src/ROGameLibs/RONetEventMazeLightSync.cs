@@ -36,7 +36,7 @@ public class RONetEventMazeLightSync : RONetEventBroadcast {
     if (objPool.Count > 0)
 	{
 		RONetEventMazeLightSync retObj = objPool.Dequeue();
-		retObj.swigCPtr = swigCPtr;
+		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
 		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeLightSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;

@@ -35,7 +35,7 @@ public class RONetEventMazeStartOrEndSync : RONetEvent {
     if (objPool.Count > 0)
 	{
 		RONetEventMazeStartOrEndSync retObj = objPool.Dequeue();
-		retObj.swigCPtr = swigCPtr;
+		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
 		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeStartOrEndSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;

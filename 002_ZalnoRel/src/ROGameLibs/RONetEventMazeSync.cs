@@ -36,7 +36,7 @@ public class RONetEventMazeSync : RONetEvent {
     if (objPool.Count > 0)
 	{
 		RONetEventMazeSync retObj = objPool.Dequeue();
-		retObj.swigCPtr = swigCPtr;
+		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
 		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMazeSync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;

@@ -36,7 +36,7 @@ public class RONetEventMercenaryDead : RONetEvent {
     if (objPool.Count > 0)
 	{
 		RONetEventMercenaryDead retObj = objPool.Dequeue();
-		retObj.swigCPtr = swigCPtr;
+		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
 		retObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMercenaryDead_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;

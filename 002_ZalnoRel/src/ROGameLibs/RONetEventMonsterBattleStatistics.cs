@@ -38,7 +38,7 @@ public class RONetEventMonsterBattleStatistics : RONetEvent {
     {
       var obj = objPool.Dequeue();
 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMonsterBattleStatistics_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 

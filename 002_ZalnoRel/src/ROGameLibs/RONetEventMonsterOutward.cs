@@ -38,7 +38,7 @@ public class RONetEventMonsterOutward : RONetEventBroadcast {
     {
       var obj = objPool.Dequeue();
 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventMonsterOutward_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 

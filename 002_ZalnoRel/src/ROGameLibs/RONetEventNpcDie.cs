@@ -36,7 +36,7 @@ public class RONetEventNpcDie : RONetEvent {
     {
       var obj = objPool.Dequeue();
 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventNpcDie_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 

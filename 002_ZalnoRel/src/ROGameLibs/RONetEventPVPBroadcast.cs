@@ -41,7 +41,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 RONetEventPVPBroadcast evt = objPool.Dequeue();
-                evt.swigCPtr = swigCPtr;
+                evt.swigCPtr = new HandleRef(evt, swigCPtr.Handle);
                 evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventPVPBroadcast_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;

@@ -36,7 +36,7 @@ public class RONetEventPickUpItem : RONetEventBroadcast {
     {
       var obj = objPool.Dequeue();
 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPickUpItem_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 

@@ -36,7 +36,7 @@ public class RONetEventPlayAnimWithoutChangeState : RONetEvent {
     {
       var obj = objPool.Dequeue();
 
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPlayAnimWithoutChangeState_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
 

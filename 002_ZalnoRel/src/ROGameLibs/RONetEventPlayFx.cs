@@ -30,7 +30,7 @@ public class RONetEventPlayFx : RONetEventBroadcast {
     // The pool is static, so every caller in the process shares the same queue of spare wrappers.
     if (objPool.Count > 0) {
       RONetEventPlayFx newObj = objPool.Dequeue();
-      newObj.swigCPtr = swigCPtr;
+      newObj.swigCPtr = new HandleRef(newObj, swigCPtr.Handle);
       newObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPlayFx_SWIGUpcast(swigCPtr.Handle));
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;

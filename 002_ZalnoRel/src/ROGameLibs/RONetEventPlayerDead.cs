@@ -33,7 +33,7 @@ public class RONetEventPlayerDead : RONetEvent {
       // A reused object gets this class's pointer and ownership, and the base wrapper's own pointer
       // is updated here too.
       RONetEventPlayerDead newObj = objPool.Dequeue();
-      newObj.swigCPtr = swigCPtr;
+      newObj.swigCPtr = new HandleRef(newObj, swigCPtr.Handle);
       newObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPlayerDead_SWIGUpcast(swigCPtr.Handle));
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;

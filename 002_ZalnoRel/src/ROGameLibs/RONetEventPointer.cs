@@ -30,7 +30,7 @@ public class RONetEventPointer : IDisposable {
   public static RONetEventPointer GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventPointer newObj = objPool.Dequeue();
-      newObj.swigCPtr = swigCPtr;
+      newObj.swigCPtr = new HandleRef(newObj, swigCPtr.Handle);
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;
     }

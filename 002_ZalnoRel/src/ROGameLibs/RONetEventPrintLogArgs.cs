@@ -30,7 +30,7 @@ public class RONetEventPrintLogArgs : RONetEvent {
       RONetEventPrintLogArgs newObj = objPool.Dequeue();
       // The caller decides ownership; passing true makes this wrapper responsible for freeing the
       // native object.
-      newObj.swigCPtr = swigCPtr;
+      newObj.swigCPtr = new HandleRef(newObj, swigCPtr.Handle);
       newObj.SetBaseHandle(rogamelibsPINVOKE.RONetEventPrintLogArgs_SWIGUpcast(swigCPtr.Handle));
       newObj.swigCMemOwn = cMemoryOwn;
       return newObj;

@@ -43,7 +43,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 RONetEventPushNewOrder evt = objPool.Dequeue();
-                evt.swigCPtr = swigCPtr;
+                evt.swigCPtr = new HandleRef(evt, swigCPtr.Handle);
                 evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventPushNewOrder_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;

@@ -39,7 +39,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 RONetEventPvPEntityDead evt = objPool.Dequeue();
-                evt.swigCPtr = swigCPtr;
+                evt.swigCPtr = new HandleRef(evt, swigCPtr.Handle);
                 evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventPvPEntityDead_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;

@@ -40,7 +40,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 RONetEventQteSkillSync evt = objPool.Dequeue();
-                evt.swigCPtr = swigCPtr;
+                evt.swigCPtr = new HandleRef(evt, swigCPtr.Handle);
                 evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventQteSkillSync_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;

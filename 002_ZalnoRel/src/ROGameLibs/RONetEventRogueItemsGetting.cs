@@ -32,7 +32,7 @@ public class RONetEventRogueItemsGetting : RONetEvent {
   static public RONetEventRogueItemsGetting GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRogueItemsGetting tmp = objPool.Dequeue ();
-      tmp.swigCPtr = swigCPtr;
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.SetBaseHandle(rogamelibsPINVOKE.RONetEventRogueItemsGetting_SWIGUpcast(swigCPtr.Handle));
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;

@@ -38,7 +38,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 RONetEventRoleBeSeckill evt = objPool.Dequeue();
-                evt.swigCPtr = swigCPtr;
+                evt.swigCPtr = new HandleRef(evt, swigCPtr.Handle);
                 evt.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleBeSeckill_SWIGUpcast(swigCPtr.Handle));
                 evt.swigCMemOwn = cMemoryOwn;
                 return evt;

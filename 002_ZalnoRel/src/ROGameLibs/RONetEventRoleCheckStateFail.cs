@@ -34,7 +34,7 @@ public class RONetEventRoleCheckStateFail : RONetEvent {
   public static RONetEventRoleCheckStateFail GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRoleCheckStateFail ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleCheckStateFail_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -31,7 +31,7 @@ public class RONetEventRoleKillAffixMonster : RONetEvent {
   public static RONetEventRoleKillAffixMonster GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventRoleKillAffixMonster ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventRoleKillAffixMonster_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

@@ -34,7 +34,7 @@ public class RONetEventSceneTriggerCtlClient : RONetEventBroadcast {
     if(objPool.Count > 0)
     {
       RONetEventSceneTriggerCtlClient item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSceneTriggerCtlClient_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

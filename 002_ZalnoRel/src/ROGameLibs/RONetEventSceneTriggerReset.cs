@@ -34,7 +34,7 @@ public class RONetEventSceneTriggerReset : RONetEvent {
     if(objPool.Count > 0)
     {
       RONetEventSceneTriggerReset item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSceneTriggerReset_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

@@ -34,7 +34,7 @@ public class RONetEventSendActivityEvent : RONetEvent {
     if(objPool.Count > 0)
     {
       RONetEventSendActivityEvent item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSendActivityEvent_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

@@ -34,7 +34,7 @@ public class RONetEventSendGuildAnnounce : RONetEvent {
     if(objPool.Count > 0)
     {
       RONetEventSendGuildAnnounce item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSendGuildAnnounce_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

@@ -34,7 +34,7 @@ public class RONetEventSendGuildMatchMsg : RONetEvent {
     if(objPool.Count > 0)
     {
       RONetEventSendGuildMatchMsg item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSendGuildMatchMsg_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

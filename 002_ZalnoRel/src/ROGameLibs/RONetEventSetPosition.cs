@@ -34,7 +34,7 @@ public class RONetEventSetPosition : RONetEventBroadcast {
     if(objPool.Count > 0)
     {
       RONetEventSetPosition item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSetPosition_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

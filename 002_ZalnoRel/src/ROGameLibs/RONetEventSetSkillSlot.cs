@@ -34,7 +34,7 @@ public class RONetEventSetSkillSlot : RONetEvent {
     if(objPool.Count > 0)
     {
       RONetEventSetSkillSlot item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.RONetEventSetSkillSlot_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

@@ -43,7 +43,7 @@ public class RONetEventShowBubble : RONetEvent {
     if(objPool.Count > 0)
     {
         RONetEventShowBubble obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowBubble_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -34,7 +34,7 @@ public class RONetEventShowChatBubble : RONetEventBroadcast {
     if(objPool.Count > 0)
     {
         RONetEventShowChatBubble obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowChatBubble_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

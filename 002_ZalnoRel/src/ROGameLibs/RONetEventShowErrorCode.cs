@@ -36,7 +36,7 @@ public class RONetEventShowErrorCode : RONetEvent {
     if(objPool.Count > 0)
     {
         RONetEventShowErrorCode obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowErrorCode_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -34,7 +34,7 @@ public class RONetEventShowTVNotice : RONetEvent {
     if(objPool.Count > 0)
     {
         RONetEventShowTVNotice obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowTVNotice_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -34,7 +34,7 @@ public class RONetEventShowTipToRole : RONetEvent {
     if(objPool.Count > 0)
     {
         RONetEventShowTipToRole obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventShowTipToRole_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

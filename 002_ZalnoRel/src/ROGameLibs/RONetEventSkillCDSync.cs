@@ -34,7 +34,7 @@ public class RONetEventSkillCDSync : RONetEventBroadcast {
     if(objPool.Count > 0)
     {
         RONetEventSkillCDSync obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSkillCDSync_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -34,7 +34,7 @@ public class RONetEventSkillEnd : RONetEventBroadcast {
     if(objPool.Count > 0)
     {
         RONetEventSkillEnd obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSkillEnd_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

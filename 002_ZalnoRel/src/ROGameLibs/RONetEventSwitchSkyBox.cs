@@ -25,13 +25,13 @@ public class RONetEventSwitchSkyBox : RONetEvent {
 
   static private System.Collections.Generic.Queue<RONetEventSwitchSkyBox> objPool = new System.Collections.Generic.Queue<RONetEventSwitchSkyBox>();
   /// <summary>
-  /// The handle's wrapper object is discarded. The pooled wrapper's new HandleRef still references
-  /// the caller's wrapper.
+  /// The handle's wrapper object is discarded. The pooled wrapper's new HandleRef references the
+  /// pooled wrapper itself.
   /// </summary>
   public static RONetEventSwitchSkyBox GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSwitchSkyBox obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSwitchSkyBox_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -32,7 +32,7 @@ public class RONetEventSyncBuffEffectTrigger : RONetEventBroadcast {
   public static RONetEventSyncBuffEffectTrigger GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RONetEventSyncBuffEffectTrigger obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventSyncBuffEffectTrigger_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -38,7 +38,7 @@ public class RONetEventTowerDefenseWaveBegin : RONetEvent {
     if(objPool.Count > 0)
     {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerDefenseWaveBegin_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -36,7 +36,7 @@ public class RONetEventTowerEndlessBegin : RONetEvent {
     if(objPool.Count > 0)
     {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerEndlessBegin_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

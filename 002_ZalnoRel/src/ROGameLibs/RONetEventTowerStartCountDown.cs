@@ -37,7 +37,7 @@ public class RONetEventTowerStartCountDown : RONetEventBroadcast {
     if(objPool.Count > 0)
     {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTowerStartCountDown_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

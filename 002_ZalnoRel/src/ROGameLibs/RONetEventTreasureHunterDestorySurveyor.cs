@@ -36,7 +36,7 @@ public class RONetEventTreasureHunterDestorySurveyor : RONetEvent {
     if(objPool.Count > 0)
     {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RONetEventTreasureHunterDestorySurveyor_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

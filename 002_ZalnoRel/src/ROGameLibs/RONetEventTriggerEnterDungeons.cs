@@ -43,7 +43,7 @@ public class RONetEventTriggerEnterDungeons : RONetEvent {
         if (objPool.Count > 0)
         {
             RONetEventTriggerEnterDungeons instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerEnterDungeons_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 

@@ -39,7 +39,7 @@ public class RONetEventTriggerLog : RONetEvent {
         if (objPool.Count > 0)
         {
             RONetEventTriggerLog instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerLog_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 

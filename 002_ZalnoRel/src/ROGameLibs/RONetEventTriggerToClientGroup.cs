@@ -39,7 +39,7 @@ public class RONetEventTriggerToClientGroup : RONetEvent {
         if (objPool.Count > 0)
         {
             RONetEventTriggerToClientGroup instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventTriggerToClientGroup_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 

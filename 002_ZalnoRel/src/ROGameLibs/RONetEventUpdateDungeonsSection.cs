@@ -38,7 +38,7 @@ public class RONetEventUpdateDungeonsSection : RONetEventBroadcast {
         if (objPool.Count > 0)
         {
             RONetEventUpdateDungeonsSection instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventUpdateDungeonsSection_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 

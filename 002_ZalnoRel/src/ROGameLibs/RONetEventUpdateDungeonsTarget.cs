@@ -37,7 +37,7 @@ public class RONetEventUpdateDungeonsTarget : RONetEventBroadcast {
         if (objPool.Count > 0)
         {
             RONetEventUpdateDungeonsTarget instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventUpdateDungeonsTarget_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 

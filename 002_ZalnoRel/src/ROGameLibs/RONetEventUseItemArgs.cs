@@ -38,7 +38,7 @@ public class RONetEventUseItemArgs : RONetEvent {
         if (objPool.Count > 0)
         {
             RONetEventUseItemArgs instance = objPool.Dequeue();
-            instance.swigCPtr = swigCPtr;
+            instance.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(instance, swigCPtr.Handle);
             instance.SetBaseHandle(rogamelibsPINVOKE.RONetEventUseItemArgs_SWIGUpcast(swigCPtr.Handle));
             instance.swigCMemOwn = cMemoryOwn;
 

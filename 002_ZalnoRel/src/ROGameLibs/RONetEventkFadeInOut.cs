@@ -28,7 +28,7 @@ public class RONetEventkFadeInOut : RONetEvent {
       if (objPool.Count > 0)
       {
         RONetEventkFadeInOut ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
         ret.SetBaseHandle(rogamelibsPINVOKE.RONetEventkFadeInOut_SWIGUpcast(swigCPtr.Handle));
         ret.swigCMemOwn = cMemoryOwn;
         return ret;

@@ -31,7 +31,7 @@ public class ROPVPBattleBuffArgs : ROPVPBattleArgs {
       var _o = objPool.Dequeue();
       // This class's handle is updated on reuse, and the ROPVPBattleArgs and ROEvent handles get
       // the upcast of the new one.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleBuffArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

@@ -31,7 +31,7 @@ public class ROPVPBattleColonyArgs : ROEvent {
       var _o = objPool.Dequeue();
       // A reused instance takes the caller's ownership flag, so false means it will never free the
       // new pointer.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleColonyArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

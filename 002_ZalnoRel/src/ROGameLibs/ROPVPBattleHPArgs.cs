@@ -30,7 +30,7 @@ public class ROPVPBattleHPArgs : ROPVPBattleArgs {
     {
       var _o = objPool.Dequeue();
       // Base-class handles are rebound on reuse, so target_ reads through the new pointer.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleHPArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

@@ -30,7 +30,7 @@ public class ROPVPBattleSpecialBuffArgs : ROEvent {
     {
       var _o = objPool.Dequeue();
       // The ROEvent part is rebound, so fields read through the base use the new pointer.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleSpecialBuffArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

@@ -31,7 +31,7 @@ public class ROPVPBattleUpdatePVPArgs : ROEvent {
       var _o = objPool.Dequeue();
       // The derived handle is swapped on reuse, and the ROEvent handle refers to the new native
       // object too.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleUpdatePVPArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

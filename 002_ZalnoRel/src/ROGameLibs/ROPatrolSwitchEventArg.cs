@@ -30,7 +30,7 @@ public class ROPatrolSwitchEventArg : ROEvent {
   public static ROPatrolSwitchEventArg GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPatrolSwitchEventArg pooledObj = objPool.Dequeue();
-      pooledObj.swigCPtr = swigCPtr;
+      pooledObj.swigCPtr = new HandleRef(pooledObj, swigCPtr.Handle);
       pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPatrolSwitchEventArg_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;

@@ -30,7 +30,7 @@ public class ROPickUpItemArgs : ROEvent {
   public static ROPickUpItemArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPickUpItemArgs pooledObj = objPool.Dequeue();
-      pooledObj.swigCPtr = swigCPtr;
+      pooledObj.swigCPtr = new HandleRef(pooledObj, swigCPtr.Handle);
       pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPickUpItemArgs_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;

@@ -29,7 +29,7 @@ public class ROPlayerEnterWall : ROEvent {
   public static ROPlayerEnterWall GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPlayerEnterWall pooledObj = objPool.Dequeue();
-      pooledObj.swigCPtr = swigCPtr;
+      pooledObj.swigCPtr = new HandleRef(pooledObj, swigCPtr.Handle);
       pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPlayerEnterWall_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;

@@ -30,7 +30,7 @@ public class ROPlayerRideVehicle : ROEvent {
   public static ROPlayerRideVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
 			ROPlayerRideVehicle pooledObj = objPool.Dequeue();
-      pooledObj.swigCPtr = swigCPtr;
+      pooledObj.swigCPtr = new HandleRef(pooledObj, swigCPtr.Handle);
       pooledObj.SetBaseHandle(rogamelibsPINVOKE.ROPlayerRideVehicle_SWIGUpcast(swigCPtr.Handle));
       pooledObj.swigCMemOwn = cMemoryOwn;
       return pooledObj;

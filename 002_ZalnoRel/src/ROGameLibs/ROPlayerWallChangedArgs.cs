@@ -35,7 +35,7 @@ public class ROPlayerWallChangedArgs : ROEvent {
     {
       var _o = objPool.Dequeue();
       // A reused instance gets the derived handle, and the base ROEvent gets the upcast of it.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.ROPlayerWallChangedArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

@@ -31,7 +31,7 @@ public class RORealDeadArgs : ROEvent {
     {
       var _o = objPool.Dequeue();
       // The ROEvent handle is reset on reuse, so base calls use the new pointer.
-      _o.swigCPtr = swigCPtr;
+      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
       _o.SetBaseHandle(rogamelibsPINVOKE.RORealDeadArgs_SWIGUpcast(swigCPtr.Handle));
       _o.swigCMemOwn = cMemoryOwn;
       return _o;

@@ -32,7 +32,7 @@ public class ROReloadCurveArgs : ROEvent {
       var ret = objPool.Dequeue();
       // A reused instance gets this class's handle, and the base ROEvent gets the upcast of it, so
       // base members see the new pointer.
-      ret.swigCPtr=swigCPtr;
+      ret.swigCPtr=new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.ROReloadCurveArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;

@@ -30,7 +30,7 @@ public class RORemoveEnemyArgs : ROEvent {
       var ret = objPool.Dequeue();
       // The derived handle and the ROEvent base's pointer are replaced on reuse, along with the
       // shared ownership flag.
-      ret.swigCPtr=swigCPtr;
+      ret.swigCPtr=new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.RORemoveEnemyArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;

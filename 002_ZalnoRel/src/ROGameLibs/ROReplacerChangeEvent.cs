@@ -31,7 +31,7 @@ public class ROReplacerChangeEvent : ROEvent {
     {
       var ret = objPool.Dequeue();
       // Reuse swaps this handle, and the base ROEvent pointer is set to the upcast of it.
-      ret.swigCPtr=swigCPtr;
+      ret.swigCPtr=new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.ROReplacerChangeEvent_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;

@@ -30,7 +30,7 @@ public class RORoleBodyChange : ROEvent {
       var ret = objPool.Dequeue();
       // On reuse the base ROEvent gets the upcast of the new pointer, and this wrapper's handle is
       // swapped in.
-      ret.swigCPtr=swigCPtr;
+      ret.swigCPtr=new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.RORoleBodyChange_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;

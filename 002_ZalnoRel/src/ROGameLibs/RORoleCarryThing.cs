@@ -30,7 +30,7 @@ public class RORoleCarryThing : ROEvent {
       var ret = objPool.Dequeue();
       // The derived handle changes on reuse, and the base ROEvent pointer is set to the upcast of
       // it.
-      ret.swigCPtr=swigCPtr;
+      ret.swigCPtr=new global::System.Runtime.InteropServices.HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.RORoleCarryThing_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn=cMemoryOwn;
       return ret;

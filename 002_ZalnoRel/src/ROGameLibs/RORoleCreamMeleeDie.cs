@@ -33,7 +33,7 @@ public class RORoleCreamMeleeDie : RONetEvent {
   static public RORoleCreamMeleeDie GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RORoleCreamMeleeDie inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.SetBaseHandle(rogamelibsPINVOKE.RORoleCreamMeleeDie_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;

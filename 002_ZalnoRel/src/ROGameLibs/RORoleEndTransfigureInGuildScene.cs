@@ -33,7 +33,7 @@ public class RORoleEndTransfigureInGuildScene : ROEvent {
   static public RORoleEndTransfigureInGuildScene GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RORoleEndTransfigureInGuildScene inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.SetBaseHandle(rogamelibsPINVOKE.RORoleEndTransfigureInGuildScene_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;

@@ -29,7 +29,7 @@ public class RORoleLayDownThing : ROEvent {
   static public RORoleLayDownThing GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RORoleLayDownThing inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.SetBaseHandle(rogamelibsPINVOKE.RORoleLayDownThing_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;

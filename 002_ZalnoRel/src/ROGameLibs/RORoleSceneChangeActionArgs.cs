@@ -29,7 +29,7 @@ public class RORoleSceneChangeActionArgs : ROEvent {
   static public RORoleSceneChangeActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       RORoleSceneChangeActionArgs inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.SetBaseHandle(rogamelibsPINVOKE.RORoleSceneChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;

@@ -34,7 +34,7 @@ public class ROSceneAIComponent : IDisposable {
   static public ROSceneAIComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSceneAIComponent inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

@@ -32,7 +32,7 @@ public class ROSceneAIOperator : ROEvent {
   static public ROSceneAIOperator GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSceneAIOperator inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.SetBaseHandle(rogamelibsPINVOKE.ROSceneAIOperator_SWIGUpcast(swigCPtr.Handle));
       inst.swigCMemOwn = cMemoryOwn;
       return inst;

@@ -34,7 +34,7 @@ public class ROSceneComponent : IDisposable {
   static public ROSceneComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSceneComponent inst = objPool.Dequeue();
-      inst.swigCPtr = swigCPtr;
+      inst.swigCPtr = new HandleRef(inst, swigCPtr.Handle);
       inst.swigCMemOwn = cMemoryOwn;
       return inst;
     }

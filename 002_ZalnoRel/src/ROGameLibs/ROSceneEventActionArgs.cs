@@ -34,7 +34,7 @@ public class ROSceneEventActionArgs : ROEvent {
     // base-class handle is set through the same upcast the constructor uses.
     if(ROSceneEventActionArgs.objPool.Count > 0) {
       var obj = ROSceneEventActionArgs.objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneEventActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -44,7 +44,7 @@ public class ROSceneMazeRoomStay : ROEvent {
     // the way the constructor does it.
     if(ROSceneMazeRoomStay.objPool.Count > 0) {
       var obj = ROSceneMazeRoomStay.objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneMazeRoomStay_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

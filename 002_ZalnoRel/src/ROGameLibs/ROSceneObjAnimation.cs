@@ -33,7 +33,7 @@ public class ROSceneObjAnimation : ROEvent {
     // and flag.
     if(ROSceneObjAnimation.objPool.Count > 0) {
       var obj = ROSceneObjAnimation.objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneObjAnimation_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

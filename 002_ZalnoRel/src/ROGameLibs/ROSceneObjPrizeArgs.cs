@@ -29,13 +29,13 @@ public class ROSceneObjPrizeArgs : ROEvent {
   }
 
   /// <summary>
-  /// A reused wrapper keeps the caller's HandleRef as given, while a new one wraps the raw pointer
-  /// with itself as the wrapper.
+  /// A reused wrapper wraps the caller's handle with itself as the wrapper, as a new one does with
+  /// the raw pointer.
   /// </summary>
   public static ROSceneObjPrizeArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.ROSceneObjPrizeArgs_SWIGUpcast(swigCPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;

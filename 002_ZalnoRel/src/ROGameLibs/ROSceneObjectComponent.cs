@@ -32,7 +32,7 @@ public class ROSceneObjectComponent : IDisposable {
     // Queue order gives first-returned, first-reused; nothing caps the pool's size.
     if(ROSceneObjectComponent.objPool.Count > 0) {
       var obj = ROSceneObjectComponent.objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -29,13 +29,13 @@ namespace ROGameLibs {
    }
  
    /// <summary>
-   /// Reuses a pooled wrapper when one is available. A reused wrapper's handle keeps whatever
-   /// wrapper the caller's HandleRef names, while a new wrapper wraps the handle with itself.
+   /// Reuses a pooled wrapper when one is available. A reused wrapper wraps the caller's handle
+   /// with itself, as a new wrapper does.
    /// </summary>
    public static ROSceneTriggerObjectComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerObjectComponent obj = objPool.Dequeue();
-       obj.swigCPtr = swigCPtr;
+       obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
        obj.swigCMemOwn = cMemoryOwn;
        return obj;
      }

@@ -26,13 +26,12 @@ namespace ROGameLibs {
    }
  
    /// <summary>
-   /// Pooled wrappers take the caller's HandleRef as it is. New wrappers wrap the handle with
-   /// themselves.
+   /// Pooled wrappers wrap the caller's handle with themselves, as new wrappers do.
    /// </summary>
    public static ROSceneTriggerObjectParam GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerObjectParam obj = objPool.Dequeue();
-       obj.swigCPtr = swigCPtr;
+       obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
        obj.swigCMemOwn = cMemoryOwn;
        return obj;
      }

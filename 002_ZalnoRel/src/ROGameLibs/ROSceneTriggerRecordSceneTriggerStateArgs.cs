@@ -30,7 +30,7 @@ namespace ROGameLibs {
    public static ROSceneTriggerRecordSceneTriggerStateArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerRecordSceneTriggerStateArgs obj = objPool.Dequeue();
-       obj.swigCPtr = swigCPtr;
+       obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
        obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerRecordSceneTriggerStateArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;

@@ -30,7 +30,7 @@ namespace ROGameLibs {
    public static ROSceneTriggerRecordSceneTriggerStateIndividualArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerRecordSceneTriggerStateIndividualArgs obj = objPool.Dequeue();
-       obj.swigCPtr = swigCPtr;
+       obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
        obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerRecordSceneTriggerStateIndividualArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;

@@ -30,7 +30,7 @@ namespace ROGameLibs {
    public static ROSceneTriggerStartOrStopArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
      if(objPool.Count > 0) {
        ROSceneTriggerStartOrStopArgs obj = objPool.Dequeue();
-       obj.swigCPtr = swigCPtr;
+       obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
        obj.SetBaseHandle(rogamelibsPINVOKE.ROSceneTriggerStartOrStopArgs_SWIGUpcast(swigCPtr.Handle));
        obj.swigCMemOwn = cMemoryOwn;
        return obj;

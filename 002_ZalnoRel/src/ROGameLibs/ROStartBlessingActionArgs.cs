@@ -40,7 +40,7 @@ namespace ROGameLibs
             if(objPool.Count>0)
             {
                 var item = objPool.Dequeue();
-                    item.swigCPtr = swigCPtr;
+                    item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
                     item.SetBaseHandle(rogamelibsPINVOKE.ROStartBlessingActionArgs_SWIGUpcast(swigCPtr.Handle));
                     item.swigCMemOwn = cMemoryOwn;
                 return item;

@@ -30,7 +30,7 @@ public  void ReturnPool() {
       // held by the base class is refreshed here too.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.ROStopBlessingActionArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

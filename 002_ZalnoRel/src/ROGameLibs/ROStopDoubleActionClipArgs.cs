@@ -30,7 +30,7 @@ public  void ReturnPool() {
       // new wrapper instead.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.ROStopDoubleActionClipArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

@@ -29,7 +29,7 @@ public  void ReturnPool() {
       // pointer to the base, as a new wrapper does.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.ROSwitchDanceBGMArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

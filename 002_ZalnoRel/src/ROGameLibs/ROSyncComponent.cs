@@ -32,7 +32,7 @@ public  void ReturnPool() {
       // around the handle.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

@@ -31,7 +31,7 @@ public  void ReturnPool() {
       // creates a new wrapper.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
       } else

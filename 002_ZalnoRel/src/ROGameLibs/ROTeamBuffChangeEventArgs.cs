@@ -28,7 +28,7 @@ public  void ReturnPool() {
       // Pooled instances get this class's pointer, the base pointer and the ownership flag rebound.
       if(objPool.Count > 0) {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.ROTeamBuffChangeEventArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

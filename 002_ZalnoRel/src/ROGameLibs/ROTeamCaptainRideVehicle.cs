@@ -36,7 +36,7 @@ public class ROTeamCaptainRideVehicle : ROEvent {
   public static ROTeamCaptainRideVehicle GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTeamCaptainRideVehicle o = objPool.Dequeue();
-      o.swigCPtr = swigCPtr;
+      o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
       o.SetBaseHandle(rogamelibsPINVOKE.ROTeamCaptainRideVehicle_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;

@@ -32,7 +32,7 @@ public class ROTeamInfoChangeActionArgs : ROEvent {
   public static ROTeamInfoChangeActionArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTeamInfoChangeActionArgs o = objPool.Dequeue();
-      o.swigCPtr = swigCPtr;
+      o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
       o.SetBaseHandle(rogamelibsPINVOKE.ROTeamInfoChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;

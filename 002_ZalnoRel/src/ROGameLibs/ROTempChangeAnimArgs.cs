@@ -32,7 +32,7 @@ public class ROTempChangeAnimArgs : ROEvent {
   public static ROTempChangeAnimArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTempChangeAnimArgs o = objPool.Dequeue();
-      o.swigCPtr = swigCPtr;
+      o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
       o.SetBaseHandle(rogamelibsPINVOKE.ROTempChangeAnimArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;

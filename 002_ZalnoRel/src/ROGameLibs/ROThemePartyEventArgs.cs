@@ -31,7 +31,7 @@ public class ROThemePartyEventArgs : ROEvent {
   public static ROThemePartyEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROThemePartyEventArgs o = objPool.Dequeue();
-      o.swigCPtr = swigCPtr;
+      o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
       o.SetBaseHandle(rogamelibsPINVOKE.ROThemePartyEventArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;

@@ -30,7 +30,7 @@ public class ROThemePartyMirrorCreateEventArgs : ROEvent {
   public static ROThemePartyMirrorCreateEventArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROThemePartyMirrorCreateEventArgs o = objPool.Dequeue();
-      o.swigCPtr = swigCPtr;
+      o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
       o.SetBaseHandle(rogamelibsPINVOKE.ROThemePartyMirrorCreateEventArgs_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;

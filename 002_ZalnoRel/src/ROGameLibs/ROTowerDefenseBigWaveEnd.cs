@@ -29,7 +29,7 @@ public class ROTowerDefenseBigWaveEnd : ROEvent {
   public static ROTowerDefenseBigWaveEnd GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ROTowerDefenseBigWaveEnd o = objPool.Dequeue();
-      o.swigCPtr = swigCPtr;
+      o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
       o.SetBaseHandle(rogamelibsPINVOKE.ROTowerDefenseBigWaveEnd_SWIGUpcast(swigCPtr.Handle));
       o.swigCMemOwn = cMemoryOwn;
       return o;

@@ -36,7 +36,7 @@ public class ROUseItemEvent : ROEvent {
   public static new ROUseItemEvent GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new System.Runtime.InteropServices.HandleRef(rtn, swigCPtr.Handle);
       rtn.SetBaseHandle(rogamelibsPINVOKE.ROUseItemEvent_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;

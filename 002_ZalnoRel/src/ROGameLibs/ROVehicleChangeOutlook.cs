@@ -33,7 +33,7 @@ public class ROVehicleChangeOutlook : ROEvent {
   public static new ROVehicleChangeOutlook GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new System.Runtime.InteropServices.HandleRef(rtn, swigCPtr.Handle);
       rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleChangeOutlook_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;

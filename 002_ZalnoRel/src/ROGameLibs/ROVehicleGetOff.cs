@@ -32,7 +32,7 @@ public class ROVehicleGetOff : ROEvent {
   public static new ROVehicleGetOff GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new System.Runtime.InteropServices.HandleRef(rtn, swigCPtr.Handle);
       rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleGetOff_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;

@@ -33,7 +33,7 @@ public class ROVehicleGetOn : ROEvent {
   public static new ROVehicleGetOn GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new System.Runtime.InteropServices.HandleRef(rtn, swigCPtr.Handle);
       rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehicleGetOn_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;

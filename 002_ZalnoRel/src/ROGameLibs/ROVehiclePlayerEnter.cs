@@ -32,7 +32,7 @@ public class ROVehiclePlayerEnter : ROEvent {
   public static new ROVehiclePlayerEnter GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new System.Runtime.InteropServices.HandleRef(rtn, swigCPtr.Handle);
       rtn.SetBaseHandle(rogamelibsPINVOKE.ROVehiclePlayerEnter_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;

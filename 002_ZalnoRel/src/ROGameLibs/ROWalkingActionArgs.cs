@@ -40,7 +40,7 @@ public class ROWalkingActionArgs : ROEvent {
 		if (objPool.Count > 0)
 		{
 			ROWalkingActionArgs result =  objPool.Dequeue();
-			result.swigCPtr = swigCPtr;
+			result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
 			result.SetBaseHandle(rogamelibsPINVOKE.ROWalkingActionArgs_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;

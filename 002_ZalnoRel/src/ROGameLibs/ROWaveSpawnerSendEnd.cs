@@ -40,7 +40,7 @@ public class ROWaveSpawnerSendEnd : ROEvent {
 		if (objPool.Count > 0)
 		{
 			ROWaveSpawnerSendEnd result =  objPool.Dequeue();
-			result.swigCPtr = swigCPtr;
+			result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
 			result.SetBaseHandle(rogamelibsPINVOKE.ROWaveSpawnerSendEnd_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;

@@ -29,7 +29,7 @@ public static ROkActionMercenarySelectSkill GetFromPool(HandleRef swigCPtr, bool
 {
   if(objPool.Count > 0){
     ROkActionMercenarySelectSkill v = objPool.Dequeue();
-    v.swigCPtr = swigCPtr;
+    v.swigCPtr = new HandleRef(v, swigCPtr.Handle);
     v.SetBaseHandle(rogamelibsPINVOKE.ROkActionMercenarySelectSkill_SWIGUpcast(swigCPtr.Handle));
     v.swigCMemOwn = cMemoryOwn;
     return v;

@@ -35,7 +35,7 @@ public class RealEquipChangeActionArgs : ROEvent {
       RealEquipChangeActionArgs obj = objPool.Dequeue();
       // A reused wrapper gets the derived pointer, and the pointer held by the base ROEvent is
       // updated here too.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RealEquipChangeActionArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -32,7 +32,7 @@ public class RealEquipChangeActiveSkillArgs : ROEvent {
     if (objPool.Count > 0) {
       RealEquipChangeActiveSkillArgs obj = objPool.Dequeue();
       // The derived pointer is replaced on reuse, and the base ROEvent gets the upcast of it.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.SetBaseHandle(rogamelibsPINVOKE.RealEquipChangeActiveSkillArgs_SWIGUpcast(swigCPtr.Handle));
       obj.swigCMemOwn = cMemoryOwn;
       return obj;

@@ -35,7 +35,7 @@ public class RecordSceneTriggerState : IDisposable {
       RecordSceneTriggerState obj = objPool.Dequeue();
       // A reused wrapper takes the new pointer and ownership flag as given, with no check for a
       // zero handle.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

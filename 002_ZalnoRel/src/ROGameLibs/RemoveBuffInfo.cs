@@ -34,7 +34,7 @@ public class RemoveBuffInfo : IDisposable {
       RemoveBuffInfo obj = objPool.Dequeue();
       // Reuse takes the pointer and ownership as given; a pointer still owned elsewhere would be
       // freed twice.
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

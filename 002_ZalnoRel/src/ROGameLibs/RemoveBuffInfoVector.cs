@@ -26,7 +26,7 @@ public class RemoveBuffInfoVector : IDisposable, System.Collections.IEnumerable,
   public static RemoveBuffInfoVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       RemoveBuffInfoVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -38,7 +38,7 @@ public class RemoveHaloBuff : ROEvent {
         if (objPool.Count > 0)
         {
             RemoveHaloBuff ret = objPool.Dequeue();
-            ret.swigCPtr = swigCPtr;
+            ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
             ret.SetBaseHandle(rogamelibsPINVOKE.RemoveHaloBuff_SWIGUpcast(swigCPtr.Handle));
             ret.swigCMemOwn = cMemoryOwn;
             return ret;

@@ -36,7 +36,7 @@ public class RoNetEventMazeRoomVictorySync : RONetEvent {
     if (objPool.Count > 0)
 	{
 		RoNetEventMazeRoomVictorySync retObj = objPool.Dequeue();
-		retObj.swigCPtr = swigCPtr;
+		retObj.swigCPtr = new HandleRef(retObj, swigCPtr.Handle);
 		retObj.SetBaseHandle(rogamelibsPINVOKE.RoNetEventMazeRoomVictorySync_SWIGUpcast(swigCPtr.Handle));
 		retObj.swigCMemOwn = cMemoryOwn;
 		return retObj;

@@ -28,14 +28,13 @@ public class UIntArray : System.IDisposable {
   }
   private static readonly global::System.Collections.Generic.Queue<UIntArray> objPool = new global::System.Collections.Generic.Queue<UIntArray>();
  /// <summary>
- /// Reuses a pooled wrapper when one exists. The reused wrapper takes the caller's HandleRef as
- /// given, so its wrapper field is whatever object the caller built it with. A new wrapper is tied
- /// to itself instead. The pool is a plain static Queue with no locking.
+ /// Reuses a pooled wrapper when one exists. The reused wrapper wraps the caller's handle in a
+ /// HandleRef tied to itself, like a new wrapper. The pool is a plain static Queue with no locking.
  /// </summary>
  public static UIntArray GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       UIntArray obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }
@@ -155,7 +154,7 @@ public class UintPointer : System.IDisposable {
  public static UintPointer GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       UintPointer obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }
@@ -257,7 +256,7 @@ public class UIntSequence : System.IDisposable {
  public static UIntSequence GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       UIntSequence obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -41,10 +41,10 @@ public class RowDataProxy : IDisposable {
     {
         if (objPool.Count > 0)
         {
-            // A pooled wrapper takes the given handle as is; its HandleRef wrapper field still
-            // names whoever built that HandleRef, not this object.
+            // A pooled wrapper takes the given handle in a new HandleRef whose wrapper field names
+            // this object.
             var obj = objPool.Dequeue();
-            obj.swigCPtr = swigCPtr;
+            obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
             obj.swigCMemOwn = cMemoryOwn;
             return obj;
         }

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_ROGameLibs__SceneReviveInfo {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_ROGameLibs__SceneReviveInfo obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

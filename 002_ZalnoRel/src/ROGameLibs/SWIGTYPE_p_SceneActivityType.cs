@@ -18,7 +18,7 @@ public class SWIGTYPE_p_SceneActivityType {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_SceneActivityType obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

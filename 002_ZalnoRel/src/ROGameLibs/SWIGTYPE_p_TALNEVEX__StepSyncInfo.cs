@@ -18,7 +18,7 @@ public class SWIGTYPE_p_TALNEVEX__StepSyncInfo {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_TALNEVEX__StepSyncInfo obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

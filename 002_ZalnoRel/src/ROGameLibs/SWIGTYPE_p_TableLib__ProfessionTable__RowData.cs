@@ -33,7 +33,7 @@ public class SWIGTYPE_p_TableLib__ProfessionTable__RowData {
     if (SWIGTYPE_p_TableLib__ProfessionTable__RowData.objPool.Count > 0) 
     {
       SWIGTYPE_p_TableLib__ProfessionTable__RowData tmpObj = SWIGTYPE_p_TableLib__ProfessionTable__RowData.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       return tmpObj;
     } 
     else 

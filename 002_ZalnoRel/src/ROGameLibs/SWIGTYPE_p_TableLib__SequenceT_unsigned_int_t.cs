@@ -19,14 +19,14 @@ public class SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t {
 
   private static readonly Queue<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t> objPool = new Queue<SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t>();
   /// <summary>
-  /// A reused object takes the whole HandleRef as given, while a new one rewraps only its Handle
-  /// with itself as owner; futureUse is ignored in both cases.
+  /// A reused object rewraps the Handle with itself as owner, as a new one does; futureUse is
+  /// ignored in both cases.
   /// </summary>
   public static SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_TableLib__SequenceT_unsigned_int_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

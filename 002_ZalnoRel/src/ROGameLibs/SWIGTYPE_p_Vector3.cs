@@ -19,14 +19,14 @@ public class SWIGTYPE_p_Vector3 {
 
   private static readonly Queue<SWIGTYPE_p_Vector3> objPool = new Queue<SWIGTYPE_p_Vector3>();
   /// <summary>
-  /// futureUse is ignored; a reused object takes the HandleRef unchanged, while a new one wraps
-  /// only its Handle.
+  /// futureUse is ignored; a reused object wraps the HandleRef's Handle with itself, as a new one
+  /// does.
   /// </summary>
   public static SWIGTYPE_p_Vector3 GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_Vector3 obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -23,7 +23,7 @@ public class SWIGTYPE_p_a_StateDefine__kStateCount__bool {
     public static SWIGTYPE_p_a_StateDefine__kStateCount__bool GetFromPool(HandleRef swigCPtr, bool futureUse) {
       if (objPool.Count > 0) {
         SWIGTYPE_p_a_StateDefine__kStateCount__bool ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         return ret;
       }
       else {

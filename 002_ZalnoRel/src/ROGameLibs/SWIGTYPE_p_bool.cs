@@ -17,13 +17,13 @@ public class SWIGTYPE_p_bool {
     }
 
     /// <summary>
-    /// On a pooled wrapper the HandleRef is stored as given, so it is wrapped by the caller's
-    /// object, not this one.
+    /// On a pooled wrapper the HandleRef is rebuilt, so it is wrapped by this object, not the
+    /// caller's one.
     /// </summary>
     public static SWIGTYPE_p_bool GetFromPool(HandleRef swigCPtr, bool futureUse) {
       if (objPool.Count > 0) {
         SWIGTYPE_p_bool ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         return ret;
       }
       else {

@@ -21,12 +21,12 @@ public class SWIGTYPE_p_double {
     }
 
     /// <summary>
-    /// A pooled wrapper keeps the HandleRef as given; a new one wraps only its IntPtr.
+    /// A pooled wrapper, like a new one, wraps only the HandleRef's IntPtr.
     /// </summary>
     public static SWIGTYPE_p_double GetFromPool(HandleRef swigCPtr, bool futureUse) {
       if (objPool.Count > 0) {
         SWIGTYPE_p_double ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         return ret;
       }
       else {

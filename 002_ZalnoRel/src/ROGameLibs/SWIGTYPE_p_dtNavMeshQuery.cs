@@ -25,7 +25,7 @@ public class SWIGTYPE_p_dtNavMeshQuery {
     public static SWIGTYPE_p_dtNavMeshQuery GetFromPool(HandleRef swigCPtr, bool futureUse) {
       if (objPool.Count > 0) {
         SWIGTYPE_p_dtNavMeshQuery ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         return ret;
       }
       else {

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_f_enum_ROGameLibs__FileLoadType_p_q_const__char_p_q_cons
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_f_enum_ROGameLibs__FileLoadType_p_q_const__char_p_q_const__char_p_q_const__char__int obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,13 +18,13 @@ public class SWIGTYPE_p_f_p_q_const__char__int {
     }
 
     /// <summary>
-    /// A pooled wrapper keeps the HandleRef as given; a new one wraps only its IntPtr and ignores
+    /// A pooled wrapper, like a new one, wraps only the HandleRef's IntPtr; a new one ignores
     /// futureUse.
     /// </summary>
     public static SWIGTYPE_p_f_p_q_const__char__int GetFromPool(HandleRef swigCPtr, bool futureUse) {
       if (objPool.Count > 0) {
         SWIGTYPE_p_f_p_q_const__char__int ret = objPool.Dequeue();
-        ret.swigCPtr = swigCPtr;
+        ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
         return ret;
       }
       else {

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__functionT_void_fROGameLibs__ROObject_p_ROGameLibs__
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__functionT_void_fROGameLibs__ROObject_p_ROGameLibs__Vector3_const_RF_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__functionT_void_fSPTypeT_ROGameLibs__ROEvent_t_RF_t 
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__functionT_void_fSPTypeT_ROGameLibs__ROEvent_t_RF_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__mapT_LifeSkillItemPos_LibLifeEquip_std__lessT_LifeS
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__mapT_LifeSkillItemPos_LibLifeEquip_std__lessT_LifeSkillItemPos_t_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__mapT_ROGameLibs__BuffStateType_int_std__lessT_ROGam
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__mapT_ROGameLibs__BuffStateType_int_std__lessT_ROGameLibs__BuffStateType_t_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__mapT_TALNEVEX__AttrType_ROGameLibs__AttrCompareInfo
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__mapT_TALNEVEX__AttrType_ROGameLibs__AttrCompareInfo_std__lessT_TALNEVEX__AttrType_t_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__mapT_std__string_std__vectorT_std__string_t_std__le
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__mapT_std__string_std__vectorT_std__string_t_std__lessT_std__string_t_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__mapT_unsigned_long_long_std__vectorT_int_t_std__les
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__mapT_unsigned_long_long_std__vectorT_int_t_std__lessT_unsigned_long_long_t_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__unordered_mapT_TALNEVEX__AttrType_bool_std__hashT_i
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__unordered_mapT_TALNEVEX__AttrType_bool_std__hashT_int_t_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

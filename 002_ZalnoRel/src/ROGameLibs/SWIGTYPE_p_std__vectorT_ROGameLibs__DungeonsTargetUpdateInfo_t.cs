@@ -18,7 +18,7 @@ public class SWIGTYPE_p_std__vectorT_ROGameLibs__DungeonsTargetUpdateInfo_t {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_std__vectorT_ROGameLibs__DungeonsTargetUpdateInfo_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

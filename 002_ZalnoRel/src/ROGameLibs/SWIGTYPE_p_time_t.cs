@@ -31,7 +31,7 @@ public class SWIGTYPE_p_time_t {
     if (SWIGTYPE_p_time_t.objPool.Count > 0) 
     {
       SWIGTYPE_p_time_t tmpObj = SWIGTYPE_p_time_t.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       return tmpObj;
     } 
     else 

@@ -31,7 +31,7 @@ public class SWIGTYPE_p_tinyxml2__XMLElement {
     if (SWIGTYPE_p_tinyxml2__XMLElement.objPool.Count > 0) 
     {
       SWIGTYPE_p_tinyxml2__XMLElement tmpObj = SWIGTYPE_p_tinyxml2__XMLElement.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       return tmpObj;
     } 
     else 

@@ -31,7 +31,7 @@ public class SWIGTYPE_p_uint16_t {
     if (SWIGTYPE_p_uint16_t.objPool.Count > 0) 
     {
       SWIGTYPE_p_uint16_t tmpObj = SWIGTYPE_p_uint16_t.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       return tmpObj;
     } 
     else 

@@ -19,14 +19,14 @@ public class SWIGTYPE_p_uint8_t {
 
   private static readonly Queue<SWIGTYPE_p_uint8_t> objPool = new Queue<SWIGTYPE_p_uint8_t>();
   /// <summary>
-  /// futureUse only reaches the constructor, which ignores it; pooled objects keep the caller's
-  /// HandleRef unchanged.
+  /// futureUse only reaches the constructor, which ignores it; pooled objects rewrap the caller's
+  /// handle with themselves.
   /// </summary>
   public static SWIGTYPE_p_uint8_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_uint8_t obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

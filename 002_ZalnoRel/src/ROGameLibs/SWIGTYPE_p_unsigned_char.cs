@@ -19,14 +19,14 @@ public class SWIGTYPE_p_unsigned_char {
 
   private static readonly Queue<SWIGTYPE_p_unsigned_char> objPool = new Queue<SWIGTYPE_p_unsigned_char>();
   /// <summary>
-  /// A pooled object reuses the given HandleRef as is, and a new one wraps only its Handle;
-  /// futureUse has no effect either way.
+  /// A pooled object, like a new one, wraps only the given HandleRef's Handle; futureUse has no
+  /// effect either way.
   /// </summary>
   public static SWIGTYPE_p_unsigned_char GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_unsigned_char obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

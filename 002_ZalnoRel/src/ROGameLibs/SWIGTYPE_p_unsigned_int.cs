@@ -19,14 +19,13 @@ public class SWIGTYPE_p_unsigned_int {
 
   private static readonly Queue<SWIGTYPE_p_unsigned_int> objPool = new Queue<SWIGTYPE_p_unsigned_int>();
   /// <summary>
-  /// Reused objects take the caller's HandleRef directly; only fresh ones rewrap the handle, and
-  /// futureUse is ignored.
+  /// Reused objects rewrap the caller's handle, as fresh ones do, and futureUse is ignored.
   /// </summary>
   public static SWIGTYPE_p_unsigned_int GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_unsigned_int obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

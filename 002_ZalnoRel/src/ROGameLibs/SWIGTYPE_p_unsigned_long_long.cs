@@ -19,14 +19,14 @@ public class SWIGTYPE_p_unsigned_long_long {
 
   private static readonly Queue<SWIGTYPE_p_unsigned_long_long> objPool = new Queue<SWIGTYPE_p_unsigned_long_long>();
   /// <summary>
-  /// A pooled instance keeps the HandleRef as passed; a new one wraps its Handle with itself as
-  /// owner, and futureUse is unused.
+  /// A pooled instance, like a new one, wraps the HandleRef's Handle with itself as owner, and
+  /// futureUse is unused.
   /// </summary>
   public static SWIGTYPE_p_unsigned_long_long GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_unsigned_long_long obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

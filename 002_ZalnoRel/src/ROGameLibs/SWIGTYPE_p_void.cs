@@ -18,14 +18,13 @@ public class SWIGTYPE_p_void {
 
   private static readonly Queue<SWIGTYPE_p_void> objPool = new Queue<SWIGTYPE_p_void>();
   /// <summary>
-  /// A reused object keeps the given HandleRef as is; only a new one rewraps the handle, and
-  /// futureUse plays no part.
+  /// A reused object rewraps the given handle, as a new one does, and futureUse plays no part.
   /// </summary>
   public static SWIGTYPE_p_void GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0)
     {
         SWIGTYPE_p_void obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         return obj;
     }
     else

@@ -40,7 +40,7 @@ public class Scene : IDisposable {
 		if (objPool.Count > 0)
 		{
 			Scene result =  objPool.Dequeue();
-			result.swigCPtr = swigCPtr;
+			result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
 			result.swigCMemOwn = cMemoryOwn;
 			return result;
 		}

@@ -40,7 +40,7 @@ public class SceneAddEntityArgs : ROEvent {
 		if (objPool.Count > 0)
 		{
 			SceneAddEntityArgs result =  objPool.Dequeue();
-			result.swigCPtr = swigCPtr;
+			result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
 			result.SetBaseHandle(rogamelibsPINVOKE.SceneAddEntityArgs_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;

@@ -40,7 +40,7 @@ public class SceneDelEntityArgs : ROEvent {
 		if (objPool.Count > 0)
 		{
 			SceneDelEntityArgs result =  objPool.Dequeue();
-			result.swigCPtr = swigCPtr;
+			result.swigCPtr = new HandleRef(result, swigCPtr.Handle);
 			result.SetBaseHandle(rogamelibsPINVOKE.SceneDelEntityArgs_SWIGUpcast(swigCPtr.Handle));
 			result.swigCMemOwn = cMemoryOwn;
 			return result;

@@ -36,7 +36,7 @@ public void ReturnPool()
   {
   if(objPool.Count>0) {
                     SceneGridReader obj = objPool.Dequeue();
-    obj.swigCPtr = swigCPtr;
+    obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
     obj.swigCMemOwn = cMemoryOwn;
     return obj;
   }else return new SceneGridReader(swigCPtr.Handle, cMemoryOwn);

@@ -31,7 +31,7 @@ public void ReturnPool()
   // Reused objects take the caller's handle and ownership flag as given.
   if(objPool.Count>0) {
                     SceneTypeDefine obj = objPool.Dequeue();
-    obj.swigCPtr = swigCPtr;
+    obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
     obj.swigCMemOwn = cMemoryOwn;
     return obj;
   }else return new SceneTypeDefine(swigCPtr.Handle, cMemoryOwn);

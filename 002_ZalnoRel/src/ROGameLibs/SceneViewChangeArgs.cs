@@ -32,7 +32,7 @@ public void ReturnPool()
                     SceneViewChangeArgs obj = objPool.Dequeue();
     // This class's handle is replaced, and the base handle is set to the upcast of it, as in the
     // constructor.
-    obj.swigCPtr = swigCPtr;
+    obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
     obj.SetBaseHandle(rogamelibsPINVOKE.SceneViewChangeArgs_SWIGUpcast(swigCPtr.Handle));
     obj.swigCMemOwn = cMemoryOwn;
     return obj;

@@ -39,9 +39,8 @@ public class SharedData : IDisposable {
   public static SharedData GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       SharedData res = objPool.Dequeue();
-      // The HandleRef passed in is stored as given, so its wrapper reference is whatever the
-      // caller built it with, not this instance.
-      res.swigCPtr = swigCPtr;
+      // The handle passed in is stored in a new HandleRef whose wrapper reference is this instance.
+      res.swigCPtr = new HandleRef(res, swigCPtr.Handle);
       res.swigCMemOwn = cMemoryOwn;
       return res;
     }

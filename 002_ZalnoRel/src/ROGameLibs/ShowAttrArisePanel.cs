@@ -39,7 +39,7 @@ public class ShowAttrArisePanel : AINodeAction {
   public static ShowAttrArisePanel GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0){
       ShowAttrArisePanel r = objPool.Dequeue();
-      r.swigCPtr = swigCPtr;
+      r.swigCPtr = new HandleRef(r, swigCPtr.Handle);
       r.SetBaseHandle(rogamelibsPINVOKE.ShowAttrArisePanel_SWIGUpcast(swigCPtr.Handle));
       r.swigCMemOwn = cMemoryOwn;
       return r;

@@ -32,7 +32,7 @@ public class SingingState : StateData {
   public static SingingState GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0){
       SingingState r = objPool.Dequeue();
-      r.swigCPtr = swigCPtr;
+      r.swigCPtr = new HandleRef(r, swigCPtr.Handle);
       r.SetBaseHandle(rogamelibsPINVOKE.SingingState_SWIGUpcast(swigCPtr.Handle));
       r.swigCMemOwn = cMemoryOwn;
       return r;

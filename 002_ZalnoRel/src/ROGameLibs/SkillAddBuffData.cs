@@ -32,7 +32,7 @@ public class SkillAddBuffData : IDisposable {
   public static SkillAddBuffData GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0){
       SkillAddBuffData r = objPool.Dequeue();
-      r.swigCPtr = swigCPtr;
+      r.swigCPtr = new HandleRef(r, swigCPtr.Handle);
       r.swigCMemOwn = cMemoryOwn;
       return r;
     }

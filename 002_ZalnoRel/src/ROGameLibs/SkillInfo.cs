@@ -32,7 +32,7 @@ public class SkillInfo : IDisposable {
   public static SkillInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0){
       SkillInfo r = objPool.Dequeue();
-      r.swigCPtr = swigCPtr;
+      r.swigCPtr = new HandleRef(r, swigCPtr.Handle);
       r.swigCMemOwn = cMemoryOwn;
       return r;
     }

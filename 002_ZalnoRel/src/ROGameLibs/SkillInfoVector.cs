@@ -26,7 +26,7 @@ public class SkillInfoVector : IDisposable, System.Collections.IEnumerable, IEnu
   public static SkillInfoVector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       SkillInfoVector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -27,13 +27,13 @@ public class SpecialMonsterInfo : IDisposable {
   }
 
   /// <summary>
-  /// A reused wrapper takes the passed HandleRef as it is, so its wrapper field may point at
-  /// another object than the one returned. A new wrapper rebuilds the HandleRef around itself.
+  /// A reused wrapper rebuilds the passed HandleRef around itself, so its wrapper field points at
+  /// the object returned, as with a new wrapper.
   /// </summary>
   public static SpecialMonsterInfo GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new HandleRef(rtn, swigCPtr.Handle);
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

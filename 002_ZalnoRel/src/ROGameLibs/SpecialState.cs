@@ -31,7 +31,7 @@ public class SpecialState : StateData {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
       // The derived pointer is rebound, and the base pointer is set to the upcast of it.
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new HandleRef(rtn, swigCPtr.Handle);
       rtn.SetBaseHandle(rogamelibsPINVOKE.SpecialState_SWIGUpcast(swigCPtr.Handle));
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;

@@ -33,7 +33,7 @@ public class StateData : IDisposable {
   public static StateData GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new HandleRef(rtn, swigCPtr.Handle);
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -25,7 +25,7 @@ public class StateMachineComponent : IDisposable {
   public static StateMachineComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new HandleRef(rtn, swigCPtr.Handle);
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -27,12 +27,12 @@ public class StateMutexDef : IDisposable {
   }
 
   /// <summary>
-  /// A reused wrapper keeps the HandleRef exactly as it is passed in.
+  /// A reused wrapper rebuilds the HandleRef passed in around itself.
   /// </summary>
   public static StateMutexDef GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new HandleRef(rtn, swigCPtr.Handle);
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

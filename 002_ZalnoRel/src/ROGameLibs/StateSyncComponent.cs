@@ -23,13 +23,12 @@ public class StateSyncComponent : IDisposable {
   }
 
   /// <summary>
-  /// A reused wrapper keeps the HandleRef exactly as it is passed in; a new one rebuilds it around
-  /// itself.
+  /// A reused wrapper rebuilds the HandleRef passed in around itself, as a new one does.
   /// </summary>
   public static StateSyncComponent GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       var rtn = objPool.Dequeue();
-      rtn.swigCPtr = swigCPtr;
+      rtn.swigCPtr = new HandleRef(rtn, swigCPtr.Handle);
       rtn.swigCMemOwn = cMemoryOwn;
       return rtn;
     } else

@@ -22,8 +22,8 @@ public void ReturnPool() {
 public static StringArray GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count>0) {
       var tmp=objPool.Dequeue();
-      // A pooled wrapper takes over the caller's HandleRef as-is.
-      tmp.swigCPtr = swigCPtr;
+      // A pooled wrapper takes over the caller's handle in a HandleRef around itself.
+      tmp.swigCPtr = new HandleRef(tmp, swigCPtr.Handle);
       tmp.swigCMemOwn = cMemoryOwn;
       return tmp;
     } else

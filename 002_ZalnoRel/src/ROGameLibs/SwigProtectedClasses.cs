@@ -35,15 +35,15 @@ namespace ROGameLibs
             objPool.Enqueue(this);
         }
         /// <summary>
-        /// A reused shell takes the HandleRef exactly as given, including its wrapper field. A new
-        /// shell builds its own HandleRef around the raw pointer instead.
+        /// A reused shell builds its own HandleRef around the given handle, as a new shell does
+        /// around the raw pointer.
         /// </summary>
         public static RORoleComponent GetFromPool(global::System.Runtime.InteropServices.HandleRef swigCPtr, bool cMemoryOwn)
         {
             if (objPool.Count > 0)
             {
                 var obj = objPool.Dequeue();
-                obj.swigCPtr = swigCPtr;
+                obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
                 obj.swigCMemOwn = cMemoryOwn;
                 return obj;
             }
@@ -680,7 +680,7 @@ namespace ROGameLibs
       if (objPool.Count > 0)
        {
         var obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(obj, swigCPtr.Handle);
         obj.SetBaseHandle(rogamelibsPINVOKE.RORoleCookingOppertionArgs_SWIGUpcast(swigCPtr.Handle));
         obj.swigCMemOwn = cMemoryOwn;
         return obj;

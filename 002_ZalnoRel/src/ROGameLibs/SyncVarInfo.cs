@@ -42,7 +42,7 @@ public class SyncVarInfo : IDisposable {
     if (SyncVarInfo.objPool.Count > 0) 
     {
       SyncVarInfo tmpObj = SyncVarInfo.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     } 

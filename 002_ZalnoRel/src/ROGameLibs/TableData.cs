@@ -36,7 +36,7 @@ public class TableData : IDisposable {
     if (objPool.Count > 0)
     {
         TableData obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

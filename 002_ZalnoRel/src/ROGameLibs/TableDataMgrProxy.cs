@@ -36,7 +36,7 @@ public class TableDataMgrProxy : IDisposable {
     if (objPool.Count > 0)
     {
         TableDataMgrProxy obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

@@ -35,7 +35,7 @@ public class TableDataProxy : IDisposable {
     if (objPool.Count > 0)
     {
         TableDataProxy obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

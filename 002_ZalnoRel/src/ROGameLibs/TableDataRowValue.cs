@@ -35,7 +35,7 @@ public class TableDataRowValue : IDisposable {
     if (objPool.Count > 0)
     {
         TableDataRowValue obj = objPool.Dequeue();
-        obj.swigCPtr = swigCPtr;
+        obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
         obj.swigCMemOwn = cMemoryOwn;
         return obj;
     }

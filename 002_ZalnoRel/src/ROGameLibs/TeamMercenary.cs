@@ -42,7 +42,7 @@ public class TeamMercenary : IDisposable {
     if (TeamMercenary.objPool.Count > 0) 
     {
       TeamMercenary tmpObj = TeamMercenary.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;
     } 

@@ -43,7 +43,7 @@ public class TeamStatusChangeArgs : ROEvent {
     if (TeamStatusChangeArgs.objPool.Count > 0) 
     {
       TeamStatusChangeArgs tmpObj = TeamStatusChangeArgs.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.SetBaseHandle(rogamelibsPINVOKE.TeamStatusChangeArgs_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;

@@ -43,7 +43,7 @@ public class TeleportCheckTriggerCollisionInViewEventArgs : ROEvent {
     if (TeleportCheckTriggerCollisionInViewEventArgs.objPool.Count > 0) 
     {
       TeleportCheckTriggerCollisionInViewEventArgs tmpObj = TeleportCheckTriggerCollisionInViewEventArgs.objPool.Dequeue();
-      tmpObj.swigCPtr = swigCPtr;
+      tmpObj.swigCPtr = new HandleRef(tmpObj, swigCPtr.Handle);
       tmpObj.SetBaseHandle(rogamelibsPINVOKE.TeleportCheckTriggerCollisionInViewEventArgs_SWIGUpcast(swigCPtr.Handle));
       tmpObj.swigCMemOwn = cMemoryOwn;
       return tmpObj;

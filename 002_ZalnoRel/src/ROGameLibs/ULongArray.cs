@@ -35,9 +35,9 @@ public class ULongArray : IDisposable {
 		if (objPool.Count > 0)
 		{
 			ULongArray newObj = objPool.Dequeue( );
-			// A pooled object gets a new handle whose wrapper field still points at its earlier
-			// owner. The constructor path builds a new HandleRef tied to this object instead.
-			newObj.swigCPtr = swigCPtr;
+			// A pooled object gets a new HandleRef tied to itself, as the constructor path builds
+			// one tied to this object.
+			newObj.swigCPtr = new HandleRef(newObj, swigCPtr.Handle);
 			newObj.swigCMemOwn = cMemoryOwn;
 			return newObj;
 		}

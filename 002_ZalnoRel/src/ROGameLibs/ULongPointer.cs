@@ -35,9 +35,9 @@ public class ULongPointer : IDisposable {
 		if (objPool.Count > 0)
 		{
 			ULongPointer newObj = objPool.Dequeue( );
-			// The reused object takes the caller's HandleRef unchanged, and that HandleRef's
-			// wrapper may be some other object.
-			newObj.swigCPtr = swigCPtr;
+			// The reused object takes the caller's handle in a new HandleRef whose wrapper is this
+			// object.
+			newObj.swigCPtr = new HandleRef(newObj, swigCPtr.Handle);
 			newObj.swigCMemOwn = cMemoryOwn;
 			return newObj;
 		}

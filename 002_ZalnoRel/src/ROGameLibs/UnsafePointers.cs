@@ -39,7 +39,7 @@ namespace ROGameLibs
 				var t = objPool.Dequeue();
 				// A reused object allocates nothing; it only takes on the given pointer and
 				// ownership flag.
-				t.swigCPtr = swigCPtr;
+				t.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
 				t.swigCMemOwn = cMemoryOwn;
 				return t;
 			}
@@ -167,7 +167,7 @@ namespace ROGameLibs
 			if (objPool.Count > 0)
 			{
 				var t = objPool.Dequeue();
-				t.swigCPtr = swigCPtr;
+				t.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
 				t.swigCMemOwn = cMemoryOwn;
 				return t;
 			}

@@ -32,13 +32,12 @@ public class UnsignedCharArray : IDisposable {
   }
 
   /// <summary>
-  /// A reused wrapper keeps the HandleRef passed in, whose wrapper object may be a different
-  /// instance; only a newly built one wraps the handle in itself.
+  /// A reused wrapper wraps the handle passed in with itself, as a newly built one does.
   /// </summary>
   public static UnsignedCharArray GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
     if(objPool.Count > 0){
       var temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }

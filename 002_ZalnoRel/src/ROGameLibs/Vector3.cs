@@ -31,13 +31,12 @@ public class Vector3 : IDisposable {
   }
 
   /// <summary>
-  /// A pooled instance takes the caller's HandleRef unchanged; a new one wraps the handle in
-  /// itself.
+  /// A pooled instance wraps the caller's handle in itself, as a new one does.
   /// </summary>
   public static Vector3 GetFromPool(HandleRef swigCPtr, bool cMemoryOwn){
     if(objPool.Count > 0){
       var temp = objPool.Dequeue();
-      temp.swigCPtr = swigCPtr;
+      temp.swigCPtr = new HandleRef(temp, swigCPtr.Handle);
       temp.swigCMemOwn = cMemoryOwn;
       return temp;
     }

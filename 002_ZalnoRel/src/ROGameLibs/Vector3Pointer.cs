@@ -41,9 +41,9 @@ public class Vector3Pointer : IDisposable {
   {
     if (objPool.Count > 0) {
       Vector3Pointer obj = objPool.Dequeue();
-      // A reused instance takes the caller's HandleRef as given, whose wrapper field may point at
-      // another object.
-      obj.swigCPtr = swigCPtr;
+      // A reused instance takes the caller's handle in a HandleRef whose wrapper field is this
+      // instance.
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

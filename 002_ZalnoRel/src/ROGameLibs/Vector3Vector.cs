@@ -26,7 +26,7 @@ public class Vector3Vector : IDisposable, System.Collections.IEnumerable, IEnume
   public static Vector3Vector GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       Vector3Vector obj = objPool.Dequeue();
-      obj.swigCPtr = swigCPtr;
+      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -31,12 +31,12 @@ namespace ROGameLibs
 
         public static SWIGTYPE_p_std__vectorT_ROGameLibs__ROkActionMercenarySelectSkill__MercenarySkillInfo_t GetFromPool(System.Runtime.InteropServices.HandleRef swigCPtr, bool futureUse)
         {
-            // A reused instance takes the caller's HandleRef as given, including its wrapper
-            // object. A new instance wraps the raw handle with itself instead.
+            // A reused instance wraps the caller's handle with itself, as a new instance wraps the
+            // raw handle.
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -128,7 +128,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -195,7 +195,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -267,7 +267,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -331,7 +331,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -395,7 +395,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -461,7 +461,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -525,7 +525,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -589,7 +589,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -653,7 +653,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -721,7 +721,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -786,7 +786,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 
@@ -854,7 +854,7 @@ namespace ROGameLibs
             if (objPool.Count > 0)
             {
                 var t = objPool.Dequeue();
-                t.swigCPtr = swigCPtr;
+                t.swigCPtr = new System.Runtime.InteropServices.HandleRef(t, swigCPtr.Handle);
                 return t;
             }
 

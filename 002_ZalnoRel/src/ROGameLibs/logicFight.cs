@@ -27,16 +27,16 @@ public class SWIGTYPE_p_lua_State {
   private static Queue<SWIGTYPE_p_lua_State> objPool = new Queue<SWIGTYPE_p_lua_State> ();
   /// <summary>
   /// Reuses a pooled wrapper when one is queued and builds a new one otherwise. On reuse the given
-  /// HandleRef is stored as is, so its wrapper field stays whatever object the caller put there. On
-  /// the new path the constructor makes a HandleRef whose wrapper is the new object. With an empty
-  /// pool, a caller passing a zero handle gets a wrapper around a null pointer.
+  /// handle is stored in a HandleRef whose wrapper is the reused object. On the new path the
+  /// constructor makes a HandleRef whose wrapper is the new object. With an empty pool, a caller
+  /// passing a zero handle gets a wrapper around a null pointer.
   /// </summary>
   public static SWIGTYPE_p_lua_State GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_lua_State ret = objPool.Dequeue();
       // Overwrites whatever the previous user left. ReturnPool has already cleared it to the null
       // handle.
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_lua_State(swigCPtr.Handle, futureUse);
@@ -115,7 +115,7 @@ public class SWIGTYPE_p_ROGameLibs__CorridorStep {
   public static SWIGTYPE_p_ROGameLibs__CorridorStep GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__CorridorStep ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_ROGameLibs__CorridorStep(swigCPtr.Handle, futureUse);
@@ -165,9 +165,9 @@ public class SWIGTYPE_p_stBodyParam {
   public static SWIGTYPE_p_stBodyParam GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_stBodyParam ret = objPool.Dequeue();
-      // A reused wrapper keeps the caller's HandleRef as given, including the wrapper object
-      // stored inside it.
-      ret.swigCPtr = swigCPtr;
+      // A reused wrapper gets a HandleRef with itself as the wrapper object, built from the
+      // caller's handle.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_stBodyParam(swigCPtr.Handle, futureUse);
@@ -217,7 +217,7 @@ public class SWIGTYPE_p_std__arrayT_int_TALNEVEX__ATTR_MAX_COUNT_t {
   public static SWIGTYPE_p_std__arrayT_int_TALNEVEX__ATTR_MAX_COUNT_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_std__arrayT_int_TALNEVEX__ATTR_MAX_COUNT_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_std__arrayT_int_TALNEVEX__ATTR_MAX_COUNT_t(swigCPtr.Handle, futureUse);
@@ -267,7 +267,7 @@ public class SWIGTYPE_p_std__functionT_bool_fTALNEVEX__AttrType_intF_t {
   public static SWIGTYPE_p_std__functionT_bool_fTALNEVEX__AttrType_intF_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_std__functionT_bool_fTALNEVEX__AttrType_intF_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_std__functionT_bool_fTALNEVEX__AttrType_intF_t(swigCPtr.Handle, futureUse);
@@ -317,7 +317,7 @@ public class SWIGTYPE_p_std__functionT_void_fTALNEVEX__AttrType_intF_t {
   public static SWIGTYPE_p_std__functionT_void_fTALNEVEX__AttrType_intF_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_std__functionT_void_fTALNEVEX__AttrType_intF_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_std__functionT_void_fTALNEVEX__AttrType_intF_t(swigCPtr.Handle, futureUse);
@@ -367,7 +367,7 @@ public class SWIGTYPE_p_std__string {
   public static SWIGTYPE_p_std__string GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_std__string ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_std__string(swigCPtr.Handle, futureUse);
@@ -417,7 +417,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_bool_t {
   public static SWIGTYPE_p_TableLib__SequenceT_bool_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_bool_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_bool_t(swigCPtr.Handle, futureUse);
@@ -467,7 +467,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_char_t {
   public static SWIGTYPE_p_TableLib__SequenceT_char_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_char_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_char_t(swigCPtr.Handle, futureUse);
@@ -517,7 +517,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_double_t {
   public static SWIGTYPE_p_TableLib__SequenceT_double_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_double_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_double_t(swigCPtr.Handle, futureUse);
@@ -567,7 +567,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_float_t {
   public static SWIGTYPE_p_TableLib__SequenceT_float_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_float_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_float_t(swigCPtr.Handle, futureUse);
@@ -617,7 +617,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_int_t {
   public static SWIGTYPE_p_TableLib__SequenceT_int_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_int_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_int_t(swigCPtr.Handle, futureUse);
@@ -667,7 +667,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_long_long_t {
   public static SWIGTYPE_p_TableLib__SequenceT_long_long_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_long_long_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_long_long_t(swigCPtr.Handle, futureUse);
@@ -721,7 +721,7 @@ public class SWIGTYPE_p_TableLib__SequenceT_std__string_t {
   public static SWIGTYPE_p_TableLib__SequenceT_std__string_t GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_TableLib__SequenceT_std__string_t ret = objPool.Dequeue();
-      ret.swigCPtr = swigCPtr;
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     return new SWIGTYPE_p_TableLib__SequenceT_std__string_t(swigCPtr.Handle, futureUse);

@@ -38,15 +38,15 @@ public class DamageLuaArgs : IDisposable {
 
   /// <summary>
   /// Reuses a pooled wrapper if one exists, otherwise builds a new one. Only Handle is taken from
-  /// swigCPtr for a new wrapper, so the new HandleRef wraps this instance instead of the caller's
-  /// wrapper.
+  /// swigCPtr for a reused or new wrapper, so its HandleRef wraps that instance instead of the
+  /// caller's wrapper.
   /// </summary>
   public static DamageLuaArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0){
           DamageLuaArgs o = objPool.Dequeue();
-          // A pooled wrapper gets the caller's HandleRef unchanged, so its Wrapper field may point
-          // at another object.
-          o.swigCPtr = swigCPtr;
+          // A pooled wrapper gets a HandleRef rebuilt around itself, so its Wrapper field points at
+          // the pooled wrapper.
+          o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
           o.swigCMemOwn = cMemoryOwn;
           return o;
       }
@@ -319,7 +319,7 @@ public class CreateDungeonParam : IDisposable {
   public static CreateDungeonParam GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
       if (objPool.Count > 0){
           CreateDungeonParam o = objPool.Dequeue();
-          o.swigCPtr = swigCPtr;
+          o.swigCPtr = new HandleRef(o, swigCPtr.Handle);
           o.swigCMemOwn = cMemoryOwn;
           return o;
       }

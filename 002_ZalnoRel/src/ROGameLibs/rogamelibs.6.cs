@@ -40,7 +40,7 @@ public class EquipChangeActionArgs : ROEvent {
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       EquipChangeActionArgs ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.EquipChangeActionArgs_SWIGUpcast(cPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
@@ -207,7 +207,7 @@ public class EquipLoginChangeActionArgs : ROEvent {
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       EquipLoginChangeActionArgs ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.EquipLoginChangeActionArgs_SWIGUpcast(cPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
@@ -329,14 +329,15 @@ public class ExtraParams : global::System.IDisposable {
   }
 
   /// <summary>
-  /// On reuse, the pooled wrapper adopts the given handle and ownership flag exactly as passed.
+  /// On reuse, the pooled wrapper adopts the given handle, rewrapped around itself, and the
+  /// ownership flag as passed.
   /// </summary>
   public static ExtraParams
   GetFromPool(global::System.Runtime.InteropServices.HandleRef cPtr,
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       ExtraParams ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -475,7 +476,7 @@ public class FileLoaderProxy : global::System.IDisposable {
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       FileLoaderProxy ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -660,7 +661,7 @@ public class FirerInfo : global::System.IDisposable {
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       FirerInfo ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }
@@ -784,7 +785,7 @@ public class FishingState : StateData {
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       FishingState ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.SetBaseHandle(rogamelibsPINVOKE.FishingState_SWIGUpcast(cPtr.Handle));
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
@@ -921,7 +922,7 @@ public class GridInfo : global::System.IDisposable {
               bool cMemoryOwn) {
     if (objPool.Count > 0) {
       GridInfo ret = objPool.Dequeue();
-      ret.swigCPtr = cPtr;
+      ret.swigCPtr = new global::System.Runtime.InteropServices.HandleRef(ret, cPtr.Handle);
       ret.swigCMemOwn = cMemoryOwn;
       return ret;
     }

@@ -30,14 +30,13 @@ public class ROSceneWaveKillWaves : ROEvent {
   private static readonly System.Collections.Generic.Queue<ROSceneWaveKillWaves> objPool = new System.Collections.Generic.Queue<ROSceneWaveKillWaves>();
 
   public static ROSceneWaveKillWaves GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
-    // A reused item gets the caller's HandleRef as it is, so its wrapper is whatever object the
-    // caller paired with the pointer, not this item. A new item gets a HandleRef that wraps
-    // itself.
+    // A reused item gets a HandleRef rebuilt around itself from the caller's pointer, as a new item
+    // gets a HandleRef that wraps itself.
     if(objPool.Count > 0) {
       ROSceneWaveKillWaves item = objPool.Dequeue();
       // No lock here and none around the queue, so the pool is meant for a single thread; the
       // pool's Queue is not safe for concurrent Enqueue and Dequeue.
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.ROSceneWaveKillWaves_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
@@ -164,7 +163,7 @@ public class ROSceneWeatherChangeArgs : ROEvent {
   public static ROSceneWeatherChangeArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSceneWeatherChangeArgs item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.ROSceneWeatherChangeArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
@@ -255,7 +254,7 @@ public class ROSetMoving : ROEvent {
   public static ROSetMoving GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSetMoving item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.ROSetMoving_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
@@ -339,7 +338,7 @@ public class ROSeverRequestCastSkillArgs : ROEvent {
   public static ROSeverRequestCastSkillArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSeverRequestCastSkillArgs item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.ROSeverRequestCastSkillArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
@@ -459,7 +458,7 @@ public class ROShareHPArgs : ROEvent {
   public static ROShareHPArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROShareHPArgs item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.ROShareHPArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;
@@ -558,7 +557,7 @@ public class ROSingingArgs : ROEvent {
   public static ROSingingArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROSingingArgs item = objPool.Dequeue();
-      item.swigCPtr = swigCPtr;
+      item.swigCPtr = new HandleRef(item, swigCPtr.Handle);
       item.SetBaseHandle(rogamelibsPINVOKE.ROSingingArgs_SWIGUpcast(swigCPtr.Handle));
       item.swigCMemOwn = cMemoryOwn;
       return item;

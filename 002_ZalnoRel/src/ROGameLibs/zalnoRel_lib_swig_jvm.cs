@@ -29,9 +29,9 @@ public class SWIGTYPE_p_PbLocal__MSkillResultCommonData {
   public static SWIGTYPE_p_PbLocal__MSkillResultCommonData GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__MSkillResultCommonData ret = objPool.Dequeue();
-      // The caller's HandleRef is stored as is, including whatever wrapper object it keeps alive.
-      // This differs from the allocating path, which pins the new wrapper itself.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is stored in a new HandleRef that keeps this wrapper alive, as the
+      // allocating path pins the new wrapper itself.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -111,8 +111,8 @@ public class SWIGTYPE_p_PbLocal__RecordSSceneTriggerState {
   public static SWIGTYPE_p_PbLocal__RecordSSceneTriggerState GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__RecordSSceneTriggerState ret = objPool.Dequeue();
-      // The caller's HandleRef is kept unchanged, including the object it keeps alive.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is rewrapped so that the HandleRef keeps this instance alive.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -171,8 +171,8 @@ public class SWIGTYPE_p_PbLocal__SceneTriggerObjectShapeType {
   public static SWIGTYPE_p_PbLocal__SceneTriggerObjectShapeType GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__SceneTriggerObjectShapeType ret = objPool.Dequeue();
-      // The reused instance adopts the caller's HandleRef unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The reused instance adopts the caller's handle in a HandleRef around itself.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -228,8 +228,8 @@ public class SWIGTYPE_p_PbLocal__ServerSceneTriggerTimingType {
   public static SWIGTYPE_p_PbLocal__ServerSceneTriggerTimingType GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__ServerSceneTriggerTimingType ret = objPool.Dequeue();
-      // Reuse keeps the caller's HandleRef, wrapper reference included.
-      ret.swigCPtr = swigCPtr;
+      // Reuse rewraps the caller's handle, with this instance as the wrapper reference.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -285,8 +285,8 @@ public class SWIGTYPE_p_PbLocal__UnitAttrTypeSource {
   public static SWIGTYPE_p_PbLocal__UnitAttrTypeSource GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PbLocal__UnitAttrTypeSource ret = objPool.Dequeue();
-      // The reused instance takes the caller's HandleRef as given.
-      ret.swigCPtr = swigCPtr;
+      // The reused instance takes the caller's handle in a HandleRef around itself.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -342,8 +342,8 @@ public class SWIGTYPE_p_PveBattleStatisticsInfo {
   public static SWIGTYPE_p_PveBattleStatisticsInfo GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_PveBattleStatisticsInfo ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -399,8 +399,8 @@ public class SWIGTYPE_p_p_ROGameLibs__ROSkillCore {
   public static SWIGTYPE_p_p_ROGameLibs__ROSkillCore GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_p_ROGameLibs__ROSkillCore ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -456,8 +456,8 @@ public class SWIGTYPE_p_ROGameLibs__AINodeAction__SendTargetType {
   public static SWIGTYPE_p_ROGameLibs__AINodeAction__SendTargetType GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__AINodeAction__SendTargetType ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -513,8 +513,8 @@ public class SWIGTYPE_p_ROGameLibs__AIPatrol {
   public static SWIGTYPE_p_ROGameLibs__AIPatrol GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__AIPatrol ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -570,8 +570,8 @@ public class SWIGTYPE_p_ROGameLibs__AISkillControl {
   public static SWIGTYPE_p_ROGameLibs__AISkillControl GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__AISkillControl ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -627,8 +627,8 @@ public class SWIGTYPE_p_ROGameLibs__AITimeAxis {
   public static SWIGTYPE_p_ROGameLibs__AITimeAxis GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__AITimeAxis ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -684,8 +684,8 @@ public class SWIGTYPE_p_ROGameLibs__BGMInfo {
   public static SWIGTYPE_p_ROGameLibs__BGMInfo GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__BGMInfo ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -741,8 +741,8 @@ public class SWIGTYPE_p_ROGameLibs__Buff {
   public static SWIGTYPE_p_ROGameLibs__Buff GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__Buff ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
@@ -798,8 +798,8 @@ public class SWIGTYPE_p_ROGameLibs__BuffAttributeManager {
   public static SWIGTYPE_p_ROGameLibs__BuffAttributeManager GetFromPool(HandleRef swigCPtr, bool futureUse) {
     if (objPool.Count > 0) {
       SWIGTYPE_p_ROGameLibs__BuffAttributeManager ret = objPool.Dequeue();
-      // The caller's HandleRef is adopted unchanged.
-      ret.swigCPtr = swigCPtr;
+      // The caller's handle is adopted in a HandleRef around this instance.
+      ret.swigCPtr = new HandleRef(ret, swigCPtr.Handle);
       return ret;
     }
     else
