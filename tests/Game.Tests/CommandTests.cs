@@ -70,6 +70,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnIfExpressionKeepsItsParenthesesAndNot()
+        {
+            string result = null;
+            Run("Parens", "local@n|3\nif@<<(n + 1) * 2 == 8 and not (n == 4)>>|yes|no\ntag@yes\ncustomvar@r,yes\nquit\ntag@no\ncustomvar@r,no",
+                b => result = (string)b.GetCustomVar("r"));
+            Assert.Equal("yes", result);
+        }
+
+        [Fact]
+        public void ASceneSwitchQuitsARunningBlockThatSetNoInterruptLine()
+        {
+            bool quit = false;
+            CommandBlock block = Run("SceneSwitch", "wait@5", b => quit = true);
+            CommandBlockManager.ClearWorkingBlock();
+            Assert.False(block.Running);
+            Assert.True(quit);
+        }
+
+        [Fact]
         public void MalformedLinesAreRefusedWithTheParsersErrorsAndTheRestRuns()
         {
             var log = new StringWriter();
