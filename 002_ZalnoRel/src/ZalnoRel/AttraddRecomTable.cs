@@ -181,8 +181,9 @@ namespace ZalnoRel
         public override void OnClear()
         {
             
-            // Clears the row cache only; _dictProfession2Pos stays built across a clear.
+            // Clears the row cache and _dictProfession2Pos, so both are rebuilt after a reload.
             _rows = null;
+            _dictProfession2Pos = null;
             base.OnClear();
             
         }
