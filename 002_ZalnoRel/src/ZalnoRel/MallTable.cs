@@ -91,6 +91,7 @@ public class MallTable : IMCppTable
     public override void OnClear()
     {
         _rows = null;
+        _dictMajorID2Pos = null;
         base.OnClear();
     }
     /// <summary>
@@ -117,8 +118,7 @@ public class MallTable : IMCppTable
                 ROGameLibs.TableDataRowValue rowData = TableDataProxy.GetRow(this.tableDataPtr, rowid);
                 Int32 keyValue = RowDataProxy.GetValueInt(rowData, 0);
                 // Add throws on a repeated MajorID, so column 0 must be unique across the table.
-                // The map is not reset by OnClear, so after a reload it still holds the old
-                // positions.
+                // OnClear resets the map, so after a reload it is built again.
                 _dictMajorID2Pos.Add(keyValue, rowid);
             }
         }
