@@ -123,12 +123,13 @@ public class MvpTable : IMCppTable
         }
     }
     /// <summary>
-    /// Only the row cache is cleared. The EntityID index in _dictEntityID2Pos is kept and will
-    /// still hold the old positions after a reload.
+    /// The row cache and the EntityID index in _dictEntityID2Pos are both cleared, so a reload
+    /// rebuilds them.
     /// </summary>
     public override void OnClear()
     {
         _rows = null;
+        _dictEntityID2Pos = null;
         
         base.OnClear();
     }
