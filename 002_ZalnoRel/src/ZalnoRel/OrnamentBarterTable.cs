@@ -88,6 +88,7 @@ namespace ZalnoRel
 		public override void OnClear()
 		{
 			_rows = null;
+			_dictOrnamentID2Pos = null;
 			base.OnClear();
 		}
 		/// <summary>
@@ -106,8 +107,8 @@ namespace ZalnoRel
 		private RowData[] _rows = null;
 		private Dictionary<int, uint> _dictOrnamentID2Pos = null;
 		/// <summary>
-		/// The key-to-row map is built once, by scanning column 0 of every row, and is kept even
-		/// across OnClear, since only _rows is reset there. Dictionary.Add throws on a duplicate
+		/// The key-to-row map is built once, by scanning column 0 of every row, and is reset by
+		/// OnClear. Dictionary.Add throws on a duplicate
 		/// ornament ID, so IDs in column 0 must be unique.
 		/// </summary>
 		private RowData DictSearchByOrnamentID(int key)
