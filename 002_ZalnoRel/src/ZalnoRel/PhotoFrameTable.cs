@@ -87,12 +87,13 @@ namespace ZalnoRel
 		private RowData[] _rows = null;
 
 		/// <summary>
-		/// Only the managed row cache is dropped here. _dictID2Pos is left as built, so after the
-		/// table is reloaded it may point at old positions.
+		/// The managed row cache and _dictID2Pos are both dropped here, so after the table is
+		/// reloaded neither points at old positions.
 		/// </summary>
 		public override void OnClear()
 		{
 			_rows = null;
+			_dictID2Pos = null;
 			base.OnClear();
 		}
 
