@@ -138,8 +138,7 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Maps ProfessionID to row position; built on the first key lookup and, since OnClear does
-        /// not reset it, kept across clears.
+        /// Maps ProfessionID to row position; built on the first key lookup and reset by OnClear.
         /// </summary>
         Dictionary<int, uint> _dictProfessionID2Pos;
 
@@ -212,9 +211,10 @@ namespace ZalnoRel
         /// </summary>
         public override void OnClear()
         {
-            // Only the row cache is cleared; the key dictionary stays and still points at old row
+            // The row cache and the key dictionary are both cleared, so neither keeps old row
             // positions.
             _rows = null;
+            _dictProfessionID2Pos = null;
             base.OnClear();
         }
 
