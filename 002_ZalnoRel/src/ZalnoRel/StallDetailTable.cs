@@ -377,8 +377,7 @@ namespace ZalnoRel
         RowData[] _rows = null;
 
         /// <summary>
-        /// Maps item ID to row number. It is built on the first item lookup and never cleared, so
-        /// it keeps the positions from the table that was loaded at that time.
+        /// Maps item ID to row number. It is built on the first item lookup and reset by OnClear.
         /// </summary>
         Dictionary<int, uint> _dictItemID2Pos;
 
@@ -449,11 +448,12 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Only the row cache is dropped here; the item-ID index survives a clear.
+        /// The row cache and the item-ID index are both dropped here.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictItemID2Pos = null;
             
             base.OnClear();
         }
