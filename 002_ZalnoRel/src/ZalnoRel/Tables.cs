@@ -270,6 +270,7 @@ namespace ZalnoRel
             // Dropping the slot array makes later access rebuild RowData from the current native
             // table data. Existing RowData references keep their own cached values.
             _rows = null;
+            _dictMedalId2Pos = null;
             base.OnClear();
         }
         public RowData GetByMedalId(uint key)
