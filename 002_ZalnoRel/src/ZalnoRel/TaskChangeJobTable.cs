@@ -155,6 +155,7 @@ return (int)FirstLimitTaskIdPointer.Value;
     public override void OnClear()
     {
         _rows = null;
+        _dictTargetJobId2Pos = null;
         base.OnClear();
     }
     
@@ -172,8 +173,8 @@ return (int)FirstLimitTaskIdPointer.Value;
         }
 
         /// <summary>
-        /// Built once on the first TargetJobId lookup; OnClear does not reset it, so it keeps row
-        /// positions from the table it was built from.
+        /// Built once on the first TargetJobId lookup; OnClear resets it, so it is built again after
+        /// a reload.
         /// </summary>
         private Dictionary<int, uint> _dictTargetJobId2Pos;
         
