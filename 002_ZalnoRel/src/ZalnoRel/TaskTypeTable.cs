@@ -167,13 +167,13 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictId2Pos = null;
             base.OnClear();
         }
         private static readonly TaskTypeTable _singleton = new TaskTypeTable();
         
         /// <summary>
-        /// Maps Id to row index. It is built on the first GetById call and stays alive across
-        /// OnClear, because only _rows is reset there.
+        /// Maps Id to row index. It is built on the first GetById call and reset by OnClear.
         /// </summary>
         private Dictionary<int, uint> _dictId2Pos;
         /// <summary>
