@@ -187,14 +187,14 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictKeyString2Pos = null;
             base.OnClear();
         }
         
         private static readonly TempAttrTable _singleton = new TempAttrTable();
         
         /// <summary>
-        /// Key-to-row map built on the first lookup. OnClear does not reset it, so it can outlive a
-        /// reload.
+        /// Key-to-row map built on the first lookup and reset by OnClear.
         /// </summary>
         private Dictionary<string, uint> _dictKeyString2Pos;
         
