@@ -105,6 +105,7 @@ namespace ZalnoRel
             // Dropping the cache makes the next indexer access rebuild it against the fresh table
             // data. RowData objects that callers still hold keep their old row handle.
             this._rows = null;
+            this._dictID2Pos = null;
             base.OnClear();
         }
         /// <summary>
@@ -120,8 +121,8 @@ namespace ZalnoRel
         
         private Dictionary<int, uint> _dictID2Pos;
         /// <summary>
-        /// Builds an ID-to-row map on the first lookup. The map is not reset by OnClear, so after a
-        /// reload it keeps the old positions.
+        /// Builds an ID-to-row map on the first lookup. OnClear resets the map, so after a reload it
+        /// is built again.
         /// </summary>
         private RowData DictSearchByID(int key)
         {
