@@ -62,9 +62,9 @@ public class AttraddMatchTableEditor : IMCppEditorTable
     }
     public override void OnClear()
     {
-        // Only the row cache is dropped here; the profession-to-position dictionary built below is
-        // kept.
+        // The row cache and the profession-to-position dictionary built below are both dropped.
         _rows = null;
+        _dictProfession2Pos = null;
         base.OnClear();
     }
 
