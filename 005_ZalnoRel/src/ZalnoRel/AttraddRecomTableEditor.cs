@@ -62,8 +62,9 @@ public class AttraddRecomTableEditor : IMCppEditorTable
     }
     public override void OnClear()
     {
-        // Only the row cache is dropped here; the profession dictionary survives the clear.
+        // The row cache and the profession dictionary are both dropped here.
         _rows = null;
+        _dictProfession2Pos = null;
         base.OnClear();
     }
 
