@@ -84,8 +84,9 @@ public class ChargePreferenceTableEditor : IMCppEditorTable
 
     public override void OnClear()
     {
-        // Only the row cache is reset here. _dictName2Pos keeps the positions it built earlier.
+        // The row cache and _dictName2Pos are both reset here.
         _rows = null;
+        _dictName2Pos = null;
         
         base.OnClear();
     }
