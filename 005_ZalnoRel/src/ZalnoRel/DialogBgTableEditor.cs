@@ -211,8 +211,9 @@ namespace ZalnoRel
 
         public override void OnClear()
         {
-            // Only the row cache is dropped here; the ID map kept in _dictID2Pos is not reset.
+            // The row cache and the ID map kept in _dictID2Pos are both dropped here.
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
         public RowData GetByID(Int32 key)
