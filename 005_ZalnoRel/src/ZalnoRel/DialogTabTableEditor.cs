@@ -239,6 +239,7 @@ namespace ZalnoRel
             // Dropping the row cache forces rows to be wrapped again against the reloaded table
             // data.
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
@@ -251,8 +252,7 @@ namespace ZalnoRel
         private DialogTabTableEditor.RowData DictSearchByID(int key)
         {
             // The ID-to-row map is built on the first lookup by scanning every row's column 0
-            // once. OnClear does not reset it, so it keeps positions from the table it was built
-            // on.
+            // once. OnClear resets it, so it is built again after a reload.
             if(_dictID2Pos == null)
             {
                 _dictID2Pos = new Dictionary<int, uint>();
