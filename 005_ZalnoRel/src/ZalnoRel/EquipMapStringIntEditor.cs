@@ -77,11 +77,12 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Only the row cache is reset; the name-to-position dictionary built earlier is kept.
+        /// The row cache and the name-to-position dictionary are both reset.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictParamName2Pos = null;
             base.OnClear();
         }
 
