@@ -77,11 +77,12 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Only the row wrappers are released; the ID-to-position dictionary stays as it was built.
+        /// The row wrappers and the ID-to-position dictionary are both released.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
