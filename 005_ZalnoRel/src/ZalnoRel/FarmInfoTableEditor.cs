@@ -149,9 +149,9 @@ namespace ZalnoRel
 		}
 		public override void OnClear()
 		{
-			// Only the row cache is reset; the ID dictionary is kept and is not rebuilt after a
-			// reload.
+			// The row cache and the ID dictionary are both reset, so both are rebuilt after a reload.
 			_rows = null;
+			_dictID2Pos = null;
 			base.OnClear();
 		}
       public RowData GetByID(uint key)
