@@ -299,6 +299,7 @@ namespace ZalnoRel
         {
             // Drops cached rows before the base clear.
             _rows = null;
+            _dictBUFFID2Pos = null;
             base.OnClear();
         }
         #endregion
