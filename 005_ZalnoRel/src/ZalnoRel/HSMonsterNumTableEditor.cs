@@ -88,12 +88,13 @@ public class HSMonsterNumTableEditor : IMCppEditorTable
     }
 
     /// <summary>
-    /// Only the row cache is reset here. The EventID dictionary built earlier is kept and still
-    /// maps keys to the old row positions.
+    /// The row cache and the EventID dictionary are both reset here, so neither keeps old row
+    /// positions.
     /// </summary>
     public override void OnClear()
     {
         _rows = null;
+        _dictEventID2Pos = null;
         base.OnClear();
     }
 
