@@ -12,7 +12,7 @@ public class ItemResolveTableEditor : IMCppEditorTable
 
     private RowData[] _rows;
     /// <summary>
-    /// Maps ID to row index; built on the first GetByID and not reset by OnClear.
+    /// Maps ID to row index; built on the first GetByID and reset by OnClear.
     /// </summary>
     private Dictionary<int, uint> _dictID2Pos;
 
@@ -66,6 +66,7 @@ public class ItemResolveTableEditor : IMCppEditorTable
     public override void OnClear()
     {
         this._rows = null;
+        this._dictID2Pos = null;
         base.OnClear();
     }
 
