@@ -108,6 +108,7 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictItemID2Pos = null;
             base.OnClear();
         }
 
