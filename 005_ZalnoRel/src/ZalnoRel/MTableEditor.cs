@@ -262,6 +262,7 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictId2Pos = null;
             base.OnClear();
         }
         #region 游戏逻辑用的主键
