@@ -84,11 +84,12 @@ namespace ZalnoRel
         }
         /// <summary>
         /// Dropping the row array makes the next access rebuild rows from the current native data;
-        /// the key dictionary is not reset here and keeps its old positions.
+        /// the key dictionary is reset too and is built again on the next lookup.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictMajorID2Pos = null;
             base.OnClear();
         }
 
