@@ -80,11 +80,13 @@ namespace ZalnoRel
             }
         }
         /// <summary>
-        /// Resets only the row array; the key dictionary keeps positions from the earlier data.
+        /// Resets the row array and the key dictionary, so neither keeps positions from the
+        /// earlier data.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
