@@ -14,8 +14,8 @@ namespace ZalnoRel
         private RowData[] _rows = null;
 
         /// <summary>
-        /// Built on the first GetByMedalId call and never rebuilt, so it is not reset by OnClear
-        /// and keeps row positions from the table it was built from.
+        /// Built on the first GetByMedalId call and reset by OnClear, so it is built again after a
+        /// reload.
         /// </summary>
         private Dictionary<uint, uint> _dictMedalId2Pos = null;      //MedalId->pos
         
@@ -92,9 +92,10 @@ namespace ZalnoRel
         
         public override void OnClear()
         {
-            // Only the row cache is dropped. The next indexed read rebuilds it from the current
-            // Size.
+            // The row cache and the MedalId map are dropped. The next read rebuilds them from the
+            // current data.
             _rows = null;
+            _dictMedalId2Pos = null;
             base.OnClear();
         }
 
