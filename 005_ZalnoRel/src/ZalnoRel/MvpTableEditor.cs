@@ -14,8 +14,8 @@ namespace ZalnoRel
     {
         private MvpTableEditor.RowData[] _rows = null;
         /// <summary>
-        /// Maps EntityID, column 2, to row position; built on the first GetByEntityID call and not
-        /// rebuilt by OnClear.
+        /// Maps EntityID, column 2, to row position; built on the first GetByEntityID call and reset
+        /// by OnClear.
         /// </summary>
         private Dictionary<int, uint> _dictEntityID2Pos = null;
 
@@ -93,9 +93,9 @@ namespace ZalnoRel
 
         public override void OnClear()
         {
-            // Only the row cache is dropped here; the EntityID map keeps the positions from the
-            // earlier data.
+            // The row cache and the EntityID map are both dropped here.
             _rows = null;
+            _dictEntityID2Pos = null;
             base.OnClear();
         }
 
