@@ -78,12 +78,12 @@ namespace ZalnoRel
 
         /// <summary>
         /// Dropping _rows makes the next indexer call rebuild row wrappers against the current
-        /// tableDataPtr. _dictOrnamentID2Pos is not reset here, so it keeps the positions mapped
-        /// before the clear.
+        /// tableDataPtr. _dictOrnamentID2Pos is reset too, so it is built again on the next lookup.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictOrnamentID2Pos = null;
             base.OnClear();
         }
 
