@@ -72,12 +72,13 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Only the row cache is dropped. _dictProductName2Pos survives OnClear and keeps positions
-        /// from the earlier data.
+        /// The row cache and _dictProductName2Pos are both dropped, so neither keeps positions from
+        /// the earlier data.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictProductName2Pos = null;
             base.OnClear();
         }
 
