@@ -208,6 +208,7 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
