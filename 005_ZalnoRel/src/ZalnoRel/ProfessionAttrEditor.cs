@@ -195,6 +195,7 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictProfessionID2Pos = null;
 
             base.OnClear();
         }
@@ -206,8 +207,7 @@ namespace ZalnoRel
 
 
         /// <summary>
-        /// Built on the first key lookup; OnClear does not reset it, so it keeps the positions from
-        /// the table it was built from.
+        /// Built on the first key lookup and reset by OnClear, so it is built again after a reload.
         /// </summary>
         private Dictionary<int, uint> _dictProfessionID2Pos;
 
