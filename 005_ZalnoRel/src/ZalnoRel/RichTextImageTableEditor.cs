@@ -89,12 +89,12 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
         /// <summary>
-        /// This maps ID to row position. OnClear leaves it intact, so it keeps positions from the
-        /// table it was built on.
+        /// This maps ID to row position. OnClear resets it, so it is built again after a reload.
         /// </summary>
         private Dictionary<int, uint> _dictID2Pos = null;
         public RowData GetByID(int key)
