@@ -376,11 +376,12 @@ public class StallDetailTableEditor : IMCppEditorTable
     
     /// <summary>
     /// Dropping the cache forces rows to be rebuilt from the table data loaded next; the key
-    /// dictionary below is not cleared here.
+    /// dictionary below is cleared too.
     /// </summary>
     public override void OnClear()
     {
         _rows = null;
+        _dictItemID2Pos = null;
         base.OnClear();
     }
     
