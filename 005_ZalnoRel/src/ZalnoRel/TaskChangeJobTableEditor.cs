@@ -77,6 +77,7 @@ namespace ZalnoRel
         public override void OnClear()
         {
             _rows = null;
+            _dictTargetJobId2Pos = null;
             base.OnClear();
         }
 
