@@ -79,11 +79,12 @@ namespace ZalnoRel
             get { return "TaskTypeTable"; }
         }
         /// <summary>
-        /// Only the row cache is reset here; _dictId2Pos keeps the positions from before the clear.
+        /// The row cache and _dictId2Pos are both reset here.
         /// </summary>
         public override void OnClear()
         {
             _rows = null;
+            _dictId2Pos = null;
             base.OnClear();
         }
 
