@@ -71,8 +71,9 @@ namespace ZalnoRel
 
         public override void OnClear()
         {
-            // Clears only the row cache; the key dictionary below stays populated across clears.
+            // Clears the row cache and the key dictionary below, so both are rebuilt after a reload.
             _rows = null;
+            _dictKeyString2Pos = null;
             base.OnClear();
         }
 
