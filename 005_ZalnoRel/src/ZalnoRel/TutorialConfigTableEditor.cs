@@ -326,6 +326,7 @@ namespace ZalnoRel
 		{
 			// Drops cached rows so the next access rebuilds them against the reloaded table.
 			_rows = null;
+			_dictID2Pos = null;
 
 			base.OnClear();
 		}
@@ -340,7 +341,7 @@ namespace ZalnoRel
 		}
 		
 		/// <summary>
-		/// Built on first lookup and not reset by OnClear, so positions may refer to an older load
+		/// Built on first lookup and reset by OnClear, so positions always refer to the current load
 		/// of the table.
 		/// </summary>
 		private Dictionary<int, uint> _dictID2Pos;
