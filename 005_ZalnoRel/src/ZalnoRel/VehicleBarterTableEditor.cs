@@ -143,8 +143,9 @@ namespace ZalnoRel
 		
 		public override void OnClear()
 		{
-			// Clears row wrappers only; the vehicle ID dictionary below is kept.
+			// Clears the row wrappers and the vehicle ID dictionary below.
 			_rows = null;
+			_dictVehicleID2Pos = null;
 
 			base.OnClear();
 		}
@@ -159,8 +160,8 @@ namespace ZalnoRel
 		}
 		
 		/// <summary>
-		/// Built once from column 0 on first lookup and kept across OnClear, so its positions may
-		/// refer to an older load of the table.
+		/// Built once from column 0 on first lookup and reset by OnClear, so its positions always
+		/// refer to the current load of the table.
 		/// </summary>
 		private Dictionary<int, uint> _dictVehicleID2Pos;
 		private RowData DictSearchByVehicleID(int key)
