@@ -121,13 +121,13 @@ namespace ZalnoRel
             // Dropping the cache releases every RowData and its cached field values. Any RowData a
             // caller still holds keeps the row handle it took at construction.
             _rows = null;
+            _dictID2Pos = null;
             base.OnClear();
         }
 
     #region DictionaryRegion
         /// <summary>
-        /// Maps row ID to row position. It is built once on the first lookup, and OnClear does not
-        /// reset it.
+        /// Maps row ID to row position. It is built on the first lookup and reset by OnClear.
         /// </summary>
         private Dictionary<uint, uint> _dictID2Pos;
 
