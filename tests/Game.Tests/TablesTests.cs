@@ -43,5 +43,27 @@ namespace Game.Tests
                 MCppTableLoader.singleton.ReadFile("SameScreenShowTable");
             }
         }
+
+        [Fact]
+        public void LookupByIdAfterAReloadFindsTheRowWhereTheNewFileHasIt()
+        {
+            const string path = "StreamingAssets/Table/DialogBgTable.txt";
+            try
+            {
+                _game.Write(path, "ID:int\tName:uint\tSortID:int\n5\t0\t1\n6\t0\t2\n");
+                MCppTableLoader.singleton.ReadFile("DialogBgTable");
+                Assert.Equal(2, DialogBgTable.singleton.GetByID(6).SortID);
+
+                _game.Write(path, "ID:int\tName:uint\tSortID:int\n6\t0\t3\n5\t0\t1\n7\t0\t4\n");
+                MCppTableLoader.singleton.ReloadAllTable();
+                Assert.Equal(3, DialogBgTable.singleton.GetByID(6).SortID);
+                Assert.Equal(4, DialogBgTable.singleton.GetByID(7).SortID);
+            }
+            finally
+            {
+                MCppTableLoader.singleton.UnloadTable("DialogBgTable");
+                File.Delete(Path.Combine(_game.Data, path));
+            }
+        }
     }
 }
