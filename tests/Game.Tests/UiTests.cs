@@ -291,6 +291,8 @@ end");
             // The door's quad, and an empty one for the sprite that the atlas lacks; four quads for "Door".
             Assert.Equal(8, map.MiniMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(8, map.BigMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Vector3[] door = map.MiniMapSpriteMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh.vertices;
+            Assert.True(door[1].y > door[0].y && door[2].y > door[3].y); // both edges of the quad run upwards
             Mesh text = map.BigMapTxtMesh.meshRenderer.GetComponent<MeshFilter>().sharedMesh;
             Assert.Equal(16, text.vertexCount);
             Assert.True(text.vertices[2].x > text.vertices[0].x); // a letter has its width
