@@ -147,6 +147,30 @@ namespace Game.Tests
             Assert.True(MScene.singleton.IsPvp);
         }
 
+        [Fact]
+        public void APhotoSpotIsPlacedAgainWhenItsSceneIsLoadedAgain()
+        {
+            Table("CheckInCameraTable", "Id:int\tType:int\tTargetId:float[]\tLimitDistance:float\tLimitAngle:float\n" +
+                "1\t3\t" + MScene.singleton.SceneID + "|1|2|3\t0\t0\n"); // a position spot in the scene the game is in
+            _game.Write("Resources/UI/Prefabs/CSharp/CheckInCameraMonoHUD.prefab", "CheckInCameraMonoHUD : Canvas, MCheckInCameraTrigger");
+            MCheckInCameraManager.AddCheckInCameraById(1);
+            try
+            {
+                for (int visit = 0; visit < 2; visit++)
+                {
+                    for (int i = 0; i < 10 && !MCheckInCameraManager.PositionCheckInCameraTriggers.ContainsKey(1); i++)
+                        CommandTests.Frames(_game, 1);
+                    Assert.True(MCheckInCameraManager.PositionCheckInCameraTriggers.ContainsKey(1));
+                    MCheckInCameraManager.OnLeaveScene(); // what the scene does on leaving and on loading
+                    MCheckInCameraManager.OnSceneLoaded();
+                }
+            }
+            finally
+            {
+                MCheckInCameraManager.RemoveCheckInCameraById(1);
+            }
+        }
+
         /// <summary>The scene's content: its environment setting object.</summary>
         private static void AddEnvironment(Scene scene, LoadSceneMode mode)
         {
