@@ -122,6 +122,7 @@ namespace Game.Tests
             end.Data.BuffUuidList.Add(77);
             end.Process();
             Assert.Null(monster.Buff.TryGetBuff(77));
+            Assert.Equal(0, monster.GetBuffLevel(11)); // a buff it no longer has: level 0
             Buff(monster, 78, 12, 1f); // no BuffTable row: refused
             Assert.Null(monster.Buff.TryGetBuff(78));
         }
