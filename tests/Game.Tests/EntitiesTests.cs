@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using MoonCommonLib;
 using UnityEngine;
@@ -93,6 +94,9 @@ namespace Game.Tests
             Frames(6);
             Assert.Equal(0f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
             Assert.False(player.MoveComp.IsMoving);
+            MNavigationMgr.singleton.OnSceneLoaded(424242); // no SceneTable row: the scene gets no navigation
+            Assert.False(MNavigationMgr.singleton.TryGetPath(player.Position, new Vector3(6, 0, 8), new List<Vector3>()));
+            MNavigationMgr.singleton.OnSceneLoaded(9908);
         }
 
         private static void Buff(MEntity entity, ulong uuid, int buffId, float seconds)
