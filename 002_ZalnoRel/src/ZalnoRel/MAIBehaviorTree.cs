@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using MoonCommonLib;
 using UnityEngine;
 
@@ -127,7 +128,7 @@ namespace ZalnoRel
                 if ('F' == key[0])
                 {
                     index = MSharedData.CreateIndexByName(name, MSharedDataType.kSharedDataFloat);
-                    float value = Convert.ToSingle(item.Value);
+                    float value = Convert.ToSingle(item.Value, CultureInfo.InvariantCulture);
                     this._data.SetFloatByIndex(index, value);
                 }
                 else
@@ -163,15 +164,15 @@ namespace ZalnoRel
                 if ('V' == key[0])
                 {
                     // Vectors are written as "x:y:z", so "1:2.5:0" gives (1, 2.5, 0). A value
-                    // without exactly three parts is skipped. float.Parse follows the current
+                    // without exactly three parts is skipped. float.Parse uses the invariant
                     // culture and throws on bad numbers.
                     string[] posArray = item.Value.ToString().Split(':');
                     if (posArray.Length == 3)
                     {
                         Vector3 value = new Vector3();
-                        value.x = float.Parse(posArray[0]);
-                        value.y = float.Parse(posArray[1]);
-                        value.z = float.Parse(posArray[2]);
+                        value.x = float.Parse(posArray[0], CultureInfo.InvariantCulture);
+                        value.y = float.Parse(posArray[1], CultureInfo.InvariantCulture);
+                        value.z = float.Parse(posArray[2], CultureInfo.InvariantCulture);
                         index = MSharedData.CreateIndexByName(name, MSharedDataType.kSharedDataVector);
                         this._data.SetVector3ByIndex(index, value);
                     }
