@@ -63,6 +63,11 @@ namespace Game.Tests
             Assert.False(block.Running); // ran past its last line
             Assert.Equal("no", result);
 
+            // Two string literals on one line are two tokens, so the constant between them is put in.
+            block = Run("IfStrings", "local@s|a\nif@<<\"a\" == s and \"b\" == \"b\">>|yes|no\ntag@yes\ncustomvar@r,yes\nquit\ntag@no\ncustomvar@r,no",
+                b => result = (string)b.GetCustomVar("r"));
+            Assert.Equal("yes", result);
+
             bool quit = false;
             block = Run("Loop", "tag@top\ngototag@top", b => quit = true);
             Assert.True(quit);

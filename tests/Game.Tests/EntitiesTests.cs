@@ -138,10 +138,12 @@ namespace Game.Tests
             // The tree file: entry, then a sequence whose node writes the entity's position into "Pos".
             var node = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.MaientityPosition };
             node.MaientityPosition = new PbLocal.MAIEntityPosition { Position = new PbLocal.NodeVariableData { Name = "Pos", Value = "0:0:0" } };
+            // Before it, an inverter turns a failure into a success, so the sequence goes on to the node.
+            var inverter = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.Inverter, Children = { new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.ReturnFailure } } };
             var tree = new PbLocal.BehaviorTreeData
             {
                 EntryTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.EntryTask },
-                RootTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.Sequence, Children = { node } },
+                RootTask = new PbLocal.BehaviorNodeData { Type = (int)PbLocal.NodeType.Sequence, Children = { inverter, node } },
             };
             string file = _game.Write("Bytes/PlayerAI/Player_Auto_AI.bytes", "");
             File.WriteAllBytes(file, Google.Protobuf.MessageExtensions.ToByteArray(tree));
