@@ -2,6 +2,7 @@ using MoonCommonLib;
 using PbLocal;
 using UnityEngine;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace ZalnoRel
 {
@@ -81,7 +82,7 @@ namespace ZalnoRel
             var data = nodeData.MaiautoFollowGetAttackTeamMateTargets;
             // A parse failure here sets the distance to 0, so the default of 100 is lost and every
             // target is pruned unless the blackboard sets a value.
-            float.TryParse(data.Distance.Value, out args_.distance);
+            float.TryParse(data.Distance.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.distance);
             distance_float_index_ = MSharedData.CreateIndexByName(data.Distance.Name, MSharedDataType.kSharedDataFloat);
 
             return true;
@@ -96,7 +97,7 @@ namespace ZalnoRel
             }
             float distance;
             // Negative distances are rejected because every target would then be out of range.
-            if (!float.TryParse(nodeData.Distance.Value, out distance) || distance < 0)
+            if (!float.TryParse(nodeData.Distance.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out distance) || distance < 0)
             {
                 MDebug.singleton.AddErrorLog(string.Format("MAIAutoFollowGetCaptainTargets结点Distance配置的{0}数值不合法！", nodeData.Distance.Value ?? "null"));
                 return false;
