@@ -1,6 +1,7 @@
 using PbLocal;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Google.Protobuf;
 using MoonCommonLib;
@@ -112,7 +113,7 @@ namespace ZalnoRel
 
                 // A value that fails to parse leaves check_time at 0; CheckData is where such
                 // configuration is rejected.
-                float.TryParse(pbData.CheckTime.Value, out args_.check_time);
+                float.TryParse(pbData.CheckTime.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.check_time);
                 check_time_float_index_ = MSharedData.CreateIndexByName(pbData.CheckTime.Name, MSharedDataType.kSharedDataFloat);
 
                 
@@ -132,7 +133,7 @@ namespace ZalnoRel
                 return true;
             
             float iCheckTime;
-            if (!float.TryParse(pbData.CheckTime.Value, out iCheckTime) || iCheckTime < 0)
+            if (!float.TryParse(pbData.CheckTime.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out iCheckTime) || iCheckTime < 0)
             {
                 MDebug.singleton.AddErrorLog(string.Format("MAIAutoFollowGetCaptainTargets结点CheckTime配置的{0}数值不合法！", pbData.CheckTime.Value));
                 return false;
