@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Google.Protobuf;
 using MoonCommonLib;
@@ -249,7 +250,7 @@ namespace ZalnoRel
                 // bool.Parse and float.Parse throw on empty values, so these fields must always be
                 // filled in. The buff-state fields below are optional.
                 args_.is_filter_hp = bool.Parse(pb_data.IsFilterHp.Value);
-                args_.hp_right_value = float.Parse(pb_data.HpRightValue.Value);
+                args_.hp_right_value = float.Parse(pb_data.HpRightValue.Value, CultureInfo.InvariantCulture);
                 args_.hp_value_type = (MHPValueType)pb_data.MHPValueTypehpValueType;
                 args_.hp_cmp_type = (MNumberComparisonType)pb_data.MNumberComparisonTypehpCmpType;
                 args_.is_filter_buff = bool.Parse(pb_data.IsFilterBuff.Value);
@@ -315,7 +316,7 @@ namespace ZalnoRel
             }
             if (nodeData.IsFilterHp.Value == "true")
             {
-                bool boolResult = float.TryParse(nodeData.HpRightValue.Value, out float vf);
+                bool boolResult = float.TryParse(nodeData.HpRightValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float vf);
                 // A percent type, where value type equals 1, also caps the value at 100. For
                 // example, 150 is rejected for a percent but allowed for a raw HP value.
                 if (!boolResult || vf < 0 || (nodeData.MHPValueTypehpValueType == 1 && vf > 100))
