@@ -1,5 +1,6 @@
 using PbLocal;
 using System;
+using System.Globalization;
 using UnityEngine;
 using Google.Protobuf;
 using MoonCommonLib;
@@ -64,8 +65,8 @@ namespace ZalnoRel
             {
                 BehaviorNodeData data = (BehaviorNodeData)obj;
                 PbLocal.MAIFloatComparison pbData = data.MaifloatComparison;
-                float.TryParse(pbData.FloatA.Value, out args_.float_a);
-                float.TryParse(pbData.FloatB.Value, out args_.float_b);
+                float.TryParse(pbData.FloatA.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.float_a);
+                float.TryParse(pbData.FloatB.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.float_b);
 
                 args_.comparison_type = (ComparisonType)pbData.ComparisonTypecomparisonType;
                 
@@ -83,7 +84,7 @@ namespace ZalnoRel
             // value is read at runtime.
             if (String.IsNullOrEmpty(pbData.FloatA.Name))
             {
-                bool ret = float.TryParse(pbData.FloatA.Value,out var _);
+                bool ret = float.TryParse(pbData.FloatA.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var _);
                 if (!ret)
                 {
                     MDebug.singleton.AddErrorLog(string.Format("MAIFloatComparison结点FloatA配置的{0}数值不合法！", pbData.FloatA.Value ?? "null"));
@@ -93,7 +94,7 @@ namespace ZalnoRel
 
             if (String.IsNullOrEmpty(pbData.FloatB.Name))
             {
-                bool ret = float.TryParse(pbData.FloatB.Value, out var _);
+                bool ret = float.TryParse(pbData.FloatB.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var _);
                 if (!ret)
                 {
                     MDebug.singleton.AddErrorLog(string.Format("MAIFloatComparison结点FloatB配置的{0}数值不合法！", pbData.FloatB.Value ?? "null"));
