@@ -1,5 +1,6 @@
 using PbLocal;
 using System;
+using System.Globalization;
 using Google.Protobuf;
 using MoonCommonLib;
 namespace ZalnoRel
@@ -101,7 +102,7 @@ namespace ZalnoRel
             store_buff_level_int_index = MSharedData.CreateIndexByName(pbData.StoreBuffLevel.Name, MSharedDataType.kSharedDataInt);
             int.TryParse(pbData.StoreBuffAppendCount.Value, out args_.store_buff_append_count);
             store_buff_append_count_int_index = MSharedData.CreateIndexByName(pbData.StoreBuffAppendCount.Name, MSharedDataType.kSharedDataInt);
-            float.TryParse(pbData.StoreBuffLeftTime.Value, out args_.store_buff_left_time);
+            float.TryParse(pbData.StoreBuffLeftTime.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.store_buff_left_time);
             store_buff_left_time_float_index = MSharedData.CreateIndexByName(pbData.StoreBuffLeftTime.Name, MSharedDataType.kSharedDataFloat);
             return true;
             
