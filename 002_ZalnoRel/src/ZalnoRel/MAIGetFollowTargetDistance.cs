@@ -1,5 +1,6 @@
 using PbLocal;
 using System;
+using System.Globalization;
 using UnityEngine;
 using Google.Protobuf;
 using MoonCommonLib;
@@ -83,7 +84,7 @@ namespace ZalnoRel
                 BehaviorNodeData data = (BehaviorNodeData)obj;
                 PbLocal.MAIGetFollowTargetDistance pbData = data.MaigetFollowTargetDistance;
 
-                float.TryParse(pbData.FollowTargetDistance.Value, out args_.follow_target_distance);
+                float.TryParse(pbData.FollowTargetDistance.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.follow_target_distance);
                 follow_target_distance_index = MSharedData.CreateIndexByName(pbData.FollowTargetDistance.Name, MSharedDataType.kSharedDataFloat);
                 
                                               
@@ -101,7 +102,7 @@ namespace ZalnoRel
                 return true;
             
             float iDis;
-            if (!float.TryParse(pbData.FollowTargetDistance.Value, out iDis) || iDis < 0)
+            if (!float.TryParse(pbData.FollowTargetDistance.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out iDis) || iDis < 0)
             {
                 MDebug.singleton.AddErrorLog(string.Format("MAIGetFollowTargetDistance结点FollowTargetDistance配置的{0}数值不合法！", pbData.FollowTargetDistance.Value ?? "null"));
                 return false;
