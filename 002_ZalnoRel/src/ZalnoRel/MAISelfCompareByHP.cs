@@ -1,3 +1,4 @@
+using System.Globalization;
 using Google.Protobuf;
 using UnityEngine;
 using MoonCommonLib;
@@ -94,8 +95,8 @@ namespace ZalnoRel
 				PbLocal.BehaviorNodeData node = (PbLocal.BehaviorNodeData)obj;
 				var node_comment = node.MaiselfCompareByHp;
 				bool.TryParse(node_comment.IsSelf.Value, out args_.is_self);
-				float.TryParse(node_comment.RightValue.Value, out args_.right_value);
-				float.TryParse(node_comment.StoreLeftValue.Value, out args_.store_left_value);
+				float.TryParse(node_comment.RightValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.right_value);
+				float.TryParse(node_comment.StoreLeftValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.store_left_value);
 				args_.hp_cmp_type = (MNumberComparisonType)node_comment.MNumberComparisonTypehpCmpType;
 				args_.hp_value_type = (MHPValueType)node_comment.MHPValueTypehpValueType;
 				is_self_bool_index_ = MSharedData.CreateIndexByName(node_comment.IsSelf.Name, MSharedDataType.kSharedDataBool);
@@ -112,7 +113,7 @@ namespace ZalnoRel
 			PbLocal.MAISelfCompareByHP ss = (PbLocal.MAISelfCompareByHP)data;
 			bool b;
 			float bb;
-			b = float.TryParse(ss.RightValue.Value, out bb);
+			b = float.TryParse(ss.RightValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out bb);
 			// right_value must parse and be non-negative even when a shared name is bound. In
 			// percent mode it also may not exceed 100: 100 passes, 100.5 fails.
 			if (!b || bb < 0 || ss.MHPValueTypehpValueType == 1 && bb > 100)
