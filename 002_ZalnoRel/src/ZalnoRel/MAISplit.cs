@@ -1,6 +1,7 @@
 using PbLocal;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Google.Protobuf;
 using MoonCommonLib;
 using UnityEngine;
@@ -87,7 +88,7 @@ namespace ZalnoRel
                 BehaviorNodeData data = (BehaviorNodeData)obj;
                 PbLocal.MAISplit pbData = data.Maisplit;
 
-                float.TryParse(pbData.TeamMateMinRadius.Value, out args_.team_mate_min_radius);
+                float.TryParse(pbData.TeamMateMinRadius.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out args_.team_mate_min_radius);
                 team_mate_min_radius_index = MSharedData.CreateIndexByName(pbData.TeamMateMinRadius.Name, MSharedDataType.kSharedDataFloat);
 
 
@@ -105,7 +106,7 @@ namespace ZalnoRel
                 return true;
             
             float iDis;
-            if (!float.TryParse(pbData.TeamMateMinRadius.Value, out iDis) || iDis < 0)
+            if (!float.TryParse(pbData.TeamMateMinRadius.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out iDis) || iDis < 0)
             {
                 MDebug.singleton.AddErrorLog(string.Format("MAISplit结点TeamMateMinRadius配置的{0}数值不合法！", pbData.TeamMateMinRadius.Value ?? "null"));
                 return false;
