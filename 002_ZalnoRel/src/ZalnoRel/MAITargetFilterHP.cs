@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Google.Protobuf;
 using MoonCommon;
 using MoonCommonLib;
@@ -95,7 +96,7 @@ namespace ZalnoRel
                 var order = (PbLocal.BehaviorNodeData) obj;
                 var args = order.MaitargetFilterHp;
 
-                args_.right_value = float.Parse(args.RightValue.Value);
+                args_.right_value = float.Parse(args.RightValue.Value, CultureInfo.InvariantCulture);
 
                 args_.hp_value_type = (MHPValueType)args.MHPValueTypehpValueType;
                 // The comparison type is read from the HP value-type field.
@@ -112,7 +113,7 @@ namespace ZalnoRel
         public override bool CheckData(object data)
         {
             var args = (PbLocal.MAITargetFilterHP)data;
-            bool flag = float.TryParse(args.RightValue.Value, out float right_value);
+            bool flag = float.TryParse(args.RightValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float right_value);
             // Percent mode (type 1) limits right_value to 0..100, e.g. 30 means 30 percent;
             // absolute HP only needs to be non-negative.
             if (!flag || right_value < 0f || (args.MHPValueTypehpValueType == 1 && right_value > 100f))
