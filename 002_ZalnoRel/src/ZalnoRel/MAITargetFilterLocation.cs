@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Google.Protobuf;
 using MoonCommon;
 using MoonCommonLib;
@@ -89,9 +90,9 @@ namespace ZalnoRel
                 var order = (PbLocal.BehaviorNodeData) obj;
                 var args = order.MaitargetFilterLocation;
 
-                args_.distance_short = float.Parse(args.DistanceShort.Value);
-                args_.distance_long = float.Parse(args.DistanceLong.Value);
-                args_.angle = float.Parse(args.Angle.Value);
+                args_.distance_short = float.Parse(args.DistanceShort.Value, CultureInfo.InvariantCulture);
+                args_.distance_long = float.Parse(args.DistanceLong.Value, CultureInfo.InvariantCulture);
+                args_.angle = float.Parse(args.Angle.Value, CultureInfo.InvariantCulture);
 
                 distance_short_float_index_ =
                     MSharedData.CreateIndexByName(args.DistanceShort.Name, MSharedDataType.kSharedDataFloat);
@@ -108,7 +109,7 @@ namespace ZalnoRel
         public override bool CheckData(object data)
         {
             var args = (PbLocal.MAITargetFilterLocation)data;
-            bool flag = float.TryParse(args.DistanceShort.Value, out float DistanceShort);
+            bool flag = float.TryParse(args.DistanceShort.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float DistanceShort);
             if (!flag || DistanceShort < 0f)
             {
                 MDebug.singleton.AddErrorLog(string.Format(
@@ -116,7 +117,7 @@ namespace ZalnoRel
                 return false;
             }
 
-            flag = float.TryParse(args.DistanceLong.Value, out float DistanceLong);
+            flag = float.TryParse(args.DistanceLong.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float DistanceLong);
             if (!flag || DistanceLong < 0f)
             {
                 MDebug.singleton.AddErrorLog(string.Format(
@@ -132,7 +133,7 @@ namespace ZalnoRel
                 return false;
             }
 
-            flag = float.TryParse(args.Angle.Value, out float angle);
+            flag = float.TryParse(args.Angle.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float angle);
             // Angle is in degrees, 0 to 360 inclusive.
             if (!flag || angle < 0f || angle > 360f)
             {
