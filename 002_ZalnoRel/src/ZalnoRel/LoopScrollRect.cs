@@ -315,7 +315,7 @@ namespace ZalnoRel
                 return contentSize;
             }
 
-            float addSize = _fillCellWithSpace(space); //进行填充
+            float addSize = _fillCellWithSpace(space, reverseDirection); //进行填充
             return contentSize + addSize;
         }
 
@@ -414,17 +414,8 @@ namespace ZalnoRel
             else
                 viewSize = ViewRectTransform.rect.size.y;
 
-            float fillSize = 0;
-            while (viewSize > fillSize)
-            {
-                var size = reverseDirection ? _createARowCellAtEnd() : _createARowCellAtStart();
-                if (size <= 0)
-                {
-                    break;
-                }
-
-                fillSize += size;
-            }
+            // Filling from the data end adds rows the other way.
+            var fillSize = _fillCellWithSpace(viewSize, !reverseDirection);
 
             var contentPos = m_Content.anchoredPosition;
             // The offset is never negative. If the filled rows are shorter than the view, the
@@ -463,12 +454,12 @@ namespace ZalnoRel
             }
         }
 
-        private float _fillCellWithSpace(float space)
+        private float _fillCellWithSpace(float space, bool atStart)
         {
             float fillSize = 0;
             while (space > fillSize)
             {
-                var size = reverseDirection ? _createARowCellAtStart() : _createARowCellAtEnd();
+                var size = atStart ? _createARowCellAtStart() : _createARowCellAtEnd();
                 if (size <= 0)
                 {
                     break;
