@@ -54,7 +54,6 @@ public class AttrTypeBoolMap : IDisposable, IDictionary<AttrType, bool> {
     }
   }
 
-  private readonly List<AttrType> keyList = new List<AttrType>();
   private readonly List<bool> valueList = new List<bool>();
 
   public AttrTypeBoolMap(IntPtr cPtr, bool cMemoryOwn) {
@@ -146,7 +145,6 @@ public class AttrTypeBoolMap : IDisposable, IDictionary<AttrType, bool> {
   public ICollection<AttrType> Keys {
     get {
       ICollection<AttrType> keys = new List<AttrType>();
-      keyList.Clear();
       // The count is read once and exactly that many keys are pulled, so the native map must not
       // change while the iterator is open.
       int size = Count;

@@ -47,7 +47,6 @@ public class AttrTypeValueMap : IDisposable, IDictionary<AttrType, int> {
     }
   }
 
-  private readonly List<AttrType> keyList = new List<AttrType>();
   private readonly List<int> valueList = new List<int>();
 
   public AttrTypeValueMap(IntPtr cPtr, bool cMemoryOwn) {
@@ -135,7 +134,6 @@ public class AttrTypeValueMap : IDisposable, IDictionary<AttrType, int> {
   public ICollection<AttrType> Keys {
     get {
       ICollection<AttrType> keys = new List<AttrType>();
-      keyList.Clear();
       // Exactly Count keys are read from one native iterator, so the map must stay unchanged until
       // it is destroyed.
       int size = Count;

@@ -95,7 +95,6 @@ using ROGameLibs;
             currentObject = null;
          }
       }
-      private readonly List<int> keyList = new List<int>();
       private readonly List<float> valueList = new List<float>();
     /// <summary>
     /// Same pooling contract as the other wrappers: free if owned, clear the handle, enqueue.
@@ -214,7 +213,6 @@ using ROGameLibs;
     public System.Collections.Generic.ICollection<int> Keys {
       get {
         ICollection<int> keys = new List<int>();
-        keyList.Clear();
         int size = Count;
         if (size > 0) {
           System.IntPtr iter = create_iterator_begin();
@@ -282,7 +280,7 @@ using ROGameLibs;
       if (arrayIndex+Count > array.Length)
         throw new System.ArgumentException("Number of elements to copy is too large.");
 
-      // Copies Keys because the shared key list would be overwritten by later Keys calls.
+      // Keys is read once, into a list of its own.
       IList<int> keyList = new List<int>(this.Keys);
       for (int i = 0; i < keyList.Count; i++) {
         int k = keyList[i];

@@ -47,7 +47,6 @@ public class IntStPairMap : IDisposable
 		}
 	}
 
-	readonly List<int> keyList = new List<int>();
 	readonly List<StPair> valueList = new List<StPair>();
 
   public IntStPairMap(IntPtr cPtr, bool cMemoryOwn) {
@@ -123,7 +122,6 @@ public class IntStPairMap : IDisposable
       // Keys fills a new list on each read, so a caller holding an earlier Keys result does not
       // see it change.
       System.Collections.Generic.ICollection<int> keys = new List<int>();
-      keyList.Clear();
       int size = Count;
       if (size > 0) {
         IntPtr iter = create_iterator_begin();

@@ -57,7 +57,6 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
   /// These lists are reused by Keys and Values. Each call clears and refills them, so a collection
   /// returned earlier changes under the caller.
   /// </summary>
-  readonly List<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t> keyList = new List<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t>();
   readonly List<SkillInfo> valueList = new List<SkillInfo>();
 
   public PairUIntSkillInfoMap(IntPtr cPtr, bool cMemoryOwn) {
@@ -222,8 +221,7 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
       if (arrayIndex + Count > array.Length)
         throw new ArgumentException("Number of elements to copy is too large.");
 
-      // The shared key list is snapshotted first, because this[key] does not refill it but another
-      // Keys call would.
+      // Keys is read once, into a list of its own, before the values are read.
       IList<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t> keyList = new List<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t>(Keys);
       for (int i = 0; i < keyList.Count; i++)
       {

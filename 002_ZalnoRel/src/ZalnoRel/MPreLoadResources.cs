@@ -173,7 +173,6 @@ namespace ZalnoRel
             System.Type type = getResType(location, suffix);
             if (type != null)
             {
-                UnityEngine.Object loadedObj = null;
                 bool loadDone = false;
                 MResLoader.singleton.GetSharedAssetAsync(
                     type,
@@ -205,7 +204,6 @@ namespace ZalnoRel
                         // unloading here while the asset stays held.
                         MResLoader.singleton.RequestUnloadBundle(obj);
                         _preloadAssets.Add(obj);
-                        loadedObj = obj;
                         loadDone = true;
                     },
                     null);
