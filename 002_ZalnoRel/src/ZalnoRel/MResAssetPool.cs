@@ -252,8 +252,8 @@ namespace ZalnoRel
 				uint hash = iter.data;
 				RemoveAssetFromPool(hash);
 				_assetRefDict.Remove(hash);
-				// The unref list itself is never emptied here; its entries stay after their assets
-				// are gone, and a later retain of a re-added hash will delete them.
+				// Each entry is taken off the unref list once its asset is gone.
+				_unrefAssets.Delete(iter);
 				iter = _unrefAssets.SafetyNext(ref next);
 			}
 		}
