@@ -350,11 +350,10 @@ namespace ZalnoRel
             HashSet<int> instIdSet = null;
             MHashList<Object> unusedList = null;
             if (_holdObjectSet.Remove(parentInstId)
-                && _instObjIdDict.TryGetValue(parentInstId, out instIdSet)
-                && _unusedObjDict.TryGetValue(parentInstId, out unusedList))
+                && _instObjIdDict.TryGetValue(parentInstId, out instIdSet))
             {
-                // The release happens only if the asset has both an instance set and an idle list
-                // at unhold time; otherwise the set and the asset reference stay.
+                // The release happens only if the asset has an instance set at unhold time; an
+                // empty set and its asset reference are released even without an idle list.
                 if (instIdSet.Count <= 0)
                 {
                     MHashPool<int>.Release(instIdSet);
@@ -362,7 +361,8 @@ namespace ZalnoRel
                     MResAssetPool.singleton.AssetRefReleaseByInstID(parentInstId);
                 }
                 // 如果所有实例都在缓存池中，则将它放到LRU中
-                else if (instIdSet.Count <= unusedList.Count)
+                else if (_unusedObjDict.TryGetValue(parentInstId, out unusedList)
+                    && instIdSet.Count <= unusedList.Count)
                 {
                     _objPoolLru.Add(parentInstId);
                 }
@@ -585,10 +585,14 @@ namespace ZalnoRel
             clearAllObjPools();
             if (_poolRootTrans)
             {
-                // Destroying the root also destroys every pooled object under it. Init then builds
-                // a new root only when the old one is gone.
+                // Destroying the root also destroys every pooled object under it. A new root is
+                // built at once so later returns to the pool still have a parent.
                 GameObject.Destroy(_poolRootTrans.gameObject);
                 _poolRootTrans = null;
+                var rootGo = new GameObject("ResPool");
+                Object.DontDestroyOnLoad(rootGo);
+                _poolRootTrans = rootGo.transform;
+                _poolRootTrans.position = MResLoader.FAR_FAR_AWAY;
             }
         }
     }
