@@ -83,7 +83,7 @@ namespace ZalnoRel
                 if(_duration >= _interval)//清空数据
                 {
                     _startScale = _scale = _endScale;
-                    Entity.Scale = _baseScale * _scale * Vector3.one;
+                    applyScale();
                     _isChanging = false;
                 }
                 else
@@ -91,8 +91,16 @@ namespace ZalnoRel
                     // _interval is above zero here, because only a positive interval sets
                     // _isChanging.
                     _scale = Mathf.Lerp(_startScale,_endScale,_duration/_interval);
-                    Entity.Scale = _baseScale * _scale * Vector3.one;
+                    applyScale();
                 }
+            }
+        }
+
+        private void applyScale()
+        {
+            if (!(this.Entity.IsRideAnyVehicle && !_entity.VehicleComp.IsDriver) || _entity.IsRideBattleVehicle)
+            {
+                Entity.VehicleOrModel.Scale = _baseScale * _scale * Vector3.one;
             }
         }
 
@@ -111,7 +119,7 @@ namespace ZalnoRel
             if (_interval <= 0)
             {
                 _scale = _startScale = _endScale;
-                Entity.VehicleOrModel.Scale = _baseScale * _scale * Vector3.one;
+                applyScale();
                 _isChanging = false;
             }
             else
