@@ -340,10 +340,14 @@ namespace ZalnoRel
             _startTime = 0;
             _totalAniTime = 0;
             _playTime = 0;
-            _timeTxt.text = "";
             _circularbarTxtString = null;
             _circularbarIconAtlas = null;
             _circularbarIconName = null;
+            if (!_Inint)
+            {
+                return;
+            }
+            _timeTxt.text = "";
             _circularFinishText.gameObject.SetActive(false);
             _circularbarIcon.gameObject.SetActive(false);
             _mObj.UObj.SetActive(_isPlaying);
