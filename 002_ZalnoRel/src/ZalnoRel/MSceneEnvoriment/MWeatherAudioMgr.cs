@@ -140,6 +140,10 @@ namespace ZalnoRel.MSceneEnvoriment
                 {
                     MSingleton<MDebug>.singleton.AddErrorLogF("eventInstance is null by tableID:{0}", usingWeatherAudioTableID);
                 }
+                else
+                {
+                    eventInstance.setParameterValue("period", MEnum2Int<MPeriodType>.ToInt(periodType));
+                }
             }
 
             public void StopFmodEvent()
