@@ -201,11 +201,12 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// The scene id is passed on before it is zeroed. UnLimitCutScene below therefore gets 0,
-        /// not the loaded id.
+        /// The scene id is passed on before it is zeroed. UnLimitCutScene below gets the loaded id
+        /// kept in a local.
         /// </summary>
         private void onLoadingFinished()
         {
+            uint loadedSceneId = _loadingSceneId;
             MStageMgr.singleton.OnEnterScene(_loadingSceneId, _loadingSceneLine, true);
 
             _loadingSceneId = 0;
@@ -224,7 +225,7 @@ namespace ZalnoRel
             }
             else
             {
-                MCutSceneMgr.singleton.UnLimitCutScene(_loadingSceneId);
+                MCutSceneMgr.singleton.UnLimitCutScene(loadedSceneId);
                 if (MStageMgr.singleton.IsConcrete)
                 {
                     MUIManager.singleton.UICamera.enabled = true;
