@@ -225,7 +225,7 @@ namespace ZalnoRel
 		{
 			// A non-negative handle means the effect is already alive; an id of zero or less means
 			// none is configured.
-			if (this._defaultFx >= 0 || _animData.DefaultFxId <= 0)
+			if (this._defaultFx >= 0 || _animData == null || _animData.DefaultFxId <= 0)
 				return;
 			MFxMgr.OriginData pData = MSingleton<MFxMgr>.singleton.GetDataFromPool();
 			pData.playTime = -1f;
@@ -259,7 +259,7 @@ namespace ZalnoRel
 
 		public void PlayEndFx()
 		{
-			if (this._endFx >= 0 || _animData.EndFxId <= 0)
+			if (this._endFx >= 0 || _animData == null || _animData.EndFxId <= 0)
 				return;
 			MFxMgr.OriginData pData = MSingleton<MFxMgr>.singleton.GetDataFromPool();
 			pData.playTime = -1f;
