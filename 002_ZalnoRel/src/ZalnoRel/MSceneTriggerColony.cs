@@ -511,9 +511,9 @@ namespace ZalnoRel
 					if (_currentFightGroup == serverWallData.ColonyData.WaitChangeFightGroup)
 					{
 						_stateType = StateType.TargetReduce;
-						// Progress here is the elapsed time plus the total occupy time, and the
+						// Progress here is the total occupy time minus the elapsed time, and the
 						// shrink phase counts it down to zero.
-						_occupyTime = MSingleton<MServerTimeMgr>.singleton.UtcMillis - startTime + serverWallData.ColonyData.TotalOccupyTime;
+						_occupyTime = serverWallData.ColonyData.TotalOccupyTime - (MSingleton<MServerTimeMgr>.singleton.UtcMillis - startTime);
 					}
 					else
 					{
@@ -573,6 +573,10 @@ namespace ZalnoRel
 
 			MSingleton<MapObjMgr>.singleton.RmObj(MapObjType.NormalEntity, _triggerBase.UID);
 
+			if (!_isPause)
+			{
+				_triggerBase.onUpdate -= OnUpdate;
+			}
 			_triggerBase = null;
 			_currentFightGroup = 2;
 			_targetFightGroup = 2;
