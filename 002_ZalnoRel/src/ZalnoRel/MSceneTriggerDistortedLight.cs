@@ -84,7 +84,7 @@ namespace ZalnoRel
         /// </summary>
         private void onGetRpc(IEventArg e)
         {
-            if (_triggerBase.SceneWallData.Light != null)
+            if (_triggerBase.SceneWallData.Light != null && _triggerBase.SceneWallData.Light.Button != null)
             {
                 MSingleton<MSceneObjController>.singleton.ProgressTime(_buttonInfo, _triggerBase.SceneWallData.Light.Button.WaitTime / 1000f);
             }
