@@ -101,7 +101,7 @@ namespace ZalnoRel
             originData.position.Set(pb.Pos.X, pb.Pos.Y, pb.Pos.Z);
             originData.scaleFac.x = pb.Scale.X;
             originData.scaleFac.y = pb.Scale.Y;
-            _fxRowId = pb.SceneData.FxId;
+            _fxRowId = pb.DungeonEndData.Fxid;
             _fx = MSingleton<MFxMgr>.singleton.CreateFx(_fxRowId, originData);
 
             // The pooled data is returned once CreateFx has used it, so it must not be kept.
