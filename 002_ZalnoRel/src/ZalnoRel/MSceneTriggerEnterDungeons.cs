@@ -26,7 +26,7 @@ namespace ZalnoRel
         {
             set
             {
-                if (_enable == value)
+                if (_enable == value && (_enable || _fx == -1))
                 {
                     return;
                 }
