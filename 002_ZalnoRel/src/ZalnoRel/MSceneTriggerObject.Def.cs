@@ -309,7 +309,7 @@ namespace ZalnoRel
                         // again reuses each slot and destroys its old effect first.
                         if (listIndex >= _onCreateFxList.Count)
                         {
-                            _onCreateFxList.Add(0);
+                            _onCreateFxList.Add(-1);
                         }
 
                         nFx = _onCreateFxList[listIndex];
