@@ -83,6 +83,12 @@ namespace ZalnoRel
                 MSingleton<MTimerMgr>.singleton.KillTimer(task.timerToken);
             }
             var isExecute = OnTrigger(task.Args);
+            if (!isExecute)
+            {
+                task.timerToken = 0;
+                task.OnTriggerCancel();
+                return false;
+            }
             var fadeInOutData = _data.CameraFadeData.FadeInOutData;
             // InTime is in milliseconds; for example 500 becomes a 0.5 second timer, after which
             // the task finishes even if the fade is still playing its keep and out phases.
