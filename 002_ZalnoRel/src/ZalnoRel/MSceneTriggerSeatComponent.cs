@@ -105,7 +105,7 @@ namespace ZalnoRel
                     continue;
                 }
 
-                equipID = COMMON_EQUIPMENT_PATH + equipID;
+                equipID = (entity.AttrComp.IsMale ? string.Intern("Common_M_") : string.Intern("Common_F_")) + equipID;
 
                 switch (_rowData.StringParams[i])
                 {
