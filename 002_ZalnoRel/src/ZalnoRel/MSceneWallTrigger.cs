@@ -74,8 +74,8 @@ namespace ZalnoRel
                     return Vector3.zero;
                 }
                 MBoxInfo box = _boxList[_inBoxIndex];
-                // Uses halfSize.y along forward, the same axis the box test uses.
-                return box.center + box.rotation * Vector3.forward * box.halfSize.y;
+                // Uses halfSize.z along forward, the box depth axis.
+                return box.center + box.rotation * Vector3.forward * box.halfSize.z;
             }
         }
 
