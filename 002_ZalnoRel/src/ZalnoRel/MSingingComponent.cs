@@ -331,10 +331,10 @@ namespace ZalnoRel
                 {
                     // The player uses the rendered model position, and other entities use the
                     // server position, before the offset is added.
-                    originData.position = _entity.IsPlayer ? _entity.Model.Position : _entity.ServerPos;
+                    originData.position = mTarget.IsPlayer ? mTarget.Model.Position : mTarget.ServerPos;
                     originData.position += offset;
                     originData.rotation = rot;
-                    fxId = Entity.VehicleOrModel.CreateFx(data.Fx, (EModelBone)255, originData);
+                    fxId = mTarget.VehicleOrModel.CreateFx(data.Fx, (EModelBone)255, originData);
                 }
             }
 
