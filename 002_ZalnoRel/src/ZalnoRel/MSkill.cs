@@ -478,7 +478,7 @@ namespace ZalnoRel
             _effect = core.EffectRowData;
             _skillTable = core._skill_table;
             _affectCamera = MSingleton<MScene>.singleton.GameCamera;
-            _timeScale = root.TimeScale;
+            _timeScale = root.RealTimeScale;
             _attrType = root._attrType;
 
             //same with root
