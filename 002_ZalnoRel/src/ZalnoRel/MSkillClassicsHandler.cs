@@ -254,7 +254,7 @@ namespace ZalnoRel
             // press.
             bool needFire = MSingleton<MPlayerInfo>.singleton.GetCombineSkillInfo(skillInfo.id) != null;
             if (needFire)
-                onUp(go, ed, skillInfo, skillCore, slotCom, idx, needFire, isQueueSkill);
+                onUp(go, ed, skillInfo, skillCore, slotCom, idx, isQueueSkill, needFire);
         }
 
         /// <summary>
