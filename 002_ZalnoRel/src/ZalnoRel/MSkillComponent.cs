@@ -131,7 +131,7 @@ namespace ZalnoRel
                     SkillCDList.Remove(info);
                     SkillCDDic.Remove(skill_id);
                 }
-                else if (Mathf.Abs(cd - info.CD) > 0.1f)
+                else if (Mathf.Abs(cd - info.CurrentCD) > 0.1f)
                 {
                     info.CurrentCD = cd;
                 }
