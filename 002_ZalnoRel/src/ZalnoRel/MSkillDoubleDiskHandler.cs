@@ -543,7 +543,7 @@ namespace ZalnoRel
                 if (MSingleton<MEntityMgr>.singleton.PlayerEntity != null && newSkillInfo != null)
                 {
                     skillCtrl.CastSkillInfo = newSkillInfo;
-                    skillCtrl.CastingSkill = MSingleton<MEntityMgr>.singleton.PlayerEntity.Skill.GetSkill((uint)newSkillInfo.id);
+                    skillCtrl.CastingSkill = MSingleton<MEntityMgr>.singleton.PlayerEntity.Skill.GetSkill((uint)newSkillInfo.currentSkillEffectId);
                 }
                 mLua.SendMessageToLua<int>("ENUM_UI_UP_SKILL_SLOT", id);
             }
@@ -963,7 +963,9 @@ namespace ZalnoRel
                 }
             }
 
-            var panel2 = skillCtrl.Panel;
+            var panel2 = skillCtrl?.Panel;
+            if (panel2 == null)
+                return;
             if (playerEntity != null)
             {
                 var target = playerEntity.Target;
