@@ -300,7 +300,7 @@ namespace ZalnoRel
         public void onPlayName(IEventArg args)
         {
             MSKillPlayNamePlayBarEventArgs eArgs = args as MSKillPlayNamePlayBarEventArgs;
-            StartPlayName(eArgs.barTotalTime, eArgs.playingTime, eArgs.skillName);
+            StartPlayName(eArgs.nameTotalTime, eArgs.playingTime, eArgs.skillName);
         }
 
         public void onInterruptNameAndStopBar(IEventArg args)
