@@ -394,8 +394,11 @@ namespace ZalnoRel
             // Keys are bare file names after path standardisation, so photos with the same name in
             // different folders share one note.
             path = System.IO.Path.GetFileName(MoonCommonLib.PathEx.MakePathStandard(path));
-            // _photoMessage is loaded lazily only in GetPhotoMessage, so that must have run before
-            // this method is called.
+            // _photoMessage is loaded lazily on first use.
+            if (_photoMessage == null)
+            {
+                _photoMessage = UserDataManager.GetDataOrDef("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, new System.Collections.Generic.Dictionary<string, string>());
+            }
             if (!_photoMessage.ContainsKey(path))
             {
                 _photoMessage.Add(path, message);
@@ -421,6 +424,10 @@ namespace ZalnoRel
         public void RemovePhotoMessage(string path)
         {
             path = System.IO.Path.GetFileName(MoonCommonLib.PathEx.MakePathStandard(path));
+            if (_photoMessage == null)
+            {
+                _photoMessage = UserDataManager.GetDataOrDef("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, new System.Collections.Generic.Dictionary<string, string>());
+            }
             _photoMessage.Remove(path);
             UserDataManager.SetData("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, _photoMessage);
         }
