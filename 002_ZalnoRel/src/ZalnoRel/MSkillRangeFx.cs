@@ -113,11 +113,12 @@ namespace ZalnoRel
         public override void OnShowSkillRange(MSkillShowRangeEventArgs args, MEntity entity, Vector3 effectOffset)
         {
             float x = args.skillRange;
-            // A sector indicator takes EffectRange[1] and a long indicator takes EffectRange[0]
-            // instead of the skill range.
+            // A sector indicator takes EffectRange[1] when that value exists, and a long indicator
+            // takes EffectRange[0], instead of the skill range.
             if (CurrentSkillShapeType == MSkillRangeComponent.EShapeEnum.SECTOR)
             {
-                x = args.data.EffectRange[1];
+                if (args.data.EffectRange.Length > 1)
+                    x = args.data.EffectRange[1];
             }
             else if (CurrentSkillShapeType == MSkillRangeComponent.EShapeEnum.LONG)
             {
