@@ -31,12 +31,14 @@ namespace ZalnoRel
         /// <returns></returns>
         public IEventArg Clone()
         {
-            // The copy shares the same row data and copies the range value and both flags.
+            // The copy shares the same row data and copies the range value, the flags and the position.
             var o = MEventPool<MSkillShowRangeEventArgs>.GetEvent();
             o.data = data;
             o.skillRange = skillRange;
             o.showRange = showRange;
             o.isFollow = isFollow;
+            o.needFollow = needFollow;
+            o.pos = pos;
             return o;
         }
 
