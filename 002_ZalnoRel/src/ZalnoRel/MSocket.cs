@@ -501,8 +501,9 @@ namespace ZalnoRel
             }
 
             _socket = null;
-            // Only the position is reset; the length is left as it was.
+            // The position and the length are both reset, so no bytes carry over to the next connection.
             _sendStream.Position = 0;
+            _sendStream.SetLength(0);
             MProtocolBase protocol = null;
             // Both queues are drained. Non-RPC protocols are returned to their pools, and RPC
             // protocols are left for OnClosed to clear.
