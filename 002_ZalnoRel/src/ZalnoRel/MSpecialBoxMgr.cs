@@ -249,7 +249,11 @@ namespace ZalnoRel
 				// userData carries the wall id set in CreateBoxEffect; the flag is cleared so the
 				// effect can be played again.
 				int wallId = (int)userData;
-				SpecialBoxWallInfo[wallId].EffectInfo._isPlaying = false;
+				SpecicalBoxWallInfo info;
+				if (SpecialBoxWallInfo.TryGetValue(wallId, out info) && info.EffectInfo != null)
+				{
+					info.EffectInfo._isPlaying = false;
+				}
 			}
 		}
 
