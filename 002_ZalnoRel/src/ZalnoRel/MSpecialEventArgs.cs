@@ -55,6 +55,7 @@ namespace ZalnoRel
             o.moveTime = moveTime;
             o.yAxisSpeed = yAxisSpeed;
             o.freeStyleAnimIndex = freeStyleAnimIndex;
+            o.wallUuid = wallUuid;
             return o;
         }
 
@@ -74,6 +75,8 @@ namespace ZalnoRel
             force = false;
             moveTime = 0.0f;
             yAxisSpeed = 0.0f;
+            freeStyleAnimIndex = 0;
+            wallUuid = 0;
             MEventPool<MSpecialEventArgs>.Recycle(this);
         }
 
