@@ -87,7 +87,7 @@ namespace ZalnoRel
         private TerrainType getType(ushort val, int floor)
         {
             ushort numFloor = (ushort)(floor);
-            ushort tmp = (ushort)(val >> (numFloor * 4));
+            ushort tmp = (ushort)((val >> (numFloor * 4)) & 0xF);
             TerrainType type = (TerrainType)tmp;
             return type;
         }
