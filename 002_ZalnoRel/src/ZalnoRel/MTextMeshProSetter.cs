@@ -110,7 +110,8 @@ namespace ZalnoRel
             }
             if (string.IsNullOrEmpty(fontName))
             {
-                Tmp.fontSharedMaterial = _orgMat;
+                releaseFont();
+                Tmp.font = _orgFontAsset;
                 return;
             }
             _asyncFontTaskId = MResLoader.singleton.GetSharedAssetAsync<TMP_FontAsset>("UI/TMP/" + fontName, ".asset", setFontLoadCallback, callback);
