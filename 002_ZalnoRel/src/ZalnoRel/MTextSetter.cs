@@ -73,7 +73,7 @@ namespace ZalnoRel
             }
             if(string.IsNullOrEmpty(fontName))
             {
-                Txt.font=_orgFont;
+                ResetText();
                 return;
             }
             _asyncFontTaskId=MResLoader.singleton.GetSharedAssetAsync<Font>("UI/Font/"+fontName, ".ttf", setFontCallback, callback);
