@@ -65,9 +65,10 @@ namespace ZalnoRel {
             }
             else {
                 Vector3 curAcceleration = Input.acceleration;
-                // The baseline is never advanced, so this is the distance from the first sample
-                // after a reset, not from the previous one.
+                // The baseline advances on every check, so this is the distance from the previous
+                // sample.
                 float length = Vector3.Distance(curAcceleration, _lastAcceleration);
+                _lastAcceleration = curAcceleration;
                 MGame.singleton.LuaEngine.SendMessageToLua("ENUM_UI_ON_GET_SHAKE_DATA",length);
             }
         }
