@@ -289,7 +289,8 @@ namespace ZalnoRel
                 
             }
 
-            // initSceneExit uses Dictionary.Add, which throws if the same scene id is added again.
+            // initSceneExit uses Dictionary.Add, which throws if the same scene id is added again,
+            // so it clears _sceneExitDict before refilling it.
             // It runs on every Init, while Uninit does not clear _sceneExitDict.
             initBelongScene();
             initSceneExit();
@@ -308,6 +309,7 @@ namespace ZalnoRel
         /// </summary>
         void initSceneExit()
         {
+            _sceneExitDict.Clear();
             uint guildMapID = MGlobalConfig.singleton.GetUInt("GuildMapId");
             float[] guildTransPosition = MGlobalConfig.singleton.GetSequenceOrVectorFloat("GuildTransPosition");
             Vector3 guildVec3 = new Vector3(guildTransPosition[0], guildTransPosition[1], guildTransPosition[2]);
@@ -796,7 +798,7 @@ namespace ZalnoRel
                 MapObjMgr.singleton.MdObj(MapObjType.DynamicNpc, npcUID, icon);
                 bool isIconControl = npcRow.MapIconControl == 1;
                 bool isBigIconEnlarge = isIconControl || MapDataModel.singleton.IsBigMapEnlargeState;
-                MapObjMgr.singleton.MdObj(MapObjType.Npc, npcUID, isBigIconEnlarge, isIconControl);
+                MapObjMgr.singleton.MdObj(MapObjType.DynamicNpc, npcUID, isBigIconEnlarge, isIconControl);
             }
         }
 
