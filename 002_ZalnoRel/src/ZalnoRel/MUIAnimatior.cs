@@ -45,7 +45,7 @@ namespace ZalnoRel
             if (Animator)
             {
                 UnityEngine.AnimatorStateInfo curStateInfo = Animator.GetCurrentAnimatorStateInfo(0);
-                if (curStateInfo.IsName(_curStateName) && curStateInfo.normalizedTime > 0 && curStateInfo.normalizedTime < 1)
+                if (curStateInfo.IsName(stateName) && curStateInfo.normalizedTime > 0 && curStateInfo.normalizedTime < 1)
                 {
                     return true;
                 }
