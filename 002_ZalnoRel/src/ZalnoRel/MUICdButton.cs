@@ -117,6 +117,8 @@ namespace ZalnoRel
         /// </summary>
         public void ShowCdTime()
         {
+            if (cdText == null)
+                return;
             if (cd_time > 0)
             {
                 UpdateCdText();
@@ -129,14 +131,14 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// With SetCd(3), "3.0" shows now and "2.0" on the next tick. "1.0" shows a second later,
+        /// With SetCd(3), "3.0" shows now and "2.0" a second later. "1.0" shows a second later,
         /// and the finish comes a second after that.
         /// </summary>
         public void BeginCdTimer()
         {
             if (cd_time > 0 && cdText != null)
             {
-                DOVirtual.DelayedCall(0, ShowCdTime).SetAutoKill(false);
+                DOVirtual.DelayedCall(1.0f, ShowCdTime).SetAutoKill(false);
                 UpdateCdText();
                 cdText.transform.gameObject.SetActive(true);
             }
