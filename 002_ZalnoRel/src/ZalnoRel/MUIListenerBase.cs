@@ -357,10 +357,9 @@ namespace ZalnoRel
             clearLongPressTask();
             _lastPressDownTime = Time.realtimeSinceStartup;
 
-            // The long-press timer only starts when a legacy onLongPress delegate is set. A
-            // handler registered only through SetActionLongPress still runs when the timer fires,
-            // but it never starts the timer on its own.
-            if (onLongPress != null)
+            // The long-press timer only starts when an onLongPress handler is set, either as a
+            // legacy delegate or through SetActionLongPress.
+            if (_hasActionByType(E_MOUSE_ACTION_TYPE.onLongPress))
             {
                 // The delegate is created once and reused, so each press does not allocate a new
                 // handler object.
