@@ -451,13 +451,17 @@ namespace ZalnoRel
             }, 1f, t).SetEase(easeType);
             Sequence mSequence = DOTween.Sequence();
             mSequence.Append(mTween);
-            // This completion handler does not remove the id from _TweenDic, so the entry stays
-            // until KillTween is called with it; the final position is not re-applied either.
+            // This completion handler removes the id from _TweenDic after the callback; the final
+            // position is not re-applied.
             mSequence.OnComplete(() =>
             {
                 if (callback != null)
                 {
                     callback();
+                }
+                if (_TweenDic.ContainsKey(tweenID))
+                {
+                    _TweenDic.Remove(tweenID);
                 }
             });
             _TweenDic.Add(tweenID, mSequence);
@@ -466,7 +470,7 @@ namespace ZalnoRel
 
         /// <summary>
         /// Straight move on anchoredPosition with the given ease; time is in milliseconds. As with
-        /// the Bezier move, the id stays in _TweenDic after completion.
+        /// the Bezier move, the id is removed from _TweenDic on completion.
         /// </summary>
         public static int TweenMoveAnim(RectTransform rectT, Vector2 sourceAnchoredPos, Vector2 targetAnchoredPos, int time, Ease easeType, Action callback)
         {
@@ -486,6 +490,10 @@ namespace ZalnoRel
                 if (callback != null)
                 {
                     callback();
+                }
+                if (_TweenDic.ContainsKey(tweenID))
+                {
+                    _TweenDic.Remove(tweenID);
                 }
             });
             _TweenDic.Add(tweenID, mSequence);
