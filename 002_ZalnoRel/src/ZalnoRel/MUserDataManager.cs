@@ -149,6 +149,10 @@ namespace ZalnoRel
             {
                 ret = PlayerPrefs.GetString(key).GetValue<T>();
             }
+            else if (typeof(T) == typeof(string))
+            {
+                ret = (T)(object)PlayerPrefs.GetString(key);
+            }
             else
             {
                 ret = JsonMapper.ToObject<T>(PlayerPrefs.GetString(key));
