@@ -397,7 +397,10 @@ namespace ZalnoRel
                 return;
             }
 
-            ChangeFlyCameraMode(true);
+            if (Entity.IsPlayer)
+            {
+                ChangeFlyCameraMode(true);
+            }
             IsFalling = true;
             _fallSpeed = 0;
             _isValidFallPos = isValidPos;
