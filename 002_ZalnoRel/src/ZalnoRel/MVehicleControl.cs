@@ -88,6 +88,11 @@ namespace ZalnoRel
             // The old model has to be released before a new one is taken from the pool, since the
             // detach event names the old model.
             clearVehicle();
+            if(_seats != null)
+            {
+                MListPool<GameObject>.Release(_seats);
+                _seats = null;
+            }
             _vehicleModel = MActionObjectPool<MModel>.Get();
             MModel.OriginData data = MActionObjectPool<MModel.OriginData>.Get();
             data.modelType = EModelType.Vehicle;
@@ -346,7 +351,7 @@ namespace ZalnoRel
         #region LocalFunction
         private void setEntityIdx(int idx)
         {
-            if(_seats == null)
+            if(_seats == null || _seats.Count == 0)
                 return;
             // Extra riders share the last seat; for example, with 2 seats the riders at index 2
             // and 3 both go on seat 1.
