@@ -935,10 +935,10 @@ namespace ZalnoRel
             // null-checked here.
             this._isInFlyMode = eventArgs.toggle;
 
-            // Reads as rainSplash && fly ? active : (!active && heavy rain). So on entering fly
+            // Reads as rainSplash && (fly ? active : (!active && heavy rain)). So on entering fly
             // mode an active splash is hidden, and on leaving it the splash is shown again during
-            // heavy rain. The rainSplash check covers only the first branch.
-            if(this.rainSplash && this._isInFlyMode ? this.rainSplash.activeInHierarchy : !this.rainSplash.activeInHierarchy && this._rainHOn)
+            // heavy rain. The rainSplash check covers both branches.
+            if(this.rainSplash && (this._isInFlyMode ? this.rainSplash.activeInHierarchy : !this.rainSplash.activeInHierarchy && this._rainHOn))
             {
                 this.rainSplash.SetActive(!this._isInFlyMode);
             }
@@ -1041,9 +1041,9 @@ namespace ZalnoRel
         private static Vector4 GetLightColor(Gradient color, float timeline01, Vector3 skyMultiplier)
         {
             Color lightColor = color.Evaluate(timeline01);
-            // The test is written with ||, so it holds for every timeline value. skyMultiplier.y
-            // is the value the shown code applies.
-            bool isDarkTime = timeline01 > 0.24f || timeline01 < 0.76f;
+            // Between 0.24 and 0.76 skyMultiplier.y is applied; otherwise skyMultiplier.z is
+            // applied.
+            bool isDarkTime = timeline01 > 0.24f && timeline01 < 0.76f;
             lightColor *= isDarkTime ? skyMultiplier.y : skyMultiplier.z;
 
             return lightColor;
