@@ -254,6 +254,7 @@ namespace ZalnoRel
             if (effectObj != null)
             {
                 MCommonObjectPool<MapEffectObj>.Release(effectObj);
+                effectObj = null;
             }
 
             if (dynamicObj != null)
