@@ -532,12 +532,11 @@ namespace ZalnoRel
                     MapObj taskNpcObj = new MapObj(MapObjType.TaskNpc, objPair.Key.id);
                     MapObjData taskNpcData;
                     //有任务npc要隐藏它
-                    if (ObjDic.TryGetValue(taskNpcObj, out taskNpcData))
+                    if (!isWorldMap && ObjDic.TryGetValue(taskNpcObj, out taskNpcData))
                     {
-                        // A task npc sharing an id with a plain npc is hidden. This only holds if
-                        // the Npc entry comes after the TaskNpc entry in the loop. Otherwise the
-                        // next iteration turns it back on.
-                        taskNpcData.active = false;
+                        // A plain npc sharing an id with a task npc is hidden, so only the task
+                        // npc is shown; the world map shows no task npcs, so it keeps the plain one.
+                        data.active = false;
                     }
                 }
             }
