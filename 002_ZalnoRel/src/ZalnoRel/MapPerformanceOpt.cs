@@ -22,9 +22,10 @@ namespace ZalnoRel
             if (mnMapBgRaw == null || mnPlayerTrans == null) return;
             Vector2 playerPos = Vector2.zero;
 
-            // The player entity is read for its heading even in a maze dungeon, so it must not be
-            // null here; unlike the big-map methods this one has no null check.
+            // The player entity is read for its heading even in a maze dungeon, so nothing is
+            // done while it is null, as in the big-map methods.
             MEntity playerEntity = getEntity();
+            if (playerEntity == null) return;
 
             if (MSingleton<MMazeDungeonMgr>.singleton.IsMazeDungeon(MSingleton<MapDataModel>.singleton.ShowSceneId))
             {
@@ -139,8 +140,10 @@ namespace ZalnoRel
             if (playerPosTxtCom == null || collectPlayerPosCom == null || collectPlayerOffsetCom == null)
 				return;
 
-			// Not null-checked; the method needs a player or watched entity to exist.
+			// Nothing is updated unless a player or watched entity exists.
 			var playerEntity = getEntity();
+			if (playerEntity == null)
+				return;
 
 			Vector3 pos = playerEntity.Position;
 			Vector3 real;
