@@ -45,7 +45,7 @@ namespace ZalnoRel
 
             if (useMip)
             {
-                filePath.Replace(".png","_mip.png");
+                filePath = filePath.Replace(".png","_mip.png");
             }
             _tex = new NativeTexture(filePath,fromStreamingAssets,format);
 
