@@ -130,16 +130,17 @@ namespace ZalnoRel
                     {
                         Host.ToEntity.Rotation = UnityEngine.Quaternion.Euler(0,_face.Value,0);
                     }
-                    if (_callback != null)
-                    {
-                        // The callback may start a new navigation, so the state is reset
-                        // afterwards without overwriting anything it sets.
-                        _callback(true);
-                    }
+                    Action<bool> callback = _callback;
                     _speed = 0f;
                     _range = 0f;
                     _navigating = false;
                     _callback = null;
+                    if (callback != null)
+                    {
+                        // The callback may start a new navigation, so the state is reset
+                        // beforehand and nothing it sets is overwritten.
+                        callback(true);
+                    }
                     return;
                 }
                 Move();
