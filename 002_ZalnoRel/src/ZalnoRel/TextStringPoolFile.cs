@@ -43,10 +43,9 @@ namespace ZalnoRel
         private void Read()
         {
             var allTxt = FileEx.ReadText(_filePath);
-            // Splits on both "\n" and the platform newline so files saved on either line-ending
-            // style parse; with "\r\n" files the leftover "\r" splits are removed as empty
-            // entries.
-            var lines = allTxt.Split(new[] { "\n", Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            // Splits on "\r\n", "\n", "\r" and the platform newline so files saved in any
+            // line-ending style parse; empty lines are removed as empty entries.
+            var lines = allTxt.Split(new[] { "\r\n", "\n", "\r", Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             foreach (var line in lines)
             {
                 if (string.IsNullOrEmpty(line))
