@@ -365,7 +365,7 @@ namespace ZalnoRel
                 foreach (var item in ConflictDict)
                 {
                     strBuilder.Append(item.Key).Append("\t").Append(item.Value);
-                    var comment = GetConflictComment(item.Key, item.Value);
+                    var comment = GetConflictComment(item.Value, item.Key);
                     if (!string.IsNullOrEmpty(comment))
                     {
                         strBuilder.Append("\t").Append(comment);
