@@ -232,7 +232,7 @@ namespace ZalnoRel
 			// The mask is built lazily on the first call, and -1 marks it as not yet set.
 			if (_selectMask < 0)
 			{
-				_selectMask = MLayer.MASK_ROLE | MLayer.MASK_NPC | MLayer.MASK_MONSTER | MLayer.ID_ELF;
+				_selectMask = MLayer.MASK_ROLE | MLayer.MASK_NPC | MLayer.MASK_MONSTER | (1 << MLayer.ID_ELF);
 			}
 			// The shared 32-entry buffer caps hits per ray, and only the first hitSize entries are
 			// valid for this call.
