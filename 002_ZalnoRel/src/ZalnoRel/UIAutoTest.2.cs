@@ -91,12 +91,21 @@ namespace ZalnoRel
 
         public void StartAutoTest()
         {
-            // Both stop calls only reset state or do nothing here; the Destroy they call does not
-            // take effect until the end of the frame, so the flag set below still drives Update
-            // for this frame.
-            StopAutoTest();
-            StopRandomTest();
+            // Only the test state is reset here; the component is kept, so the flag set below
+            // drives Update.
+            ResetTestState();
             updateSelfyAngle = true;
+        }
+
+        private void ResetTestState()
+        {
+            updateSelfyAngle = false;
+            if (startRandomTest)
+            {
+                startRandomTest = false;
+                MTimerMgr.singleton.KillTimer(randomTimer);
+                randomTimer = 0;
+            }
         }
 
         private bool startRandomTest = false;
@@ -110,8 +119,7 @@ namespace ZalnoRel
 
         public void StartRandomAutoTest()
         {
-            StopAutoTest();
-            StopRandomTest();
+            ResetTestState();
             startRandomTest = true;
             RandomAutoTest();
         }
