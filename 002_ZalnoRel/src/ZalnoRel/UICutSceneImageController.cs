@@ -77,7 +77,7 @@ namespace ZalnoRel
             }
 
             // Resetting _taskId and _loaded lets the next activation load a fresh root; a callback
-            // arriving afterwards would still set them again.
+            // arriving afterwards destroys the object it brings.
             _taskId = 0;
             _loaded = false;
 
@@ -90,8 +90,17 @@ namespace ZalnoRel
         /// </summary>
         private void _loadImageCallBack(UnityEngine.Object obj, object cbOjb, uint taskId)
         {
-            _loaded = true;
             var go = (GameObject) obj;
+            if (!IsActived)
+            {
+                if (go != null)
+                {
+                    MSingleton<MResLoader>.singleton.DestroyObj(go, _usePool);
+                }
+                return;
+            }
+
+            _loaded = true;
             if (go != null)
             {
                 go.transform.SetParent(MObj.Trans);
