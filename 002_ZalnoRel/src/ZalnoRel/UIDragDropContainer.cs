@@ -66,7 +66,7 @@ namespace ZalnoRel
 				if (moveObj != null)
 				{
 					var item = moveObj.GetComponent<UIDragDropItem>();
-					if (item != null)
+					if (item != null && CanDirectDrop(item))
 					{
 						DropItem(item, data);
 					}
@@ -134,7 +134,7 @@ namespace ZalnoRel
 				}
 
 				// The item is moving into an empty container, so its old container is cleared.
-				if(dropedItem == null && dragItem.selfContainer != null)
+				if(dropedItem == null && dragItem.selfContainer != null && moveObj.transform == dragItem.transform)
                 {
 					var tempItem = dragItem.selfContainer.DropedItem.GetComponent<UIDragDropItem>();
 					dragItem.selfContainer.OnItemLeave(tempItem.gameObject, tempItem.isClone, LeaveStateEnum.SELF_CHANGE_POS, data);
