@@ -118,8 +118,9 @@ namespace ZalnoRel
             {
                 while (true)
                 {
-                    // The position is not reset between rounds, so each round continues a further
-                    // distance to the left of where the previous one ended.
+                    // Each round starts again from the right edge of the mask so that rounds repeat
+                    // the same motion.
+                    goRectTransform.anchoredPosition = new Vector2(MaskWidth, 0f);
                     goRectTransform.DOLocalMoveX(goRectTransform.localPosition.x - distance , duration).SetEase(Ease.Linear);
                     // The wait covers the tween plus the pause, so rounds do not overlap.
                     yield return new WaitForSeconds(duration + StagnationTime);
@@ -131,6 +132,7 @@ namespace ZalnoRel
             {
                 while (nowLeftLoopTimes-- > 0)
                 {
+                    goRectTransform.anchoredPosition = new Vector2(MaskWidth, 0f);
                     goRectTransform.DOLocalMoveX(goRectTransform.localPosition.x - distance , duration).SetEase(Ease.Linear);
                     yield return new WaitForSeconds(duration + StagnationTime);
                 }
