@@ -429,7 +429,7 @@ namespace ZalnoRel
             // A registered custom size comes first and skips the width rewrite.
             if (_customImgDic != null && _customImgDic.TryGetValue(data._sp_name, out imgSet))
             {
-                if (!imgSet.useCustomSize)
+                if (imgSet.useCustomSize)
                     img.rectTransform.sizeDelta = new Vector2(imgSet.width, imgSet.height);
                 interval = img.rectTransform.sizeDelta / data._size;
                 _try_update_text();
