@@ -955,9 +955,9 @@ namespace ZalnoRel
             }
 
             if (MSingleton<MPlayerSetting>.singleton.IsClassic)
-                skillHandler = MCommonObjectPool<MSkillClassicsHandler>.Get();
+                skillHandler = _classSkillHandlePool.Get();
             else
-                skillHandler = MCommonObjectPool<MSkillDoubleDiskHandler>.Get();
+                skillHandler = _doubleSkillHandlePool.Get();
 
             skillHandler.setSkillControl(this);
         }
