@@ -127,10 +127,12 @@ namespace ZalnoRel
                     rightBottom = stream[i + 2];
                 }
 
-                // The original bottom corners are kept as lerp targets, because the top corners
+                // The original corners are kept as lerp endpoints, because the top corners
                 // move down after each middle band.
                 var rightBottomVertex = rightBottom;
                 var leftBottomVertex = leftBottom;
+                var rightTopVertex = rightTop;
+                var leftTopVertex = leftTop;
 
                 // 每次新增四个顶点，和两个三角形
                 for (int gradientKeyIndex = 0; gradientKeyIndex < GradientColor.colorKeys.Length; gradientKeyIndex++)
@@ -161,12 +163,12 @@ namespace ZalnoRel
                     }
                     else
                     {
-                        var newRightBottom = CreateVertexByGradientTime(rightTop, rightBottomVertex, vetrexColorKey.time);
+                        var newRightBottom = CreateVertexByGradientTime(rightTopVertex, rightBottomVertex, vetrexColorKey.time);
                         toFill.AddVert(leftTop);
                         toFill.AddVert(rightTop);
                         toFill.AddVert(newRightBottom);
 
-                        var newLeftBottom = CreateVertexByGradientTime(leftTop, leftBottomVertex, vetrexColorKey.time);
+                        var newLeftBottom = CreateVertexByGradientTime(leftTopVertex, leftBottomVertex, vetrexColorKey.time);
                         toFill.AddVert(newRightBottom);
                         toFill.AddVert(newLeftBottom);
                         toFill.AddVert(leftTop);
