@@ -254,6 +254,7 @@ namespace ZalnoRel
             ProcessVertices(ref _vertexHelper);
             toFill.Clear();
             toFill.AddUIVertexTriangleStream(_vertexHelper);
+            MListPool<UIVertex>.Release(_vertexHelper);
         }
         /// <summary>
         /// 构建材质球 
