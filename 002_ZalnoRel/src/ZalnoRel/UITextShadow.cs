@@ -35,6 +35,7 @@ namespace ZalnoRel
             set
             {
                 m_IsUseShadow = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
 
@@ -44,6 +45,7 @@ namespace ZalnoRel
             set
             {
                 m_EffectColor = value;
+                if (graphic != null) graphic.SetVerticesDirty();
 
             }
         }
@@ -67,6 +69,7 @@ namespace ZalnoRel
                     return;
 
                 m_EffectDistance = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
 
@@ -76,6 +79,7 @@ namespace ZalnoRel
             set
             {
                 m_UseGraphicAlpha = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
         #endregion
