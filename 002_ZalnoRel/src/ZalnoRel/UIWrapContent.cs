@@ -152,6 +152,13 @@ namespace ZalnoRel
 				});
 
 				_ContentCount = 0;
+				for (int i = 0; i < mElements.Count; i++)
+				{
+					if (null != mElements[i] && null != mElements[i].gameObject)
+					{
+						MResLoader.singleton.DestroyObj(mElements[i].gameObject, true);
+					}
+				}
 				mElements.Clear();
 			}
 			catch (System.Exception ex)
