@@ -6,13 +6,13 @@ namespace ZalnoRel.Utility
     public class MEntityCapsuleColliderAdapter : MonoBehaviour
     {
         private float _updateTimer = 0;
-        private BoxCollider _capCollider;
+        private CapsuleCollider _capCollider;
         private Vector3 _capColOriCenter;
         private Transform _relativeTrans;
 
         void Awake()
         {
-            _capCollider = transform.GetComponent<BoxCollider>();
+            _capCollider = transform.GetComponent<CapsuleCollider>();
             if (null == _capCollider)
             {
                 MDebug.singleton.AddErrorLog("MEntityCapsuleColliderAdapter cannot find Collider");
