@@ -226,11 +226,11 @@ namespace ZalnoRel
                         MSingleton<MDebug>.singleton.AddErrorLogF("IsNew out of index, rowNum={0}", _rowNum);
                     }
                     
-                    // IsNew is read from column 5, which does not follow directly after RgbValue
+                    // IsNew is read from column 4, directly after RgbValue
                     // in column 3. By the field's own note, -1 means the colour is not new and any
                     // other value is a day count.
                     if(IsNewPointer == null)
-                        IsNewPointer = (int)RowDataProxy.GetValueInt(RowDataPtr, 5);
+                        IsNewPointer = (int)RowDataProxy.GetValueInt(RowDataPtr, 4);
                     return (int)IsNewPointer;
                 }
             }
