@@ -24,6 +24,7 @@ namespace ZalnoRel
         private Action _onPrepareComplete;
         private Action _onPlayError;
         private MEventHandler _mediaPlayerEventHandler;
+        private bool _isVideoActive;
 
         /// <summary>
         /// 初始化逻辑
@@ -109,6 +110,7 @@ namespace ZalnoRel
             _onPlayCallback = onPlay;
             _onPlayFinishCallback = onEnd;
             _onPlayError = onError;
+            _isVideoActive = true;
             // autoPlay is passed through, so STARTED, and with it onPlay, may follow READY without
             // a Play call.
             _mediaProxy.OpenVideoFromFile(location, url, autoPlay);
@@ -152,6 +154,9 @@ namespace ZalnoRel
         // 开始播放
         private void onPlay()
         {
+            if (!_isVideoActive)
+                return;
+
             // 标记状态
             Action onPlay = _onPlayCallback;
             _onPlayCallback = null;
@@ -179,10 +184,10 @@ namespace ZalnoRel
         {
             Action onPlayError = _onPlayError;
             _onPlayError = null;
-            onPlayError?.Invoke();
             // After an error the remaining callbacks are dropped, game audio resumes and the video
             // is closed.
             clear();
+            onPlayError?.Invoke();
         }
 
         private void clear()
@@ -191,6 +196,7 @@ namespace ZalnoRel
             _onPlayFinishCallback = null;
             _onPlayCallback = null;
             _onPrepareComplete = null;
+            _isVideoActive = false;
 
             // 游戏音频恢复
             MSingleton<MAudioMgr>.singleton.IsPaused = false;
@@ -236,8 +242,8 @@ namespace ZalnoRel
         /// </summary>
         public void Stop()
         {
-            // Clearing onPlay first keeps a late STARTED event from pausing game audio again after
-            // the stop.
+            // Clearing onPlay first drops the start callback; clear marks the video inactive so a
+            // late STARTED event does not pause game audio again after the stop.
             _onPlayCallback = null;
             _mediaProxy?.Stop();
             // The finish callback fires on a manual stop as well, before clear drops all
