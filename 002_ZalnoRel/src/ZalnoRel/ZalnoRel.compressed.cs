@@ -241,6 +241,10 @@ namespace ZalnoRel
 		{
 			ROGameLibs.RONetEventSkillStart netEvent = ROGameLibs.Ptr2Value.PtrToRONetEvent<ROGameLibs.RONetEventSkillStart>(evt);
 			MEntity entity = MSingleton<MEntityMgr>.singleton.GetEntity(netEvent.firer_, true);
+			if (entity == null)
+			{
+				return;
+			}
 			MSkillEventArgs skillArgs = MEventPool<MSkillEventArgs>.GetEvent();
 			ROGameLibs.ROEntityUtility.SerializeToStartInfo(entity.cppObject, netEvent.skill_uuid_, MGamelibNetEventListener.info);
 			skillArgs.CastPoint = ROGameLibs.Ptr2Value.PtrToUnityVector3(MGamelibNetEventListener.info.cast_point_);
@@ -626,7 +630,7 @@ namespace ZalnoRel
 		[NoToLua]
 		public static void OnBulletAppear(ROGameLibs.RONetEvent evt)
 		{
-			// The pooled sync info must be released on every exit path, including both early
+			// The pooled sync info must be released on every exit path, including the early
 			// returns.
 			MBulletSyncInfo syncInfo = MActionObjectPool<MBulletSyncInfo>.Get();
 			ROGameLibs.RONetEventBulletAppear netEvent = ROGameLibs.Ptr2Value.PtrToRONetEvent<ROGameLibs.RONetEventBulletAppear>(evt);
@@ -646,7 +650,13 @@ namespace ZalnoRel
 			syncInfo.position = ROGameLibs.Ptr2Value.PtrToUnityVector3(netEvent.position_);
 			syncInfo.direction = ROGameLibs.Ptr2Value.PtrToUnityVector3(netEvent.direction_);
 			syncInfo.revolutionCenter = ROGameLibs.Ptr2Value.PtrToUnityVector3(netEvent.direction_);
-			// trigger_time_ indexes the skill's result list directly, with no range check.
+			// trigger_time_ indexes the skill's result list directly. An index at or past the end
+			// releases the sync info and returns.
+			if ((int)netEvent.trigger_time_ >= skill._data.ResultList.Count)
+			{
+				MActionObjectPool<MBulletSyncInfo>.Release(syncInfo);
+				return;
+			}
 			PbLocal.MSkillResultData resultData = skill._data.ResultList[(int)netEvent.trigger_time_];
 			syncInfo.data = resultData.LongAttackData;
 			MBullet bullet = skill.GetBullet(netEvent.bullet_id_);
