@@ -548,7 +548,7 @@ public class ZalnoRelExportSettings : BaseExportSetting
 			}
 			else if (count == 3 && TypeChecker.CheckTypes<System.Type>(L, 2))
 			{
-				UnityEngine.Component obj = (UnityEngine.Component)ToLua.CheckObject<UnityEngine.Component>(L, 1);
+				UnityEngine.GameObject obj = (UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(UnityEngine.GameObject));
 				System.Type arg0 = (System.Type)ToLua.ToObject(L, 2);
 				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
 				UnityEngine.Component[] o = obj.GetComponentsInChildren(arg0, arg1);
