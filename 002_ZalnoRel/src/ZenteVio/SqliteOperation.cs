@@ -387,10 +387,10 @@ namespace ZenteVio
             if (dbConnection == null)
                 return null;
 
-            // The list of returned columns must have the same count as the conditions, even though
-            // it only names the SELECT columns. Only those columns come back, so AnalysisData
+            // The list of returned columns only names the SELECT columns and may differ in count
+            // from the conditions. Only those columns come back, so AnalysisData
             // fills only fields with those names.
-            if (!(selectPropertyName.Count == operation.Count && operation.Count == selectData.Count) || selectData.Count != getDataWithPropertyName.Count)
+            if (!(selectPropertyName.Count == operation.Count && operation.Count == selectData.Count))
             {
                 MDebug.singleton.AddErrorLog("属性个数操作符个数和数据个数不同");
                 return null;
