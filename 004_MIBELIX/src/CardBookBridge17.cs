@@ -46,7 +46,8 @@ namespace MIBELIX
                 actions.Clear();
                 // Reuses an existing view on the root, so reopening the same root keeps one
                 // component.
-                view = o.GetComponent<OfficialCardBookView17>() ?? o.AddComponent<OfficialCardBookView17>();
+                view = o.GetComponent<OfficialCardBookView17>();
+                if (view == null) view = o.AddComponent<OfficialCardBookView17>();
                 view.Initialize(actions);
                 return 0;
             }
