@@ -71,10 +71,10 @@ namespace MIBELIX
    GameObject view=Go(gameObject,"ScrollCard");
    Place(view,detailLayout.transform,220,153,694,490);
    ScrollRect[] existingScrolls=view.GetComponents<ScrollRect>();
-   // The list scroll is the first ScrollRect on "ScrollCard" that has horizontal scrolling on. If
+   // The list scroll is the first ScrollRect on "ScrollCard" that has vertical scrolling on. If
    // none matches, the list keeps its old viewport and content bindings. The predicate is kept in
    // cb so it is built only once.
-   if(cb==null)cb=x=>x.horizontal;
+   if(cb==null)cb=x=>x.vertical;
    ScrollRect scroll=existingScrolls.FirstOrDefault(cb);
    if(scroll!=null)
    {
