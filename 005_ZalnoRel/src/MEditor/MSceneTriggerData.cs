@@ -182,7 +182,7 @@ namespace MEditor
                     int index = 0;
                     if(listData != null)
                     {
-                        foreach(var data in listData)
+                        foreach(var data in new ArrayList(iList))
                         {
                             // index must move forward even for null entries so that it stays
                             // aligned with the iList positions.
@@ -196,9 +196,9 @@ namespace MEditor
                                 MSceneTriggerObjectScript srcScript = data as MSceneTriggerObjectScript;
                                 MSceneTriggerObjectScript objScript = GetOrCreateScript(srcScript, ref uniqueId, outCopyObject);
 
-                                // Writing back to iList while foreach runs over the same list.
-                                // This works as long as a change to the list made by an indexed
-                                // set does not break the enumerator.
+                                // Writing back to iList while foreach runs over a copy of the list,
+                                // so a change to the list made by an indexed set does not break
+                                // the enumerator.
                                 iList[index] = objScript;
                             }
                             else
