@@ -499,7 +499,7 @@ namespace MEditor
                         object[] param = new object[2];
                         int insertIdx = 0;
                         // above need recursion
-                        if (NotNewType(genericTypes[0]))
+                        if (NotNewType(genericTypes[0]) && genericTypes[0] != typeof(UnityEngine.Vector3) && genericTypes[0] != typeof(UnityEngine.Vector4))
                         {
                             foreach (var val in arrOrgField)
                             {
@@ -548,7 +548,7 @@ namespace MEditor
                     object[] param = new object[2];
                     int insertIdx = 0;
                     // above need recursion
-                    if (NotNewType(eleTy))
+                    if (NotNewType(eleTy) && eleTy != typeof(UnityEngine.Vector3) && eleTy != typeof(UnityEngine.Vector4))
                     {
                         foreach (var val in arrOrgField)
                         {
@@ -621,6 +621,10 @@ namespace MEditor
             FieldInfo[] fieldInfos = desXml.GetType().GetFields();
             foreach (FieldInfo field in fieldInfos)
             {
+                if ((desXml is UnityEngine.Vector3 || desXml is UnityEngine.Vector4) && field.IsStatic)
+                {
+                    continue;
+                }
                 string varName = field.Name;
                 string getMethodName = "get_" + VarToPbGetName(varName);
                 MethodInfo orgSetMethodInfo = orgType.GetMethod(getMethodName);
@@ -636,7 +640,7 @@ namespace MEditor
                 Type orgPbType = orgPbField.GetType();
 
                 Type desType = field.FieldType;
-                if (NotNewType(desType))
+                if (NotNewType(desType) && desType != typeof(UnityEngine.Vector3) && desType != typeof(UnityEngine.Vector4))
                 {
                     if (desType.IsEnum)
                     {
@@ -671,7 +675,7 @@ namespace MEditor
                             object[] idxParam = new object[1];
                             object[] addParam = new object[1];
                             //above need recursion
-                            if (NotNewType(genericArr[0]))
+                            if (NotNewType(genericArr[0]) && genericArr[0] != typeof(UnityEngine.Vector3) && genericArr[0] != typeof(UnityEngine.Vector4))
                             {
                                 for (int i = 0; i < eleCount; i++)
                                 {
@@ -688,27 +692,55 @@ namespace MEditor
                                 for (int i = 0; i < eleCount; i++)
                                 {
                                     addParam[0] = Activator.CreateInstance(genericArr[0]);
-                                    desAddMethod.Invoke(desObj, addParam);
                                     
                                     idxParam[0] = i;
                                     var getValue = orgPbType.GetMethod("get_Item");
                                     var setValue = getValue.Invoke(orgPbField, idxParam);
                                     DfsPbToXml(setValue, addParam[0]);
+                                    desAddMethod.Invoke(desObj, addParam);
                                 }
                             }
                         }
                         else
                         {
-                            // Only List<> collections are handled; arrays and dictionaries in XML
+                            // Only List<> generic collections are handled; dictionaries in XML
                             // types end up here.
                             Debug.LogError("undefinition");
                         }
                     }
+                    else if (desType.IsArray)
+                    {
+                        Type eleTy = desType.GetElementType();
+                        int eleCount = (int) orgPbType.GetMethod("get_Count").Invoke(orgPbField, null);
+                        var getValue = orgPbType.GetMethod("get_Item");
+                        Array desArr = Array.CreateInstance(eleTy, eleCount);
+                        object[] idxParam = new object[1];
+                        for (int i = 0; i < eleCount; i++)
+                        {
+                            idxParam[0] = i;
+                            var setValue = getValue.Invoke(orgPbField, idxParam);
+                            if (eleTy.IsEnum)
+                            {
+                                desArr.SetValue(Enum.ToObject(eleTy, setValue), i);
+                            }
+                            else if (NotNewType(eleTy) && eleTy != typeof(UnityEngine.Vector3) && eleTy != typeof(UnityEngine.Vector4))
+                            {
+                                desArr.SetValue(setValue, i);
+                            }
+                            else
+                            {
+                                var item = Activator.CreateInstance(eleTy);
+                                DfsPbToXml(setValue, item);
+                                desArr.SetValue(item, i);
+                            }
+                        }
+                        field.SetValue(desXml, desArr);
+                    }
                     else
                     {
                         var obj = Activator.CreateInstance(desType);
-                        field.SetValue(desXml, obj);
                         DfsPbToXml(orgPbField, obj);
+                        field.SetValue(desXml, obj);
                     }
                     //深度遍历
                 }
