@@ -52,7 +52,7 @@ public class MSkillScene : IMEntrance
             }
             else
             {
-                SetTimeScale(0);
+                Time.timeScale = 0;
             }
         }
     }
