@@ -84,6 +84,7 @@ public sealed class MSkillShell : MSingleton<MSkillShell>
     {
         if(MUpdater.singleton.IsUpdateDone)
         {
+            PauseChecker();
             PreUpdate();
             // Checked after PreUpdate, so network updates still run while paused but timers and
             // the entrance do not.
