@@ -54,12 +54,12 @@ public static class MTableReader
     }
 
     /// <summary>
-    /// Unlike LoadTable, the "Table/" prefix is not stripped here, so the timestamp key would not
-    /// match a prefixed name.
+    /// As in LoadTable, the "Table/" prefix is stripped from the timestamp key, so it
+    /// matches a prefixed name.
     /// </summary>
     public static void UnloadTable (string fileName)
     {
-        string path = _tableDir + fileName + ".bytes";
+        string path = _tableDir + (fileName.StartsWith ("Table/") ? fileName.Replace ("Table/", "") : fileName) + ".bytes";
         _tableDic.Remove (path);
         MCppTableLoader.singleton.UnloadTable (fileName);
     }
