@@ -23,7 +23,7 @@ public class MapCapture : MonoBehaviour
                 // Camera sits over the scene centre looking straight down; ortho size of half the
                 // side covers it, e.g. 200 -> size 100.
                 captureCamera.aspect = 1;
-                captureCamera.transform.localPosition = new Vector3(sceneSize, -borderSize,
+                captureCamera.transform.localPosition = new Vector3(sceneSize, borderSize,
                     sceneSize) * 0.5f;
                 captureCamera.transform.localEulerAngles = Vector3.right * 90;
                 captureCamera.orthographicSize = sceneSize * 0.5f;
