@@ -160,8 +160,9 @@ public class MeshSprite : BaseSprite
 	{
 		this.m_meshFilter = base.GetComponent<MeshFilter>();
 		this.m_meshRenderer = base.GetComponent<MeshRenderer>();
-		// With no mesh assigned, adopts whatever the filter currently shows.
-		if (this.m_meshFilter != null && this.mesh == null)
+		// With no mesh assigned, adopts whatever the filter currently shows, unless that is this
+		// component's own copy.
+		if (this.m_meshFilter != null && this.mesh == null && this.m_meshFilter.sharedMesh != this.m_meshInstance)
 		{
 			this.SetMesh(this.m_meshFilter.sharedMesh);
 		}
