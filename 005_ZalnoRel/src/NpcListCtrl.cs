@@ -78,8 +78,9 @@ public class NpcListCtrl : MonoBehaviour
                 var modelPartTem = ExportModelPartElement(go);
                 modelPartTem.Name.LabText = curDataList[index];
                 
-                // Cells are recycled by the wrap content, so every refresh of a cell adds one more
-                // listener to its button.
+                // Cells are recycled by the wrap content, so the listener of the cell's last refresh
+                // replaces the earlier ones.
+                go.transform.GetComponent<Button>().onClick.RemoveAllListeners();
                 go.transform.GetComponent<Button>().onClick.AddListener(() =>
                 {
 
@@ -303,12 +304,14 @@ public class NpcListCtrl : MonoBehaviour
         
         // The old preview model is destroyed before creating the new one, so previews do not pile
         // up.
+        go.transform.GetComponent<Button>().onClick.RemoveAllListeners();
         go.transform.GetComponent<Button>().onClick.AddListener(() =>
         {
             if (NpcModel != null)
             {
                 MLuaCommonHelper.SetActiveEx(NpcRawImage.gameObject, false);
                 MUIModelManagerEx.singleton.DestroyModel(NpcModel);
+                NpcModel = null;
             }
            
             var model= NpcModelManager.singleton.CreateNpcByData(RowDatasList[index],NpcRawImage);
@@ -324,10 +327,10 @@ public class NpcListCtrl : MonoBehaviour
                 };
             }
 
-             // The NpcModel used here is the one before this line. If CreateNpcByData returned
-             // null, it may be the model just destroyed, or null when no model was ever chosen.
+             // If CreateNpcByData returned null, NpcModel is null and the list is left empty.
              TempNpcAnimList.Clear();
-             TempNpcAnimList.AddRange(NpcModelManager.singleton.GetAnimListBySet(RowDatasList[index].Sex==0,NpcModel.IsCombineMesh,RowDatasList[index].Prefab));
+             if (NpcModel != null)
+                 TempNpcAnimList.AddRange(NpcModelManager.singleton.GetAnimListBySet(RowDatasList[index].Sex==0,NpcModel.IsCombineMesh,RowDatasList[index].Prefab));
              AllAnimListUIWrapContent.SetContentCount(TempNpcAnimList.Count);
         });
     }
@@ -370,6 +373,7 @@ public class NpcListCtrl : MonoBehaviour
         animData.AnimKey.LabText = animClassData.ChineseName;
         animData.AnimValue.LabText = animClassData.AnimaName;
         var npcData = animClassData.npcData;
+        go.transform.GetComponent<Button>().onClick.RemoveAllListeners();
         go.transform.GetComponent<Button>().onClick.AddListener(() =>
         {
             if (NpcModel != null)
@@ -419,6 +423,7 @@ public class NpcListCtrl : MonoBehaviour
         var animData = ExportAllAnimElement(go);
         var animName = TempNpcAnimList[index];
         animData.AnimName.LabText = animName;
+        go.transform.GetComponent<Button>().onClick.RemoveAllListeners();
         go.transform.GetComponent<Button>().onClick.AddListener(() =>
         {
             if (NpcModel != null)
