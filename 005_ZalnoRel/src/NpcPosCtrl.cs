@@ -202,13 +202,15 @@ public class NpcPosCtrl : MonoBehaviour
             NpcTem.Icon.SetActiveEx(false);
             MLuaCommonHelper.SetActiveEx(NpcTem.NoIcon, true);
         }
-        // Listeners are added each time the row item is filled and never removed, so a reused item
-        // can carry listeners from earlier fills.
+        // Listeners from earlier fills are cleared each time the row item is filled, so a reused
+        // item only acts on its current index.
+        go.gameObject.GetComponent<Button>().onClick.RemoveAllListeners();
         go.gameObject.GetComponent<Button>().onClick.AddListener(delegate ()
         {
             if (NpcModel != null)
             {
                 MUIModelManagerEx.singleton.DestroyModel(NpcModel);
+                NpcModel = null;
             }
             MModel createNpc = NpcModelManager.singleton.CreateNpcByData(RowDatasList[index], NpcRawImage);
             if (createNpc != null)
@@ -222,7 +224,11 @@ public class NpcPosCtrl : MonoBehaviour
                     NpcModel.Ator.OverrideAnim("Idle", MAnimationMgr.singleton.GetClipPath(animtaionType.AnimaName), null);
                 }
             }
-            // If creation returns null, NpcModel is still the model destroyed above.
+            // If creation returns null, no model is selected and nothing is placed.
+            if (NpcModel == null)
+            {
+                return;
+            }
             if (AlarmPanel.gameObject.activeSelf)
             {
                 float modelDeltaY = CalDeltaY();
