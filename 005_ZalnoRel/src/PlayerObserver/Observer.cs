@@ -601,11 +601,11 @@ namespace PlayerObserver
                 switch ((MEnvorimentData.WeatherType)dataType)
                 {
                     case MEnvorimentData.WeatherType.Fine:
-                        // This compares the counter index with the enum value of Sunset, not with
-                        // a flag. The night ("yewan") variants are used only while the counter
-                        // equals that number. Every other time of day gets the daytime ("baitian")
+                        // This turns the counter index into a flag and compares it with Sunset.
+                        // The night ("yewan") variants are used only while that flag is Sunset.
+                        // Every other time of day gets the daytime ("baitian")
                         // variant.
-                        if (_daytimeType == (int)MEnvorimentData.DaytimeType.Sunset)
+                        if ((1 << _daytimeType) == (int)MEnvorimentData.DaytimeType.Sunset)
                         {
                             var wtdYewanfine = MSingleton<MResMgr>.singleton.AdbLoad<MWeatherData>(string.Format("SceneEnviroData/wt_{0}_yewanqing", curSceneName), ".asset");
                             MEnvorimentSetting.Instance.ApplyEnvorimentData(new MEnvorimentData()
@@ -623,7 +623,7 @@ namespace PlayerObserver
                         }
                         break;
                     case MEnvorimentData.WeatherType.Cloudy:
-                        if (_daytimeType == (int)MEnvorimentData.DaytimeType.Sunset)
+                        if ((1 << _daytimeType) == (int)MEnvorimentData.DaytimeType.Sunset)
                         {
                             var wtdYewanCloud = MSingleton<MResMgr>.singleton.AdbLoad<MWeatherData>
                                 (string.Format("SceneEnviroData/wt_{0}_yewanyun", curSceneName), ".asset");
@@ -771,7 +771,7 @@ namespace PlayerObserver
                     break;
                 case 6:
                     UnityEngine.Debug.Log("显示天空雾和高度雾");
-                    Shader.SetGlobalVector("_ROCFogDebug", new Vector4(1, 0, 1, 0));
+                    Shader.SetGlobalVector("_ROCFogDebug", new Vector4(0, 0, 1, 0));
                     break;
                 case 7:
                     UnityEngine.Debug.Log("显示阳光雾和高度雾");
