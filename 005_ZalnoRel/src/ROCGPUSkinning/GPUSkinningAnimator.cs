@@ -180,7 +180,7 @@ namespace ROCGPUSkinning
             // Advances before the follow check, so the frame after the last one is clamped to the
             // last, which triggers the switch to the follow clip.
             CurClipFrame++;
-            if (animationInfo && meshRenderer&& meshRenderer.sharedMaterial)
+            if (animationInfo && meshRenderer&& meshRenderer.sharedMaterial && CurClip != null)
             {
                 if(IsEnd && CurClip.followID != -1)
                 {
