@@ -151,6 +151,7 @@ namespace ZalnoRel
             // Dropping the array forces fresh wrappers against the reloaded table data on the next
             // access.
             _rows = null;
+            _dictDifficulty2Pos = null;
             base.OnClear();
         }
         private Dictionary < int, UInt32 > _dictDifficulty2Pos;
