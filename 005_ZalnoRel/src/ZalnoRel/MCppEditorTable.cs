@@ -39,12 +39,12 @@ namespace ZalnoRel
         {
             get
             {
-                // Size is read once; after OnClear it is read again from the table loaded at that
-                // time.
+                // Size is cached once the table exists; after OnClear it is read again from the
+                // table loaded at that time.
                 if (!_isInitSize)
                 {
                     _tableDataSize = TableDataProxy.Size(this.tableDataPtr);
-                    _isInitSize = true;
+                    _isInitSize = _tableDataPtr != null;
                 }
                 return _tableDataSize;
             }
