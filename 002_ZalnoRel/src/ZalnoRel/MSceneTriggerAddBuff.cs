@@ -106,7 +106,7 @@ namespace ZalnoRel
             // pool's default rotation.
             Vector3 tmpVec = MCommonFunctions.FloatToAngle(tmpWallData.Face);
 
-            _fxRowId = tmpWallData.SceneData.FxId;
+            _fxRowId = tmpWallData.Buff.Fxid;
             _fx = MSingleton<MFxMgr>.singleton.CreateFx(_fxRowId, origin);
             // The origin data goes back to the pool after CreateFx, so it must not be touched
             // afterwards.
