@@ -42,6 +42,16 @@ namespace Game.Tests
             _game.RunFrames(1);
             Assert.True(third == null);
             Assert.NotSame(third, MResLoader.singleton.CreateObjFromPool("UI/Prefabs/PoolProbe"));
+
+            // A held asset whose instances were all destroyed unpooled is let go when unheld.
+            var asset = new GameObject("HeldProbe");
+            MResAssetPool.singleton.AddAssetToPool(0x48454C44, asset);
+            var held = (GameObject)MResGoPool.singleton.CreateObj(asset, false);
+            MResGoPool.singleton.HoldGoPool(asset);
+            MResLoader.singleton.DestroyObj(held, false);
+            MResGoPool.singleton.UnholdGoPool(asset);
+            MResAssetPool.singleton.RemoveUnrefAssets();
+            Assert.Null(MResAssetPool.singleton.GetAssetInPool(0x48454C44));
         }
 
         [Fact]
