@@ -318,7 +318,7 @@ namespace ZalnoRel
                     && combineInfo != null)
                 {
                     skillCtrl.CastSkillInfo = combineInfo;
-                    skillCtrl.CastingSkill = MSingleton<MEntityMgr>.singleton.PlayerEntity.Skill.GetSkill((uint)combineInfo.id);
+                    skillCtrl.CastingSkill = MSingleton<MEntityMgr>.singleton.PlayerEntity.Skill.GetSkill((uint)combineInfo.currentSkillEffectId);
                 }
 
                 luaEngine.SendMessageToLua<int>("ENUM_UI_UP_SKILL_SLOT", SkillIdByNetServer);
