@@ -29,7 +29,7 @@ namespace ZalnoRel
         protected SceneTriggerObjectShapeType _shapeType = SceneTriggerObjectShapeType.StObjectShapeTypeCube;
         /// <summary>
         /// Returns zero while the player is out of range; otherwise it gives the centre moved
-        /// forward by halfSize.y along the facing.
+        /// forward by halfSize.z along the facing.
         /// </summary>
         public Vector3 CollisionBoxForward
         {
@@ -39,7 +39,7 @@ namespace ZalnoRel
                 {
                     return Vector3.zero;
                 }
-                return _boxInfo.center + _boxInfo.rotation * Vector3.forward * _boxInfo.halfSize.y;
+                return _boxInfo.center + _boxInfo.rotation * Vector3.forward * _boxInfo.halfSize.z;
             }
         }
 
