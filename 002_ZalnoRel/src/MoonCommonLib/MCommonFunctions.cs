@@ -159,13 +159,13 @@ namespace MoonCommonLib
         }
 
         /// <summary>
-        /// Whether pos lies inside the box at center: halfSize.x across, halfSize.y along the
-        /// box's forward and halfSize.z up and down, edges inside.
+        /// Whether pos lies inside the box at center: halfSize.x across, halfSize.y up and down
+        /// and halfSize.z along the box's forward, edges inside.
         /// </summary>
         public static bool IsInRect3D(Vector3 pos, Vector3 center, Vector3 halfSize, Quaternion rotation)
         {
             Vector3 local = ToLocal(pos, center, rotation);
-            return Math.Abs(local.x) <= halfSize.x && Math.Abs(local.z) <= halfSize.y && Math.Abs(local.y) <= halfSize.z;
+            return Math.Abs(local.x) <= halfSize.x && Math.Abs(local.y) <= halfSize.y && Math.Abs(local.z) <= halfSize.z;
         }
 
         /// <summary>Like IsInRect with the rectangle's y read along local z, its edges inside.</summary>
