@@ -298,5 +298,14 @@ end");
             Assert.True(text.vertices[2].x > text.vertices[0].x); // a letter has its width
             Assert.Contains("SpriteTypeData load failed, sprite=UI_map_no_such_icon.png", errors);
         }
+
+        [Fact]
+        public void APhotosNoteIsSavedAndRemovedBeforeAnyNoteIsRead()
+        {
+            new PlayerAlbumInfo().SetPhotoMessage("Photos/1700000000_1.png", "at the fountain");
+            Assert.Equal("at the fountain", new PlayerAlbumInfo().GetPhotoMessage("1700000000_1.png"));
+            new PlayerAlbumInfo().RemovePhotoMessage("1700000000_1.png");
+            Assert.Null(new PlayerAlbumInfo().GetPhotoMessage("1700000000_1.png"));
+        }
     }
 }
