@@ -197,6 +197,12 @@ namespace Game.Tests
             sync.Data.StateFlows.Add(Google.Protobuf.MessageExtensions.ToByteString(step));
             sync.Process();
             Assert.Equal(60, monster.GetAttr(TALNEVEX.AttrType.AttrBasicHp));
+            // A cooldown that has ticked down is set back when the server sends its time again.
+            player.Skill.SetSkillCD(100, 0);
+            player.Skill.SetSkillCD(100, 2f);
+            Frames(5);
+            player.Skill.SetSkillCD(100, 2f);
+            Assert.Equal(2f, player.Skill.GetSkillCD(100), 2);
             player.Skill.StopAllSkill(true);
             player.Machine.ForceToDefault();
         }
