@@ -155,6 +155,19 @@ end");
         }
 
         [Fact]
+        public void AHandlerSetForLongPressRunsWhenThePressIsHeld()
+        {
+            var go = new GameObject("Held");
+            int held = 0;
+            MLuaUIListener listener = MLuaUIListener.Get(go);
+            listener.SetActionLongPress((self, g, e) => held++, null);
+            listener.OnPointerDown(new PointerEventData(EventSystem.current));
+            MSingleton<MTimerMgr>.singleton.Update(0.6f);
+            Object.DestroyImmediate(go);
+            Assert.Equal(1, held);
+        }
+
+        [Fact]
         public void InputNumberTakesKeypadDigitsUpToItsMaximum()
         {
             _game.Write("Resources/UI/Prefabs/KeyboardNumber.prefab", "KeyboardNumber : RectTransform, ZalnoRel.MNumberKeypad\n" +
