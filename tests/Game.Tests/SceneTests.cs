@@ -124,6 +124,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AWeatherWithoutARainSplashTakesThePlayersLanding()
+        {
+            var weather = new GameObject("Weather").AddComponent<MWeatherManager>();
+            var landed = MEventPool<MToggleEventArgs>.GetEvent();
+            landed.toggle = false; // as MVehicleComponent.FallFinish sends it
+            try { MEventMgr.singleton.FireGlobalEvent(MEventType.MGlobalEvent_Player_FlyState_Change, landed); }
+            finally { Object.DestroyImmediate(weather.gameObject); }
+        }
+
+        [Fact]
         public void AStageSwitchFromLuaLeavesTheLoadedSceneAndEntersTheNextOne()
         {
             Enter(8);
