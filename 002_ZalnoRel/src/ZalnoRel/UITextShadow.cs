@@ -124,6 +124,7 @@ namespace ZalnoRel
                
             toFill.Clear();
             toFill.AddUIVertexTriangleStream(output);
+            MListPool<UIVertex>.Release(output);
         }
 
         protected void ApplyShadow(List<UIVertex> verts, Color32 color, int start, int end, float x, float y)
