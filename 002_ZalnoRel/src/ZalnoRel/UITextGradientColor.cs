@@ -178,6 +178,7 @@ namespace ZalnoRel
                     }
                 }
             }
+            MListPool<UIVertex>.Release(stream);
 
             // (3个渐变关键字 - 1）* 2(左三角和右三角) * 3（三个顶点） = 12 
             int triangleBatch = (GradientColor.colorKeys.Length - 1) * 2 * 3;
