@@ -65,5 +65,12 @@ namespace Game.Tests
                 File.Delete(Path.Combine(_game.Data, path));
             }
         }
+
+        [Fact]
+        public void ATranslatedTableSavedWithWindowsLineEndsGivesItsValuesWithoutThem()
+        {
+            string path = _game.Write("Crlf.kvp", "Hello\tKonnichiwa\r\nBye\tSayonara\r\n");
+            Assert.Equal("Konnichiwa", new TextStringPoolFile(path).Get("Hello"));
+        }
     }
 }
