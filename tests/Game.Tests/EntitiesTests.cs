@@ -203,6 +203,8 @@ namespace Game.Tests
             Frames(5);
             player.Skill.SetSkillCD(100, 2f);
             Assert.Equal(2f, player.Skill.GetSkillCD(100), 2);
+            // A skill start of a firer that is not on the client is dropped.
+            MGamelibNetEventListener.OnSkillStart(new ROGameLibs.RONetEventSkillStart { firer_ = 987654321 });
             player.Skill.StopAllSkill(true);
             player.Machine.ForceToDefault();
         }
