@@ -55,6 +55,8 @@ namespace ZalnoRel
                     releaseMat();
                 }
                 m_IsUseOutLine = value;
+                if (graphic != null)
+                    graphic.SetVerticesDirty();
             }
         }
 
@@ -64,6 +66,8 @@ namespace ZalnoRel
             set
             {
                 m_IsOutLineShadow = value;
+                if (graphic != null)
+                    graphic.SetVerticesDirty();
             }
         }
 
@@ -84,6 +88,8 @@ namespace ZalnoRel
             set
             {
                 m_OutLineWidth = value;
+                if (graphic != null)
+                    graphic.SetVerticesDirty();
             }
         }
 
