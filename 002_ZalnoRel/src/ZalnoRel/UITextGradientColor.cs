@@ -32,6 +32,7 @@ namespace ZalnoRel
             set
             {
                 m_IsUseGradient = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
 
@@ -41,6 +42,7 @@ namespace ZalnoRel
             set
             {
                 m_GradientColor = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
 
@@ -50,6 +52,7 @@ namespace ZalnoRel
             set
             {
                 m_IsVertical = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
 
@@ -59,6 +62,7 @@ namespace ZalnoRel
             set
             {
                 isMultiplyTextColor = value;
+                if (graphic != null) graphic.SetVerticesDirty();
             }
         }
 
