@@ -94,6 +94,13 @@ namespace Game.Tests
             Frames(6);
             Assert.Equal(0f, Vector3.Distance(new Vector3(3, 0, 4), player.Position), 3);
             Assert.False(player.MoveComp.IsMoving);
+            // An npc navigation whose arrival callback starts the next one walks on to its point.
+            MComponentMgr.singleton.CreateComponent<NpcNavigationComponent>(monster);
+            bool second = false;
+            MEventMgr.singleton.FireEvent(MEventType.MEvent_OnNpcNavigation, monster, new MNpcNavigationArg { targetPosition = new Vector3(1, 0, 4), speed = 5, range = 0.5f,
+                callback = ok => MEventMgr.singleton.FireEvent(MEventType.MEvent_OnNpcNavigation, monster, new MNpcNavigationArg { targetPosition = new Vector3(3, 0, 4), speed = 5, range = 0.5f, callback = ok2 => second = ok2 }) });
+            Frames(15);
+            Assert.True(second);
             MNavigationMgr.singleton.OnSceneLoaded(424242); // no SceneTable row: the scene gets no navigation
             Assert.False(MNavigationMgr.singleton.TryGetPath(player.Position, new Vector3(6, 0, 8), new List<Vector3>()));
             MNavigationMgr.singleton.OnSceneLoaded(9908);
