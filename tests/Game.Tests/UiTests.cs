@@ -310,6 +310,12 @@ end");
             Assert.Equal(16, text.vertexCount);
             Assert.True(text.vertices[2].x > text.vertices[0].x); // a letter has its width
             Assert.Contains("SpriteTypeData load failed, sprite=UI_map_no_such_icon.png", errors);
+            // A map data reset twice gives its effect back to the pool once: the next owner keeps it alone.
+            MapObjData reused = map.GetMapObjData();
+            reused.Init();
+            MapObjData owner = map.GetMapObjData();
+            reused.Init();
+            Assert.NotSame(owner.effectObj, map.GetMapObjData().effectObj);
         }
 
         [Fact]
