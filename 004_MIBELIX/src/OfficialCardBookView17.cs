@@ -99,7 +99,7 @@ namespace MIBELIX
             // Localisation behaviours are disabled because they would otherwise overwrite the text
             // set here with their own string.
             foreach (MonoBehaviour b in g.GetComponentsInChildren<MonoBehaviour>(true)) if (b!=null && (b.GetType().Name=="UIStringLocal" || b.GetType().Name=="StrLocal")) b.enabled=false;
-            Text t=g.GetComponent<Text>()??g.GetComponentInChildren<Text>(true);
+            Text t=g.GetComponent<Text>(); if (t==null) t=g.GetComponentInChildren<Text>(true);
             if (t!=null) {t.supportRichText=true; t.text=Clean(value);}
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace MIBELIX
         private static void Bind(GameObject g,Action action)
         {
             if (g==null) return;
-            Button b=g.GetComponent<Button>()??g.AddComponent<Button>();
+            Button b=g.GetComponent<Button>(); if (b==null) b=g.AddComponent<Button>();
             // Other pointer handlers under the element are disabled so that a click runs only the
             // bound action.
             foreach (MonoBehaviour behaviour in g.GetComponentsInChildren<MonoBehaviour>(true))
