@@ -285,6 +285,35 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void SkillPreviewPauseStopsTimeAndResumeRestoresItsScale()
+        {
+            var scene = new MSkillScene();
+            try
+            {
+                scene.SetTimeScale(2);
+                scene.Pause = true;
+                Assert.Equal(0f, Time.timeScale);
+                scene.Pause = false;
+                Assert.Equal(2f, Time.timeScale);
+
+                Time.timeScale = 1;
+                MSkillShell.singleton.MakeEntrance();
+                while (!MUpdater.singleton.IsUpdateDone) MSkillShell.singleton.Update();
+                MSkillShell.singleton.Pause = true;
+                MSkillShell.singleton.Update();
+                Assert.True(MSkillShell.singleton.Pause);
+                Assert.Equal(0f, Time.timeScale);
+                MSkillShell.singleton.Pause = false;
+                MSkillShell.singleton.Update();
+                Assert.Equal(1f, Time.timeScale);
+            }
+            finally
+            {
+                Time.timeScale = 1;
+            }
+        }
+
         // Table editors read the table files of the game.
 
         [Fact]
@@ -304,6 +333,7 @@ namespace Game.Tests
         public void EditorTableLoaderNamesTablesByTheirGameNameReloadsChangesAndDropsAMissingFile()
         {
             string file = _game.Write("StreamingAssets/Table/SameScreenShowTable.txt", "Type:uint\tWeight:int\n6\t7\n");
+            Assert.Null(SameScreenShowTableEditor.singleton.GetByType(6)); // read before the first load
             MCppEditorTableLoader.singleton.ReadFile("Table/SameScreenShowTableEditor");
             Assert.Equal(7, SameScreenShowTableEditor.singleton.GetByType(6).Weight);
 
