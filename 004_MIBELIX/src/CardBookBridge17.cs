@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using MoonCommonLib;
 using UnityEngine;
 using LuaInterface;
 
@@ -46,8 +47,7 @@ namespace MIBELIX
                 actions.Clear();
                 // Reuses an existing view on the root, so reopening the same root keeps one
                 // component.
-                view = o.GetComponent<OfficialCardBookView17>();
-                if (view == null) view = o.AddComponent<OfficialCardBookView17>();
+                view = o.GetOrCreateComponent<OfficialCardBookView17>();
                 view.Initialize(actions);
                 return 0;
             }

@@ -136,7 +136,7 @@ public sealed partial class OfficialCardBookView17 : MonoBehaviour {
         }
         SetupAttributeTabs();
         var cardAnimation = Go(suitView, "Animation");
-        if (cardAnimation != null) { var ui = cardAnimation.GetComponent<MLuaUICom>(); if (ui == null) ui = cardAnimation.AddComponent<MLuaUICom>(); ui.PlayDynamicEffect(-1, null); }
+        if (cardAnimation != null) { var ui = cardAnimation.GetOrCreateComponent<MLuaUICom>(); ui.PlayDynamicEffect(-1, null); }
         SetupOfficialLayout();
         SetupPolish20();
         SetupNative21();
@@ -364,9 +364,9 @@ public sealed partial class OfficialCardBookView17 : MonoBehaviour {
         var card = Card(selectedCard); Active(gameObject, "Card", card != null); if (card == null) return;
         Text(gameObject, "CardName", card.name);
         var frame = Go(gameObject, "CardFrame");
-        if (frame != null) { var ui = frame.GetComponent<MLuaUICom>(); if (ui == null) ui = frame.AddComponent<MLuaUICom>(); ui.SetSprite(card.frameAtlas, card.frameIcon, false); }
+        if (frame != null) { var ui = frame.GetOrCreateComponent<MLuaUICom>(); ui.SetSprite(card.frameAtlas, card.frameIcon, false); }
         var image = Go(gameObject, "CardImage");
-        if (image != null) { var ui = image.GetComponent<MLuaUICom>(); if (ui == null) ui = image.AddComponent<MLuaUICom>(); ui.SetRawTexAsync(card.texture, null, false); }
+        if (image != null) { var ui = image.GetOrCreateComponent<MLuaUICom>(); ui.SetRawTexAsync(card.texture, null, false); }
         var baseContent = Go(gameObject, "CardDescContent");
         var extraContent = Go(gameObject, "CardExtraContent");
         // Only the content for the current tab stays active, and it is filled with the base or

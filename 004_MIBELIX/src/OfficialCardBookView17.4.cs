@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using MoonCommonLib;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -62,7 +63,7 @@ namespace MIBELIX
    {
     // The InputField needs a Graphic that takes raycasts to be clicked, so an Image is added if
     // one is missing.
-    Image fieldBackground=input.GetComponent<Image>();if(fieldBackground==null)fieldBackground=input.AddComponent<Image>();
+    Image fieldBackground=input.GetOrCreateComponent<Image>();
     fieldBackground.raycastTarget=true;
     field.enabled=true;
     field.interactable=true;
@@ -82,8 +83,8 @@ namespace MIBELIX
     scroll.content=(RectTransform)cardContent;
     scroll.verticalNormalizedPosition=1;
    }
-   RectMask2D mask=view.GetComponent<RectMask2D>();if(mask==null)mask=view.AddComponent<RectMask2D>();
-   Image background=view.GetComponent<Image>();if(background==null)background=view.AddComponent<Image>();
+   RectMask2D mask=view.GetOrCreateComponent<RectMask2D>();
+   Image background=view.GetOrCreateComponent<Image>();
    // The background is fully transparent but still takes raycasts, so drags on empty parts of the
    // list reach the scroll.
    background.color=new Color(1,1,1,0);
@@ -320,8 +321,8 @@ namespace MIBELIX
    // The old InfoContent children are hidden. New attributes go under
    // OfficialSuitAttributeContent20.
    foreach(Transform child in info.transform)child.gameObject.SetActive(false);
-   suitAttributeScroll20=info.GetComponent<ScrollRect>();if(suitAttributeScroll20==null)suitAttributeScroll20=info.AddComponent<ScrollRect>();
-   Image infoImage=info.GetComponent<Image>();if(infoImage==null)infoImage=info.AddComponent<Image>();
+   suitAttributeScroll20=info.GetOrCreateComponent<ScrollRect>();
+   Image infoImage=info.GetOrCreateComponent<Image>();
    infoImage.color=new Color(1,1,1,0);
    infoImage.raycastTarget=true;
    infoImage.canvasRenderer.cullTransparentMesh=false;

@@ -30,7 +30,7 @@ namespace MIBELIX
                     if (image != null)
                     {
                         image.overrideSprite = null;
-                        MLuaUICom ui = icon.GetComponent<MLuaUICom>(); if (ui == null) ui = icon.AddComponent<MLuaUICom>(); ui.SetSprite("IllustrationEquipment", "UI_IllustrationEquipment_cardimg.png");
+                        icon.GetOrCreateComponent<MLuaUICom>().SetSprite("IllustrationEquipment", "UI_IllustrationEquipment_cardimg.png");
                         image.material = null;
                         image.color = new Color(1f, 0.67f, 0f);
                         image.type = Image.Type.Simple;
@@ -135,7 +135,7 @@ namespace MIBELIX
             RectTransform position=icon.GetComponent<RectTransform>(); position.anchorMin=position.anchorMax=position.pivot=new Vector2(.5f,.5f);
             position.anchoredPosition=new Vector2(-24,-25); position.sizeDelta=new Vector2(17,12);
             position.localScale=Vector3.one;
-            MLuaUICom ui=icon.GetComponent<MLuaUICom>(); if(ui==null) ui=icon.AddComponent<MLuaUICom>(); ui.SetSprite(card.positionAtlas,card.positionIcon);
+            icon.GetOrCreateComponent<MLuaUICom>().SetSprite(card.positionAtlas,card.positionIcon);
             // The final 14x14 size is applied after the sprite is assigned.
             position.sizeDelta=new Vector2(14,14);
             Image image=icon.GetComponent<Image>(); image.color=Color.white; image.preserveAspect=true; image.type=Image.Type.Simple;
@@ -246,8 +246,8 @@ namespace MIBELIX
             if(artwork21!=selectedCard)
             {
                 Text(gameObject,"CardName",c.name);
-                GameObject frame=Go(gameObject,"CardFrame");MLuaUICom frameUi=frame.GetComponent<MLuaUICom>();if(frameUi==null)frameUi=frame.AddComponent<MLuaUICom>();frameUi.SetSprite(c.frameAtlas,c.frameIcon);
-                GameObject image=Go(gameObject,"CardImage");MLuaUICom imageUi=image.GetComponent<MLuaUICom>();if(imageUi==null)imageUi=image.AddComponent<MLuaUICom>();imageUi.SetRawTexAsync(c.texture);
+                GameObject frame=Go(gameObject,"CardFrame");frame.GetOrCreateComponent<MLuaUICom>().SetSprite(c.frameAtlas,c.frameIcon);
+                GameObject image=Go(gameObject,"CardImage");image.GetOrCreateComponent<MLuaUICom>().SetRawTexAsync(c.texture);
                 artwork21=selectedCard;
             }
             // In awake mode only the awakening text is shown. Otherwise the collected-bonus text

@@ -95,12 +95,11 @@ public sealed partial class OfficialCardBookView17: MonoBehaviour {
     }
     static void SetupButton22(GameObject g, Button button) {
         button.transition = Selectable.Transition.None;
-        var sound = g.GetComponent<MLuaUISound>(); if(sound == null) sound = g.AddComponent<MLuaUISound>();
+        var sound = g.GetOrCreateComponent<MLuaUISound>();
         sound.enabled = true;
         // Keeps a click sound id that is already set and assigns 4 only when none is set.
         if(sound.onClickId == 0) sound.onClickId = 4;
-        var feedback = g.GetComponent<CardBookButtonFeedback22>();
-        if(feedback == null) feedback = g.AddComponent<CardBookButtonFeedback22>();
+        var feedback = g.GetOrCreateComponent<CardBookButtonFeedback22>();
         feedback.enabled = true;
     }
     void PaintPreviewTabs22(GameObject root, bool installed) {
@@ -154,8 +153,7 @@ public sealed partial class OfficialCardBookView17: MonoBehaviour {
         nativeRect.anchoredPosition = Vector2.zero;
         // Scales the native item up by about 7/6; at 84 px across that gives roughly 98 px.
         nativeRect.localScale = Vector3.one * 1.1666666f;
-        var cell = parent.GetComponent<OriginalItemCell24>();
-        if(cell == null) cell = parent.AddComponent<OriginalItemCell24>();
+        var cell = parent.GetOrCreateComponent<OriginalItemCell24>();
         cell.Init(native, card.id, available, card.stored != null,
             parent.name.StartsWith("OfficialCard"));
         foreach(var name in new[] { "Bg", "SelectPanel" }) {

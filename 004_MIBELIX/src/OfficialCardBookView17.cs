@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using ZalnoRel;
+using MoonCommonLib;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -123,7 +124,7 @@ namespace MIBELIX
         private static void Bind(GameObject g,Action action)
         {
             if (g==null) return;
-            Button b=g.GetComponent<Button>(); if (b==null) b=g.AddComponent<Button>();
+            Button b=g.GetOrCreateComponent<Button>();
             // Other pointer handlers under the element are disabled so that a click runs only the
             // bound action.
             foreach (MonoBehaviour behaviour in g.GetComponentsInChildren<MonoBehaviour>(true))
