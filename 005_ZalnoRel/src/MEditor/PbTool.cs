@@ -395,8 +395,8 @@ namespace MEditor
         public static bool NotNewType(Type ty)
         {
             // Value types (including enums and structs) and string are copied directly rather than
-            // built as nested messages.
-            if (ty.IsValueType || ty == typeof (string))
+            // built as nested messages; Vector3 and Vector4 are nested messages.
+            if ((ty.IsValueType && ty != typeof(UnityEngine.Vector3) && ty != typeof(UnityEngine.Vector4)) || ty == typeof (string))
             {
                 return true;
             }
@@ -499,7 +499,7 @@ namespace MEditor
                         object[] param = new object[2];
                         int insertIdx = 0;
                         // above need recursion
-                        if (NotNewType(genericTypes[0]) && genericTypes[0] != typeof(UnityEngine.Vector3) && genericTypes[0] != typeof(UnityEngine.Vector4))
+                        if (NotNewType(genericTypes[0]))
                         {
                             foreach (var val in arrOrgField)
                             {
@@ -548,7 +548,7 @@ namespace MEditor
                     object[] param = new object[2];
                     int insertIdx = 0;
                     // above need recursion
-                    if (NotNewType(eleTy) && eleTy != typeof(UnityEngine.Vector3) && eleTy != typeof(UnityEngine.Vector4))
+                    if (NotNewType(eleTy))
                     {
                         foreach (var val in arrOrgField)
                         {
@@ -578,7 +578,7 @@ namespace MEditor
                         }
                     }
                 }
-                else if(NotNewType(orgFieldTy) && orgFieldTy != typeof(UnityEngine.Vector3) && orgFieldTy != typeof(UnityEngine.Vector4))
+                else if(NotNewType(orgFieldTy))
                 {
                     object[] param = new object[1];
                     param[0] = orgFiledVal;
@@ -640,7 +640,7 @@ namespace MEditor
                 Type orgPbType = orgPbField.GetType();
 
                 Type desType = field.FieldType;
-                if (NotNewType(desType) && desType != typeof(UnityEngine.Vector3) && desType != typeof(UnityEngine.Vector4))
+                if (NotNewType(desType))
                 {
                     if (desType.IsEnum)
                     {
@@ -675,7 +675,7 @@ namespace MEditor
                             object[] idxParam = new object[1];
                             object[] addParam = new object[1];
                             //above need recursion
-                            if (NotNewType(genericArr[0]) && genericArr[0] != typeof(UnityEngine.Vector3) && genericArr[0] != typeof(UnityEngine.Vector4))
+                            if (NotNewType(genericArr[0]))
                             {
                                 for (int i = 0; i < eleCount; i++)
                                 {
@@ -723,7 +723,7 @@ namespace MEditor
                             {
                                 desArr.SetValue(Enum.ToObject(eleTy, setValue), i);
                             }
-                            else if (NotNewType(eleTy) && eleTy != typeof(UnityEngine.Vector3) && eleTy != typeof(UnityEngine.Vector4))
+                            else if (NotNewType(eleTy))
                             {
                                 desArr.SetValue(setValue, i);
                             }
