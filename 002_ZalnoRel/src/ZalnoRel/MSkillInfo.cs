@@ -394,11 +394,7 @@ namespace ZalnoRel
             // Keys are bare file names after path standardisation, so photos with the same name in
             // different folders share one note.
             path = System.IO.Path.GetFileName(MoonCommonLib.PathEx.MakePathStandard(path));
-            // _photoMessage is loaded lazily on first use.
-            if (_photoMessage == null)
-            {
-                _photoMessage = UserDataManager.GetDataOrDef("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, new System.Collections.Generic.Dictionary<string, string>());
-            }
+            loadPhotoMessage();
             if (!_photoMessage.ContainsKey(path))
             {
                 _photoMessage.Add(path, message);
@@ -410,10 +406,7 @@ namespace ZalnoRel
 
         public string GetPhotoMessage(string path)
         {
-            if (_photoMessage == null)
-            {
-                _photoMessage = UserDataManager.GetDataOrDef("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, new System.Collections.Generic.Dictionary<string, string>());
-            }
+            loadPhotoMessage();
             path = System.IO.Path.GetFileName(MoonCommonLib.PathEx.MakePathStandard(path));
             string photoMessage = null;
             _photoMessage.TryGetValue(path, out photoMessage);
@@ -424,12 +417,18 @@ namespace ZalnoRel
         public void RemovePhotoMessage(string path)
         {
             path = System.IO.Path.GetFileName(MoonCommonLib.PathEx.MakePathStandard(path));
+            loadPhotoMessage();
+            _photoMessage.Remove(path);
+            UserDataManager.SetData("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, _photoMessage);
+        }
+
+        // _photoMessage is loaded lazily, on the first call that reads or changes a note.
+        private void loadPhotoMessage()
+        {
             if (_photoMessage == null)
             {
                 _photoMessage = UserDataManager.GetDataOrDef("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, new System.Collections.Generic.Dictionary<string, string>());
             }
-            _photoMessage.Remove(path);
-            UserDataManager.SetData("PHOTO_MESSAGE_INFO", MSingleton<MPlayerSetting>.singleton.PLAYER_SETTING_GROUP, _photoMessage);
         }
 
         public string GetPhotoDateInfo(string path)
