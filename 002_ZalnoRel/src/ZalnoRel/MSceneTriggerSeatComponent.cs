@@ -24,12 +24,9 @@ namespace ZalnoRel
         MEventHandler _onEnterSeat;
         MEventHandler _onLeaveSeat;
 
-        string COMMON_EQUIPMENT_PATH
+        string COMMON_EQUIPMENT_PATH(MEntity entity)
         {
-            get
-            {
-                return Entity.AttrComp.IsMale ? string.Intern("Common_M_") : string.Intern("Common_F_");
-            }
+            return entity.AttrComp.IsMale ? string.Intern("Common_M_") : string.Intern("Common_F_");
         }
 
         public MSceneTriggerSeatComponent()
@@ -105,7 +102,7 @@ namespace ZalnoRel
                     continue;
                 }
 
-                equipID = (entity.AttrComp.IsMale ? string.Intern("Common_M_") : string.Intern("Common_F_")) + equipID;
+                equipID = COMMON_EQUIPMENT_PATH(entity) + equipID;
 
                 switch (_rowData.StringParams[i])
                 {
