@@ -58,6 +58,13 @@ namespace ZalnoRel
 
 		private void OnDestroy()
 		{
+			_DestroyElements();
+			updateOneItem = null;
+			MResLoader.singleton.ClearObjPool(Tpl);
+		}
+
+		private void _DestroyElements()
+		{
             for (int i = 0; i < mElements.Count; i++)
 			{
 				if (null != mElements[i] && null != mElements[i].gameObject)
@@ -65,9 +72,7 @@ namespace ZalnoRel
 					MResLoader.singleton.DestroyObj(mElements[i].gameObject, true);
 				}
 			}
-			updateOneItem = null;
 			mElements.Clear();
-			MResLoader.singleton.ClearObjPool(Tpl);
 		}
 
 		[ContextMenu("TestScroll")]
@@ -152,14 +157,7 @@ namespace ZalnoRel
 				});
 
 				_ContentCount = 0;
-				for (int i = 0; i < mElements.Count; i++)
-				{
-					if (null != mElements[i] && null != mElements[i].gameObject)
-					{
-						MResLoader.singleton.DestroyObj(mElements[i].gameObject, true);
-					}
-				}
-				mElements.Clear();
+				_DestroyElements();
 			}
 			catch (System.Exception ex)
 			{
