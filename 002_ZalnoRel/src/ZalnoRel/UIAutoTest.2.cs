@@ -180,9 +180,7 @@ namespace ZalnoRel
         {
             if (startRandomTest)
             {
-                startRandomTest = false;
-                MTimerMgr.singleton.KillTimer(randomTimer);
-                randomTimer = 0;
+                ResetTestState();
                 MonoBehaviour.Destroy(this);
             }
         }
