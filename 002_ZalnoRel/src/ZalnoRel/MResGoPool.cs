@@ -154,10 +154,7 @@ namespace ZalnoRel
         {
             if (!_poolRootTrans)
             {
-                var rootGo = new GameObject("ResPool");
-                Object.DontDestroyOnLoad(rootGo);
-                _poolRootTrans = rootGo.transform;
-                _poolRootTrans.position = MResLoader.FAR_FAR_AWAY;
+                createPoolRoot();
                 // The initial limits: 32 idle objects per asset, or 64 when the asset is held. The
                 // two LRU lists are set up with 30 and 2 as their time arguments.
                 _objPoolCacheSize = 32;
@@ -166,6 +163,14 @@ namespace ZalnoRel
             }
 
             return base.Init();
+        }
+
+        private void createPoolRoot()
+        {
+            var rootGo = new GameObject("ResPool");
+            Object.DontDestroyOnLoad(rootGo);
+            _poolRootTrans = rootGo.transform;
+            _poolRootTrans.position = MResLoader.FAR_FAR_AWAY;
         }
 
         public override void Uninit()
@@ -588,11 +593,7 @@ namespace ZalnoRel
                 // Destroying the root also destroys every pooled object under it. A new root is
                 // built at once so later returns to the pool still have a parent.
                 GameObject.Destroy(_poolRootTrans.gameObject);
-                _poolRootTrans = null;
-                var rootGo = new GameObject("ResPool");
-                Object.DontDestroyOnLoad(rootGo);
-                _poolRootTrans = rootGo.transform;
-                _poolRootTrans.position = MResLoader.FAR_FAR_AWAY;
+                createPoolRoot();
             }
         }
     }
