@@ -450,6 +450,10 @@ namespace Game.Tests
 
         // AI nodes on the blackboard, the game core's clock and the entities the object manager holds.
 
+        // The object manager only holds the pointer of a native object that a test makes; the test's
+        // wrapper owns it and frees it when collected, so the wrappers are kept here.
+        private static readonly List<ROObject> heldNatives = new List<ROObject>();
+
         private static ROAIComponent HeldEntity(ulong uid)
         {
             var native = new ROObject();
@@ -458,6 +462,7 @@ namespace Game.Tests
             ai.InitSharedData();
             native.AttachComponent(ai.ConvertTo<SWIGTYPE_p_ROGameLibs__ROComponent>(false));
             ROGameProxy.GetObjectManager().AddObject(native);
+            heldNatives.Add(native);
             var entity = new MDummy();
             typeof(MObject).GetProperty("UID").SetValue(entity, uid);
             MEntityMgr.singleton.AddObject(entity);
