@@ -153,15 +153,8 @@ namespace Game.Tests
         public void EntityTreeRunsItsTasksOnTheEntitysNativeObjectInTheEditorUntilTheEntityDisappears()
         {
             const ulong uid = 90001;
-            var native = new ROObject();
-            native.SetUUID(uid);
-            var ai = new ROAIComponent();
-            ai.InitSharedData();
-            native.AttachComponent(ai.ConvertTo<SWIGTYPE_p_ROGameLibs__ROComponent>(false));
-            ROGameProxy.GetObjectManager().AddObject(native);
-            var entity = new MDummy();
-            typeof(MObject).GetProperty("UID").SetValue(entity, uid);
-            MEntityMgr.singleton.AddObject(entity);
+            var ai = HeldEntity(uid);
+            var entity = MEntityMgr.singleton.GetObject(uid);
             MGameContext.singleton.IsGameRunningMode = false; // the game editor, where entities have native objects
             var go = new GameObject(uid.ToString());
             go.SetActive(false);
