@@ -1,4 +1,4 @@
-// Stand-in entry points of the native AI node wrappers written by ainodes.py (see rogamelibsPINVOKE.Members.cs).
+// Stand-in entry points of the native AI node wrappers, generated like those of rogamelibsPINVOKE.Members.cs.
 using H = System.Runtime.InteropServices.HandleRef;
 using P = System.IntPtr;
 
