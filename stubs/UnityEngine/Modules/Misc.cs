@@ -1,4 +1,4 @@
-// Stands in for the Unity engine (small helper types: RectOffset, ISerializationCallbackReceiver, TouchScreenKeyboard, WWW, Ping, ComputeShader).
+// Stands in for the Unity engine (small helper types: RectOffset, ISerializationCallbackReceiver, TouchScreenKeyboard, RangeInt, Ping, ComputeBuffer).
 using System;
 using System.Collections.Generic;
 
