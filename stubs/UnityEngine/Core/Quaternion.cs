@@ -68,7 +68,7 @@ namespace UnityEngine
         public static Quaternion FromToRotation(Vector3 from, Vector3 to)
         {
             from = from.normalized; to = to.normalized; float d = Vector3.Dot(from, to);
-            if (d < -0.999999f) { var axis = Vector3.Cross(Vector3.right, from); if (axis.sqrMagnitude < 1e-6f) axis = Vector3.Cross(Vector3.up, from); return AngleAxis(180f, axis); }
+            if (d < -0.999999f) { var axis = Vector3.Cross(Vector3.right, from); if (axis.sqrMagnitude < kEpsilon) axis = Vector3.Cross(Vector3.up, from); return AngleAxis(180f, axis); }
             var c = Vector3.Cross(from, to); return Normalize(new Quaternion(c.x, c.y, c.z, 1f + d));
         }
         public static Quaternion SlerpUnclamped(Quaternion a, Quaternion b, float t)
