@@ -202,7 +202,7 @@ namespace UnityEngine.EventSystems
             ExecuteEvents.Execute(m_Selected, pointer, ExecuteEvents.selectHandler);
             m_Selecting = false;
         }
-        public bool IsPointerOverGameObject() { return IsPointerOverGameObject(-1); }
+        public bool IsPointerOverGameObject() { return IsPointerOverGameObject(PointerInputModule.kMouseLeftId); }
         public bool IsPointerOverGameObject(int pointerId) { var m = currentInputModule; return m != null && m.IsPointerOverGameObject(pointerId); }
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults)
         {
