@@ -47,11 +47,11 @@ namespace UnityEngine
         public void RequestCharactersInTexture(string characters) { }
         public void RequestCharactersInTexture(string characters, int size) { }
         public void RequestCharactersInTexture(string characters, int size, FontStyle style) { }
-        public bool GetCharacterInfo(char ch, out CharacterInfo info) { return GetCharacterInfo(ch, out info, 16, FontStyle.Normal); }
+        public bool GetCharacterInfo(char ch, out CharacterInfo info) { return GetCharacterInfo(ch, out info, fontSize, FontStyle.Normal); }
         public bool GetCharacterInfo(char ch, out CharacterInfo info, int size) { return GetCharacterInfo(ch, out info, size, FontStyle.Normal); }
         public bool GetCharacterInfo(char ch, out CharacterInfo info, int size, FontStyle style)
         {
-            int s = size > 0 ? size : 16, w = ch < 128 ? s / 2 : s;
+            int s = size > 0 ? size : fontSize, w = ch < 128 ? s / 2 : s;
             info = new CharacterInfo { index = ch, size = s, style = style, advance = w, glyphWidth = w, glyphHeight = s, maxY = s, minY = 0, maxX = w };
             return true;
         }
