@@ -78,8 +78,8 @@ namespace UnityEngine
             if (componentType.IsAbstract || componentType.IsInterface) { Debug.LogError("Cannot add component of abstract type " + componentType.Name); return null; }
             c = (Component)Activator.CreateInstance(componentType, true);
             Attach(c);
-            var mb = c as Behaviour;
-            if (mb != null) mb.RefreshState();
+            var b = c as Behaviour;
+            if (b != null) b.RefreshState();
             return c;
         }
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
