@@ -47,7 +47,7 @@ namespace UnityEngine
         internal sealed class Settings
         {
             public float duration = 5f, simulationSpeed = 1f, startDelay, gravity, startRotationValue, speedMultiplier = 1f, rateMultiplier = 1f, startSizeMultiplier = 1f, startLifetimeMultiplier = 1f, startSpeedMultiplier = 1f, rotationMult = 1f, radius = 1f, angle = 25f, arc = 360f, shapeScale = 1f;
-            public bool loop = true, playOnAwake = true, prewarm, emissionEnabled = true, shapeEnabled = true, useUnscaledTime, genericEnabled;
+            public bool loop = true, playOnAwake = true, prewarm, emissionEnabled = true, shapeEnabled = true, useUnscaledTime, colorOverLifetimeEnabled;
             public int maxParticles = 1000;
             public MinMaxCurve startLifetime = 5f, startSpeed = 5f, startSize = 1f, startRotation = 0f, gravityModifier = 0f, rateOverTime = 10f, rateOverDistance = 0f, startDelayCurve = 0f;
             public MinMaxGradient startColor = Color.white, colorOverLifetime = Color.white;
@@ -95,7 +95,7 @@ namespace UnityEngine
         public struct ColorOverLifetimeModule
         {
             internal Settings s;
-            public bool enabled { get { return s.genericEnabled; } set { s.genericEnabled = value; } }
+            public bool enabled { get { return s.colorOverLifetimeEnabled; } set { s.colorOverLifetimeEnabled = value; } }
             public MinMaxGradient color { get { return s.colorOverLifetime; } set { s.colorOverLifetime = value; } }
         }
 
