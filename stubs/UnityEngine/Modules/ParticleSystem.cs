@@ -60,7 +60,7 @@ namespace UnityEngine
             public Vector3 shapePosition, shapeRotation, shapeScaleV = Vector3.one;
             public Burst[] bursts = new Burst[0];
         }
-        readonly Settings m_S = new Settings();
+        readonly Settings m_Settings = new Settings();
 
         public struct MainModule
         {
@@ -99,9 +99,9 @@ namespace UnityEngine
             public MinMaxGradient color { get { return s.colorOverLifetime; } set { s.colorOverLifetime = value; } }
         }
 
-        public MainModule main { get { return new MainModule { s = m_S }; } }
-        public EmissionModule emission { get { return new EmissionModule { s = m_S }; } }
-        public ShapeModule shape { get { return new ShapeModule { s = m_S }; } }
+        public MainModule main { get { return new MainModule { s = m_Settings }; } }
+        public EmissionModule emission { get { return new EmissionModule { s = m_Settings }; } }
+        public ShapeModule shape { get { return new ShapeModule { s = m_Settings }; } }
 
         bool m_Playing, m_Paused;
         public bool isPlaying { get { return m_Playing && !m_Paused; } }
@@ -109,9 +109,9 @@ namespace UnityEngine
         public bool IsAlive(bool withChildren) { return m_Playing; }
         public float time { get; set; }
         public uint randomSeed { get; set; }
-        public float duration { get { return m_S.duration; } }
-        public bool loop { get { return m_S.loop; } set { m_S.loop = value; } }
-        public int maxParticles { get { return m_S.maxParticles; } set { m_S.maxParticles = value; } }
+        public float duration { get { return m_Settings.duration; } }
+        public bool loop { get { return m_Settings.loop; } set { m_Settings.loop = value; } }
+        public int maxParticles { get { return m_Settings.maxParticles; } set { m_Settings.maxParticles = value; } }
 
         ParticleSystem[] Family(bool withChildren) { return withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this }; }
         public void Play() { Play(true); }
