@@ -171,10 +171,6 @@ namespace UnityEngine.Timeline
     public class SignalAsset : ScriptableObject { }
 }
 
-namespace UnityEngine
-{
-}
-
 namespace UnityEngine.Playables
 {
     internal interface IGraphDriver { }
