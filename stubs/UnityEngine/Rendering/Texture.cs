@@ -18,7 +18,7 @@ namespace UnityEngine
     public class Texture2D : Texture
     {
         Color32[] m_Data;
-        Color32[] m_Pixels { get { if (m_Data == null || m_Data.Length != Math.Max(0, width * height)) m_Data = new Color32[Math.Max(0, width * height)]; return m_Data; } set { m_Data = value; } }
+        Color32[] Pixels { get { if (m_Data == null || m_Data.Length != Math.Max(0, width * height)) m_Data = new Color32[Math.Max(0, width * height)]; return m_Data; } set { m_Data = value; } }
         public TextureFormat format { get; private set; }
 
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true, false) { }
@@ -28,17 +28,17 @@ namespace UnityEngine
             this.width = width; this.height = height; format = textureFormat;
         }
 
-        static Texture2D Solid(Color32 c) { var t = new Texture2D(4, 4); for (int i = 0; i < t.m_Pixels.Length; i++) t.m_Pixels[i] = c; return t; }
+        static Texture2D Solid(Color32 c) { var t = new Texture2D(4, 4); for (int i = 0; i < t.Pixels.Length; i++) t.Pixels[i] = c; return t; }
         public static Texture2D whiteTexture { get { return Solid(new Color32(255, 255, 255, 255)); } }
         public static Texture2D blackTexture { get { return Solid(new Color32(0, 0, 0, 255)); } }
 
         public bool Resize(int w, int h) { width = w; height = h; m_Data = null; return true; }
         public bool Resize(int w, int h, TextureFormat f, bool hasMipMap) { format = f; return Resize(w, h); }
-        public Color GetPixel(int x, int y) { x = Mathf.Clamp(x, 0, width - 1); y = Mathf.Clamp(y, 0, height - 1); return m_Pixels.Length == 0 ? Color.clear : (Color)m_Pixels[y * width + x]; }
+        public Color GetPixel(int x, int y) { x = Mathf.Clamp(x, 0, width - 1); y = Mathf.Clamp(y, 0, height - 1); return Pixels.Length == 0 ? Color.clear : (Color)Pixels[y * width + x]; }
         public Color GetPixelBilinear(float u, float v) { return GetPixel((int)(u * width), (int)(v * height)); }
-        public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < width && y < height) m_Pixels[y * width + x] = c; }
+        public void SetPixel(int x, int y, Color c) { if (x >= 0 && y >= 0 && x < width && y < height) Pixels[y * width + x] = c; }
         public void SetPixels(Color[] colors, int miplevel) { if (miplevel == 0) SetPixels(colors); }
-        public void SetPixels(Color[] colors) { for (int i = 0; i < colors.Length && i < m_Pixels.Length; i++) m_Pixels[i] = colors[i]; }
+        public void SetPixels(Color[] colors) { for (int i = 0; i < colors.Length && i < Pixels.Length; i++) Pixels[i] = colors[i]; }
         public void SetPixels(int x, int y, int w, int h, Color[] colors) { for (int j = 0; j < h; j++) for (int i = 0; i < w; i++) SetPixel(x + i, y + j, colors[j * w + i]); }
         public void Apply() { }
         public void Apply(bool updateMipmaps) { }
@@ -80,7 +80,7 @@ namespace UnityEngine
         public byte[] EncodeToPNG()
         {
             var raw = new MemoryStream();
-            for (int y = height - 1; y >= 0; y--) { raw.WriteByte(0); for (int x = 0; x < width; x++) { var c = m_Pixels[y * width + x]; raw.WriteByte(c.r); raw.WriteByte(c.g); raw.WriteByte(c.b); raw.WriteByte(c.a); } }
+            for (int y = height - 1; y >= 0; y--) { raw.WriteByte(0); for (int x = 0; x < width; x++) { var c = Pixels[y * width + x]; raw.WriteByte(c.r); raw.WriteByte(c.g); raw.WriteByte(c.b); raw.WriteByte(c.a); } }
             var z = new MemoryStream();
             using (var zs = new ZLibStream(z, CompressionLevel.Fastest, true)) raw.WriteTo(zs);
             var o = new MemoryStream();
