@@ -9,10 +9,10 @@ namespace UnityEngine
     {
         public delegate void CameraCallback(Camera cam);
         public static CameraCallback onPreCull, onPreRender, onPostRender;
-        static List<Camera> s_Cameras { get { var r = new List<Camera>(); foreach (var go in GameObject.s_All) foreach (var c in go.m_Components) { var cam = c as Camera; if (cam != null && !cam.m_Destroyed) r.Add(cam); } return r; } }
+        static List<Camera> AllCameras { get { var r = new List<Camera>(); foreach (var go in GameObject.s_All) foreach (var c in go.m_Components) { var cam = c as Camera; if (cam != null && !cam.m_Destroyed) r.Add(cam); } return r; } }
         readonly List<KeyValuePair<CameraEvent, CommandBuffer>> m_Buffers = new List<KeyValuePair<CameraEvent, CommandBuffer>>();
 
-        public static Camera main { get { foreach (var c in s_Cameras) if (c.isActiveAndEnabled && c.CompareTag("MainCamera")) return c; return null; } }
+        public static Camera main { get { foreach (var c in AllCameras) if (c.isActiveAndEnabled && c.CompareTag("MainCamera")) return c; return null; } }
         public static Camera current { get { return main; } }
 
         public float fieldOfView { get; set; } = 60f;
