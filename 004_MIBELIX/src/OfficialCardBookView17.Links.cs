@@ -11,7 +11,7 @@ namespace MIBELIX
     /// </summary>
     public sealed partial class OfficialCardBookView17 : MonoBehaviour
     {
-        // The card list's scroll is the first horizontal one; the predicate is built once.
+        // The card list's scroll is the first vertical one; the predicate is built once.
         private static Func<ScrollRect, bool> cb;
 
         private bool showAwakeAttr { get { return awake; } set { awake = value; } }
