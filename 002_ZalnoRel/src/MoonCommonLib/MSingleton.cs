@@ -8,7 +8,7 @@ namespace MoonCommonLib
     public abstract class MSingleton<T> : MBaseSingleton where T : new()
     {
         private static T _singleton;
-        private static readonly object _made = new object();
+        private static readonly object _makeLock = new object();
 
         public static T singleton
         {
@@ -16,7 +16,7 @@ namespace MoonCommonLib
             {
                 if (_singleton == null)
                 {
-                    lock (_made)
+                    lock (_makeLock)
                     {
                         if (_singleton == null)
                             _singleton = new T();
