@@ -24,7 +24,7 @@ namespace ZalnoRel
 
         private GameObject _gameObject;
         private Transform _transform;
-        private RectTransform _rectTransfrom;
+        private RectTransform _rectTransform;
         private bool _isGray = false;
 
         private Button _btn = null;
@@ -100,13 +100,13 @@ namespace ZalnoRel
         {
             get
             {
-                if (!_rectTransfrom)
+                if (!_rectTransform)
                 {
-                    _rectTransfrom = Transform as RectTransform;
-                    if (!_rectTransfrom)
+                    _rectTransform = Transform as RectTransform;
+                    if (!_rectTransform)
                         MDebug.singleton.AddErrorLogF("don't exist RectTransform on this UObj, name={0}", UObj.name);
                 }
-                return _rectTransfrom;
+                return _rectTransform;
             }
         }
 
