@@ -12,7 +12,7 @@ namespace ZalnoRel
     public class MBaseUI
     {
         public const string PREFAB_DIR = "UI/Prefabs/CSharp/";
-        public const string GUIDE_ARROW_LOCATION = "UI/Prefabs/CSharp/BeginnerGuideArrow";
+        public const string GUIDE_ARROW_LOCATION = PREFAB_DIR + "BeginnerGuideArrow";
 
         protected string _uiName;
         protected UILayerType _layerType;
