@@ -3,6 +3,6 @@ namespace ZalnoRel.MSceneEnvoriment
     /// <summary>Client weather slots of MEnvironWeatherGM that a scene sets: its own default goes in the Data_Trigger slot.</summary>
     public enum MEnvironmentType
     {
-        MSceneDefault = 1, // MEnvironWeatherGM.Data_Trigger
+        MSceneDefault = MEnvironWeatherGM.Data_Trigger,
     }
 }
