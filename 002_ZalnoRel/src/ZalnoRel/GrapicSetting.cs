@@ -8,7 +8,7 @@ namespace ZalnoRel
     {
         public enum GrapicsType
         {
-            QUALITY = 2, // MQualityGradeSetting.GRADE_DATA_SPECIASCENE
+            QUALITY = MQualityGradeSetting.GRADE_DATA_SPECIASCENE,
         }
     }
 }
