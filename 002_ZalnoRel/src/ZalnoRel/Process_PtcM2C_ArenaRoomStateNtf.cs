@@ -15,9 +15,9 @@ namespace ZalnoRel
 			ArenaSyncType type = roPtc.Data.Type;
 			// These are the shared static state of the brief-info handler; the dictionary is the
 			// same object, so edits here change it there.
-			Dictionary<ulong, int> dictionary = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict;
+			Dictionary<ulong, int> fightGroups = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict;
 			ArenaRoomPlayMode playMode = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayMode;
-			int num = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup;
+			int playerGroup = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup;
 			switch (type)
 			{
 			case ArenaSyncType.KArenaSyncTypeChangePlayMode:
@@ -38,7 +38,7 @@ namespace ZalnoRel
 			case ArenaSyncType.KArenaSyncTypeChangeCamp:
 			{
 				ulong roleId = roPtc.Data.CampInfo.RoleId;
-				int num2 = (int)roPtc.Data.CampInfo.NewCamp;
+				int newCamp = (int)roPtc.Data.CampInfo.NewCamp;
 				// Camp colours only matter in custom mode; other modes ignore camp changes.
 				if (ArenaRoomPlayMode.CustomOptional == playMode)
 				{
@@ -47,10 +47,10 @@ namespace ZalnoRel
 					// skipped.
 					if (roleId == MSingleton<MPlayerInfo>.singleton.UID)
 					{
-						num = num2;
-						dictionary[roleId] = num;
-						Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup = num;
-						using (Dictionary<ulong, int>.Enumerator enumerator = dictionary.GetEnumerator())
+						playerGroup = newCamp;
+						fightGroups[roleId] = playerGroup;
+						Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup = playerGroup;
+						using (Dictionary<ulong, int>.Enumerator enumerator = fightGroups.GetEnumerator())
 						{
 							while (enumerator.MoveNext())
 							{
@@ -61,9 +61,9 @@ namespace ZalnoRel
 									continue;
 								}
 								MBaseHUDColorInfoEventArgs event2 = MEventPool<MBaseHUDColorInfoEventArgs>.GetEvent();
-								bool flag = keyValuePair.Value == num;
-								event2.info.nameColor = ((!flag) ? ENameColorEnum.yellow : ENameColorEnum.green);
-								event2.info.spriteColor = ((!flag) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
+								bool isOwnGroup = keyValuePair.Value == playerGroup;
+								event2.info.nameColor = ((!isOwnGroup) ? ENameColorEnum.yellow : ENameColorEnum.green);
+								event2.info.spriteColor = ((!isOwnGroup) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
 								MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_CAMP_Change, entity, event2);
 							}
 							break;
@@ -71,16 +71,16 @@ namespace ZalnoRel
 					}
 					// Another player switched, so only that player is recoloured against the local
 					// group.
-					dictionary[roleId] = num2;
+					fightGroups[roleId] = newCamp;
 					MEntity entity2 = MSingleton<MEntityMgr>.singleton.GetEntity(roleId, true);
 					if (entity2 == null)
 					{
 						break;
 					}
 					MBaseHUDColorInfoEventArgs event3 = MEventPool<MBaseHUDColorInfoEventArgs>.GetEvent();
-					bool flag2 = num2 == num;
-					event3.info.nameColor = ((!flag2) ? ENameColorEnum.yellow : ENameColorEnum.green);
-					event3.info.spriteColor = ((!flag2) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
+					bool newCampIsOwnGroup = newCamp == playerGroup;
+					event3.info.nameColor = ((!newCampIsOwnGroup) ? ENameColorEnum.yellow : ENameColorEnum.green);
+					event3.info.spriteColor = ((!newCampIsOwnGroup) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
 					MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_CAMP_Change, entity2, event3);
 				}
 				break;
@@ -89,9 +89,9 @@ namespace ZalnoRel
 			{
 				ulong roleId2 = roPtc.Data.LeaveInfo.RoleId;
 				// Only drops the group entry; the leaving player's colour is left as is.
-				if (dictionary.ContainsKey(roleId2))
+				if (fightGroups.ContainsKey(roleId2))
 				{
-					dictionary.Remove(roleId2);
+					fightGroups.Remove(roleId2);
 				}
 				break;
 			}
