@@ -36,8 +36,8 @@ namespace ZalnoRel
 					while (enumerator.MoveNext())
 					{
 						ScenePartFightGroup info2 = enumerator.Current;
-						int num = (int)info2.FightGroup;
-						Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict[info2.RoleId] = num;
+						int fightGroup = (int)info2.FightGroup;
+						Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict[info2.RoleId] = fightGroup;
 						MStage currentStage = MSingleton<MStageMgr>.singleton.CurrentStage;
 						// Colours are pushed only in the arena pre-stage; elsewhere the table is
 						// filled but nothing is fired.
@@ -47,9 +47,9 @@ namespace ZalnoRel
 							if (entity != null)
 							{
 								MBaseHUDColorInfoEventArgs @event = MEventPool<MBaseHUDColorInfoEventArgs>.GetEvent();
-								bool flag = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup == num;
-								@event.info.nameColor = ((!flag) ? ENameColorEnum.yellow : ENameColorEnum.green);
-								@event.info.spriteColor = ((!flag) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
+								bool isOwnGroup = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup == fightGroup;
+								@event.info.nameColor = ((!isOwnGroup) ? ENameColorEnum.yellow : ENameColorEnum.green);
+								@event.info.spriteColor = ((!isOwnGroup) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
 								MSingleton<MEventMgr>.singleton.FireEvent(MEventType.MEvent_CAMP_Change, entity, @event);
 							}
 						}
@@ -117,12 +117,12 @@ namespace ZalnoRel
 			{
 				if (Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayMode == ArenaRoomPlayMode.CustomOptional && currentStage.Stage == EMStage.ArenaPre)
 				{
-					int num;
-					if (Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict.TryGetValue(uid, out num))
+					int fightGroup;
+					if (Process_PtcM2C_SyncArenaRoomBriefInfoNtf.fightGroupDict.TryGetValue(uid, out fightGroup))
 					{
-						bool flag = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup == num;
-						result.nameColor = ((!flag) ? ENameColorEnum.yellow : ENameColorEnum.green);
-						result.spriteColor = ((!flag) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
+						bool isOwnGroup = Process_PtcM2C_SyncArenaRoomBriefInfoNtf.PlayerGroup == fightGroup;
+						result.nameColor = ((!isOwnGroup) ? ENameColorEnum.yellow : ENameColorEnum.green);
+						result.spriteColor = ((!isOwnGroup) ? MSpriteName.Group_ZhenYing2 : MSpriteName.Group_ZhenYing1);
 					}
 				}
 			}
