@@ -145,8 +145,7 @@ namespace TALNEVEX
             // message), which ends the loop; a message with no fields leaves the list empty.
             while ((num = input.ReadTag()) != 0U)
             {
-                uint num2 = num;
-                switch (num2)
+                switch (num)
                 {
                     // Unknown tags are skipped rather than rejected, so a sender that adds fields
                     // can still be read by this type; the skipped data is dropped and is not
@@ -448,8 +447,7 @@ namespace TALNEVEX
             uint num;
             while ((num = input.ReadTag()) != 0U)
             {
-                uint num2 = num;
-                switch (num2)
+                switch (num)
                 {
                     case 8:
                         this.Line = input.ReadUInt32();
@@ -625,8 +623,7 @@ namespace TALNEVEX
             uint num;
             while ((num = input.ReadTag()) != 0U)
             {
-                uint num2 = num;
-                switch (num2)
+                switch (num)
                 {
                     default:
                         input.SkipLastField();
@@ -811,8 +808,7 @@ namespace TALNEVEX
             uint num;
             while ((num = input.ReadTag()) != 0U)
             {
-                uint num2 = num;
-                switch (num2)
+                switch (num)
                 {
                     case 8:
                         this.Serverid = input.ReadUInt32();
@@ -963,8 +959,7 @@ namespace TALNEVEX
             uint num;
             while ((num = input.ReadTag()) != 0U)
             {
-                uint num2 = num;
-                switch (num2)
+                switch (num)
                 {
                     default:
                         input.SkipLastField();
@@ -1144,10 +1139,9 @@ namespace TALNEVEX
             uint num;
             while ((num = input.ReadTag()) != 0U)
             {
-                uint num2 = num;
                 // Field 1 is Serverid and field 2 is Line, and they may arrive in any order; a
                 // repeated tag keeps the last value read.
-                switch (num2)
+                switch (num)
                 {
                     case 8:
                         this.Serverid = input.ReadUInt32();
