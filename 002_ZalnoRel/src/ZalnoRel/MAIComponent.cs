@@ -276,8 +276,7 @@ namespace ZalnoRel
                 // The tree can write its own heart rate; values under 0.1 fall back to 1 so a zero
                 // or unset rate is never kept.
                 this._tickIntervalFactor = this._behaviorTree.Data().GetFloatByIndex(MSharedData.heart_rate_float_index_, 0f);
-                bool flag3 = this._tickIntervalFactor < 0.1f;
-                if (flag3)
+                if (this._tickIntervalFactor < 0.1f)
                 {
                     this._tickIntervalFactor = 1f;
                 }
