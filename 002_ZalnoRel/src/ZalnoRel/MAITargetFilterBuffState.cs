@@ -103,9 +103,9 @@ namespace ZalnoRel
 		{
 			var args = (PbLocal.MAITargetFilterBuffState) data;
 			// Enum.TryParse accepts either an enum name or a number here.
-			bool flag = Enum.TryParse(args.BuffState.Value, out BuffStateType buff_state);
+			bool parsed = Enum.TryParse(args.BuffState.Value, out BuffStateType buff_state);
 
-			if (!flag)
+			if (!parsed)
 			{
 				MDebug.singleton.AddErrorLog(
 					string.Format("MAICheckBuffState结点buff_state配置的{0}数值不合法！", args.BuffState.Value ?? "null"));

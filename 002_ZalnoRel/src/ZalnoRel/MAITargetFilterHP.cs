@@ -113,10 +113,10 @@ namespace ZalnoRel
         public override bool CheckData(object data)
         {
             var args = (PbLocal.MAITargetFilterHP)data;
-            bool flag = float.TryParse(args.RightValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float right_value);
+            bool parsed = float.TryParse(args.RightValue.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float right_value);
             // Percent mode (type 1) limits right_value to 0..100, e.g. 30 means 30 percent;
             // absolute HP only needs to be non-negative.
-            if (!flag || right_value < 0f || (args.MHPValueTypehpValueType == 1 && right_value > 100f))
+            if (!parsed || right_value < 0f || (args.MHPValueTypehpValueType == 1 && right_value > 100f))
             {
                 MDebug.singleton.AddErrorLog(string.Format(
                     "MAITargetFilterHP结点RightValue配置的{0}数值不合法！", args.RightValue.Value ?? "null"));

@@ -109,16 +109,16 @@ namespace ZalnoRel
         public override bool CheckData(object data)
         {
             var args = (PbLocal.MAITargetFilterLocation)data;
-            bool flag = float.TryParse(args.DistanceShort.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float DistanceShort);
-            if (!flag || DistanceShort < 0f)
+            bool parsed = float.TryParse(args.DistanceShort.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float DistanceShort);
+            if (!parsed || DistanceShort < 0f)
             {
                 MDebug.singleton.AddErrorLog(string.Format(
                     "MAITargetFilterLocation结点DistanceShort配置的{0}数值不合法！", args.DistanceShort.Value ?? "null"));
                 return false;
             }
 
-            flag = float.TryParse(args.DistanceLong.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float DistanceLong);
-            if (!flag || DistanceLong < 0f)
+            parsed = float.TryParse(args.DistanceLong.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float DistanceLong);
+            if (!parsed || DistanceLong < 0f)
             {
                 MDebug.singleton.AddErrorLog(string.Format(
                     "MAITargetFilterLocation结点DistanceLong配置的{0}数值不合法！", args.DistanceLong.Value ?? "null"));
@@ -133,9 +133,9 @@ namespace ZalnoRel
                 return false;
             }
 
-            flag = float.TryParse(args.Angle.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float angle);
+            parsed = float.TryParse(args.Angle.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out float angle);
             // Angle is in degrees, 0 to 360 inclusive.
-            if (!flag || angle < 0f || angle > 360f)
+            if (!parsed || angle < 0f || angle > 360f)
             {
                 MDebug.singleton.AddErrorLog(string.Format(
                     "MAITargetFilterLocation结点Angle配置的{0}数值不合法！", args.Angle.Value ?? "null"));
