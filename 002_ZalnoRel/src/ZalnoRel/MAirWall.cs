@@ -128,26 +128,26 @@ namespace ZalnoRel
             Vector3 CM = PM - M * hw;
             Vector3 BM = PM + M * hw;
             Vector3 AM = MM1 + M * hw;
-            bool flag = false;
+            bool crosses = false;
             // Each test is skipped once a crossing is found, so the result is true as soon as the
             // first crossing edge is hit.
-            if (!flag && MCommonFunctions.IsLineSegmentCross(from, to, BM, CM))
+            if (!crosses && MCommonFunctions.IsLineSegmentCross(from, to, BM, CM))
             {
-                flag = true;
+                crosses = true;
             }
-            if (!flag && MCommonFunctions.IsLineSegmentCross(from, to, AM, DM1))
+            if (!crosses && MCommonFunctions.IsLineSegmentCross(from, to, AM, DM1))
             {
-                flag = true;
+                crosses = true;
             }
-            if (!flag && MCommonFunctions.IsLineSegmentCross(from, to, CM, DM1))
+            if (!crosses && MCommonFunctions.IsLineSegmentCross(from, to, CM, DM1))
             {
-                flag = true;
+                crosses = true;
             }
-            if (!flag && MCommonFunctions.IsLineSegmentCross(from, to, BM, AM))
+            if (!crosses && MCommonFunctions.IsLineSegmentCross(from, to, BM, AM))
             {
-                flag = true;
+                crosses = true;
             }
-            return flag;
+            return crosses;
         }
 
         public bool CheckZAxisCollision(Vector3 from, Vector3 to)
