@@ -163,18 +163,18 @@ namespace ZalnoRel
         private static bool IsTouchGameObject(Vector3 touchPostion, GameObject gameObject)
         {
             List<RaycastResult> raycastList = GetRaycastData(ref touchPostion);
-            bool flag = false;
+            bool isTouched = false;
 
             //判断触碰的是否是该物体
             for (int i = raycastList.Count - 1; i >= 0; i--)
             {
                 if (raycastList[i].gameObject == gameObject)
                 {
-                    flag = true;
+                    isTouched = true;
                     break;
                 }
             }
-            return flag;
+            return isTouched;
         }
     }
 }
