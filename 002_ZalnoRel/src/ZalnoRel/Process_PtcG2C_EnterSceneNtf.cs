@@ -72,7 +72,7 @@ namespace ZalnoRel
                 MSingleton<MPlayerInfo>.singleton.PlayerDungeonsInfo.OnExitDungeons();
                 MSingleton<MPlayerInfo>.singleton.PlayerDungeonsInfo.dungeonData = null;
             }
-            bool flag = false;
+            bool keepCameraRotation = false;
             // Only scene types 3, 5, 6 and 8 can bind a dungeon; a dungeonId of -1 means none.
             if ((sceneData.SceneType == 3U || sceneData.SceneType == 6U || sceneData.SceneType == 5U) || sceneData.SceneType == 8U)
             {
@@ -87,7 +87,7 @@ namespace ZalnoRel
                         MSingleton<MGame>.singleton.LuaEngine.CallTableFunc("ModuleMgr.DungeonMgr", "OnEnterDungeon");
                         // A dungeon of type 1 keeps the current camera rotation instead of the
                         // server's camRot.
-                        flag = (byDungeonsID.DungeonsType == 1);
+                        keepCameraRotation = (byDungeonsID.DungeonsType == 1);
                     }
                     else
                     {
@@ -124,7 +124,7 @@ namespace ZalnoRel
                 }
                 if (isRotateCamera)
                 {
-                    MSingleton<MPlayerInfo>.singleton.CamRotX = (flag ? MSingleton<MScene>.singleton.GameCamera.RotX : camRot);
+                    MSingleton<MPlayerInfo>.singleton.CamRotX = (keepCameraRotation ? MSingleton<MScene>.singleton.GameCamera.RotX : camRot);
                 }
                 MSingleton<MStageMgr>.singleton.SwitchTo(emstage, sceneId, sceneLine, 0, cameraFadeType, isWatchWar, sceneUid);
             }
