@@ -212,7 +212,7 @@ namespace FXTools
         
         private bool CollectCondition()
         {
-            bool flag = true;
+            bool isValid = true;
             // An empty field gives -1, and any value of 0 or below means the default of 10 copies.
             _ScreenNum = GetInPutNumber(IFScreenNUm);
             if(_ScreenNum <= 0)
@@ -233,7 +233,7 @@ namespace FXTools
                     // end is allowed.
                     if (_StartNo < 1 || _EndNo > _MaxFxCount || _StartNo > _EndNo)
                     {
-                        flag = false;
+                        isValid = false;
                     }
                     break;
                 case TestMode.ALONE:
@@ -241,14 +241,14 @@ namespace FXTools
                     _EndNo = _StartNo;
                     if(_StartNo <1 || _StartNo > _MaxFxCount)
                     {
-                        flag = false;
+                        isValid = false;
                     }
                     break;
                 default:
-                    flag = false;
+                    isValid = false;
                     break;
             }
-            return flag;
+            return isValid;
         }
 
         /// <summary>
@@ -257,13 +257,13 @@ namespace FXTools
         /// </summary>
         private int GetInPutNumber(GameObject obj)
         {
-            string num = obj.GetComponent<InputField>().text;
-            int flag = -1;
-            if(num != "")
+            string inputText = obj.GetComponent<InputField>().text;
+            int number = -1;
+            if(inputText != "")
             {
-                flag = int.Parse(num);
+                number = int.Parse(inputText);
             }
-            return flag;
+            return number;
         }
         private void OnApplicationQuit()
         {
