@@ -132,11 +132,11 @@ public class ParticleAtlas : ScriptableObject
 
 		public Rect GetPixelRect(int frame)
 		{
-			float num = (float)this.atlas.width / (float)this.colCount;
-			float num2 = (float)this.atlas.height / (float)this.rowCount;
+			float cellWidth = (float)this.atlas.width / (float)this.colCount;
+			float cellHeight = (float)this.atlas.height / (float)this.rowCount;
 			int col = this.GetCol(frame);
 			int row = this.GetRow(frame);
-			return Rect.MinMaxRect(num * (float)col, num2 * (float)row, num * (float)(col + 1), num2 * (float)(row + 1));
+			return Rect.MinMaxRect(cellWidth * (float)col, cellHeight * (float)row, cellWidth * (float)(col + 1), cellHeight * (float)(row + 1));
 		}
 
 		public Rect GetUVRect(int frame)
