@@ -138,8 +138,8 @@ namespace ZalnoRel
             Vector2 mnPos = new Vector2(-1f, -1f);
             // Example: minimap scale 200 and map scale 1000 give a factor of 0.2, so real (50,100)
             // maps to (10,20).
-            float flag = MnMapRealScale / MapRealScale;
-            mnPos = flag * realPos;
+            float scaleFactor = MnMapRealScale / MapRealScale;
+            mnPos = scaleFactor * realPos;
             return mnPos;
         }
         
