@@ -206,19 +206,19 @@ namespace ZalnoRel
             _duration += fDeltaT;
             // This is the progress fraction, clamped to 1. With a duration of 0.25 s out of 0.5 s
             // it is 0.5. If _totalTime is zero, it yields 1 or NaN.
-            float num = System.Math.Min(_duration / _totalTime, 1f);
+            float progress = System.Math.Min(_duration / _totalTime, 1f);
             if (type == ChargeType.Normal)
             {
                 // Without curves the motion is linear. A curve replaces the fraction on its own
                 // axis only, and the local offset is rotated by _angle around the vertical.
-                Vector3 vector3 = new Vector3(num * _distanceX, 0f, num * _distanceZ);
+                Vector3 vector3 = new Vector3(progress * _distanceX, 0f, progress * _distanceZ);
                 if (_curveX)
                 {
-                    vector3.x = _curveX.Evaluate(num) * _distanceX;
+                    vector3.x = _curveX.Evaluate(progress) * _distanceX;
                 }
                 if (_curveZ)
                 {
-                    vector3.z = _curveZ.Evaluate(num) * _distanceZ;
+                    vector3.z = _curveZ.Evaluate(progress) * _distanceZ;
                 }
                 Vector3 pos = _startPos + MCommonFunctions.HorizontalRotateVetor3(vector3, _angle);
                 Vector3 newPos;
@@ -259,12 +259,12 @@ namespace ZalnoRel
             {
                 if (_curveZ)
                 {
-                    num = _curveZ.Evaluate(num);
-                    Entity.Position = _startPos + (_endPos - _startPos) * num;
+                    progress = _curveZ.Evaluate(progress);
+                    Entity.Position = _startPos + (_endPos - _startPos) * progress;
                 }
                 else
                 {
-                    Entity.Position = Vector3.Lerp(_startPos, _endPos, num);
+                    Entity.Position = Vector3.Lerp(_startPos, _endPos, progress);
                 }
                 if (_totalTime <= _duration)
                 {
