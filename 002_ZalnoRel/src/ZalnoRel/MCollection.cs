@@ -205,9 +205,9 @@ namespace ZalnoRel
             int count = tableData.ItemLimit.Count;
             for (int i = 0; i < count; i++)
             {
-                long num = player.GetItemNum((uint)tableData.ItemLimit[i, 0]);
+                long ownedCount = player.GetItemNum((uint)tableData.ItemLimit[i, 0]);
                 // 需求物品拥有数量不足 
-                if (num < tableData.ItemLimit[i, 1])
+                if (ownedCount < tableData.ItemLimit[i, 1])
                 {
                     if (needTips)
                         ShowErrorLog(ErrorCode.ErrItemNotEnough);
