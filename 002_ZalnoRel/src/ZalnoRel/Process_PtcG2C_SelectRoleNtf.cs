@@ -21,8 +21,8 @@ namespace ZalnoRel
             // Each life skill entry is refreshed in list order.
             if (roPtc != null && roPtc.Data != null && roPtc.Data.RoleData != null && roPtc.Data.RoleData.Lifeskill != null)
             {
-                int num = roPtc.Data.RoleData.Lifeskill.Info.Count;
-                for (int i = 0; i < num; i++)
+                int infoCount = roPtc.Data.RoleData.Lifeskill.Info.Count;
+                for (int i = 0; i < infoCount; i++)
                 {
                     TALNEVEX.LifeSkillInfo item = roPtc.Data.RoleData.Lifeskill.Info[i];
                     MSingleton<MPlayerInfo>.singleton.RefreshLifeSkillInfo(item);
