@@ -6,16 +6,16 @@ internal sealed class MurMurHash2
     /// </summary>
     internal static uint ComputeStringHash(string s)
     {
-        uint num = 0u;
+        uint hash = 0u;
         if (s != null)
         {
-            num = 2166136261u;
+            hash = 2166136261u;
             for (int i = 0; i < s.Length; i++)
             {
-                num = (s[i] ^ num) * 16777619u;
+                hash = (s[i] ^ hash) * 16777619u;
             }
         }
-        return num;
+        return hash;
     }
 
 }
