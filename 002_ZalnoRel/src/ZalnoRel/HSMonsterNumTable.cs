@@ -38,8 +38,8 @@ namespace ZalnoRel
             // synchronously here before Size is taken.
             if (!MGameContext.singleton.IsGameRunningMode && !IsLoaded)
                 MCppTableLoader.singleton.ReadFile(FileName, true);
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
             return;
         }
 

@@ -35,8 +35,8 @@ namespace ZalnoRel
             // data.
             if (!MGameContext.singleton.IsGameRunningMode && !IsLoaded)
                 MCppTableLoader.singleton.ReadFile(FileName, true);
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
             return;
         }
 

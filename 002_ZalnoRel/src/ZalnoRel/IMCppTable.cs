@@ -134,8 +134,8 @@ namespace ZalnoRel
                 return;
             if (!MGameContext.singleton.IsGameRunningMode && !IsLoaded)
                 MCppTableLoader.singleton.ReadFile(FileName, true);
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
             return;
         }
 

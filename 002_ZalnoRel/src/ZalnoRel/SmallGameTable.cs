@@ -33,10 +33,10 @@ public class SmallGameTable : IMCppTable
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(this.FileName, true);
         }
-        uint num = Size;
+        uint size = Size;
         // The cache length is fixed at the Size seen here. If the table is reloaded, OnClear must
         // drop this array so that it is rebuilt with the new size.
-        _rows = new SmallGameTable.RowData[num];
+        _rows = new SmallGameTable.RowData[size];
     }
 
     public SmallGameTable.RowData this[int idx]

@@ -29,8 +29,8 @@ public class SocialGlobalTable : IMCppTable
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(this.FileName, true);
         }
-        uint num = Size;
-        _rows = new SocialGlobalTable.RowData[num];
+        uint size = Size;
+        _rows = new SocialGlobalTable.RowData[size];
     }
 
     public SocialGlobalTable.RowData this[int idx]

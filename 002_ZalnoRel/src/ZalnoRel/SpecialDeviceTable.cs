@@ -29,10 +29,10 @@ public class SpecialDeviceTable : IMCppTable
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(this.FileName, true);
         }
-        uint num = Size;
+        uint size = Size;
         // The cache length is fixed here. OnClear resets it so that a reloaded table with a
         // different row count gets a new array.
-        _rows = new SpecialDeviceTable.RowData[num];
+        _rows = new SpecialDeviceTable.RowData[size];
     }
 
     public SpecialDeviceTable.RowData this[int idx]

@@ -29,10 +29,10 @@ public class SpecialSceneEffectTable : IMCppTable
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(this.FileName, true);
         }
-        uint num = Size;
+        uint size = Size;
         // The array length comes from Size at this moment. OnClear clears it so that the next
         // access re-sizes it.
-        _rows = new SpecialSceneEffectTable.RowData[num];
+        _rows = new SpecialSceneEffectTable.RowData[size];
     }
 
     public SpecialSceneEffectTable.RowData this[int idx]

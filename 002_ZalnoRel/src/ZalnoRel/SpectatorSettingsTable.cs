@@ -29,10 +29,10 @@ public class SpectatorSettingsTable : IMCppTable
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(this.FileName, true);
         }
-        uint num = Size;
+        uint size = Size;
         // The cache size is fixed at this Size. OnClear resets it so a reload can change the row
         // count.
-        _rows = new SpectatorSettingsTable.RowData[num];
+        _rows = new SpectatorSettingsTable.RowData[size];
     }
 
     public SpectatorSettingsTable.RowData this[int idx]

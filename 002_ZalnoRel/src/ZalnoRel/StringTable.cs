@@ -83,10 +83,10 @@ return ValuePointer;
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(FileName, true);
         }
-        uint num = Size;
+        uint size = Size;
         // Slots start null and are filled one by one by the indexer; Size is taken after the
         // possible load above.
-        _rows = new RowData[num];
+        _rows = new RowData[size];
     }
 
     public RowData this [int idx]

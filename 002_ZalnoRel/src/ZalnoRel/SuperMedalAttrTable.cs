@@ -156,8 +156,8 @@ return BuffTextPointer;
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(FileName, true);
         }
-        uint num = Size;
-        _rows = new RowData[num];
+        uint size = Size;
+        _rows = new RowData[size];
     }
 
     public RowData this [int idx]

@@ -242,8 +242,8 @@ return SptPointer;
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(FileName, true);
         }
-        uint num = Size;
-        _rows = new RowData[num];
+        uint size = Size;
+        _rows = new RowData[size];
     }
 
     public RowData this [int idx]

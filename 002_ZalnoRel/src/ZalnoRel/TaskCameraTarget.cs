@@ -79,8 +79,8 @@ return photoAimIdPointer;
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(FileName, true);
         }
-        uint num = Size;
-        _rows = new RowData[num];
+        uint size = Size;
+        _rows = new RowData[size];
     }
 
     public RowData this [int idx]

@@ -108,8 +108,8 @@ return (int)FirstLimitTaskIdPointer.Value;
         {
             MSingleton<MCppTableLoader>.singleton.ReadFile(FileName, true);
         }
-        uint num = Size;
-        _rows = new RowData[num];
+        uint size = Size;
+        _rows = new RowData[size];
     }
 
     public RowData this [int idx]

@@ -158,8 +158,8 @@ namespace ZalnoRel
 
             // The array length is fixed at the Size seen here; a later change in Size is not
             // reflected until OnClear.
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
 
         public RowData this[int idx]

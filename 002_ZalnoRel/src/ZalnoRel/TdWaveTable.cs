@@ -109,8 +109,8 @@ namespace ZalnoRel
             }
 
             // The cache is sized once to the current Size and stays that size until OnClear.
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
 
         public RowData this[int idx]

@@ -66,8 +66,8 @@ namespace ZalnoRel
                 MCppTableLoader.singleton.ReadFile(FileName, true);
             }
 
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
 
         public RowData this[int idx]

@@ -139,8 +139,8 @@ namespace ZalnoRel
             }
 
             // Cache length is the Size at first access; it is rebuilt only after OnClear.
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
 
         public RowData this[int idx]

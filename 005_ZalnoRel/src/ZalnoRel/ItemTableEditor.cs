@@ -503,8 +503,8 @@ namespace ZalnoRel
         private void InitRows()
         {
             if (_rows != null) return;
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
         /// <summary>
         /// Negative indexes are logged and give null instead of wrapping around when cast to uint.

@@ -68,8 +68,8 @@ namespace ZalnoRel
         private void InitRows()
         {
             if (_rows != null) return;
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
         public RowData this[int idx]
         {

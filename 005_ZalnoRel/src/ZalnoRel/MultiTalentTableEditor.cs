@@ -39,8 +39,8 @@ namespace ZalnoRel
             {
                 return;
             }
-            uint num = Size;
-            _rows = new MultiTalentTableEditor.RowData[num];
+            uint size = Size;
+            _rows = new MultiTalentTableEditor.RowData[size];
         }
 
         public MultiTalentTableEditor.RowData this[int idx]

@@ -38,8 +38,8 @@ namespace ZalnoRel
             {
                 return;
             }
-            uint num = Size;
-            _rows = new MvpTableEditor.RowData[num];
+            uint size = Size;
+            _rows = new MvpTableEditor.RowData[size];
         }
 
         public MvpTableEditor.RowData this[int idx]

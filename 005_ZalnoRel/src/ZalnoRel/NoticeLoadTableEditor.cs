@@ -35,8 +35,8 @@ namespace ZalnoRel
             {
                 return;
             }
-            uint num = Size;
-            _rows = new NoticeLoadTableEditor.RowData[num];
+            uint size = Size;
+            _rows = new NoticeLoadTableEditor.RowData[size];
         }
 
         public NoticeLoadTableEditor.RowData this[int idx]

@@ -35,8 +35,8 @@ namespace ZalnoRel
             {
                 return;
             }
-            uint num = Size;
-            _rows = new NoticeTableEditor.RowData[num];
+            uint size = Size;
+            _rows = new NoticeTableEditor.RowData[size];
         }
 
         public NoticeTableEditor.RowData this[int idx]

@@ -35,8 +35,8 @@ namespace ZalnoRel
             {
                 return;
             }
-            uint num = Size;
-            _rows = new NpcFunctionTableEditor.RowData[num];
+            uint size = Size;
+            _rows = new NpcFunctionTableEditor.RowData[size];
         }
 
         public NpcFunctionTableEditor.RowData this[int idx]

@@ -26,8 +26,8 @@ namespace ZalnoRel
             if (_rows != null)
                 return;
 
-            uint num = Size;
-            _rows = new RowData[num];
+            uint size = Size;
+            _rows = new RowData[size];
         }
 
         /// <summary>
