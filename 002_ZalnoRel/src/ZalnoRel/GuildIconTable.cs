@@ -97,8 +97,8 @@ public class GuildIconTable : IMCppTable
 		// An empty table returns null before any key lookup; a negative row id means the key is
 		// absent.
 		if (Size == 0) return null;
-		int num = TableDataProxy.GetRowIDByINT(tableDataPtr, key);
-		return (num >= 0)? this[num] : null;
+		int row = TableDataProxy.GetRowIDByINT(tableDataPtr, key);
+		return (row >= 0)? this[row] : null;
 	}
 	
 	public class RowData

@@ -94,8 +94,8 @@ public class GuildManualTable : IMCppTable
 		// The row is found by its integer key, not by position; a result below zero means no row
 		// has that score.
 		if (Size == 0) return null;
-		int num = TableDataProxy.GetRowIDByINT(tableDataPtr, key);
-		return (num >= 0)? this[num] : null;
+		int row = TableDataProxy.GetRowIDByINT(tableDataPtr, key);
+		return (row >= 0)? this[row] : null;
 	}
 	
 	public class RowData

@@ -92,8 +92,8 @@ public class GuildNewsTable : IMCppTable
 		if (Size == 0) return null;
 		// A lookup for an unknown NewsID returns null after finding no row id; duplicates are
 		// resolved by the native store, not here.
-		int num = TableDataProxy.GetRowIDByINT(tableDataPtr, key);
-		return (num >= 0)? this[num] : null;
+		int row = TableDataProxy.GetRowIDByINT(tableDataPtr, key);
+		return (row >= 0)? this[row] : null;
 	}
 	
 	public class RowData

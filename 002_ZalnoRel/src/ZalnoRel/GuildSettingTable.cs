@@ -92,8 +92,8 @@ public class GuildSettingTable : IMCppTable
 		if (Size == 0) return null;
 		// Lookup is by string key, so the match is on the exact setting name; a negative id means
 		// it is missing.
-		int num = TableDataProxy.GetRowIDBySTRING(tableDataPtr, key);
-		return (num >= 0)? this[num] : null;
+		int row = TableDataProxy.GetRowIDBySTRING(tableDataPtr, key);
+		return (row >= 0)? this[row] : null;
 	}
 	
 	public class RowData

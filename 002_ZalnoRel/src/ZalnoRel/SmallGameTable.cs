@@ -112,13 +112,13 @@ public class SmallGameTable : IMCppTable
         {
             return null;
         }
-        int num = TableDataProxy.GetRowIDByUINT(this.tableDataPtr, key);
+        int row = TableDataProxy.GetRowIDByUINT(this.tableDataPtr, key);
         // A negative row id from the native lookup means the key is not present.
-        if (num < 0)
+        if (row < 0)
         {
             return null;
         }
-        return this[num];
+        return this[row];
     }
 
     /// <summary>

@@ -106,12 +106,12 @@ public class SpecialDeviceTable : IMCppTable
         {
             return null;
         }
-        int num = TableDataProxy.GetRowIDBySTRING(this.tableDataPtr, key);
-        if (num < 0)
+        int row = TableDataProxy.GetRowIDBySTRING(this.tableDataPtr, key);
+        if (row < 0)
         {
             return null;
         }
-        return this[num];
+        return this[row];
     }
 
     /// <summary>

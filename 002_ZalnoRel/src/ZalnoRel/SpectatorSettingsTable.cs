@@ -103,12 +103,12 @@ public class SpectatorSettingsTable : IMCppTable
         {
             return null;
         }
-        int num = TableDataProxy.GetRowIDByUINT(this.tableDataPtr, key);
-        if (num < 0)
+        int row = TableDataProxy.GetRowIDByUINT(this.tableDataPtr, key);
+        if (row < 0)
         {
             return null;
         }
-        return this[num];
+        return this[row];
     }
 
     /// <summary>
