@@ -193,12 +193,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                if (num != 10)
+                if (tag != 10)
                 {
-                    if (num != 16)
+                    if (tag != 16)
                     {
                         // Unknown fields are skipped and dropped, so fields added by a newer
                         // sender do not stop parsing.

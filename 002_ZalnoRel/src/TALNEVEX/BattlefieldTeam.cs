@@ -286,10 +286,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.Team1 = input.ReadUInt64();

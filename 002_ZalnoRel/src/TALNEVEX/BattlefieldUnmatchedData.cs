@@ -149,10 +149,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     // Both the unpacked form (tag 8, one id) and the packed form (tag 10, many
                     // ids) are accepted, so senders of either encoding are read correctly.

@@ -140,12 +140,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
+            uint tag;
             // ReadTag returns 0 at the end of the input (or of the current length-limited
             // message), which ends the loop; a message with no fields leaves the list empty.
-            while ((num = input.ReadTag()) != 0U)
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     // Unknown tags are skipped rather than rejected, so a sender that adds fields
                     // can still be read by this type; the skipped data is dropped and is not
@@ -444,10 +444,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.Line = input.ReadUInt32();
@@ -620,10 +620,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     default:
                         input.SkipLastField();
@@ -805,10 +805,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.Serverid = input.ReadUInt32();
@@ -956,10 +956,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                switch (num)
+                switch (tag)
                 {
                     default:
                         input.SkipLastField();
@@ -1136,12 +1136,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
                 // Field 1 is Serverid and field 2 is Line, and they may arrive in any order; a
                 // repeated tag keeps the last value read.
-                switch (num)
+                switch (tag)
                 {
                     case 8:
                         this.Serverid = input.ReadUInt32();

@@ -157,12 +157,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
                 // Any tag other than field 1 as a varint is skipped, including field 1 sent with
                 // another wire type.
-                if (num != 8U)
+                if (tag != 8U)
                 {
                     input.SkipLastField();
                 }

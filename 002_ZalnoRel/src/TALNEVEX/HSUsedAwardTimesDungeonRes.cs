@@ -243,14 +243,14 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public void MergeFrom(CodedInputStream input)
         {
-            uint num;
-            while ((num = input.ReadTag()) != 0U)
+            uint tag;
+            while ((tag = input.ReadTag()) != 0U)
             {
-                if (num != 8)
+                if (tag != 8)
                 {
-                    if (num != 16)
+                    if (tag != 16)
                     {
-                        if (num != 24)
+                        if (tag != 24)
                         {
                             input.SkipLastField();
                         }
