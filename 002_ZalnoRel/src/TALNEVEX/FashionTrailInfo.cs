@@ -123,8 +123,8 @@ namespace TALNEVEX
         public int CalculateSize()
         {
             // An empty list adds nothing, so an empty UnitDisappearData serializes to zero bytes.
-            int num = 0 + this.unit_.CalculateSize(UnitDisappearData._repeated_unit_codec);
-            return num;
+            int size = 0 + this.unit_.CalculateSize(UnitDisappearData._repeated_unit_codec);
+            return size;
         }
 
         [DebuggerNonUserCode]
@@ -333,20 +333,20 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             // Zero fields are left out of the hash. That matches Equals, since a zero field equals
             // another zero field, and keeps an empty message at hash 1.
             if (this.Line != 0U)
-                num ^= this.Line.GetHashCode();
+                hash ^= this.Line.GetHashCode();
             if (this.Serverid != 0U)
-                num ^= this.Serverid.GetHashCode();
+                hash ^= this.Serverid.GetHashCode();
             if (this.gslisten_ != null)
-                num ^= this.Gslisten.GetHashCode();
+                hash ^= this.Gslisten.GetHashCode();
             if (this.gatelisten_ != null)
-                num ^= this.Gatelisten.GetHashCode();
+                hash ^= this.Gatelisten.GetHashCode();
             if (this.anylisten_ != null)
-                num ^= this.Anylisten.GetHashCode();
-            return num;
+                hash ^= this.Anylisten.GetHashCode();
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -391,20 +391,20 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Line != 0U)
-                num += 1 + CodedOutputStream.ComputeUInt32Size(this.Line);
+                size += 1 + CodedOutputStream.ComputeUInt32Size(this.Line);
             if (this.Serverid != 0U)
-                num += 1 + CodedOutputStream.ComputeUInt32Size(this.Serverid);
+                size += 1 + CodedOutputStream.ComputeUInt32Size(this.Serverid);
             // ComputeMessageSize includes the nested message's length prefix as well as its body,
             // which WriteMessage also writes.
             if (this.gslisten_ != null)
-                num += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Gslisten);
+                size += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Gslisten);
             if (this.gatelisten_ != null)
-                num += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Gatelisten);
+                size += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Gatelisten);
             if (this.anylisten_ != null)
-                num += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Anylisten);
-            return num;
+                size += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Anylisten);
+            return size;
         }
 
         [DebuggerNonUserCode]
@@ -575,10 +575,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.Errcode != ErrorCode.ErrSuccess)
-                num ^= this.Errcode.GetHashCode();
-            return num;
+                hash ^= this.Errcode.GetHashCode();
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -601,10 +601,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Errcode != ErrorCode.ErrSuccess)
-                num += 1 + CodedOutputStream.ComputeEnumSize((int)this.Errcode);
-            return num;
+                size += 1 + CodedOutputStream.ComputeEnumSize((int)this.Errcode);
+            return size;
         }
 
         [DebuggerNonUserCode]
@@ -748,12 +748,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.Serverid != 0U)
-                num ^= this.Serverid.GetHashCode();
+                hash ^= this.Serverid.GetHashCode();
             if (this.Line != 0U)
-                num ^= this.Line.GetHashCode();
-            return num;
+                hash ^= this.Line.GetHashCode();
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -780,12 +780,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Serverid != 0U)
-                num += 1 + CodedOutputStream.ComputeUInt32Size(this.Serverid);
+                size += 1 + CodedOutputStream.ComputeUInt32Size(this.Serverid);
             if (this.Line != 0U)
-                num += 1 + CodedOutputStream.ComputeUInt32Size(this.Line);
-            return num;
+                size += 1 + CodedOutputStream.ComputeUInt32Size(this.Line);
+            return size;
         }
 
         [DebuggerNonUserCode]
@@ -914,10 +914,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.Errcode != ErrorCode.ErrSuccess)
-                num ^= this.Errcode.GetHashCode();
-            return num;
+                hash ^= this.Errcode.GetHashCode();
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -938,10 +938,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Errcode != ErrorCode.ErrSuccess)
-                num += 1 + CodedOutputStream.ComputeEnumSize((int)this.Errcode);
-            return num;
+                size += 1 + CodedOutputStream.ComputeEnumSize((int)this.Errcode);
+            return size;
         }
 
         [DebuggerNonUserCode]
@@ -1080,12 +1080,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.Serverid != 0U)
-                num ^= this.Serverid.GetHashCode();
+                hash ^= this.Serverid.GetHashCode();
             if (this.Line != 0U)
-                num ^= this.Line.GetHashCode();
-            return num;
+                hash ^= this.Line.GetHashCode();
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -1112,12 +1112,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Serverid != 0U)
-                num += 1 + CodedOutputStream.ComputeUInt32Size(this.Serverid);
+                size += 1 + CodedOutputStream.ComputeUInt32Size(this.Serverid);
             if (this.Line != 0U)
-                num += 1 + CodedOutputStream.ComputeUInt32Size(this.Line);
-            return num;
+                size += 1 + CodedOutputStream.ComputeUInt32Size(this.Line);
+            return size;
         }
 
         [DebuggerNonUserCode]
