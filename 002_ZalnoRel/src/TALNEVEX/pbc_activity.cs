@@ -1102,7 +1102,7 @@ public sealed partial class CatTradeActivityGetRewardRes : pb::IMessage<CatTrade
   }
 }
 
-#if false // these messages are built from PbcActivity.cs and pbc_activity.2.cs
+#if false // these messages are built from PbcActivity.cs and pbc_activity.ThirtySignAndLevelGift.cs
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class CatTradeActivitySellGoodsArg : pb::IMessage<CatTradeActivitySellGoodsArg> {
 
@@ -1556,7 +1556,7 @@ public sealed partial class BackstageActData : pb::IMessage<BackstageActData> {
   }
 }
 
-#if false // these messages are built from BackstageActClientData.cs, ActivityData.cs, ST_Activity.cs, Backstage.cs and PbcActivity.2.cs
+#if false // these messages are built from BackstageActClientData.cs, ActivityData.cs, ST_Activity.cs, Backstage.cs and PbcActivity.SpecialSupply.cs
 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 public sealed partial class BackstageActClientData : pb::IMessage<BackstageActClientData> {
 
