@@ -127,17 +127,17 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             // The team list always takes part in the hash, even when empty, so it matches Equals,
             // which compares the lists element by element.
-            num ^= this.teams_.GetHashCode();
+            hash ^= this.teams_.GetHashCode();
             // A zero dungeon id is the proto3 default and is skipped, so an unset id and an
             // explicit zero hash alike.
             if (this.DungeonsId != 0)
             {
-                num ^= this.DungeonsId.GetHashCode();
+                hash ^= this.DungeonsId.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -163,15 +163,15 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
-            num += this.teams_.CalculateSize(BattlefieldStartData._repeated_teams_codec);
+            int size = 0;
+            size += this.teams_.CalculateSize(BattlefieldStartData._repeated_teams_codec);
             if (this.DungeonsId != 0)
             {
                 // One byte for the tag plus the varint length; for example a dungeon id of 300
                 // takes 1 + 2 = 3 bytes. Negative ids take ten varint bytes.
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.DungeonsId);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.DungeonsId);
             }
-            return num;
+            return size;
         }
 
         [DebuggerNonUserCode]

@@ -175,24 +175,24 @@ namespace TALNEVEX
             // Zero fields are left out of the hash, in the same way they are left off the wire.
             // XOR of the set ids means swapping Team1 and Team2 values gives the same hash, though
             // Equals tells the two apart.
-            int num = 1;
+            int hash = 1;
             if (this.Team1 != 0UL)
             {
-                num ^= this.Team1.GetHashCode();
+                hash ^= this.Team1.GetHashCode();
             }
             if (this.Team2 != 0UL)
             {
-                num ^= this.Team2.GetHashCode();
+                hash ^= this.Team2.GetHashCode();
             }
             if (this.VsTeam1 != 0UL)
             {
-                num ^= this.VsTeam1.GetHashCode();
+                hash ^= this.VsTeam1.GetHashCode();
             }
             if (this.VsTeam2 != 0UL)
             {
-                num ^= this.VsTeam2.GetHashCode();
+                hash ^= this.VsTeam2.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -233,26 +233,26 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.Team1 != 0UL)
             {
                 // One tag byte plus the varint size; for example an id of 1,000,000 needs 3 bytes,
                 // so 4 in all. The largest ulong needs 10, so 11 in all.
-                num += 1 + CodedOutputStream.ComputeUInt64Size(this.Team1);
+                size += 1 + CodedOutputStream.ComputeUInt64Size(this.Team1);
             }
             if (this.Team2 != 0UL)
             {
-                num += 1 + CodedOutputStream.ComputeUInt64Size(this.Team2);
+                size += 1 + CodedOutputStream.ComputeUInt64Size(this.Team2);
             }
             if (this.VsTeam1 != 0UL)
             {
-                num += 1 + CodedOutputStream.ComputeUInt64Size(this.VsTeam1);
+                size += 1 + CodedOutputStream.ComputeUInt64Size(this.VsTeam1);
             }
             if (this.VsTeam2 != 0UL)
             {
-                num += 1 + CodedOutputStream.ComputeUInt64Size(this.VsTeam2);
+                size += 1 + CodedOutputStream.ComputeUInt64Size(this.VsTeam2);
             }
-            return num;
+            return size;
         }
 
         [DebuggerNonUserCode]

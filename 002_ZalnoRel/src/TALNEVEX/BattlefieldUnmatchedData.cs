@@ -109,8 +109,8 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
-            return num ^ this.teamIds_.GetHashCode();
+            int hash = 1;
+            return hash ^ this.teamIds_.GetHashCode();
         }
 
         [DebuggerNonUserCode]
@@ -129,10 +129,10 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             // For packed ids this is tag, length prefix and the varints; for example ids 1 and 300
             // make 1 + 1 + (1 + 2) = 5 bytes.
-            return num + this.teamIds_.CalculateSize(BattlefieldUnmatchedData._repeated_teamIds_codec);
+            return size + this.teamIds_.CalculateSize(BattlefieldUnmatchedData._repeated_teamIds_codec);
         }
 
         [DebuggerNonUserCode]

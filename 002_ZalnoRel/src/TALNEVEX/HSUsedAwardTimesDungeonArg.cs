@@ -104,12 +104,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.RoleId != 0UL)
             {
-                num ^= this.RoleId.GetHashCode();
+                hash ^= this.RoleId.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -135,12 +135,12 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.RoleId != 0UL)
             {
-                num += 1 + CodedOutputStream.ComputeUInt64Size(this.RoleId);
+                size += 1 + CodedOutputStream.ComputeUInt64Size(this.RoleId);
             }
-            return num;
+            return size;
         }
 
         [DebuggerNonUserCode]

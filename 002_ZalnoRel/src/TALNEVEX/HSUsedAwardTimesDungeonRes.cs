@@ -149,21 +149,21 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override int GetHashCode()
         {
-            int num = 1;
+            int hash = 1;
             if (this.UsedTimes != 0)
             {
-                num ^= this.UsedTimes.GetHashCode();
+                hash ^= this.UsedTimes.GetHashCode();
             }
             if (this.TotalTimes != 0)
             {
-                num ^= this.TotalTimes.GetHashCode();
+                hash ^= this.TotalTimes.GetHashCode();
             }
             // A success result adds nothing to the hash, just as zero counts add nothing.
             if (this.Result != ErrorCode.ErrSuccess)
             {
-                num ^= this.Result.GetHashCode();
+                hash ^= this.Result.GetHashCode();
             }
-            return num;
+            return hash;
         }
 
         [DebuggerNonUserCode]
@@ -199,21 +199,21 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public int CalculateSize()
         {
-            int num = 0;
+            int size = 0;
             if (this.UsedTimes != 0)
             {
                 // For example, 5 used uses takes 1 tag byte and 1 value byte, 2 in all.
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.UsedTimes);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.UsedTimes);
             }
             if (this.TotalTimes != 0)
             {
-                num += 1 + CodedOutputStream.ComputeInt32Size(this.TotalTimes);
+                size += 1 + CodedOutputStream.ComputeInt32Size(this.TotalTimes);
             }
             if (this.Result != ErrorCode.ErrSuccess)
             {
-                num += 1 + CodedOutputStream.ComputeEnumSize((int)this.Result);
+                size += 1 + CodedOutputStream.ComputeEnumSize((int)this.Result);
             }
-            return num;
+            return size;
         }
 
         [DebuggerNonUserCode]

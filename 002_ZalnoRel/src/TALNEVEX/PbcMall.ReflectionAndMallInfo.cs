@@ -259,36 +259,36 @@ public sealed partial class MallItem : IMessage<MallItem>, IMessage, IEquatable<
 	{
 		// Starts at 1 and XORs only non-default fields. Two fields with equal hashes cancel each
 		// other out, for example SeqId 5 and LeftTimes 5.
-		int num = 1;
+		int hash = 1;
 		if (SeqId != 0)
 		{
-			num ^= SeqId.GetHashCode();
+			hash ^= SeqId.GetHashCode();
 		}
 		if (MoneyType != 0)
 		{
-			num ^= MoneyType.GetHashCode();
+			hash ^= MoneyType.GetHashCode();
 		}
 		if (LeftTimes != 0)
 		{
-			num ^= LeftTimes.GetHashCode();
+			hash ^= LeftTimes.GetHashCode();
 		}
 		if (IsBind)
 		{
-			num ^= IsBind.GetHashCode();
+			hash ^= IsBind.GetHashCode();
 		}
 		if (OriginPrice != 0L)
 		{
-			num ^= OriginPrice.GetHashCode();
+			hash ^= OriginPrice.GetHashCode();
 		}
 		if (NowPrice != 0L)
 		{
-			num ^= NowPrice.GetHashCode();
+			hash ^= NowPrice.GetHashCode();
 		}
 		if (NextRefreshTime != 0)
 		{
-			num ^= NextRefreshTime.GetHashCode();
+			hash ^= NextRefreshTime.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
@@ -342,39 +342,39 @@ public sealed partial class MallItem : IMessage<MallItem>, IMessage, IEquatable<
 	[DebuggerNonUserCode]
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (SeqId != 0)
 		{
 			// The 1 is the one-byte tag, since every field number here is below 16. The varint
 			// then takes 1–5 bytes, or 10 bytes for a negative int32.
-			num += 1 + CodedOutputStream.ComputeInt32Size(SeqId);
+			size += 1 + CodedOutputStream.ComputeInt32Size(SeqId);
 		}
 		if (MoneyType != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(MoneyType);
+			size += 1 + CodedOutputStream.ComputeInt32Size(MoneyType);
 		}
 		if (LeftTimes != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(LeftTimes);
+			size += 1 + CodedOutputStream.ComputeInt32Size(LeftTimes);
 		}
 		if (IsBind)
 		{
 			// A bool is always a one-byte varint, so its size is the constant tag plus 1.
-			num += 1 + 1;
+			size += 1 + 1;
 		}
 		if (OriginPrice != 0L)
 		{
-			num += 1 + CodedOutputStream.ComputeInt64Size(OriginPrice);
+			size += 1 + CodedOutputStream.ComputeInt64Size(OriginPrice);
 		}
 		if (NowPrice != 0L)
 		{
-			num += 1 + CodedOutputStream.ComputeInt64Size(NowPrice);
+			size += 1 + CodedOutputStream.ComputeInt64Size(NowPrice);
 		}
 		if (NextRefreshTime != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(NextRefreshTime);
+			size += 1 + CodedOutputStream.ComputeInt32Size(NextRefreshTime);
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -497,12 +497,12 @@ public sealed partial class GetMallInfoArg : IMessage<GetMallInfoArg>, IMessage,
 	[DebuggerNonUserCode]
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (MallId != 0)
 		{
-			num ^= MallId.GetHashCode();
+			hash ^= MallId.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
@@ -524,12 +524,12 @@ public sealed partial class GetMallInfoArg : IMessage<GetMallInfoArg>, IMessage,
 	[DebuggerNonUserCode]
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (MallId != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(MallId);
+			size += 1 + CodedOutputStream.ComputeInt32Size(MallId);
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
@@ -689,23 +689,23 @@ public sealed partial class GetMallInfoRes : IMessage<GetMallInfoRes>, IMessage,
 	[DebuggerNonUserCode]
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		// The enum member whose value is 0 is treated as unset, both here and when writing.
 		if (Error != 0)
 		{
-			num ^= Error.GetHashCode();
+			hash ^= Error.GetHashCode();
 		}
 		// The list hash is always mixed in, even when the list is empty.
-		num ^= items_.GetHashCode();
+		hash ^= items_.GetHashCode();
 		if (NextFreshTime != 0)
 		{
-			num ^= NextFreshTime.GetHashCode();
+			hash ^= NextFreshTime.GetHashCode();
 		}
 		if (ManualRefreshCount != 0)
 		{
-			num ^= ManualRefreshCount.GetHashCode();
+			hash ^= ManualRefreshCount.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	[DebuggerNonUserCode]
@@ -741,23 +741,23 @@ public sealed partial class GetMallInfoRes : IMessage<GetMallInfoRes>, IMessage,
 	[DebuggerNonUserCode]
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (Error != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeEnumSize((int)Error);
+			size += 1 + CodedOutputStream.ComputeEnumSize((int)Error);
 		}
 		// The size must match exactly what WriteTo emits, because it is used to size the output
 		// before writing.
-		num += items_.CalculateSize(_repeated_items_codec);
+		size += items_.CalculateSize(_repeated_items_codec);
 		if (NextFreshTime != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeInt32Size(NextFreshTime);
+			size += 1 + CodedOutputStream.ComputeInt32Size(NextFreshTime);
 		}
 		if (ManualRefreshCount != 0)
 		{
-			num += 1 + CodedOutputStream.ComputeUInt32Size(ManualRefreshCount);
+			size += 1 + CodedOutputStream.ComputeUInt32Size(ManualRefreshCount);
 		}
-		return num;
+		return size;
 	}
 
 	[DebuggerNonUserCode]
