@@ -129,7 +129,7 @@ public sealed class MSceneSpawnEntityData : pb::IMessage<MSceneSpawnEntityData> 
     int hash = 1;
     // The list hash is always mixed in, even when the list is empty; scalar fields are mixed in
     // only when they are non-zero, which matches what WriteTo emits.
-    hash ^= ((object) positionList_).GetHashCode();
+    hash ^= positionList_.GetHashCode();
     if (RealNum != 0) hash ^= RealNum.GetHashCode();
     if (SpawnMinTime != 0F) hash ^= SpawnMinTime.GetHashCode();
     if (SpawnMaxTime != 0F) hash ^= SpawnMaxTime.GetHashCode();
@@ -335,7 +335,7 @@ public sealed class MSceneMonsterAllianceData : pb::IMessage<MSceneMonsterAllian
   public override int GetHashCode() {
     int hash = 1;
     if (AllianceRange != 0F) hash ^= AllianceRange.GetHashCode();
-    hash ^= ((object) waveIds_).GetHashCode();
+    hash ^= waveIds_.GetHashCode();
     return hash;
   }
 

@@ -183,7 +183,7 @@ namespace TALNEVEX
             }
             // Merging appends the other message's teams rather than replacing them, so merging
             // twice duplicates entries.
-            this.teams_.Add((IEnumerable<BattlefieldTeam>)other.teams_);
+            this.teams_.Add(other.teams_);
             if (other.DungeonsId != 0)
             {
                 this.DungeonsId = other.DungeonsId;

@@ -143,7 +143,7 @@ namespace TALNEVEX
                 return;
             }
             // The other list's ids are appended after this one's; duplicates are kept.
-            this.teamIds_.Add((IEnumerable<ulong>)other.teamIds_);
+            this.teamIds_.Add(other.teamIds_);
         }
 
         [DebuggerNonUserCode]

@@ -219,7 +219,7 @@ public sealed partial class MallItem : IMessage<MallItem>, IMessage, IEquatable<
 		{
 			return false;
 		}
-		if ((object)other == this)
+		if (other == this)
 		{
 			return true;
 		}
@@ -483,7 +483,7 @@ public sealed partial class GetMallInfoArg : IMessage<GetMallInfoArg>, IMessage,
 		{
 			return false;
 		}
-		if ((object)other == this)
+		if (other == this)
 		{
 			return true;
 		}
@@ -662,7 +662,7 @@ public sealed partial class GetMallInfoRes : IMessage<GetMallInfoRes>, IMessage,
 		{
 			return false;
 		}
-		if ((object)other == this)
+		if (other == this)
 		{
 			return true;
 		}

@@ -110,7 +110,7 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         [DebuggerNonUserCode]
@@ -134,7 +134,7 @@ namespace TALNEVEX
                 return;
             // Merging appends the other list's entries after this one's; it never deduplicates, so
             // merging the same message twice doubles the list.
-            this.unit_.Add((IEnumerable<UnitDisappear>)other.unit_);
+            this.unit_.Add(other.unit_);
         }
 
         [DebuggerNonUserCode]
@@ -228,9 +228,9 @@ namespace TALNEVEX
             this.serverid_ = other.serverid_;
             // Each present address gets its own clone, so changing the copy's nested address never
             // touches the source; a null stays null.
-            this.Gslisten = other.gslisten_ != null ? other.Gslisten.Clone() : (ListenAddress)null;
-            this.Gatelisten = other.gatelisten_ != null ? other.Gatelisten.Clone() : (ListenAddress)null;
-            this.Anylisten = other.anylisten_ != null ? other.Anylisten.Clone() : (ListenAddress)null;
+            this.Gslisten = other.gslisten_ != null ? other.Gslisten.Clone() : null;
+            this.Gatelisten = other.gatelisten_ != null ? other.Gatelisten.Clone() : null;
+            this.Anylisten = other.anylisten_ != null ? other.Anylisten.Clone() : null;
         }
 
         [DebuggerNonUserCode]
@@ -321,11 +321,11 @@ namespace TALNEVEX
                 return false;
             if (this.Serverid != other.Serverid)
                 return false;
-            if (!object.Equals((object)this.Gslisten, (object)other.Gslisten))
+            if (!object.Equals(this.Gslisten, other.Gslisten))
                 return false;
-            if (!object.Equals((object)this.Gatelisten, (object)other.Gatelisten))
+            if (!object.Equals(this.Gatelisten, other.Gatelisten))
                 return false;
-            if (!object.Equals((object)this.Anylisten, (object)other.Anylisten))
+            if (!object.Equals(this.Anylisten, other.Anylisten))
                 return false;
             return true;
         }
@@ -352,7 +352,7 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         [DebuggerNonUserCode]
@@ -362,30 +362,30 @@ namespace TALNEVEX
             {
                 // Tag bytes are (field << 3) | wire type: 8 and 16 are fields 1 and 2 as varints;
                 // 26, 34 and 42 are fields 3, 4 and 5 as length-delimited messages.
-                output.WriteRawTag((byte)8);
+                output.WriteRawTag(8);
                 output.WriteUInt32(this.Line);
             }
             if (this.Serverid != 0U)
             {
-                output.WriteRawTag((byte)16);
+                output.WriteRawTag(16);
                 output.WriteUInt32(this.Serverid);
             }
             if (this.gslisten_ != null)
             {
-                output.WriteRawTag((byte)26);
-                output.WriteMessage((IMessage)this.Gslisten);
+                output.WriteRawTag(26);
+                output.WriteMessage(this.Gslisten);
             }
             if (this.gatelisten_ != null)
             {
-                output.WriteRawTag((byte)34);
-                output.WriteMessage((IMessage)this.Gatelisten);
+                output.WriteRawTag(34);
+                output.WriteMessage(this.Gatelisten);
             }
             // An unset Anylisten ends the write early; any new field must be written before this
             // return or it will never be emitted.
             if (this.anylisten_ == null)
                 return;
-            output.WriteRawTag((byte)42);
-            output.WriteMessage((IMessage)this.Anylisten);
+            output.WriteRawTag(42);
+            output.WriteMessage(this.Anylisten);
         }
 
         [DebuggerNonUserCode]
@@ -399,11 +399,11 @@ namespace TALNEVEX
             // ComputeMessageSize includes the nested message's length prefix as well as its body,
             // which WriteMessage also writes.
             if (this.gslisten_ != null)
-                size += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Gslisten);
+                size += 1 + CodedOutputStream.ComputeMessageSize(this.Gslisten);
             if (this.gatelisten_ != null)
-                size += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Gatelisten);
+                size += 1 + CodedOutputStream.ComputeMessageSize(this.Gatelisten);
             if (this.anylisten_ != null)
-                size += 1 + CodedOutputStream.ComputeMessageSize((IMessage)this.Anylisten);
+                size += 1 + CodedOutputStream.ComputeMessageSize(this.Anylisten);
             return size;
         }
 
@@ -460,17 +460,17 @@ namespace TALNEVEX
                     case 26:
                         if (this.gslisten_ == null)
                             this.gslisten_ = new ListenAddress();
-                        input.ReadMessage((IMessage)this.gslisten_);
+                        input.ReadMessage(this.gslisten_);
                         continue;
                     case 34:
                         if (this.gatelisten_ == null)
                             this.gatelisten_ = new ListenAddress();
-                        input.ReadMessage((IMessage)this.gatelisten_);
+                        input.ReadMessage(this.gatelisten_);
                         continue;
                     case 42:
                         if (this.anylisten_ == null)
                             this.anylisten_ = new ListenAddress();
-                        input.ReadMessage((IMessage)this.anylisten_);
+                        input.ReadMessage(this.anylisten_);
                         continue;
                     // Unknown fields are skipped, which lets newer senders add fields without
                     // breaking this reader.
@@ -584,7 +584,7 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         [DebuggerNonUserCode]
@@ -594,7 +594,7 @@ namespace TALNEVEX
             // ErrSuccess, so the value still survives a round trip.
             if (this.Errcode == ErrorCode.ErrSuccess)
                 return;
-            output.WriteRawTag((byte)8);
+            output.WriteRawTag(8);
             output.WriteEnum((int)this.Errcode);
         }
 
@@ -759,7 +759,7 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         [DebuggerNonUserCode]
@@ -767,13 +767,13 @@ namespace TALNEVEX
         {
             if (this.Serverid != 0U)
             {
-                output.WriteRawTag((byte)8);
+                output.WriteRawTag(8);
                 output.WriteUInt32(this.Serverid);
             }
             // A zero Line ends the write here; new fields must go above this return to be written.
             if (this.Line == 0U)
                 return;
-            output.WriteRawTag((byte)16);
+            output.WriteRawTag(16);
             output.WriteUInt32(this.Line);
         }
 
@@ -923,7 +923,7 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         [DebuggerNonUserCode]
@@ -931,7 +931,7 @@ namespace TALNEVEX
         {
             if (this.Errcode == ErrorCode.ErrSuccess)
                 return;
-            output.WriteRawTag((byte)8);
+            output.WriteRawTag(8);
             output.WriteEnum((int)this.Errcode);
         }
 
@@ -1091,7 +1091,7 @@ namespace TALNEVEX
         [DebuggerNonUserCode]
         public override string ToString()
         {
-            return JsonFormatter.ToDiagnosticString((IMessage)this);
+            return JsonFormatter.ToDiagnosticString(this);
         }
 
         [DebuggerNonUserCode]
@@ -1099,13 +1099,13 @@ namespace TALNEVEX
         {
             if (this.Serverid != 0U)
             {
-                output.WriteRawTag((byte)8);
+                output.WriteRawTag(8);
                 output.WriteUInt32(this.Serverid);
             }
             // A zero Line returns early, so nothing after this point is written in that case.
             if (this.Line == 0U)
                 return;
-            output.WriteRawTag((byte)16);
+            output.WriteRawTag(16);
             output.WriteUInt32(this.Line);
         }
 

@@ -741,19 +741,19 @@ namespace TALNEVEX {
         // this field's tag: 24 = field 3 × 8 + wire type 0 (varint). Renumbering EquipData would
         // silently change what UnitType is written as, so keep it equal to 24 or write the
         // literal.
-        output.WriteRawTag((byte)EquipDataFieldNumber);
+        output.WriteRawTag(EquipDataFieldNumber);
         output.WriteUInt32(UnitType);
       }
       if (Level != 0) {
         // This uses the same trick: 32 = field 4 × 8 + varint. Level's wire tag depends on
         // PlatformFloorFieldNumber staying 32.
-        output.WriteRawTag((byte)PlatformFloorFieldNumber);
+        output.WriteRawTag(PlatformFloorFieldNumber);
         output.WriteUInt32(Level);
       }
       if (Category != global::TALNEVEX.EntityCategory.CategoryInvalid) {
         // This uses the same trick: 40 = field 5 × 8 + varint. Category's wire tag depends on
         // BelluzEffectidFieldNumber staying 40, and reading expects case 40.
-        output.WriteRawTag((byte)BelluzEffectidFieldNumber);
+        output.WriteRawTag(BelluzEffectidFieldNumber);
         output.WriteEnum((int)Category);
       }
       if (outlook_ != null) {

@@ -296,7 +296,7 @@ namespace PbLocal {
 
     /// <summary>Field number for the "PlayType" field.</summary>
     public const int PlayTypeFieldNumber = 2;
-    private global::PbLocal.SceneTriggerTimelineType playType_ = (global::PbLocal.SceneTriggerTimelineType) 0;
+    private global::PbLocal.SceneTriggerTimelineType playType_ = 0;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::PbLocal.SceneTriggerTimelineType PlayType {
       get { return playType_; }
@@ -328,7 +328,7 @@ namespace PbLocal {
       int hash = 1;
       // An empty name is the default and leaves the hash unchanged, as if the field were unset.
       if (TimeLineName.Length != 0) hash ^= TimeLineName.GetHashCode();
-      if (PlayType != (global::PbLocal.SceneTriggerTimelineType) 0) hash ^= PlayType.GetHashCode();
+      if (PlayType != 0) hash ^= PlayType.GetHashCode();
       return hash;
     }
 
@@ -344,7 +344,7 @@ namespace PbLocal {
         output.WriteRawTag(10);
         output.WriteString(TimeLineName);
       }
-      if (PlayType != (global::PbLocal.SceneTriggerTimelineType) 0) {
+      if (PlayType != 0) {
         // Tag 16 is (2 << 3) | 0, field 2 as a varint enum; enum value 0 is never written.
         output.WriteRawTag(16);
         output.WriteEnum((int) PlayType);
@@ -359,7 +359,7 @@ namespace PbLocal {
         // 1 + 2, so 1 + 3 with the tag.
         size += 1 + pb::CodedOutputStream.ComputeStringSize(TimeLineName);
       }
-      if (PlayType != (global::PbLocal.SceneTriggerTimelineType) 0) {
+      if (PlayType != 0) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PlayType);
       }
       return size;
@@ -374,7 +374,7 @@ namespace PbLocal {
       if (other.TimeLineName.Length != 0) {
         TimeLineName = other.TimeLineName;
       }
-      if (other.PlayType != (global::PbLocal.SceneTriggerTimelineType) 0) {
+      if (other.PlayType != 0) {
         PlayType = other.PlayType;
       }
     }
