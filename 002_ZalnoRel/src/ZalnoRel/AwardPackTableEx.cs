@@ -37,33 +37,39 @@ namespace ZalnoRel
             if (s_visitingPacks == null)
                 s_visitingPacks = new HashSet<int>();
 
-            var length = data.GroupContent.Count;
-            for (var index = 0; index < length; index++)
+            s_visitingPacks.Add(data.PackId);
+            try
             {
-                var id = data.GroupContent[index, 0];
-                var intVal = data.GroupContent[index, 1];
-                if (C_INT_PACK_VALUE == intVal)
+                var length = data.GroupContent.Count;
+                for (var index = 0; index < length; index++)
                 {
-                    //这一项是个打包好的奖励
-                    if (id == data.PackId || s_visitingPacks.Contains(id))
-                        continue;
-
-                    // Unknown pack ids are silently skipped.
-                    var row = AwardPackTable.singleton.GetByPackId(id);
-                    if (row == null)
+                    var id = data.GroupContent[index, 0];
+                    var intVal = data.GroupContent[index, 1];
+                    if (C_INT_PACK_VALUE == intVal)
                     {
-                        continue;
-                    }
+                        //这一项是个打包好的奖励
+                        if (s_visitingPacks.Contains(id))
+                            continue;
 
-                    s_visitingPacks.Add(data.PackId);
-                    try { _getItemDataList(row, ref list); }
-                    finally { s_visitingPacks.Remove(data.PackId); }
+                        // Unknown pack ids are silently skipped.
+                        var row = AwardPackTable.singleton.GetByPackId(id);
+                        if (row == null)
+                        {
+                            continue;
+                        }
+
+                        _getItemDataList(row, ref list);
+                    }
+                    else
+                    {
+                        if (!list.Contains(id))
+                            list.Add(id);
+                    }
                 }
-                else
-                {
-                    if (!list.Contains(id))
-                        list.Add(id);
-                }
+            }
+            finally
+            {
+                s_visitingPacks.Remove(data.PackId);
             }
         }
     }
