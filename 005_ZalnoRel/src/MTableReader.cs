@@ -41,9 +41,7 @@ public static class MTableReader
     {
         MNativeFileWrapper.Init ();
 
-        // Accepts names with a "Table/" prefix, which the directory already includes.
-        if (fileName.StartsWith ("Table/"))
-            fileName = fileName.Replace ("Table/", "");
+        fileName = StripTablePrefix (fileName);
 
         if (!needReload (_tableDir + fileName + ".bytes"))
         {
@@ -54,12 +52,20 @@ public static class MTableReader
     }
 
     /// <summary>
+    /// Accepts names with a "Table/" prefix, which the directory already includes.
+    /// </summary>
+    static string StripTablePrefix (string fileName)
+    {
+        return fileName.StartsWith ("Table/") ? fileName.Replace ("Table/", "") : fileName;
+    }
+
+    /// <summary>
     /// As in LoadTable, the "Table/" prefix is stripped from the timestamp key, so it
     /// matches a prefixed name.
     /// </summary>
     public static void UnloadTable (string fileName)
     {
-        string path = _tableDir + (fileName.StartsWith ("Table/") ? fileName.Replace ("Table/", "") : fileName) + ".bytes";
+        string path = _tableDir + StripTablePrefix (fileName) + ".bytes";
         _tableDic.Remove (path);
         MCppTableLoader.singleton.UnloadTable (fileName);
     }
