@@ -44,7 +44,7 @@ namespace ZalnoRel
                 if (!_isInitSize)
                 {
                     _tableDataSize = TableDataProxy.Size(this.tableDataPtr);
-                    _isInitSize = _tableDataPtr != null;
+                    _isInitSize = IsLoaded;
                 }
                 return _tableDataSize;
             }
