@@ -253,11 +253,6 @@ namespace ZalnoRel
 
             private void draw(CommandBuffer cbrtBuffer)
             {
-                if (!isValid || _isStop)
-                {
-                    return;
-                }
-
                 if (renderers == null || renderers.Count == 0)
                 {
                     MSingleton<MDebug>.singleton.AddWarningLog(
