@@ -489,14 +489,12 @@ namespace ZalnoRel
                 return false;
             }
             _heightsGlb.Clear();
-            if (!navGlb.GetHeightByXOZ(x, z, _heightsGlb))
-            {
-                // This path also removes the temporary navigation before returning.
-                _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
-                return false;
-            }
+            bool found = navGlb.GetHeightByXOZ(x, z, _heightsGlb);
+            // The temporary navigation is removed whether or not a height was found.
             _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
             navGlb = null;
+            if (!found)
+                return false;
             y = _heightsGlb[0];
             return true;
         }
@@ -512,14 +510,12 @@ namespace ZalnoRel
                 return false;
             }
             _heightsGlb.Clear();
-            if (!navGlb.GetHeightByXOZ(x, z, _heightsGlb))
-            {
-                // This early return also removes the temporary navigation.
-                _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
-                return false;
-            }
+            bool found = navGlb.GetHeightByXOZ(x, z, _heightsGlb);
+            // The temporary navigation is removed whether or not a height was found.
             _navMgrGlb.DelClientNavigation(navGlb.GetNavgationId(),navGlb.GetNavgationPubId());
             navGlb = null;
+            if (!found)
+                return false;
             for(int i=0,count=_heightsGlb.Count;i<count;i++)
                 ys.Add(_heightsGlb[i]);
             return true;
