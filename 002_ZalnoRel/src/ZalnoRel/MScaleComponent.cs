@@ -39,10 +39,7 @@ namespace ZalnoRel
             _scale = _startScale = _endScale;
             // The size is applied unless the entity rides a non-battle vehicle as a passenger. On
             // a battle vehicle it is always applied.
-            if (!(this.Entity.IsRideAnyVehicle && !_entity.VehicleComp.IsDriver) || _entity.IsRideBattleVehicle)
-            {
-                Entity.VehicleOrModel.Scale = _baseScale * _scale * Vector3.one;
-            }
+            applyScale();
         }
 
         /// <summary>
