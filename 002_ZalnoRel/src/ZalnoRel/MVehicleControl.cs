@@ -88,11 +88,6 @@ namespace ZalnoRel
             // The old model has to be released before a new one is taken from the pool, since the
             // detach event names the old model.
             clearVehicle();
-            if(_seats != null)
-            {
-                MListPool<GameObject>.Release(_seats);
-                _seats = null;
-            }
             _vehicleModel = MActionObjectPool<MModel>.Get();
             MModel.OriginData data = MActionObjectPool<MModel.OriginData>.Get();
             data.modelType = EModelType.Vehicle;
@@ -171,11 +166,6 @@ namespace ZalnoRel
             {
                 MListPool<MEntity>.Release(_entitys);    
                 _entitys = null;
-            }
-            if(_seats != null)
-            {
-                MListPool<GameObject>.Release(_seats);    
-                _seats = null;
             }
             VehicleID = 0;
             VehicleOrnamentID = 0;
@@ -433,8 +423,8 @@ namespace ZalnoRel
         }
 
         /// <summary>
-        /// Sends the detach event for the current model before giving it back to the pool; it does
-        /// nothing while no model is held.
+        /// Sends the detach event for the current model before giving it back to the pool, and gives
+        /// back the model's seat list; it does nothing while no model is held.
         /// </summary>
         private void clearVehicle()
         {
@@ -445,6 +435,11 @@ namespace ZalnoRel
                 Driver.FireEvent(MEventType.MEvent_Display_Detach_Model, evt);
                 MActionObjectPool<MModel>.Release(_vehicleModel);
                 _vehicleModel = null;
+            }
+            if(_seats != null)
+            {
+                MListPool<GameObject>.Release(_seats);
+                _seats = null;
             }
         }
         #endregion
