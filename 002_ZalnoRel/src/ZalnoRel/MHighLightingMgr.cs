@@ -88,14 +88,7 @@ namespace ZalnoRel
             {
                 foreach (KeyValuePair<int, Material> kv in _highlightingMatDict)
                 {
-                    Material mat = kv.Value;
-                    // The texture reference is cleared before the material goes back to the pool,
-                    // so the pooled material does not keep a renderer's texture alive.
-                    if (mat)
-                    {
-                        mat.SetTexture(MPostUber._MainTexID, null);
-                        MResLoader.singleton.DestroyMat(mat, true);
-                    }
+                    releaseMat(kv.Value);
                 }
                 MDictionaryPool<int, Material>.Release(_highlightingMatDict);
                 _highlightingMatDict = null;
@@ -161,18 +154,7 @@ namespace ZalnoRel
             {
                 foreach (var renderer in rendererWaitingForRemove)
                 {
-                    int instanceID = renderer.GetInstanceID();
-                    Material mat;
-                    if (_highlightingMatDict.TryGetValue(instanceID, out mat))
-                    {
-                        if (mat)
-                        {
-                            mat.SetTexture(MPostUber._MainTexID, null);
-                            MResLoader.singleton.DestroyMat(mat, true);
-                        }
-                        _highlightingMatDict.Remove(instanceID);
-                    }
-                    _highlightingRenderers.Remove(renderer);
+                    removeRenderer(renderer);
                 }
             }
             MListPool<Renderer>.Release(rendererWaitingForRemove);
@@ -246,19 +228,7 @@ namespace ZalnoRel
             {
                 if(_highlightingRenderers.Contains(renderer))
                 {
-                    int instanceID = renderer.GetInstanceID();
-                    Material mat;
-                    if (_highlightingMatDict.TryGetValue(instanceID, out mat))
-                    {
-                        // As in drawHighlightingBuffer, mat is checked here before use.
-                        if (mat)
-                        {
-                            mat.SetTexture(MPostUber._MainTexID, null);
-                            MResLoader.singleton.DestroyMat(mat, true);
-                        }
-                        _highlightingMatDict.Remove(instanceID);
-                    }
-                    _highlightingRenderers.Remove(renderer);
+                    removeRenderer(renderer);
                 }
             }
             // When the last renderer is removed, the whole buffer is torn down and detached from
@@ -270,6 +240,34 @@ namespace ZalnoRel
             else
             {
                 ReleaseHighlightingBuffer();
+            }
+        }
+
+        /// <summary>
+        /// Drops the renderer from the highlight set and gives its highlight material back.
+        /// </summary>
+        private void removeRenderer(Renderer renderer)
+        {
+            int instanceID = renderer.GetInstanceID();
+            Material mat;
+            if (_highlightingMatDict.TryGetValue(instanceID, out mat))
+            {
+                releaseMat(mat);
+                _highlightingMatDict.Remove(instanceID);
+            }
+            _highlightingRenderers.Remove(renderer);
+        }
+
+        /// <summary>
+        /// The texture reference is cleared before the material goes back to the pool, so the
+        /// pooled material does not keep a renderer's texture alive.
+        /// </summary>
+        private static void releaseMat(Material mat)
+        {
+            if (mat)
+            {
+                mat.SetTexture(MPostUber._MainTexID, null);
+                MResLoader.singleton.DestroyMat(mat, true);
             }
         }
         #endregion
