@@ -168,22 +168,7 @@ namespace ZalnoRel
                         if (targetImages == null)
                             return null;
 
-                        // The request object goes back to the pool right after RenderEx, so the
-                        // factory must not keep this reference.
-                        MCBRTFactory.CBRTData _data = MActionObjectPool<MCBRTFactory.CBRTData>.Get();
-                        _data.cameraModel = this.mode;
-                        _data.width = this.width;
-                        _data.height = this.height;
-                        _data.zTestOn = this.zTest;
-                        _data.replaceShader = replaceShader;
-                        _data.replaceWithOneMaterial = this.useOneMaterial;
-                        _data.renderers = renderers;
-                        _data.isOneFrame = false;
-                        _data.format = this.format;
-                        _data.isEnablePostEffect = false;//摄像头的后处理始终关闭
-
-                        RenderTexture _targetTexture = MCBRTFactory.Instance.RenderEx(_data);
-                        MActionObjectPool<MCBRTFactory.CBRTData>.Release(_data);
+                        RenderTexture _targetTexture = renderEx(renderers);
 
                         foreach (RawImage t in targetImages)
                         {
@@ -199,20 +184,7 @@ namespace ZalnoRel
                         if (targetGraphic == null || !targetGraphic.material || targetGraphic.material.name.StartsWith(DEFAULTMAT))
                             return null;
 
-                        MCBRTFactory.CBRTData _data2 = MActionObjectPool<MCBRTFactory.CBRTData>.Get();
-                        _data2.cameraModel = this.mode;
-                        _data2.width = this.width;
-                        _data2.height = this.height;
-                        _data2.zTestOn = this.zTest;
-                        _data2.isOneFrame = false;
-                        _data2.isEnablePostEffect = false;//摄像头的后处理始终关闭
-                        _data2.format = this.format;
-                        _data2.replaceShader = replaceShader;
-                        _data2.replaceWithOneMaterial = this.useOneMaterial;
-                        _data2.renderers = renderers;
-
-                        RenderTexture _targetTexture2 = MCBRTFactory.Instance.RenderEx(_data2);
-                        MActionObjectPool<MCBRTFactory.CBRTData>.Release(_data2);
+                        RenderTexture _targetTexture2 = renderEx(renderers);
                         targetGraphic.material.SetTexture(Shader.PropertyToID(materialProperty), _targetTexture2);
                         return _targetTexture2;
 
@@ -226,20 +198,7 @@ namespace ZalnoRel
                         if (materialPropertyID < 0)
                             return null;
 
-                        MCBRTFactory.CBRTData _data3 = MActionObjectPool<MCBRTFactory.CBRTData>.Get();
-                        _data3.cameraModel = this.mode;
-                        _data3.width = this.width;
-                        _data3.height = this.height;
-                        _data3.zTestOn = this.zTest;
-                        _data3.isOneFrame = false;
-                        _data3.isEnablePostEffect = false;//摄像头的后处理始终关闭
-                        _data3.format = this.format;
-                        _data3.replaceShader = replaceShader;
-                        _data3.replaceWithOneMaterial = this.useOneMaterial;
-                        _data3.renderers = renderers;
-
-                        RenderTexture _targetTexture3 = MCBRTFactory.Instance.RenderEx(_data3);
-                        MActionObjectPool<MCBRTFactory.CBRTData>.Release(_data3);
+                        RenderTexture _targetTexture3 = renderEx(renderers);
                         for (int i = 0; i < targetRenderers.Length; i++)
                         {
                             if (targetRenderers[i])
@@ -264,20 +223,7 @@ namespace ZalnoRel
                         if (materialPropertyID2 < 0)
                             return null;
 
-                        MCBRTFactory.CBRTData _data4 = MActionObjectPool<MCBRTFactory.CBRTData>.Get();
-                        _data4.cameraModel = this.mode;
-                        _data4.width = this.width;
-                        _data4.height = this.height;
-                        _data4.zTestOn = this.zTest;
-                        _data4.isOneFrame = false;
-                        _data4.isEnablePostEffect = false;//摄像头的后处理始终关闭
-                        _data4.format = this.format;
-                        _data4.replaceShader = replaceShader;
-                        _data4.replaceWithOneMaterial = this.useOneMaterial;
-                        _data4.renderers = renderers;
-
-                        RenderTexture _targetTexture4 = MCBRTFactory.Instance.RenderEx(_data4);
-                        MActionObjectPool<MCBRTFactory.CBRTData>.Release(_data4);
+                        RenderTexture _targetTexture4 = renderEx(renderers);
 
                         for (int i = 0; i < targetProjector.Length; i++)
                         {
@@ -293,6 +239,30 @@ namespace ZalnoRel
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Renders the renderers with this component's camera mode, size, depth test, format and
+        /// replacement shader. The request object goes back to the pool right after RenderEx, so
+        /// the factory must not keep this reference.
+        /// </summary>
+        private RenderTexture renderEx(Renderer[] renderers)
+        {
+            MCBRTFactory.CBRTData data = MActionObjectPool<MCBRTFactory.CBRTData>.Get();
+            data.cameraModel = this.mode;
+            data.width = this.width;
+            data.height = this.height;
+            data.zTestOn = this.zTest;
+            data.isOneFrame = false;
+            data.isEnablePostEffect = false;//摄像头的后处理始终关闭
+            data.format = this.format;
+            data.replaceShader = replaceShader;
+            data.replaceWithOneMaterial = this.useOneMaterial;
+            data.renderers = renderers;
+
+            RenderTexture targetTexture = MCBRTFactory.Instance.RenderEx(data);
+            MActionObjectPool<MCBRTFactory.CBRTData>.Release(data);
+            return targetTexture;
         }
 
         /// <summary>
