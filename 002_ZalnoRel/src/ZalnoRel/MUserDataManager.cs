@@ -56,24 +56,7 @@ namespace ZalnoRel
             {
                 try
                 {
-                    T ret = default(T);
-                    if (typeof(T).IsEnum)
-                    {
-                        ret = (T)Enum.Parse(typeof(T), PlayerPrefs.GetString(key));
-                    }
-                    else if (typeof(T).IsPrimitive)
-                    {
-                        ret = PlayerPrefs.GetString(key).GetValue<T>();
-                    }
-                    else if (typeof(T) == typeof(string))
-                    {
-                        ret = (T)(object)PlayerPrefs.GetString(key);
-                    }
-                    else
-                    {
-                        ret = JsonMapper.ToObject<T>(PlayerPrefs.GetString(key));
-                    }
-                    
+                    T ret = readData<T>(key);
                     if (ret == null)
                     {
                         return defValue;
@@ -140,6 +123,15 @@ namespace ZalnoRel
             if (!PlayerPrefs.HasKey(key))
                 return (T)TypeEx.DefaultForType(typeof(T));
 
+            return readData<T>(key);
+        }
+
+        /// <summary>
+        /// Reads the stored string of key as T: an enum by name, a primitive by its text, a string
+        /// as it is, anything else as Json.
+        /// </summary>
+        private static T readData<T>(string key)
+        {
             T ret = default(T);
             if (typeof(T).IsEnum)
             {
