@@ -177,10 +177,9 @@ namespace MEditor
                 }
                 else if(memberType.GetInterface("IList") == typeof(IList))
                 {
-                    IEnumerable listData = memberInfo.GetValue(checkData) as IEnumerable;
                     IList iList = memberInfo.GetValue(checkData) as IList;
                     int index = 0;
-                    if(listData != null)
+                    if(iList != null)
                     {
                         foreach(var data in new ArrayList(iList))
                         {
