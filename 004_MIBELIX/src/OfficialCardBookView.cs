@@ -5,7 +5,7 @@ namespace MIBELIX{public sealed partial class OfficialCardBookView17:MonoBehavio
 /// </summary>
 void FillDescription(GameObject parent,string text){if(parent==null)return;foreach(Transform b in parent.transform)b.gameObject.SetActive(false);var label=parent.transform.Find("OfficialAttributeText")?.gameObject;if(label!=null)label.SetActive(true);else{var source=Go(gameObject,"CardCollectionText");if(source==null)throw new Exception("Official attribute text style missing");label=Clone(source,parent.transform,"OfficialAttributeText");}
 // The height is at least 100 px, with 12 px of padding below the text.
-var t=label.GetComponent<Text>();if(t==null)t=label.GetComponentInChildren<Text>(true);if(t!=null){t.supportRichText=true;t.text=Clean(text);t.alignment=TextAnchor.UpperLeft;t.horizontalOverflow=HorizontalWrapMode.Wrap;t.verticalOverflow=VerticalWrapMode.Overflow;var r=label.GetComponent<RectTransform>();Top(r,350f,Mathf.Max(100f,t.preferredHeight+12f),0f,0f);}}
+var t=label.GetComponentInChildren<Text>(true);if(t!=null){t.supportRichText=true;t.text=Clean(text);t.alignment=TextAnchor.UpperLeft;t.horizontalOverflow=HorizontalWrapMode.Wrap;t.verticalOverflow=VerticalWrapMode.Overflow;var r=label.GetComponent<RectTransform>();Top(r,350f,Mathf.Max(100f,t.preferredHeight+12f),0f,0f);}}
 /// <summary>
 /// Suits with negative star are hidden unless they are active. Colors without a leading '#' get one
 /// added before parsing. Each row is 115 px tall and placed 122 px below the previous one.

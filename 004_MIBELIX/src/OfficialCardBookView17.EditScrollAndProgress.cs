@@ -230,7 +230,7 @@ public sealed partial class OfficialCardBookView17 : MonoBehaviour {
     Text OfficialLabel(string name, Transform parent, string value, int size) {
         var template = Go(gameObject, "CardCollectionText");
         if (template == null) throw new Exception("Official text template missing");
-        var source = template.GetComponent<Text>(); if (source == null) source = template.GetComponentInChildren<Text>(true);
+        var source = template.GetComponentInChildren<Text>(true);
         if (source == null) throw new Exception("Official text component missing");
         var go = new GameObject(name, typeof(RectTransform), typeof(CanvasRenderer), typeof(Text));
         go.transform.SetParent(parent, false);

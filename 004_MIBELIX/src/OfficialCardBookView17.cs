@@ -100,7 +100,7 @@ namespace MIBELIX
             // Localisation behaviours are disabled because they would otherwise overwrite the text
             // set here with their own string.
             foreach (MonoBehaviour b in g.GetComponentsInChildren<MonoBehaviour>(true)) if (b!=null && (b.GetType().Name=="UIStringLocal" || b.GetType().Name=="StrLocal")) b.enabled=false;
-            Text t=g.GetComponent<Text>(); if (t==null) t=g.GetComponentInChildren<Text>(true);
+            Text t=g.GetComponentInChildren<Text>(true);
             if (t!=null) {t.supportRichText=true; t.text=Clean(value);}
         }
         /// <summary>
