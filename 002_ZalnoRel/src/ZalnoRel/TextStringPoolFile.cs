@@ -43,9 +43,9 @@ namespace ZalnoRel
         private void Read()
         {
             var allTxt = FileEx.ReadText(_filePath);
-            // Splits on "\r\n", "\n", "\r" and the platform newline so files saved in any
-            // line-ending style parse; empty lines are removed as empty entries.
-            var lines = allTxt.Split(new[] { "\r\n", "\n", "\r", Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+            // Splits on every "\r" and "\n" so files saved in any line-ending style parse; the
+            // empty pieces between "\r" and "\n", and empty lines, are removed as empty entries.
+            var lines = allTxt.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (var line in lines)
             {
                 if (string.IsNullOrEmpty(line))
