@@ -54,8 +54,8 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
 
 
   /// <summary>
-  /// These lists are reused by Keys and Values. Each call clears and refills them, so a collection
-  /// returned earlier changes under the caller.
+  /// This list is reused by Values. Each call clears and refills it, so a collection returned
+  /// earlier changes under the caller.
   /// </summary>
   readonly List<SkillInfo> valueList = new List<SkillInfo>();
 
@@ -143,7 +143,6 @@ public class PairUIntSkillInfoMap : IDisposable, IDictionary<SWIGTYPE_p_std__pai
         // A native iterator is walked exactly Count times, then destroyed. An exception inside the
         // loop leaves the iterator undestroyed.
         var collection = new List<SWIGTYPE_p_std__pairT_unsigned_int_unsigned_int_t>();
-        collection.Clear();
         int numElements = Count;
         if (numElements > 0)
         {
