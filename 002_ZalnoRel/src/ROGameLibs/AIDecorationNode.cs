@@ -25,8 +25,7 @@ public class AIDecorationNode : AINodeBase {
   public new static AIDecorationNode GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AIDecorationNode obj = objPool.Dequeue();
-      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
-      ((AINodeBase)obj).SetBaseHandle(rogamelibsPINVOKE.AIDecorationNode_SWIGUpcast(swigCPtr.Handle));
+      obj.SetBaseHandle(swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

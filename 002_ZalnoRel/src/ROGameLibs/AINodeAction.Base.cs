@@ -25,8 +25,7 @@ public class AINodeAction : AINodeBase {
   public new static AINodeAction GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if (objPool.Count > 0) {
       AINodeAction obj = objPool.Dequeue();
-      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
-      ((AINodeBase)obj).SetBaseHandle(rogamelibsPINVOKE.AINodeAction_SWIGUpcast(swigCPtr.Handle));
+      obj.SetBaseHandle(swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     }

@@ -34,8 +34,7 @@ public class ROAttackActionArgs : ROEvent {
   public static ROAttackActionArgs GetFromPool(HandleRef swigCPtr,bool cMemoryOwn){
     if (objPool.Count > 0) {
       ROAttackActionArgs curArgs = objPool.Dequeue();
-      curArgs.swigCPtr = new HandleRef(curArgs, swigCPtr.Handle);
-      ((ROEvent)curArgs).SetBaseHandle(rogamelibsPINVOKE.ROAttackActionArgs_SWIGUpcast(swigCPtr.Handle));
+      curArgs.SetBaseHandle(swigCPtr.Handle);
       curArgs.swigCMemOwn = cMemoryOwn;
       return curArgs;
     }

@@ -37,8 +37,7 @@ public class ROEventEntityArgs : global::ROGameLibs.ROEvent {
   new static public ROEventEntityArgs GetFromPool(HandleRef swigCPtr, bool cMemoryOwn) {
     if(objPool.Count > 0) {
       ROEventEntityArgs obj = objPool.Dequeue();
-      obj.swigCPtr = new HandleRef(obj, swigCPtr.Handle);
-      ((ROEvent)obj).SetBaseHandle(rogamelibsPINVOKE.ROEventEntityArgs_SWIGUpcast(swigCPtr.Handle));
+      obj.SetBaseHandle(swigCPtr.Handle);
       obj.swigCMemOwn = cMemoryOwn;
       return obj;
     } else {

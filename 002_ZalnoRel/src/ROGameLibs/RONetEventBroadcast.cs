@@ -26,8 +26,7 @@ namespace ROGameLibs
         if(objPool.Count > 0)
         {
             var instance = objPool.Dequeue();
-            instance.swigCPtr = new HandleRef(instance, swigCPtr.Handle);
-            ((RONetEvent)instance).SetBaseHandle(rogamelibsPINVOKE.RONetEventBroadcast_SWIGUpcast(swigCPtr.Handle));
+            instance.SetBaseHandle(swigCPtr.Handle);
             instance.swigCMemOwn = cMemoryOwn;
             return instance;
         }

@@ -33,8 +33,7 @@ public class ROPVPBattleArgs : ROEvent {
       var _o = objPool.Dequeue();
       // This level's handle is replaced on reuse, and the ROEvent part is pointed at the new native
       // object.
-      _o.swigCPtr = new HandleRef(_o, swigCPtr.Handle);
-      ((ROEvent)_o).SetBaseHandle(rogamelibsPINVOKE.ROPVPBattleArgs_SWIGUpcast(swigCPtr.Handle));
+      _o.SetBaseHandle(swigCPtr.Handle);
       _o.swigCMemOwn = cMemoryOwn;
       return _o;
     }
