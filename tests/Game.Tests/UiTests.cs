@@ -155,6 +155,22 @@ end");
         }
 
         [Fact]
+        public void AGradualChangeStartedAgainFromItsEndCallbackRunsToItsEnd()
+        {
+            var go = new GameObject("Gradual");
+            GradualChange change = go.AddComponent<GradualChange>();
+            var values = new System.Collections.Generic.List<float>();
+            int ends = 0;
+            change.SetData(new MoonSerializable.GradualChangeData { StartValue = 0, EndValue = 2, IntervalTime = 0, IsAccumulation = true }, false);
+            change.SetMethod(values.Add, () => { if (++ends == 1) change.SetData(1); });
+            change.Replay();
+            Frames(_game, 5);
+            Object.DestroyImmediate(go);
+            Assert.Equal(2, ends);
+            Assert.Equal(new[] { 0f, 1f, 2f, 2f, 1f, 1f, 2f, 2f }, values);
+        }
+
+        [Fact]
         public void AHandlerSetForLongPressRunsWhenThePressIsHeld()
         {
             var go = new GameObject("Held");

@@ -10,7 +10,7 @@ namespace ZalnoRel
 {
     /// <summary>
     /// Steps a value from StartValue toward EndValue by IntervalValue every IntervalTime seconds,
-    /// then clamps it to EndValue, reports the end, stops, and can hide the object.
+    /// then clamps it to EndValue, stops, reports the end, and can hide the object.
     /// </summary>
     public class GradualChange : MonoBehaviour
     {
@@ -138,9 +138,10 @@ namespace ZalnoRel
                 return;
             _currentValue = _endValue;
             _showValue();
-            _gradualChangeData.EndMethod?.Invoke();
-            // Stop sets _isStop, which starts the hide delay in Update.
+            // Stop sets _isStop, which starts the hide delay in Update. It runs before the end
+            // callback, so a run that the callback starts again is not stopped.
             Stop();
+            _gradualChangeData.EndMethod?.Invoke();
         }
 
         private void _showValue()
