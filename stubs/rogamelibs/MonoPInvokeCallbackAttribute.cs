@@ -1,4 +1,4 @@
-// Stands in for Unity's AOT.MonoPInvokeCallbackAttribute, which rogamelibsPINVOKE.cs puts on its string callback.
+// Stands in for Unity's AOT.MonoPInvokeCallbackAttribute, which rogamelibsPINVOKE.cs puts on its callbacks.
 using System;
 
 namespace AOT {

@@ -16,56 +16,89 @@ partial class rogamelibsPINVOKE {
     public delegate void ExceptionDelegate(string message);
     public delegate void ExceptionArgumentDelegate(string message, string paramName);
 
+    [DllImport("rogamelibs", EntryPoint="SWIGRegisterExceptionCallbacks_rogamelibs")]
+    public static extern void SWIGRegisterExceptionCallbacks_rogamelibs(
+                                ExceptionDelegate applicationDelegate,
+                                ExceptionDelegate arithmeticDelegate,
+                                ExceptionDelegate divideByZeroDelegate,
+                                ExceptionDelegate indexOutOfRangeDelegate,
+                                ExceptionDelegate invalidCastDelegate,
+                                ExceptionDelegate invalidOperationDelegate,
+                                ExceptionDelegate ioDelegate,
+                                ExceptionDelegate nullReferenceDelegate,
+                                ExceptionDelegate outOfMemoryDelegate,
+                                ExceptionDelegate overflowDelegate,
+                                ExceptionDelegate systemExceptionDelegate);
+
+    [DllImport("rogamelibs", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_rogamelibs")]
+    public static extern void SWIGRegisterExceptionCallbacksArgument_rogamelibs(
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingApplicationException(string message) {
       // Any exception already pending is taken out and chained as the inner exception, so a second
       // native error keeps the first one's details.
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.ApplicationException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingArithmeticException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.ArithmeticException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingDivideByZeroException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.DivideByZeroException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingIndexOutOfRangeException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.IndexOutOfRangeException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingInvalidCastException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.InvalidCastException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingInvalidOperationException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.InvalidOperationException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingIOException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.IO.IOException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingNullReferenceException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.NullReferenceException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingOutOfMemoryException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.OutOfMemoryException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingOverflowException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.OverflowException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionDelegate))]
     private static void SetPendingSystemException(string message) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.SystemException(message, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionArgumentDelegate))]
     private static void SetPendingArgumentException(string message, string paramName) {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.ArgumentException(message, paramName, rogamelibsPINVOKE.SWIGPendingException.Retrieve()));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionArgumentDelegate))]
     private static void SetPendingArgumentNullException(string message, string paramName) {
       // These two exception types take no inner exception here, so an earlier pending exception
       // survives only as text added to the message.
@@ -74,6 +107,7 @@ partial class rogamelibsPINVOKE {
       rogamelibsPINVOKE.SWIGPendingException.Set(new System.ArgumentNullException(paramName, message));
     }
 
+    [AOT.MonoPInvokeCallback(typeof(ExceptionArgumentDelegate))]
     private static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
       Exception e = rogamelibsPINVOKE.SWIGPendingException.Retrieve();
       if (e != null) message = message + " Inner Exception: " + e.Message;
@@ -99,6 +133,29 @@ partial class rogamelibsPINVOKE {
     static private ExceptionArgumentDelegate argumentDelegate = new ExceptionArgumentDelegate(SetPendingArgumentException);
     static private ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
     static private ExceptionArgumentDelegate argumentOutOfRangeDelegate = new ExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
+
+    /// <summary>
+    /// Hands the handlers to native code once, when the helper class loads.
+    /// </summary>
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_rogamelibs(
+                                applicationDelegate,
+                                arithmeticDelegate,
+                                divideByZeroDelegate,
+                                indexOutOfRangeDelegate,
+                                invalidCastDelegate,
+                                invalidOperationDelegate,
+                                ioDelegate,
+                                nullReferenceDelegate,
+                                outOfMemoryDelegate,
+                                overflowDelegate,
+                                systemDelegate);
+
+      SWIGRegisterExceptionCallbacksArgument_rogamelibs(
+                                argumentDelegate,
+                                argumentNullDelegate,
+                                argumentOutOfRangeDelegate);
+    }
   }
 
   public class SWIGPendingException {
